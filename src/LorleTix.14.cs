@@ -1,0 +1,1010 @@
+public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Serializes a pListPlayersAction, which declares no fields of its own. Its output is only the
+    /// unknown fields an earlier Read stored as extension data, so a freshly constructed instance
+    /// writes zero bytes.
+    /// </summary>
+    private static void Write(protocol.pListPlayersAction instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. For a derived instance ThrowUnexpectedSubtype throws,
+        // because this writer knows the layout of this one class and would drop anything a
+        // subclass added.
+        if (((object) instance).GetType() != typeof (protocol.pListPlayersAction)) ThrowUnexpectedSubtype(typeof (protocol.pListPlayersAction), ((object) instance).GetType());
+        // Writes back the fields that Read preserved as extension data, so a message passed
+        // through unchanged keeps fields this code does not declare.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    }
+
+    /// <summary>
+    /// Deserializes a pListPlayersAction from the current message or sub-item. A non-null instance
+    /// is filled in place; with null, a new object is created when one is first needed.
+    /// </summary>
+    private static protocol.pListPlayersAction Read(protocol.pListPlayersAction instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns the next field number, or 0 at the end of the message or
+        // enclosing sub-item, which is what ends this loop.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            // The object is created on the first field and registered with NoteObject, so the
+            // reader's object tracking knows it before any of its content is consumed.
+            if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListPlayersAction(), source);
+            // Every field number is unknown to this type, so each is kept as extension data rather
+            // than skipped. The Write above emits these fields again.
+            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+        }
+
+        // An empty message with zero fields still produces a new object, so callers never get null
+        // back from this method.
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListPlayersAction(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// Serializes a pListRoomsAction as one enum in field 1, followed by any preserved extension
+    /// data.
+    /// </summary>
+    private static void Write(protocol.pListRoomsAction instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        // The exact-type check works as in the other writers: a subclass instance makes
+        // ThrowUnexpectedSubtype throw before anything is written.
+        if (((object) instance).GetType() != typeof (protocol.pListRoomsAction)) ThrowUnexpectedSubtype(typeof (protocol.pListRoomsAction), ((object) instance).GetType());
+        {
+            // Field 1 is written even for PUBLIC, whose wire value is 0, so the receiver always
+            // gets an explicit list type. For FRIEND_ONLY the bytes are the tag 0x08 ((1 << 3) |
+            // varint wire type 0) then 0x03.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            // Each member is mapped to its wire number case by case rather than cast, so the wire
+            // value does not depend on the C# enum's underlying numbers. This table and the one in
+            // Read must stay in step.
+            switch (instance.type)
+            {
+                case protocol.pRoomListType.PUBLIC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+                    break;
+
+                case protocol.pRoomListType.SPECTATOR_ONLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    break;
+
+                case protocol.pRoomListType.PRIVATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    break;
+
+                case protocol.pRoomListType.FRIEND_ONLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    break;
+
+                case protocol.pRoomListType.ALL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+                    break;
+
+                default:
+                    // Any value outside the five named members, for example an arbitrary integer
+                    // cast to pRoomListType, makes ThrowEnumException throw. The field header has
+                    // already gone out, so the output is left incomplete.
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type);
+                    break;
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    }
+
+    /// <summary>
+    /// Deserializes a pListRoomsAction, filling an existing instance when one is passed. Field 1 is
+    /// the room list type; every other field number is preserved as extension data.
+    /// </summary>
+    private static protocol.pListRoomsAction Read(protocol.pListRoomsAction instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                {
+                    // The instance is created lazily here as well as in the default branch and
+                    // after the loop, because any of those three can be the first place an object
+                    // is needed.
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListRoomsAction(), source);
+                    {
+                        // PUBLIC is only a starting value. Every raw number either overwrites it
+                        // or throws, so it is never stored by default. If field 1 never arrives,
+                        // type keeps whatever the instance already held.
+                        protocol.pRoomListType value = protocol.pRoomListType.PUBLIC;
+                        // Reads the 32-bit varint and maps it back through the writer's table: 0
+                        // PUBLIC, 1 SPECTATOR_ONLY, 2 PRIVATE, 3 FRIEND_ONLY, 4 ALL.
+                        int raw = source.ReadInt32();
+                        switch (raw)
+                        {
+                            case 0:
+                                value = protocol.pRoomListType.PUBLIC;
+                                break;
+
+                            case 1:
+                                value = protocol.pRoomListType.SPECTATOR_ONLY;
+                                break;
+
+                            case 2:
+                                value = protocol.pRoomListType.PRIVATE;
+                                break;
+
+                            case 3:
+                                value = protocol.pRoomListType.FRIEND_ONLY;
+                                break;
+
+                            case 4:
+                                value = protocol.pRoomListType.ALL;
+                                break;
+
+                            default:
+                                // A number outside 0 to 4, such as 7, throws rather than being
+                                // kept. One unrecognised list type therefore aborts reading the
+                                // whole message.
+                                source.ThrowEnumException(typeof (protocol.pRoomListType), raw);
+                                break;
+                        }
+
+                        // If field 1 appears more than once, the last value read is the one that
+                        // stays.
+                        instance.type = value;
+                    }
+                    break;
+                }
+
+                default:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListRoomsAction(), source);
+                    // Unknown fields are kept verbatim, so a later Write of this instance emits
+                    // them again after field 1.
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    break;
+                }
+            }
+
+        // Guarantees a non-null result when the message held no fields at all.
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListRoomsAction(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// Serializes a pLoginAction. It writes an optional credentials-type enum in field 1, then up
+    /// to three nested credential messages in fields 2, 3 and 4, then extension data.
+    /// </summary>
+    private static void Write(protocol.pLoginAction instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof (protocol.pLoginAction)) ThrowUnexpectedSubtype(typeof (protocol.pLoginAction), ((object) instance).GetType());
+        // Unlike the room list type, this enum is written only when typeSpecified is set. An
+        // action whose flag was never set omits field 1 entirely, whatever value type holds.
+        if (instance.typeSpecified)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            // Here the wire numbers start at 1: GUEST_LOGIN 1, FACEBOOK_LOGIN 2, CREDENTIALS_LOGIN
+            // 3. No member maps to 0.
+            switch (instance.type)
+            {
+                case protocol.pCredentialsType.GUEST_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    break;
+
+                case protocol.pCredentialsType.FACEBOOK_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    break;
+
+                case protocol.pCredentialsType.CREDENTIALS_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    break;
+
+                default:
+                    // A type value outside the three members throws after the field 1 header is
+                    // already written.
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type);
+                    break;
+            }
+        }
+
+        // Each credential block is written only when its reference is non-null. Nothing here
+        // compares it with type, so an action can carry none, one or several blocks.
+        protocol.pGuestLoginCredentials field1 = instance.guest_login_credentials;
+        if (null != field1)
+        {
+            // Nested messages use the length-delimited wire type. For field 2 the tag byte is 0x12
+            // ((2 << 3) | 2).
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            // StartSubItem and EndSubItem bracket the nested write so the writer can give the
+            // nested bytes their length prefix. Each token must be ended exactly once, after the
+            // inner Write has finished.
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field1, dest);
+            // The overload is picked by the static type of field1, so this writes the body of a
+            // pGuestLoginCredentials.
+            Write(field1, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+        }
+
+        protocol.pFacebookLoginCredentials field2 = instance.facebook_login_credentials;
+        if (null != field2)
+        {
+            // Field 3 uses the same length-delimited framing; its tag byte is 0x1A ((3 << 3) | 2).
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field2, dest);
+            // This calls the pFacebookLoginCredentials overload of Write.
+            Write(field2, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+        }
+
+        protocol.pLoginCredentials field3 = instance.login_credentials;
+        if (null != field3)
+        {
+            // Field 4, tag byte 0x22, carries a pLoginCredentials written by the overload defined
+            // further down in this class.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field3, dest);
+            // The nested type's own enum and strings are framed inside this sub-item, so its field
+            // numbers 1 to 5 do not clash with this message's fields 1 to 4.
+            Write(field3, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+        }
+
+        // Extension data always comes last, after all declared fields.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    }
+
+    /// <summary>
+    /// Deserializes a pLoginAction, filling an existing instance when one is passed. Field 1 is the
+    /// credentials type, fields 2 to 4 are nested credential messages, and anything else is
+    /// preserved as extension data.
+    /// </summary>
+    private static protocol.pLoginAction Read(protocol.pLoginAction instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+                    {
+                        // GUEST_LOGIN is only a starting value. Every raw number either maps to a
+                        // member or throws.
+                        protocol.pCredentialsType value = protocol.pCredentialsType.GUEST_LOGIN;
+                        int raw = source.ReadInt32();
+                        switch (raw)
+                        {
+                            case 1:
+                                value = protocol.pCredentialsType.GUEST_LOGIN;
+                                break;
+
+                            case 2:
+                                value = protocol.pCredentialsType.FACEBOOK_LOGIN;
+                                break;
+
+                            case 3:
+                                value = protocol.pCredentialsType.CREDENTIALS_LOGIN;
+                                break;
+
+                            default:
+                                // A raw 0 is rejected here along with any unknown number, because
+                                // the mapping has no entry for 0.
+                                source.ThrowEnumException(typeof (protocol.pCredentialsType), raw);
+                                break;
+                        }
+
+                        instance.type = value;
+                        // Setting the flag means a read-then-write round trip emits field 1 again.
+                        // Without it, the typeSpecified check in Write would drop the type.
+                        instance.typeSpecified = true;
+                    }
+                    break;
+                }
+
+                case 2:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+                    {
+                        // StartSubItem limits reading to the nested block's length. The inner
+                        // Read's loop therefore sees 0 from ReadFieldHeader at the end of that
+                        // block instead of running into the outer message's fields.
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.pGuestLoginCredentials field = instance.guest_login_credentials;
+                        // The current value is passed in, so if field 2 occurs twice the second
+                        // block is merged into the object built from the first rather than
+                        // replacing it.
+                        protocol.pGuestLoginCredentials initialized = Read(field, source);
+                        // EndSubItem must come after the inner Read and before the next outer
+                        // ReadFieldHeader, so the reader resumes at the outer message's position.
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        protocol.pGuestLoginCredentials assigned = initialized;
+                        // The null check keeps an existing value from being replaced when the
+                        // inner Read produces no object.
+                        if (null != assigned) instance.guest_login_credentials = assigned;
+                    }
+                    break;
+                }
+
+                case 3:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.pFacebookLoginCredentials field = instance.facebook_login_credentials;
+                        // Same pattern for field 3: the current facebook_login_credentials is
+                        // handed to the inner Read so repeated blocks merge.
+                        protocol.pFacebookLoginCredentials initialized = Read(field, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        protocol.pFacebookLoginCredentials assigned = initialized;
+                        // Only a non-null result replaces the stored reference.
+                        if (null != assigned) instance.facebook_login_credentials = assigned;
+                    }
+                    break;
+                }
+
+                case 4:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+                    {
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.pLoginCredentials field = instance.login_credentials;
+                        // Field 4 is read by the pLoginCredentials overload of Read defined below,
+                        // which accepts the existing object for merging.
+                        protocol.pLoginCredentials initialized = Read(field, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        protocol.pLoginCredentials assigned = initialized;
+                        // The same null guard applies to login_credentials.
+                        if (null != assigned) instance.login_credentials = assigned;
+                    }
+                    break;
+                }
+
+                default:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+                    // Unknown field numbers are preserved for a later Write instead of being
+                    // discarded.
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    break;
+                }
+            }
+
+        // With no fields present, an empty pLoginAction is returned; typeSpecified stays at its
+        // default, so Write would emit nothing for field 1.
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// Serializes a pLoginCredentials. Field 1 (type) and field 2 (id) are always written, and
+    /// field 3 (auth_key) whenever it is non-null. Fields 4 (device_id) and 5 (fb_id) are written
+    /// only when both their Specified flag is set and the string is non-null.
+    /// </summary>
+    private static void Write(protocol.pLoginCredentials instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof (protocol.pLoginCredentials)) ThrowUnexpectedSubtype(typeof (protocol.pLoginCredentials), ((object) instance).GetType());
+        {
+            // This type field has no Specified flag, so it is always present. It uses the same
+            // wire mapping as pLoginAction, 1 to 3.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            switch (instance.type)
+            {
+                case protocol.pCredentialsType.GUEST_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    break;
+
+                case protocol.pCredentialsType.FACEBOOK_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    break;
+
+                case protocol.pCredentialsType.CREDENTIALS_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    break;
+
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type);
+                    break;
+            }
+        }
+
+        {
+            // id is written even when it is 0, which costs a tag byte plus one varint byte. A
+            // negative id takes ten varint bytes, because WriteInt64 encodes it as a 64-bit
+            // two's-complement number.
+            long val = instance.id;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+
+        {
+            // auth_key has no Specified flag, so only null leaves it out. An empty string is still
+            // written as a zero-length field.
+            string val = instance.auth_key;
+            if (null != val)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+        }
+
+        // Both conditions must hold. A set flag with a null string writes nothing, and a non-null
+        // string with the flag clear writes nothing as well.
+        if (instance.device_idSpecified)
+        {
+            string val = instance.device_id;
+            if (null != val)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+        }
+
+        // The same two-condition rule applies to fb_id in field 5.
+        if (instance.fb_idSpecified)
+        {
+            string val = instance.fb_id;
+            if (null != val)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+        }
+
+        // Unknown fields captured by Read are emitted after field 5.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    }
+
+    /// <summary>
+    /// Deserializes a pLoginCredentials, filling an existing instance when one is passed. Unknown
+    /// field numbers are preserved as extension data.
+    /// </summary>
+    private static protocol.pLoginCredentials Read(protocol.pLoginCredentials instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    {
+                        // Starting value only; raw numbers 1 to 3 overwrite it and anything else
+                        // throws.
+                        protocol.pCredentialsType value = protocol.pCredentialsType.GUEST_LOGIN;
+                        int raw = source.ReadInt32();
+                        switch (raw)
+                        {
+                            case 1:
+                                value = protocol.pCredentialsType.GUEST_LOGIN;
+                                break;
+
+                            case 2:
+                                value = protocol.pCredentialsType.FACEBOOK_LOGIN;
+                                break;
+
+                            case 3:
+                                value = protocol.pCredentialsType.CREDENTIALS_LOGIN;
+                                break;
+
+                            default:
+                                source.ThrowEnumException(typeof (protocol.pCredentialsType), raw);
+                                break;
+                        }
+
+                        // There is no Specified flag for this type field, so the value is simply
+                        // overwritten. If field 1 never arrives, type keeps its prior value.
+                        instance.type = value;
+                    }
+                    break;
+                }
+
+                case 2:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    // ReadInt64 takes the varint that Write produced with WriteInt64, so negative
+                    // ids come back unchanged. A repeated field 2 leaves the last value.
+                    instance.id = source.ReadInt64();
+                    break;
+                }
+
+                case 3:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    {
+                        string text = source.ReadString();
+                        // A null result keeps the previous auth_key.
+                        if (text != null) instance.auth_key = text;
+                    }
+                    break;
+                }
+
+                case 4:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    {
+                        string text = source.ReadString();
+                        if (text != null) instance.device_id = text;
+                    }
+                    // The flag is set whenever field 4 is present, even if the null check above
+                    // skipped the assignment. This lets Write's flag check emit device_id again on
+                    // a later write.
+                    instance.device_idSpecified = true;
+                    break;
+                }
+
+                case 5:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    {
+                        string text = source.ReadString();
+                        if (text != null) instance.fb_id = text;
+                    }
+                    // fb_idSpecified is set the same way whenever field 5 appears, pairing with
+                    // the flag-and-null check in Write.
+                    instance.fb_idSpecified = true;
+                    break;
+                }
+
+                default:
+                {
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+                    // Unrecognised fields are kept rather than skipped, so a relayed credentials
+                    // block loses nothing.
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    break;
+                }
+            }
+
+        // An empty block still yields an object with default members and both Specified flags
+        // clear.
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// Serializes a pLoginFailedEvent. The error code in field 1 is always written, the remaining
+    /// ban time in field 2 only when ban_time_leftSpecified is set, then extension data.
+    /// </summary>
+    private static void Write(protocol.pLoginFailedEvent instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (((object) instance).GetType() != typeof (protocol.pLoginFailedEvent)) ThrowUnexpectedSubtype(typeof (protocol.pLoginFailedEvent), ((object) instance).GetType());
+        {
+            // Field 1 has no Specified flag, so every failure event carries an error code on the
+            // wire.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            // Each ActionError member maps to a fixed wire number by member, not by its C# value.
+            // The numbers run from 1 to 103, but no case produces 0, 6 or 50.
+            switch (instance.error_code)
+            {
+                case protocol.ActionError.ERROR_INVALID_ACTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_UNSUPPORTED_VERSION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NO_CREDENTIALS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_MALFORMED_CREDENTIALS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_CREDENTIALS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CHANGE_USER_PROHIBITED:
+                    // Wire number 6 is skipped: the previous member writes 5 and this one writes
+                    // 7.
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NO_USER_PROFILE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ALREADY_LOGGED_IN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_USER_LIMIT_REACHED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INTERMITTENT_ISSUES:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_NOT_JOINED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_PLAYER_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NOT_ROOM_OWNER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_NOT_LOCKED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PASSWORD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_JOIN_ROOM_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_MESSAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_LAST_PLAYER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_IN_LOCKED_ROOM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NOT_IN_LOCKED_ROOM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_USER_BANNED:
+                    // ERROR_USER_BANNED is the code written alongside a ban time when
+                    // ban_time_leftSpecified is set, though nothing here links the two.
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_HANDLE_TAKEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_HANDLE_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_QUERY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_UNLOCK_USER_PROHIBITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NO_INVITE_FOR_USER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_LEAVE_ROOM_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PLAYER_SETTINGS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CANT_UNIGNORE_FRIEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_PRIVILEGE_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_USER_NOT_INVITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_UNINVITE_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ROOM_SETTINGS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_BAN_USER_PROHIBITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_UNBAN_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_POSITION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_CHANGES:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CHANGE_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_QUANTITY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_TARGET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ITEM_CHANGE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PAYMENT_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_REF:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ITEM_CHARGE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ITEM_AWARD_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_UGC_SLOT_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_UGC_ID:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_UGC_UNSET_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_ITEM_COMBO_TYPE:
+                    // The sequence jumps from 49 to 51 at this member.
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_COMBO_ITEMS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ITEM_REQUIREMENT_NOT_MET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_POKE_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_POKE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_POKE_COOLDOWN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ENTITY_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_CAPTURE_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CAPTURE_TARGET_TAKEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CAPTURE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_RELEASE_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_USER_COLLIDER_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_RELEASE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PROPERTY_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PROPERTY_VALUE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_PROPERTY_ACTION_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_PROPERTY_ACTION_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_USER_HAS_NO_AUTHORITY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_USER_GROUP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_RANK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_PROMOTE_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_STATUS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_MUTE_TIME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ALREADY_MUTED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_MUTE_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVALID_BAN_TIME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_CREATION_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_UPDATE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_LOCKED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ROOM_UNLOCKED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_LOCK_ROOM_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_JOIN_LOCKED_ROOM_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVITE_USER_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_RANKING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVITE_TO_SELF_REQUEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ALREADY_INVITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_IN_BANNED_ROOM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ALREADY_CAPTURED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_AVATAR_CAPTURE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_CAPTURE_AUTHORITY_REQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_NOT_CAPTURED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_AVATAR_RELEASE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_RELEASE_AUTHORITY_REQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_ALREADY_REMOVED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
+                    break;
+
+                case protocol.ActionError.INVENTORY_WEIGHT_EXCEEDED:
+                    // Numbering continues without gaps from 95 through 103 for the remaining
+                    // members.
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
+                    break;
+
+                case protocol.ActionError.USER_INVENTORY_FULL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
+                    break;
+
+                case protocol.ActionError.SERVER_INVENTORY_FULL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
+                    break;
+
+                case protocol.ActionError.ROOM_INVENTORY_FULL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
+                    break;
+
+                case protocol.ActionError.NOT_IN_ROOM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
+                    break;
+
+                case protocol.ActionError.USER_NOT_FOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
+                    break;
+
+                case protocol.ActionError.ALREADY_JOINED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVITE_DELETE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
+                    break;
+
+                case protocol.ActionError.ERROR_INVITE_CREATE_FAILED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
+                    break;
+
+                default:
+                    // An error_code outside these members, such as an arbitrary integer cast to
+                    // ActionError, throws after the field header has been written, leaving the
+                    // output partial.
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.error_code);
+                    break;
+            }
+        }
+
+        // Without the flag the field is omitted entirely. A ban time of 0 and an absent ban time
+        // therefore differ on the wire only through ban_time_leftSpecified.
+        if (instance.ban_time_leftSpecified)
+        {
+            long val = instance.ban_time_left;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            // Written as a signed 64-bit varint: 3600 takes two bytes (0x90 0x1C), while any
+            // negative value takes ten.
+            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+
+        // Preserved unknown fields follow the declared ones, matching every other writer in this
+        // class.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    }
+}

@@ -1,0 +1,1047 @@
+/*
+ * Converts a group of game messages between protocol objects and protobuf wire bytes using
+ * protobuf-net's ProtoReader and ProtoWriter, with one static Read overload per message type and a
+ * Write overload for most of them. Each Read loops over field headers, creates its object only
+ * when the first field arrives, registers that object with the reader, and dispatches on the field
+ * number. Any field number it does not recognise is stored as extension data, and the method still
+ * returns a new empty object when the input has no fields. Each Write first rejects derived types,
+ * then emits the known fields in ascending field-number order, and finally re-emits the stored
+ * extension data. Nested chunk positions and items are framed as length-delimited sub-items and
+ * handed to the matching Read and Write overloads, so one Read followed by one Write carries
+ * unknown fields through unchanged.
+ */
+using System;
+using ProtoBuf;
+
+public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
+{
+    private static protocol.pActionFailedEvent Read(protocol.pActionFailedEvent @object, ProtoBuf.ProtoReader source)
+    {
+        // @enum lives outside the loop, so if field 1 appears twice, the later value replaces the
+        // earlier one. It is initialised to the enum default only so that it is definitely
+        // assigned before use.
+        protocol.ActionError @enum = default(protocol.ActionError);
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
+        // sub-item's length, and that ends the loop. A positive result is the field number, and
+        // the reader remembers its wire type for the ReadInt32, ReadString or AppendExtensionData
+        // call that follows.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    // The object is built only once a field has actually arrived. NoteObject
+                    // registers the new instance with the reader straight after construction,
+                    // before any of its fields are filled.
+                    if (@object == null)
+                    {
+                        @object = new protocol.pActionFailedEvent();
+                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    }
+                    // AppendExtensionData consumes this unknown field's bytes and stores them on
+                    // the object, so the matching Write can emit them again as they were received.
+                    source.AppendExtensionData(@object);
+                }
+                else
+                {
+                    if (@object == null)
+                    {
+                        @object = new protocol.pActionFailedEvent();
+                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    }
+                    // The action type is a plain int. It is stored together with
+                    // action_typeSpecified = true, so a received 0 can be told apart from a
+                    // message that never carried field 2.
+                    int enum2 = source.ReadInt32();
+                    @object.action_type = enum2;
+                    @object.action_typeSpecified = true;
+                }
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    @object = new protocol.pActionFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                }
+                // The wire number is translated case by case rather than cast, so only listed
+                // numbers become ActionError members. For example, wire 5 becomes NOT_ENOUGH_MONEY
+                // and wire 7 becomes ANTI_CHEAT_FLAG. The listed numbers skip 6 and 50, and any
+                // number without a case, including 0 and negatives, falls to the default branch.
+                int enum2 = source.ReadInt32();
+                switch (enum2)
+                {
+                    case 1:
+                        @enum = protocol.ActionError.GENERIC_ERROR;
+                        break;
+                    case 2:
+                        @enum = protocol.ActionError.NOT_ENOUGH_ARMOR;
+                        break;
+                    case 3:
+                        @enum = protocol.ActionError.NOT_ENOUGH_CLIP;
+                        break;
+                    case 4:
+                        @enum = protocol.ActionError.ALREADY_HAS_ITEM;
+                        break;
+                    case 5:
+                        @enum = protocol.ActionError.NOT_ENOUGH_MONEY;
+                        break;
+                    case 7:
+                        @enum = protocol.ActionError.ANTI_CHEAT_FLAG;
+                        break;
+                    case 8:
+                        @enum = protocol.ActionError.ALREADY_ACTIVATED;
+                        break;
+                    case 9:
+                        @enum = protocol.ActionError.NOT_ENOUGH_BANDAGES;
+                        break;
+                    case 10:
+                        @enum = protocol.ActionError.PLAYER_DEAD;
+                        break;
+                    case 11:
+                        @enum = protocol.ActionError.SERVER_DID_NOT_FIND_THE_BLOCK;
+                        break;
+                    case 12:
+                        @enum = protocol.ActionError.INVENTORY_FULL;
+                        break;
+                    case 13:
+                        @enum = protocol.ActionError.NOT_ENOUGH_MATERIALS;
+                        break;
+                    case 14:
+                        @enum = protocol.ActionError.NO_PLUSH;
+                        break;
+                    case 15:
+                        @enum = protocol.ActionError.INVALID;
+                        break;
+                    case 16:
+                        @enum = protocol.ActionError.ANTI_CHEAT_NO_SPACE;
+                        break;
+                    case 17:
+                        @enum = protocol.ActionError.ANTI_CHEAT_NO_COLLISION_SPACE;
+                        break;
+                    case 18:
+                        @enum = protocol.ActionError.ANTI_CHEAT_NO_RAY_TRACE;
+                        break;
+                    case 19:
+                        @enum = protocol.ActionError.ANTI_CHEAT_ONLY_ON_SOLID;
+                        break;
+                    case 20:
+                        @enum = protocol.ActionError.TYPE_MISMATCH;
+                        break;
+                    case 21:
+                        @enum = protocol.ActionError.INSANE;
+                        break;
+                    case 22:
+                        @enum = protocol.ActionError.NOT_ENOUGH_ROOM;
+                        break;
+                    case 23:
+                        @enum = protocol.ActionError.TOO_BIG;
+                        break;
+                    case 24:
+                        @enum = protocol.ActionError.NOT_ENOUGH_GOLD;
+                        break;
+                    case 25:
+                        @enum = protocol.ActionError.MAX_SIZE;
+                        break;
+                    case 26:
+                        @enum = protocol.ActionError.NOT_ENOUGH_SILVER;
+                        break;
+                    case 27:
+                        @enum = protocol.ActionError.NO_INSPECT;
+                        break;
+                    case 28:
+                        @enum = protocol.ActionError.TOO_MANY_SPAWNS;
+                        break;
+                    case 29:
+                        @enum = protocol.ActionError.CHEST_ALREADY_OPEN;
+                        break;
+                    case 30:
+                        @enum = protocol.ActionError.HACK_FAIL;
+                        break;
+                    case 31:
+                        @enum = protocol.ActionError.HACK_BROKEN;
+                        break;
+                    case 32:
+                        @enum = protocol.ActionError.NO_SECURITY_ON_FACTION;
+                        break;
+                    case 33:
+                        @enum = protocol.ActionError.DID_NOT_EXTRACT;
+                        break;
+                    case 34:
+                        @enum = protocol.ActionError.DID_NOT_EXTRACT_HACK;
+                        break;
+                    case 35:
+                        @enum = protocol.ActionError.CANNOT_TARGET;
+                        break;
+                    case 36:
+                        @enum = protocol.ActionError.NO_ENTITY_FOUND;
+                        break;
+                    case 37:
+                        @enum = protocol.ActionError.ALREADY_CASHED_IN;
+                        break;
+                    case 38:
+                        @enum = protocol.ActionError.CANNOT_EXTRACT_THIS_SPECIAL;
+                        break;
+                    case 39:
+                        @enum = protocol.ActionError.ITEM_NOT_VALID;
+                        break;
+                    case 40:
+                        @enum = protocol.ActionError.CANNOT_HIT;
+                        break;
+                    case 41:
+                        @enum = protocol.ActionError.DEVICE_BROKEN;
+                        break;
+                    case 42:
+                        @enum = protocol.ActionError.DID_NOT_EXTRACT_SUBMACHINE;
+                        break;
+                    case 43:
+                        @enum = protocol.ActionError.DID_NOT_EXTRACT_CAR;
+                        break;
+                    case 44:
+                        @enum = protocol.ActionError.COOLDOWN;
+                        break;
+                    case 45:
+                        @enum = protocol.ActionError.FORCED_COOLDOWN;
+                        break;
+                    case 46:
+                        @enum = protocol.ActionError.LAST_ATTACK_TOO_CLOSE;
+                        break;
+                    case 47:
+                        @enum = protocol.ActionError.MEDKIT_NOT_USABLE;
+                        break;
+                    case 48:
+                        @enum = protocol.ActionError.LOW_HEALTH_EVIDENCE_CHECK;
+                        break;
+                    case 49:
+                        @enum = protocol.ActionError.ONE_MAX_SIZE;
+                        break;
+                    case 51:
+                        @enum = protocol.ActionError.NOT_ENOUGH_WOOD;
+                        break;
+                    case 52:
+                        @enum = protocol.ActionError.DISABLED_ACTION;
+                        break;
+                    case 53:
+                        @enum = protocol.ActionError.DURABILITY_USED_UP;
+                        break;
+                    case 54:
+                        @enum = protocol.ActionError.INVENTORY_TOO_BIG;
+                        break;
+                    case 55:
+                        @enum = protocol.ActionError.SQUAD_MEMBER_DOWNED;
+                        break;
+                    case 56:
+                        @enum = protocol.ActionError.NO_SQUAD;
+                        break;
+                    case 57:
+                        @enum = protocol.ActionError.ALREADY_UPGRADED;
+                        break;
+                    case 58:
+                        @enum = protocol.ActionError.NO_UPGRADE_IN_PROGRESS;
+                        break;
+                    case 59:
+                        @enum = protocol.ActionError.UPGRADING_NOT_ALLOWED;
+                        break;
+                    case 60:
+                        @enum = protocol.ActionError.NOT_ENOUGH_LEVEL_TO_UPGRADE;
+                        break;
+                    case 61:
+                        @enum = protocol.ActionError.UPGRADE_BLOCKED;
+                        break;
+                    case 62:
+                        @enum = protocol.ActionError.ALREADY_IN_HACK;
+                        break;
+                    case 63:
+                        @enum = protocol.ActionError.ANTI_CHEAT_NO_GROUNDED;
+                        break;
+                    case 64:
+                        @enum = protocol.ActionError.LOGIN_REQUIRES_STORAGE;
+                        break;
+                    case 65:
+                        @enum = protocol.ActionError.NOT_ENOUGH_FOOD;
+                        break;
+                    case 66:
+                        @enum = protocol.ActionError.DENIED;
+                        break;
+                    case 67:
+                        @enum = protocol.ActionError.NO_ACTION;
+                        break;
+                    case 68:
+                        @enum = protocol.ActionError.TOO_CLOSE;
+                        break;
+                    case 69:
+                        @enum = protocol.ActionError.TOO_YOUNG;
+                        break;
+                    case 70:
+                        @enum = protocol.ActionError.NO_CHANCE_OF_SUCCESS;
+                        break;
+                    case 71:
+                        @enum = protocol.ActionError.RARE_ACTION_SUCCESS;
+                        break;
+                    case 72:
+                        @enum = protocol.ActionError.ANTI_CHEAT_ONLY_ON_PARACHUTE;
+                        break;
+                    case 73:
+                        @enum = protocol.ActionError.NO_CORPSE_FOUND;
+                        break;
+                    case 74:
+                        @enum = protocol.ActionError.TOO_FAR;
+                        break;
+                    case 75:
+                        @enum = protocol.ActionError.ANTICHEAT_INTERACT_BLOCK_SWITCH;
+                        break;
+                    case 76:
+                        @enum = protocol.ActionError.PLAYER_IS_DOWNED;
+                        break;
+                    case 77:
+                        @enum = protocol.ActionError.HEALTH_TOO_LOW_TO_ACTIVATE;
+                        break;
+                    case 78:
+                        @enum = protocol.ActionError.CRAFTING_INPROGRESS;
+                        break;
+                    case 79:
+                        @enum = protocol.ActionError.DIG_CHEAT_DIRT_CHECK;
+                        break;
+                    case 80:
+                        @enum = protocol.ActionError.BUSY;
+                        break;
+                    case 81:
+                        @enum = protocol.ActionError.CONFIRM_ITEM_EXPIRE;
+                        break;
+                    case 82:
+                        @enum = protocol.ActionError.SLOT_TOO_SHORT;
+                        break;
+                    case 83:
+                        @enum = protocol.ActionError.SLOT_TOO_NARROW;
+                        break;
+                    case 84:
+                        @enum = protocol.ActionError.COMPOST_BAD_BLOCK_TYPE;
+                        break;
+                    case 85:
+                        @enum = protocol.ActionError.COMPOST_TOO_MANY_CHESTS;
+                        break;
+                    case 86:
+                        @enum = protocol.ActionError.COMPOST_SIDE_WALL;
+                        break;
+                    case 87:
+                        @enum = protocol.ActionError.COMPOST_UNDERGROUND;
+                        break;
+                    case 88:
+                        @enum = protocol.ActionError.FORTIFY_TOO_CLOSE;
+                        break;
+                    case 89:
+                        @enum = protocol.ActionError.FORTIFY_ALREADY_FORTIFIED;
+                        break;
+                    case 90:
+                        @enum = protocol.ActionError.CRAFTING_TIMED;
+                        break;
+                    case 91:
+                        @enum = protocol.ActionError.NO_IMMUNE_SYSTEM;
+                        break;
+                    case 92:
+                        @enum = protocol.ActionError.DO_NOT_EXTRACT_WOUNDED;
+                        break;
+                    case 93:
+                        @enum = protocol.ActionError.CLIP_EMPTY;
+                        break;
+                    case 94:
+                        @enum = protocol.ActionError.KICK_AWAY;
+                        break;
+                    case 95:
+                        @enum = protocol.ActionError.DIG_CHEAT_FOUNDATION_CHECK;
+                        break;
+                    case 96:
+                        @enum = protocol.ActionError.DIG_CHEAT_ALREADY_RECEIVED;
+                        break;
+                    case 97:
+                        @enum = protocol.ActionError.DIG_CHEAT_BUILD_CHECK;
+                        break;
+                    case 98:
+                        @enum = protocol.ActionError.THROW_CHEAT_WALL_CHECK;
+                        break;
+                    case 99:
+                        @enum = protocol.ActionError.NO_CHUTE;
+                        break;
+                    case 100:
+                        @enum = protocol.ActionError.CLAIM_BLOCK_OVERLAP;
+                        break;
+                    case 101:
+                        @enum = protocol.ActionError.CLAIM_BLOCK_TOO_CLOSE_TO_FRIENDLY;
+                        break;
+                    case 102:
+                        @enum = protocol.ActionError.TOO_MANY_FORTIFICATIONS;
+                        break;
+                    case 103:
+                        @enum = protocol.ActionError.NOBODY_DOWNED;
+                        break;
+                    default:
+                        // ThrowEnumException is given both the ActionError type and the raw wire
+                        // number, so the resulting error names exactly which value could not be
+                        // mapped.
+                        source.ThrowEnumException(typeof(protocol.ActionError), enum2);
+                        break;
+                }
+                // The mapped value is stored only after the switch, once for each occurrence of
+                // field 1. Unlike field 2, no Specified flag is set here.
+                @object.error_code = @enum;
+            }
+        }
+        // An empty message never enters the loop body, whether it is zero bytes at top level or a
+        // zero-length sub-item. A fresh object is therefore created here, so callers never receive
+        // null from this Read.
+        if (@object == null)
+        {
+            protocol.pActionFailedEvent object2 = new protocol.pActionFailedEvent();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    private static void Write(protocol.pActionSucceededEvent @object, ProtoBuf.ProtoWriter dest)
+    {
+        // The exact-type comparison rejects instances of derived classes. ThrowUnexpectedSubtype
+        // is given both the expected type and the actual type.
+        if (@object.GetType() != typeof(protocol.pActionSucceededEvent))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActionSucceededEvent), @object.GetType());
+        }
+        // No presence flag is checked, so action_type is always written, even when it is 0. For
+        // action_type = 3 the bytes are 0x08 (field 1 shifted left by 3, with varint wire type 0)
+        // followed by 0x03. A negative value is sign-extended by the varint encoding and takes ten
+        // bytes.
+        int num = @object.action_type;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        // Extension data is appended after the known field. Bytes kept by Read for unrecognised
+        // fields therefore always come out last, whatever position they had in the input.
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Field 1 sets action_type, and every other number goes to extension data. No presence flag is
+    /// tracked, so if field 1 is absent, action_type keeps whatever value the passed-in or newly
+    /// built object already held.
+    /// </summary>
+    private static protocol.pActionSucceededEvent Read(protocol.pActionSucceededEvent @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (@object == null)
+                {
+                    protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                // The same object receives every unknown field in turn, so several unrecognised
+                // fields accumulate rather than replace one another.
+                source.AppendExtensionData(@object);
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                // A repeated field 1 simply overwrites the earlier value, so the last occurrence
+                // wins.
+                int num2 = source.ReadInt32();
+                @object.action_type = num2;
+            }
+        }
+        // This guarantees a non-null result even when the message carried no fields at all.
+        if (@object == null)
+        {
+            protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// pActivatePlayerAction has no known fields, so writing it emits only extension data captured
+    /// by an earlier Read. A freshly constructed instance therefore produces zero bytes.
+    /// </summary>
+    private static void Write(protocol.pActivatePlayerAction @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pActivatePlayerAction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActivatePlayerAction), @object.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Every field number is unknown to this message type, so each field is kept as extension data.
+    /// An empty payload yields a new empty instance from the check after the loop.
+    /// </summary>
+    private static protocol.pActivatePlayerAction Read(protocol.pActivatePlayerAction @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (@object == null)
+            {
+                protocol.pActivatePlayerAction object2 = new protocol.pActivatePlayerAction();
+                ProtoBuf.ProtoReader.NoteObject(object2, source);
+                @object = object2;
+            }
+            // Because nothing is decoded here, a later Write reproduces the fields of an
+            // activation message received from a peer, in the order they were read.
+            source.AppendExtensionData(@object);
+        }
+        if (@object == null)
+        {
+            protocol.pActivatePlayerAction object2 = new protocol.pActivatePlayerAction();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// Writes the Amazon in-app action. The receipt is written as length-delimited field 1 only
+    /// when it is not null; an empty string is still written, as header 0x0A and length 0x00.
+    /// </summary>
+    private static void Write(protocol.pAmazonInappAction @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pAmazonInappAction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAmazonInappAction), @object.GetType());
+        }
+        string @string = @object.receipt;
+        if (@string != null)
+        {
+            // For receipt "abc" the output is 0x0A (field 1 with wire type 2), then the length
+            // 0x03, then the three UTF-8 bytes of the text.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(@string, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Reads the Amazon in-app action. Field 1 is the receipt, and all other numbers are kept as
+    /// extension data.
+    /// </summary>
+    private static protocol.pAmazonInappAction Read(protocol.pAmazonInappAction @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (@object == null)
+                {
+                    protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                source.AppendExtensionData(@object);
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                // The null check before assignment means a read never clears a receipt already
+                // present on a passed-in object. A repeated field 1 replaces the earlier text.
+                string string2 = source.ReadString();
+                if (string2 != null)
+                {
+                    @object.receipt = string2;
+                }
+            }
+        }
+        if (@object == null)
+        {
+            protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// Writes a block action in this order: field 1 chunk_position as a nested message when it is
+    /// present, field 2 block_index always, field 3 item when it is present, field 4 block_tdl only
+    /// when block_tdlSpecified is true, and finally the extension data.
+    /// </summary>
+    private static void Write(protocol.pApplyItemToBlockAction @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pApplyItemToBlockAction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToBlockAction), @object.GetType());
+        }
+        protocol.pChunkPosition chunk_position = @object.chunk_position;
+        if (chunk_position != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            // StartSubItem opens a length-prefixed frame and returns a token that EndSubItem needs
+            // to close it. The nested Write must run between the two calls so that its bytes are
+            // counted in the prefix; skipping EndSubItem would leave the frame unfinished.
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunk_position, dest);
+            Write(chunk_position, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        // block_index has no presence flag, so the receiver always sees field 2. A value of 0
+        // still costs two bytes, 0x10 0x00.
+        int block_index = @object.block_index;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(block_index, dest);
+        protocol.pItem item = @object.item;
+        if (item != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        // The Specified flag decides whether field 4 appears. block_tdl = 0 with the flag set
+        // writes 0x20 0x00; with the flag clear, nothing is written.
+        if (@object.block_tdlSpecified)
+        {
+            int block_tdl = @object.block_tdl;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(block_tdl, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Reads a block action. Fields 1 and 3 are nested messages merged into any existing
+    /// chunk_position or item, fields 2 and 4 are ints, and anything else becomes extension data.
+    /// Fields may arrive in any order.
+    /// </summary>
+    private static protocol.pApplyItemToBlockAction Read(protocol.pApplyItemToBlockAction @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            if (@object == null)
+                            {
+                                @object = new protocol.pApplyItemToBlockAction();
+                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            }
+                            // Unknown numbers, including any field a newer peer adds, are stored
+                            // here and written back by the matching Write after field 4.
+                            source.AppendExtensionData(@object);
+                        }
+                        else
+                        {
+                            if (@object == null)
+                            {
+                                @object = new protocol.pApplyItemToBlockAction();
+                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            }
+                            // Reading field 4 also sets block_tdlSpecified, which the Write method
+                            // checks. A received block_tdl therefore survives a round trip even
+                            // when its value is 0.
+                            int num2 = source.ReadInt32();
+                            @object.block_tdl = num2;
+                            @object.block_tdlSpecified = true;
+                        }
+                    }
+                    else
+                    {
+                        if (@object == null)
+                        {
+                            @object = new protocol.pApplyItemToBlockAction();
+                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        }
+                        // The current item, which may be null, is passed into the nested Read, so
+                        // an item field arriving more than once is merged field by field rather
+                        // than replaced. StartSubItem limits that Read to the length prefix, and
+                        // EndSubItem releases the limit so the outer loop resumes after the nested
+                        // bytes.
+                        protocol.pItem item = @object.item;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.pItem item2 = Read(item, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        protocol.pItem item3 = item2;
+                        // The item is assigned only when the nested Read returns non-null, so
+                        // reading never clears an item already set.
+                        if (item3 != null)
+                        {
+                            @object.item = item3;
+                        }
+                    }
+                }
+                else
+                {
+                    if (@object == null)
+                    {
+                        @object = new protocol.pApplyItemToBlockAction();
+                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    }
+                    // block_index is read as a 32-bit varint to match WriteInt32 on the write
+                    // side, and a repeated field 2 keeps only the last value.
+                    int num2 = source.ReadInt32();
+                    @object.block_index = num2;
+                }
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    @object = new protocol.pApplyItemToBlockAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                }
+                // chunk_position follows the same merge rule as the item: the existing instance is
+                // handed to the pChunkPosition Read inside its own sub-item frame.
+                protocol.pChunkPosition chunk_position = @object.chunk_position;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pChunkPosition chunkPosition = Read(chunk_position, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                protocol.pChunkPosition chunkPosition2 = chunkPosition;
+                if (chunkPosition2 != null)
+                {
+                    @object.chunk_position = chunkPosition2;
+                }
+            }
+        }
+        // An input with no fields still produces a non-null object, with block_tdlSpecified left
+        // as constructed.
+        if (@object == null)
+        {
+            protocol.pApplyItemToBlockAction object2 = new protocol.pApplyItemToBlockAction();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// Writes an entity action. It has the same layout as the block action, except that field 2 is
+    /// entity_id, a long written as a varint with WriteInt64, and there is no field 4. Field 2 is
+    /// always written, so entity_id = 300 gives 0x10 followed by 0xAC 0x02.
+    /// </summary>
+    private static void Write(protocol.pApplyItemToEntityAction @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pApplyItemToEntityAction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToEntityAction), @object.GetType());
+        }
+        protocol.pChunkPosition chunk_position = @object.chunk_position;
+        if (chunk_position != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            // The pChunkPosition and pItem sub-messages use the same StartSubItem and EndSubItem
+            // token pairing as in the block action. The two token variables are scoped to their
+            // own if-blocks, so they cannot be confused.
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunk_position, dest);
+            Write(chunk_position, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        long entity_id = @object.entity_id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(entity_id, dest);
+        protocol.pItem item = @object.item;
+        if (item != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Reads an entity action. Fields 1 and 3 are nested messages merged into any existing
+    /// chunk_position or item, field 2 overwrites entity_id, and other numbers become extension
+    /// data.
+    /// </summary>
+    private static protocol.pApplyItemToEntityAction Read(protocol.pApplyItemToEntityAction @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (@object == null)
+                        {
+                            @object = new protocol.pApplyItemToEntityAction();
+                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        }
+                        source.AppendExtensionData(@object);
+                    }
+                    else
+                    {
+                        if (@object == null)
+                        {
+                            @object = new protocol.pApplyItemToEntityAction();
+                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        }
+                        protocol.pItem item = @object.item;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        protocol.pItem item2 = Read(item, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        protocol.pItem item3 = item2;
+                        if (item3 != null)
+                        {
+                            @object.item = item3;
+                        }
+                    }
+                }
+                else
+                {
+                    if (@object == null)
+                    {
+                        @object = new protocol.pApplyItemToEntityAction();
+                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    }
+                    // Field 2 is read as a 64-bit varint to match WriteInt64. An identifier above
+                    // int.MaxValue, such as 3000000000, is kept intact.
+                    long int64 = source.ReadInt64();
+                    @object.entity_id = int64;
+                }
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    @object = new protocol.pApplyItemToEntityAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                }
+                // An existing chunk_position is merged into rather than replaced, and it is
+                // assigned only when the nested Read returns non-null.
+                protocol.pChunkPosition chunk_position = @object.chunk_position;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pChunkPosition chunkPosition = Read(chunk_position, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                protocol.pChunkPosition chunkPosition2 = chunkPosition;
+                if (chunkPosition2 != null)
+                {
+                    @object.chunk_position = chunkPosition2;
+                }
+            }
+        }
+        if (@object == null)
+        {
+            protocol.pApplyItemToEntityAction object2 = new protocol.pApplyItemToEntityAction();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// Writes the App Store in-app action with exactly the same encoding as the Amazon action: an
+    /// optional length-delimited receipt in field 1, followed by extension data. The two messages
+    /// share a wire layout, so the bytes alone do not identify which of the two message types was
+    /// written.
+    /// </summary>
+    private static void Write(protocol.pAppStoreInappAction @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pAppStoreInappAction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAppStoreInappAction), @object.GetType());
+        }
+        string @string = @object.receipt;
+        if (@string != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(@string, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Reads the App Store in-app action. Field 1 is stored only when ReadString returns non-null,
+    /// and every other number is kept as extension data.
+    /// </summary>
+    private static protocol.pAppStoreInappAction Read(protocol.pAppStoreInappAction @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (@object == null)
+                {
+                    protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                source.AppendExtensionData(@object);
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                string string2 = source.ReadString();
+                if (string2 != null)
+                {
+                    @object.receipt = string2;
+                }
+            }
+        }
+        if (@object == null)
+        {
+            protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+
+    /// <summary>
+    /// Writes the armor message. Each slot — helmet, chest, legging and boot, as fields 1 to 4 — is
+    /// written only when its Specified flag is true. An armor with no flags set therefore writes
+    /// only its extension data. With only chest = 7 specified, the output is 0x10 0x07.
+    /// </summary>
+    private static void Write(protocol.pArmor @object, ProtoBuf.ProtoWriter dest)
+    {
+        if (@object.GetType() != typeof(protocol.pArmor))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pArmor), @object.GetType());
+        }
+        if (@object.helmetSpecified)
+        {
+            int helmet = @object.helmet;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(helmet, dest);
+        }
+        if (@object.chestSpecified)
+        {
+            int chest = @object.chest;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(chest, dest);
+        }
+        if (@object.leggingSpecified)
+        {
+            int legging = @object.legging;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(legging, dest);
+        }
+        if (@object.bootSpecified)
+        {
+            int boot = @object.boot;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(boot, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+    }
+
+    /// <summary>
+    /// Reads the armor message. Each slot read sets both the value and its Specified flag, which is
+    /// what lets Write tell a slot sent as 0 from a slot never sent. Fields may arrive in any
+    /// order, and a repeated field keeps the last value.
+    /// </summary>
+    private static protocol.pArmor Read(protocol.pArmor @object, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            if (@object == null)
+                            {
+                                protocol.pArmor object2 = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(object2, source);
+                                @object = object2;
+                            }
+                            // A field number above 4, or 0-free numbering not listed above, is
+                            // preserved here as extension data rather than being treated as an
+                            // extra slot.
+                            source.AppendExtensionData(@object);
+                        }
+                        else
+                        {
+                            if (@object == null)
+                            {
+                                protocol.pArmor object2 = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(object2, source);
+                                @object = object2;
+                            }
+                            int num2 = source.ReadInt32();
+                            @object.boot = num2;
+                            @object.bootSpecified = true;
+                        }
+                    }
+                    else
+                    {
+                        if (@object == null)
+                        {
+                            protocol.pArmor object2 = new protocol.pArmor();
+                            ProtoBuf.ProtoReader.NoteObject(object2, source);
+                            @object = object2;
+                        }
+                        int num2 = source.ReadInt32();
+                        @object.legging = num2;
+                        @object.leggingSpecified = true;
+                    }
+                }
+                else
+                {
+                    if (@object == null)
+                    {
+                        protocol.pArmor object2 = new protocol.pArmor();
+                        ProtoBuf.ProtoReader.NoteObject(object2, source);
+                        @object = object2;
+                    }
+                    int num2 = source.ReadInt32();
+                    @object.chest = num2;
+                    @object.chestSpecified = true;
+                }
+            }
+            else
+            {
+                if (@object == null)
+                {
+                    protocol.pArmor object2 = new protocol.pArmor();
+                    ProtoBuf.ProtoReader.NoteObject(object2, source);
+                    @object = object2;
+                }
+                // A helmet received as 0 still sets helmetSpecified, so it is written back as 0x08
+                // 0x00 instead of being dropped.
+                int num2 = source.ReadInt32();
+                @object.helmet = num2;
+                @object.helmetSpecified = true;
+            }
+        }
+        // When no field was read, a new pArmor is returned with none of its slot values taken from
+        // the input.
+        if (@object == null)
+        {
+            protocol.pArmor object2 = new protocol.pArmor();
+            ProtoBuf.ProtoReader.NoteObject(object2, source);
+            @object = object2;
+        }
+        return @object;
+    }
+}

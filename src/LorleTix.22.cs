@@ -1,0 +1,1054 @@
+/*
+ * Reads and writes four chat-client messages in the protobuf wire format: a failed nickname
+ * change, a successful nickname change, a skin-change request and a failed skin change. Each Read
+ * method loops over field headers until the reader reports the end of the message. It creates the
+ * target object the first time it is needed, so a caller can either pass an existing instance to
+ * merge into or pass null. Each Write method rejects subclasses, writes field 1 and then replays
+ * any unknown fields kept from an earlier read. The two error-code methods share one fixed mapping
+ * between ActionError members and wire numbers, and both throw on values outside that mapping.
+ */
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class LorleTix : TypeModel
+{
+	/// <summary>
+	/// Decodes a failed-nickname-change message into obj, or into a new instance when obj is null.
+	/// Field 1 holds the error code as a varint. Every other field number is kept as extension data
+	/// rather than dropped. If field 1 occurs more than once, each occurrence overwrites the last,
+	/// so the final one wins.
+	/// </summary>
+	private static protocol.pOldChangeNicknameFailedEvent Read(protocol.pOldChangeNicknameFailedEvent obj, ProtoReader reader)
+	{
+		int num;
+		// ReadFieldHeader returns the next field number, or zero once the message or sub-message
+		// has no more bytes, which ends the loop.
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			// Any field other than 1 is unknown to this type. It still needs a target object so
+			// its raw bytes can be stored on it.
+			if (num != 1)
+			{
+				// The object is created only when the first field arrives. An object passed in by
+				// the caller is filled in place instead of being replaced.
+				if (obj == null)
+				{
+					protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent = new protocol.pOldChangeNicknameFailedEvent();
+					// Registers the new instance with the reader before any fields are stored on
+					// it. Each creation point in these methods does the same.
+					ProtoReader.NoteObject(pOldChangeNicknameFailedEvent, reader);
+					obj = pOldChangeNicknameFailedEvent;
+				}
+				// Copies the current field's raw bytes into obj's extension storage. This lets a
+				// later Write send the field back out unchanged.
+				reader.AppendExtensionData(obj);
+				continue;
+			}
+			// Same lazy creation as above, needed on the known-field path when field 1 is the
+			// first field in the message.
+			if (obj == null)
+			{
+				protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent2 = new protocol.pOldChangeNicknameFailedEvent();
+				ProtoReader.NoteObject(pOldChangeNicknameFailedEvent2, reader);
+				obj = pOldChangeNicknameFailedEvent2;
+			}
+			// Reads the wire number, not the enum member. The chain below turns the number into a
+			// member. It does not cast it, so only the listed numbers are accepted.
+			int num2 = reader.ReadInt32();
+			// Each wire number maps to exactly one ActionError member, and the chain mirrors the
+			// switch in the skin-failure Write. For example, wire value 9 skips every test up to
+			// num2 == 9 and sets error_code to SERVERERR_GROUP_FULL. The continue then moves on to
+			// the next field header.
+			if (num2 == 1)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_IN_USE;
+				continue;
+			}
+			if (num2 == 2)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_BANNED;
+				continue;
+			}
+			if (num2 == 3)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_OFFENSIVE;
+				continue;
+			}
+			if (num2 == 4)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_INVALID;
+				continue;
+			}
+			if (num2 == 5)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_MALFORMED;
+				continue;
+			}
+			// The chain jumps from 5 to 7, so wire value 6 matches no branch and falls through to
+			// the enum exception at the end.
+			if (num2 == 7)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_INVALID_CHANNEL_ID;
+				continue;
+			}
+			if (num2 == 8)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NO_INVITE_PERMISSION;
+				continue;
+			}
+			if (num2 == 9)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_GROUP_FULL;
+				continue;
+			}
+			if (num2 == 10)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_MAX_GROUPS;
+				continue;
+			}
+			if (num2 == 11)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_INVALID_THING;
+				continue;
+			}
+			if (num2 == 12)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BAD_VERSION;
+				continue;
+			}
+			if (num2 == 13)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_PUBLISHER_INSTANCE_EXISTS;
+				continue;
+			}
+			if (num2 == 14)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_FOUND;
+				continue;
+			}
+			if (num2 == 15)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_MATCH_FAILED;
+				continue;
+			}
+			if (num2 == 16)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_IN_GROUP;
+				continue;
+			}
+			if (num2 == 17)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_REQUESTS;
+				continue;
+			}
+			if (num2 == 18)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_IN_CHANNNEL;
+				continue;
+			}
+			if (num2 == 19)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_CHANNEL_OWNER;
+				continue;
+			}
+			if (num2 == 20)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_OPERATOR;
+				continue;
+			}
+			if (num2 == 21)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_FRIENDS;
+				continue;
+			}
+			if (num2 == 22)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CHANNEL_FULL;
+				continue;
+			}
+			if (num2 == 23)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BANNED_FROM_CHANNEL;
+				continue;
+			}
+			if (num2 == 24)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_FRIENDS;
+				continue;
+			}
+			if (num2 == 25)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_IN_OTHER_GROUP;
+				continue;
+			}
+			if (num2 == 26)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_INVALID_CHANNEL_NAME;
+				continue;
+			}
+			if (num2 == 27)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_IP_MISMATCH;
+				continue;
+			}
+			if (num2 == 28)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_CATEGORIES;
+				continue;
+			}
+			if (num2 == 29)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_BUDDIES_PER_CATEGORY;
+				continue;
+			}
+			if (num2 == 30)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_TOO_SHORT;
+				continue;
+			}
+			if (num2 == 31)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_TOO_LONG;
+				continue;
+			}
+			if (num2 == 32)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_DELETABLE;
+				continue;
+			}
+			if (num2 == 33)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ASSET_POINT_NOT_FOUND;
+				continue;
+			}
+			if (num2 == 34)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_CATEGORY;
+				continue;
+			}
+			if (num2 == 35)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_BUDDY;
+				continue;
+			}
+			if (num2 == 36)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_ON_BUDDY_LIST;
+				continue;
+			}
+			if (num2 == 37)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_MALFORMED;
+				continue;
+			}
+			if (num2 == 38)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_ID;
+				continue;
+			}
+			if (num2 == 39)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_MAX_INSTANCES;
+				continue;
+			}
+			if (num2 == 40)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_MOD_NOT_FOUND;
+				continue;
+			}
+			if (num2 == 41)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ASSET_NOT_FOUND;
+				continue;
+			}
+			if (num2 == 42)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_FRIENDS_LIST_DISABLED;
+				continue;
+			}
+			if (num2 == 43)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_COPYRIGHT_VIOLATION;
+				continue;
+			}
+			if (num2 == 44)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_ALREADY_SAVED;
+				continue;
+			}
+			if (num2 == 45)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_IN_GROUP;
+				continue;
+			}
+			if (num2 == 46)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ASSET_ID_INVALID;
+				continue;
+			}
+			if (num2 == 47)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_DUPLICATE_LOGIN;
+				continue;
+			}
+			if (num2 == 48)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_SERVER_NOT_ALLOWED;
+				continue;
+			}
+			if (num2 == 49)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_INCOMPATIBLE_CLIENT_VERSION;
+				continue;
+			}
+			// The chain jumps from 49 to 51, so wire value 50 also falls through to the enum
+			// exception.
+			if (num2 == 51)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_SHORT;
+				continue;
+			}
+			if (num2 == 52)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_LONG;
+				continue;
+			}
+			if (num2 == 53)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ASSET_IN_ORIGIN_WORLD;
+				continue;
+			}
+			if (num2 == 54)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CANT_ADD_SELF_TO_BUDDY_LIST;
+				continue;
+			}
+			if (num2 == 55)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_OPERATION_NOT_PERMITTED;
+				continue;
+			}
+			if (num2 == 56)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_OWNER_ALIASES;
+				continue;
+			}
+			if (num2 == 57)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_FOUND_IN_BUDDY_LIST;
+				continue;
+			}
+			if (num2 == 58)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TELEPORT_TARGET_UNAVAILABLE;
+				continue;
+			}
+			if (num2 == 59)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_DISPLAYNAME_USERNAME_SAME;
+				continue;
+			}
+			if (num2 == 60)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ACTION_FAILED;
+				continue;
+			}
+			if (num2 == 61)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CANNOT_CREATE_INSTANCE_UNTIL_ENABLED;
+				continue;
+			}
+			if (num2 == 62)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_PROFANE_TAG;
+				continue;
+			}
+			if (num2 == 63)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_MISMATCH_TAG;
+				continue;
+			}
+			if (num2 == 64)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_DUPLICATE_TAG;
+				continue;
+			}
+			if (num2 == 65)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_EDITABLE;
+				continue;
+			}
+			if (num2 == 66)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NOT_DELETABLE;
+				continue;
+			}
+			if (num2 == 67)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_TAG_TOO_SHORT;
+				continue;
+			}
+			if (num2 == 68)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_TAG_TOO_LONG;
+				continue;
+			}
+			if (num2 == 69)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_TAG_MALFORMED_IDENTIFIER;
+				continue;
+			}
+			if (num2 == 70)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_TAG_INVALID_LOCALE;
+				continue;
+			}
+			if (num2 == 71)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_MAX_REACHED;
+				continue;
+			}
+			if (num2 == 72)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_TOO_NEW;
+				continue;
+			}
+			if (num2 == 73)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_ASSET_NOT_PUBLISH;
+				continue;
+			}
+			if (num2 == 74)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_RENAMEABLE;
+				continue;
+			}
+			if (num2 == 75)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_ACCESSIBLE;
+				continue;
+			}
+			if (num2 == 76)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NULL_OR_DEFAULT_VOICE_IDENTITY;
+				continue;
+			}
+			if (num2 == 77)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_TOO_SHORT;
+				continue;
+			}
+			if (num2 == 78)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_TOO_LONG;
+				continue;
+			}
+			if (num2 == 79)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_SCREENSHOT_ID_INVALID;
+				continue;
+			}
+			if (num2 == 80)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_INVALID_CHARACTERS;
+				continue;
+			}
+			if (num2 == 81)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_ACTION_FAILED_DUE_TO_EMPTY_NICK;
+				continue;
+			}
+			if (num2 == 82)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_IMAGEPATH_MALFORMED;
+				continue;
+			}
+			if (num2 == 83)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED;
+				continue;
+			}
+			if (num2 == 84)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED_IN_COUNTRY;
+				continue;
+			}
+			if (num2 == 85)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_INSTANCE_ACCESS_REMOVED;
+				continue;
+			}
+			if (num2 == 86)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TELEPORT_TARGET_HOME_WORLD_MISMATCH;
+				continue;
+			}
+			if (num2 == 87)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_PERMISSIONS_ERROR_OPERATOR;
+				continue;
+			}
+			if (num2 == 88)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_INVALID_EQUIP_ITEM;
+				continue;
+			}
+			if (num2 == 89)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_BAD_LOCATION;
+				continue;
+			}
+			if (num2 == 90)
+			{
+				obj.error_code = protocol.ActionError.CLIENTERR_TELEPORT_SAME_WORLD_INSTANCE;
+				continue;
+			}
+			if (num2 == 91)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_NETWORK_TIMEOUT;
+				continue;
+			}
+			if (num2 == 92)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_PUBLIC_WORLD_ACCESS_DENIED;
+				continue;
+			}
+			if (num2 == 93)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_AVATAR_HOME_WORLD_MISSING;
+				continue;
+			}
+			if (num2 == 94)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_GENERIC_ERR;
+				continue;
+			}
+			if (num2 == 95)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ARGUMENTS_ERR;
+				continue;
+			}
+			if (num2 == 96)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ROUTE_ERR;
+				continue;
+			}
+			if (num2 == 97)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_ACCESS_DENIED_ERR;
+				continue;
+			}
+			if (num2 == 98)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_REQUEST_TIMEOUT;
+				continue;
+			}
+			if (num2 == 99)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_WAIT_BEFORE_RETRY;
+				continue;
+			}
+			if (num2 == 100)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_RETRY;
+				continue;
+			}
+			if (num2 == 101)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_BUDDIES;
+				continue;
+			}
+			if (num2 == 102)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_BUDDY_CATEGORIES;
+				continue;
+			}
+			if (num2 == 103)
+			{
+				obj.error_code = protocol.ActionError.SERVERERR_CANNOT_PLACE_BUDDY_INTO_SAME_CATEGORY;
+				continue;
+			}
+			// Reached for any number without a branch, for example 0, 6, 50, 104 or a negative
+			// value. The reader raises an exception that names ActionError and the bad number.
+			reader.ThrowEnumException(typeof(protocol.ActionError), num2);
+			obj.error_code = default(protocol.ActionError);
+		}
+		// An empty message produces no field headers, so the loop never creates obj. A fresh
+		// default instance is built here so the method never returns null.
+		if (obj == null)
+		{
+			protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent3 = new protocol.pOldChangeNicknameFailedEvent();
+			ProtoReader.NoteObject(pOldChangeNicknameFailedEvent3, reader);
+			obj = pOldChangeNicknameFailedEvent3;
+		}
+		// Returns either the caller's object with fields merged into it, or the instance created
+		// above.
+		return obj;
+	}
+	/// <summary>
+	/// Encodes a successful-nickname-change message: the nickname as field 1, followed by any
+	/// extension data.
+	/// </summary>
+	private static void Write(protocol.pOldChangeNicknameSucceededEvent obj, ProtoWriter writer)
+	{
+		// Only the exact type is accepted. A subclass instance throws here, before any bytes are
+		// written.
+		if (obj.GetType() != typeof(protocol.pOldChangeNicknameSucceededEvent))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeNicknameSucceededEvent), obj.GetType());
+		}
+		string @nickname = obj.nickname;
+		// A null nickname is left out of the message entirely. A reader then sees no field 1 and
+		// leaves its own nickname value unchanged. An empty string is still written as a
+		// zero-length field.
+		if (@nickname != null)
+		{
+			// Field 1 with the length-delimited wire type gives the key byte 0x0A. For nickname
+			// "Ann" the bytes are 0A 03 41 6E 6E: the key, the length 3, and the UTF-8 text.
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(@nickname, writer);
+		}
+		// Unknown fields kept by an earlier Read are written after field 1. Fields this type does
+		// not know about therefore survive a read-and-write round trip.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Decodes a successful-nickname-change message. Field 1 is the nickname string, and all other
+	/// fields go to extension data. The structure and lazy creation match the failed-event reader
+	/// above.
+	/// </summary>
+	private static protocol.pOldChangeNicknameSucceededEvent Read(protocol.pOldChangeNicknameSucceededEvent obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (obj == null)
+				{
+					protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent = new protocol.pOldChangeNicknameSucceededEvent();
+					ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent, reader);
+					obj = pOldChangeNicknameSucceededEvent;
+				}
+				// Keeps the unknown field's raw bytes on obj so that Write can send them back out.
+				reader.AppendExtensionData(obj);
+				continue;
+			}
+			if (obj == null)
+			{
+				protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent2 = new protocol.pOldChangeNicknameSucceededEvent();
+				ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent2, reader);
+				obj = pOldChangeNicknameSucceededEvent2;
+			}
+			// Reads the length prefix and then that many bytes as UTF-8. A zero length yields an
+			// empty string, not null.
+			string text = reader.ReadString();
+			// Only a non-null result replaces the nickname. If field 1 repeats, the last value
+			// read is the one that stays.
+			if (text != null)
+			{
+				obj.nickname = text;
+			}
+		}
+		// With no fields at all, an empty default instance is returned instead of null.
+		if (obj == null)
+		{
+			protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent3 = new protocol.pOldChangeNicknameSucceededEvent();
+			ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent3, reader);
+			obj = pOldChangeNicknameSucceededEvent3;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Encodes a skin-change request: field 1 as a signed 64-bit varint, then any extension data.
+	/// </summary>
+	private static void Write(protocol.pOldChangeSkinAction obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(protocol.pOldChangeSkinAction))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinAction), obj.GetType());
+		}
+		long @skin = obj.skin;
+		// Unlike the nickname writer, this always emits field 1, even when skin is zero. The key
+		// byte is 0x08: field 1 with the varint wire type.
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		// The value is written as a plain varint without zigzag encoding. For example, skin 300
+		// becomes AC 02. A negative skin is sign-extended to 64 bits and always takes ten bytes.
+		ProtoWriter.WriteInt64(@skin, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Decodes a skin-change request. Field 1 is read as a 64-bit varint, and all other fields are
+	/// kept as extension data.
+	/// </summary>
+	private static protocol.pOldChangeSkinAction Read(protocol.pOldChangeSkinAction obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (obj == null)
+				{
+					protocol.pOldChangeSkinAction pOldChangeSkinAction = new protocol.pOldChangeSkinAction();
+					ProtoReader.NoteObject(pOldChangeSkinAction, reader);
+					obj = pOldChangeSkinAction;
+				}
+				// Stores the unknown field on obj so it is written back by Write.
+				reader.AppendExtensionData(obj);
+				continue;
+			}
+			if (obj == null)
+			{
+				protocol.pOldChangeSkinAction pOldChangeSkinAction2 = new protocol.pOldChangeSkinAction();
+				ProtoReader.NoteObject(pOldChangeSkinAction2, reader);
+				obj = pOldChangeSkinAction2;
+			}
+			// Any 64-bit value is accepted with no range check. If field 1 repeats, the last
+			// occurrence wins.
+			long num2 = reader.ReadInt64();
+			obj.skin = num2;
+		}
+		// An empty message still yields a new instance, so callers never get null back.
+		if (obj == null)
+		{
+			protocol.pOldChangeSkinAction pOldChangeSkinAction3 = new protocol.pOldChangeSkinAction();
+			ProtoReader.NoteObject(pOldChangeSkinAction3, reader);
+			obj = pOldChangeSkinAction3;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Encodes a failed-skin-change message: the error code as field 1, using the same
+	/// member-to-number mapping that the nickname-failure Read decodes.
+	/// </summary>
+	private static void Write(protocol.pOldChangeSkinFailedEvent obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(protocol.pOldChangeSkinFailedEvent))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinFailedEvent), obj.GetType());
+		}
+		protocol.ActionError @error_code = obj.error_code;
+		// The field header is written before the value is checked. If the switch below throws, the
+		// header has already gone to the writer, and that output is incomplete.
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		// Each ActionError member is written as its own fixed wire number, not as its underlying
+		// enum value. For example, SERVERERR_GROUP_FULL writes the varint 9, so the field encodes
+		// as 08 09.
+		switch (@error_code)
+		{
+		case protocol.ActionError.SERVERERR_NICKNAME_IN_USE:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NICKNAME_BANNED:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NICKNAME_OFFENSIVE:
+			ProtoWriter.WriteInt32(3, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NICKNAME_INVALID:
+			ProtoWriter.WriteInt32(4, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NICKNAME_MALFORMED:
+			ProtoWriter.WriteInt32(5, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_INVALID_CHANNEL_ID:
+			ProtoWriter.WriteInt32(7, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NO_INVITE_PERMISSION:
+			ProtoWriter.WriteInt32(8, writer);
+			break;
+		case protocol.ActionError.SERVERERR_GROUP_FULL:
+			ProtoWriter.WriteInt32(9, writer);
+			break;
+		case protocol.ActionError.SERVERERR_MAX_GROUPS:
+			ProtoWriter.WriteInt32(10, writer);
+			break;
+		case protocol.ActionError.SERVERERR_INVALID_THING:
+			ProtoWriter.WriteInt32(11, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BAD_VERSION:
+			ProtoWriter.WriteInt32(12, writer);
+			break;
+		case protocol.ActionError.SERVERERR_PUBLISHER_INSTANCE_EXISTS:
+			ProtoWriter.WriteInt32(13, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_FOUND:
+			ProtoWriter.WriteInt32(14, writer);
+			break;
+		case protocol.ActionError.SERVERERR_MATCH_FAILED:
+			ProtoWriter.WriteInt32(15, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ALREADY_IN_GROUP:
+			ProtoWriter.WriteInt32(16, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TOO_MANY_REQUESTS:
+			ProtoWriter.WriteInt32(17, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_IN_CHANNNEL:
+			ProtoWriter.WriteInt32(18, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_CHANNEL_OWNER:
+			ProtoWriter.WriteInt32(19, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_OPERATOR:
+			ProtoWriter.WriteInt32(20, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_FRIENDS:
+			ProtoWriter.WriteInt32(21, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CHANNEL_FULL:
+			ProtoWriter.WriteInt32(22, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BANNED_FROM_CHANNEL:
+			ProtoWriter.WriteInt32(23, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ALREADY_FRIENDS:
+			ProtoWriter.WriteInt32(24, writer);
+			break;
+		case protocol.ActionError.SERVERERR_IN_OTHER_GROUP:
+			ProtoWriter.WriteInt32(25, writer);
+			break;
+		case protocol.ActionError.SERVERERR_INVALID_CHANNEL_NAME:
+			ProtoWriter.WriteInt32(26, writer);
+			break;
+		case protocol.ActionError.SERVERERR_IP_MISMATCH:
+			ProtoWriter.WriteInt32(27, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_CATEGORIES:
+			ProtoWriter.WriteInt32(28, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_BUDDIES_PER_CATEGORY:
+			ProtoWriter.WriteInt32(29, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_NICKNAME_TOO_SHORT:
+			ProtoWriter.WriteInt32(30, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_NICKNAME_TOO_LONG:
+			ProtoWriter.WriteInt32(31, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_DELETABLE:
+			ProtoWriter.WriteInt32(32, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ASSET_POINT_NOT_FOUND:
+			ProtoWriter.WriteInt32(33, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_CATEGORY:
+			ProtoWriter.WriteInt32(34, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_BUDDY:
+			ProtoWriter.WriteInt32(35, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ALREADY_ON_BUDDY_LIST:
+			ProtoWriter.WriteInt32(36, writer);
+			break;
+		case protocol.ActionError.SERVERERR_EMAIL_MALFORMED:
+			ProtoWriter.WriteInt32(37, writer);
+			break;
+		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_ID:
+			ProtoWriter.WriteInt32(38, writer);
+			break;
+		case protocol.ActionError.SERVERERR_MAX_INSTANCES:
+			ProtoWriter.WriteInt32(39, writer);
+			break;
+		case protocol.ActionError.SERVERERR_MOD_NOT_FOUND:
+			ProtoWriter.WriteInt32(40, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ASSET_NOT_FOUND:
+			ProtoWriter.WriteInt32(41, writer);
+			break;
+		case protocol.ActionError.SERVERERR_FRIENDS_LIST_DISABLED:
+			ProtoWriter.WriteInt32(42, writer);
+			break;
+		case protocol.ActionError.SERVERERR_COPYRIGHT_VIOLATION:
+			ProtoWriter.WriteInt32(43, writer);
+			break;
+		case protocol.ActionError.SERVERERR_STATS_PACKAGE_ALREADY_SAVED:
+			ProtoWriter.WriteInt32(44, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_IN_GROUP:
+			ProtoWriter.WriteInt32(45, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ASSET_ID_INVALID:
+			ProtoWriter.WriteInt32(46, writer);
+			break;
+		case protocol.ActionError.SERVERERR_DUPLICATE_LOGIN:
+			ProtoWriter.WriteInt32(47, writer);
+			break;
+		case protocol.ActionError.SERVERERR_SERVER_NOT_ALLOWED:
+			ProtoWriter.WriteInt32(48, writer);
+			break;
+		case protocol.ActionError.SERVERERR_INCOMPATIBLE_CLIENT_VERSION:
+			ProtoWriter.WriteInt32(49, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_SHORT:
+			ProtoWriter.WriteInt32(51, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_LONG:
+			ProtoWriter.WriteInt32(52, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ASSET_IN_ORIGIN_WORLD:
+			ProtoWriter.WriteInt32(53, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CANT_ADD_SELF_TO_BUDDY_LIST:
+			ProtoWriter.WriteInt32(54, writer);
+			break;
+		case protocol.ActionError.SERVERERR_OPERATION_NOT_PERMITTED:
+			ProtoWriter.WriteInt32(55, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TOO_MANY_OWNER_ALIASES:
+			ProtoWriter.WriteInt32(56, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_FOUND_IN_BUDDY_LIST:
+			ProtoWriter.WriteInt32(57, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TELEPORT_TARGET_UNAVAILABLE:
+			ProtoWriter.WriteInt32(58, writer);
+			break;
+		case protocol.ActionError.SERVERERR_DISPLAYNAME_USERNAME_SAME:
+			ProtoWriter.WriteInt32(59, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ACTION_FAILED:
+			ProtoWriter.WriteInt32(60, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CANNOT_CREATE_INSTANCE_UNTIL_ENABLED:
+			ProtoWriter.WriteInt32(61, writer);
+			break;
+		case protocol.ActionError.SERVERERR_PROFANE_TAG:
+			ProtoWriter.WriteInt32(62, writer);
+			break;
+		case protocol.ActionError.SERVERERR_MISMATCH_TAG:
+			ProtoWriter.WriteInt32(63, writer);
+			break;
+		case protocol.ActionError.SERVERERR_DUPLICATE_TAG:
+			ProtoWriter.WriteInt32(64, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_EDITABLE:
+			ProtoWriter.WriteInt32(65, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NOT_DELETABLE:
+			ProtoWriter.WriteInt32(66, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_TAG_TOO_SHORT:
+			ProtoWriter.WriteInt32(67, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_TAG_TOO_LONG:
+			ProtoWriter.WriteInt32(68, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_TAG_MALFORMED_IDENTIFIER:
+			ProtoWriter.WriteInt32(69, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_TAG_INVALID_LOCALE:
+			ProtoWriter.WriteInt32(70, writer);
+			break;
+		case protocol.ActionError.SERVERERR_STATS_PACKAGE_MAX_REACHED:
+			ProtoWriter.WriteInt32(71, writer);
+			break;
+		case protocol.ActionError.SERVERERR_STATS_PACKAGE_TOO_NEW:
+			ProtoWriter.WriteInt32(72, writer);
+			break;
+		case protocol.ActionError.SERVERERR_ASSET_NOT_PUBLISH:
+			ProtoWriter.WriteInt32(73, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_RENAMEABLE:
+			ProtoWriter.WriteInt32(74, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_ACCESSIBLE:
+			ProtoWriter.WriteInt32(75, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NULL_OR_DEFAULT_VOICE_IDENTITY:
+			ProtoWriter.WriteInt32(76, writer);
+			break;
+		case protocol.ActionError.SERVERERR_EMAIL_TOO_SHORT:
+			ProtoWriter.WriteInt32(77, writer);
+			break;
+		case protocol.ActionError.SERVERERR_EMAIL_TOO_LONG:
+			ProtoWriter.WriteInt32(78, writer);
+			break;
+		case protocol.ActionError.SERVERERR_SCREENSHOT_ID_INVALID:
+			ProtoWriter.WriteInt32(79, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_NICKNAME_INVALID_CHARACTERS:
+			ProtoWriter.WriteInt32(80, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_NICKNAME_ACTION_FAILED_DUE_TO_EMPTY_NICK:
+			ProtoWriter.WriteInt32(81, writer);
+			break;
+		case protocol.ActionError.SERVERERR_IMAGEPATH_MALFORMED:
+			ProtoWriter.WriteInt32(82, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED:
+			ProtoWriter.WriteInt32(83, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED_IN_COUNTRY:
+			ProtoWriter.WriteInt32(84, writer);
+			break;
+		case protocol.ActionError.SERVERERR_INSTANCE_ACCESS_REMOVED:
+			ProtoWriter.WriteInt32(85, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TELEPORT_TARGET_HOME_WORLD_MISMATCH:
+			ProtoWriter.WriteInt32(86, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_PERMISSIONS_ERROR_OPERATOR:
+			ProtoWriter.WriteInt32(87, writer);
+			break;
+		case protocol.ActionError.SERVERERR_INVALID_EQUIP_ITEM:
+			ProtoWriter.WriteInt32(88, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_BAD_LOCATION:
+			ProtoWriter.WriteInt32(89, writer);
+			break;
+		case protocol.ActionError.CLIENTERR_TELEPORT_SAME_WORLD_INSTANCE:
+			ProtoWriter.WriteInt32(90, writer);
+			break;
+		case protocol.ActionError.SERVERERR_NETWORK_TIMEOUT:
+			ProtoWriter.WriteInt32(91, writer);
+			break;
+		case protocol.ActionError.SERVERERR_PUBLIC_WORLD_ACCESS_DENIED:
+			ProtoWriter.WriteInt32(92, writer);
+			break;
+		case protocol.ActionError.SERVERERR_AVATAR_HOME_WORLD_MISSING:
+			ProtoWriter.WriteInt32(93, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_GENERIC_ERR:
+			ProtoWriter.WriteInt32(94, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ARGUMENTS_ERR:
+			ProtoWriter.WriteInt32(95, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ROUTE_ERR:
+			ProtoWriter.WriteInt32(96, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_ACCESS_DENIED_ERR:
+			ProtoWriter.WriteInt32(97, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_REQUEST_TIMEOUT:
+			ProtoWriter.WriteInt32(98, writer);
+			break;
+		case protocol.ActionError.SERVERERR_WAIT_BEFORE_RETRY:
+			ProtoWriter.WriteInt32(99, writer);
+			break;
+		case protocol.ActionError.SERVERERR_USER_PGATE_RETRY:
+			ProtoWriter.WriteInt32(100, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TOO_MANY_BUDDIES:
+			ProtoWriter.WriteInt32(101, writer);
+			break;
+		case protocol.ActionError.SERVERERR_TOO_MANY_BUDDY_CATEGORIES:
+			ProtoWriter.WriteInt32(102, writer);
+			break;
+		case protocol.ActionError.SERVERERR_CANNOT_PLACE_BUDDY_INTO_SAME_CATEGORY:
+			ProtoWriter.WriteInt32(103, writer);
+			break;
+		// Any value outside the listed members, such as a number cast to ActionError that names no
+		// member, throws here. Nothing is written for the value.
+		default:
+			ProtoWriter.ThrowEnumException(writer, @error_code);
+			break;
+		}
+		// Unknown fields from an earlier read are appended after the error code. They pass through
+		// unchanged.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}

@@ -1,0 +1,367 @@
+/*
+ * Converts game network messages to and from the protobuf wire format by hand, with one static
+ * Read or Write overload per message type, each dispatching on field numbers. Each Read loops over
+ * field headers until the reader returns zero, creates its instance lazily on the first field and
+ * registers it with the reader, and keeps unrecognised fields as extension data. If no field
+ * arrives, Read still returns a fresh instance. Each Write first rejects subclasses, then emits
+ * only fields whose Specified flag is set or whose reference is non-null, and ends by replaying
+ * stored extension data, so unknown fields survive a read-then-write round trip. pPlayer's nested
+ * messages are written through the other Write overloads of this class.
+ */
+using System.Collections.Generic;
+public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Decodes a pick-failed event, where field 1 is the error code and field 2 the entity id. The
+    /// caller may pass an existing instance to merge into, and a repeated field overwrites the
+    /// earlier value.
+    /// </summary>
+    private static global::protocol.pPickItemFailedEvent Read(global::protocol.pPickItemFailedEvent instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1: {
+                             // Creation is deferred to here so that a supplied instance is reused;
+                             // NoteObject registers the new object with the reader before any
+                             // field is stored in it.
+                             if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             int tmp = source.ReadInt32();
+                             // Only 1 to 103 are accepted, excluding 6 and 50. For example, 50 or
+                             // 104 raises an enum exception through the reader, while 7 is cast
+                             // and stored, so rejected values never reach error_code.
+                             if (tmp < 1 || tmp > 103 || tmp == 6 || tmp == 50)
+                             {
+                                 source.ThrowEnumException(typeof(global::protocol.ActionError), tmp);
+                             }
+                             instance.error_code = (global::protocol.ActionError)tmp;}
+                         continue;
+                case 2: {
+                             if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             // Read as a varint-encoded signed 64-bit value with no range check.
+                             long tmp = source.ReadInt64();
+                             instance.entity_id = tmp;}
+                         continue;
+                default: {
+                             if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             // Any other field number is kept raw on the instance rather than
+                             // dropped, so the matching Write can emit it again.
+                             source.AppendExtensionData(instance);}
+                         continue;
+            }
+
+        }
+        // Reached when the stream held no fields and no instance was passed in, so an empty
+        // message decodes to a default object, never null.
+        if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(global::protocol.pPingAction instance, global::ProtoBuf.ProtoWriter dest)
+    {
+
+        // An exact type match is required; any subclass instance throws rather than being written
+        // as the base type.
+        if (instance.GetType() != typeof(global::protocol.pPingAction )){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pPingAction ), instance.GetType());}
+        // Field 1 is omitted entirely when unspecified, so a receiver sees absence rather than
+        // false. Sending false requires setting the flag.
+        if(instance.is_user_activeSpecified)
+        {
+            bool tmp = (bool)instance.is_user_active;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            }
+        }
+        // Unknown fields captured by Read are re-emitted after the known ones.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static global::protocol.pPingAction Read(global::protocol.pPingAction instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1: {
+                             if(instance == null) { instance = new global::protocol.pPingAction();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             bool tmp = source.ReadBoolean();
+                             // Setting the Specified flag alongside the value keeps presence, so a
+                             // round trip writes field 1 again even when the value was false.
+                             instance.is_user_active = tmp; instance.is_user_activeSpecified = true;}
+                         continue;
+                default: {
+                             if(instance == null) { instance = new global::protocol.pPingAction();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             source.AppendExtensionData(instance);}
+                         continue;
+            }
+
+        }
+        if(instance == null) { instance = new global::protocol.pPingAction();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(global::protocol.pPingEvent instance, global::ProtoBuf.ProtoWriter dest)
+    {
+
+        if (instance.GetType() != typeof(global::protocol.pPingEvent )){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pPingEvent ), instance.GetType());}
+        // The ping event has no known fields, so its entire encoded content is whatever extension
+        // data it carries.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static global::protocol.pPingEvent Read(global::protocol.pPingEvent instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                // With no case labels, every field of a ping event is stored as extension data.
+                default: {
+                             if(instance == null) { instance = new global::protocol.pPingEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                             source.AppendExtensionData(instance);}
+                         continue;
+            }
+
+        }
+        if(instance == null) { instance = new global::protocol.pPingEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    /// <summary>
+    /// Writes the player state in ascending field-number order from 1 to 22, followed by any
+    /// extension data.
+    /// </summary>
+    private static void Write(global::protocol.pPlayer instance, global::ProtoBuf.ProtoWriter dest)
+    {
+
+        if (instance.GetType() != typeof(global::protocol.pPlayer )){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pPlayer ), instance.GetType());}
+        global::protocol.pMapPosition tmp;
+        tmp = instance.position;
+        if(tmp != null)
+        {
+            // Nested messages use the length-delimited wire type. StartSubItem and EndSubItem must
+            // be paired with the same token so the writer can fill in the sub-message length after
+            // its body is written.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
+            {
+                // Resolves to the pMapPosition overload of Write in this class.
+                Write(tmp, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::protocol.pInventory tmp2;
+        tmp2 = instance.inventory;
+        if(tmp2 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
+            {
+                Write(tmp2, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        // Scalar fields are written only when their Specified flag is set. An unset health sends
+        // nothing, while a set health of 0 sends field 3 with value 0.
+        if(instance.healthSpecified)
+        {
+            int tmp3 = (int)instance.health;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                // WriteInt32 on a negative value yields a ten-byte varint, because protobuf
+                // sign-extends int32 to 64 bits.
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+            }
+        }
+        if(instance.hand_slotSpecified)
+        {
+            int tmp4 = (int)instance.hand_slot;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+            }
+        }
+        if(instance.in_battleSpecified)
+        {
+            bool tmp5 = (bool)instance.in_battle;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest);
+            }
+        }
+        System.Collections.Generic.List<int> tmp6;
+        tmp6 = instance.hotbar;
+        // A null hotbar and an empty one both produce no bytes, so a receiver cannot tell them
+        // apart.
+        if(tmp6 != null)
+        {
+            foreach(var item in (System.Collections.Generic.List<int>)tmp6)
+            {
+                {
+                    // The list is written repeated, not packed: every entry gets its own field-6
+                    // header. Three slots therefore yield three header-value pairs, with
+                    // duplicates and order kept exactly as in the list.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+                }
+            }
+        }
+        if(instance.armor_pointsSpecified)
+        {
+            int tmp7 = (int)instance.armor_points;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+            }
+        }
+        if(instance.food_pointsSpecified)
+        {
+            int tmp8 = (int)instance.food_points;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+            }
+        }
+        if(instance.oxygen_pointsSpecified)
+        {
+            int tmp9 = (int)instance.oxygen_points;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
+            }
+        }
+        if(instance.is_burningSpecified)
+        {
+            bool tmp10 = (bool)instance.is_burning;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
+            }
+        }
+        if(instance.absorptionSpecified)
+        {
+            int tmp11 = (int)instance.absorption;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+            }
+        }
+        if(instance.movement_speedSpecified)
+        {
+            double tmp12 = (double)instance.movement_speed;
+            {
+                // Speeds are written as 8-byte fixed64 IEEE doubles, so for fields 12 to 14 each
+                // value costs one header byte plus eight, whatever its magnitude.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed64, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(tmp12, dest);
+            }
+        }
+        if(instance.dig_speedSpecified)
+        {
+            double tmp13 = (double)instance.dig_speed;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Fixed64, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(tmp13, dest);
+            }
+        }
+        if(instance.hit_speedSpecified)
+        {
+            double tmp14 = (double)instance.hit_speed;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed64, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(tmp14, dest);
+            }
+        }
+        global::protocol.pStatusEffects tmp15;
+        tmp15 = instance.status_effects;
+        if(tmp15 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp15, dest);
+            {
+                // Nested messages have no Specified flag, so presence is decided by null alone. An
+                // empty pStatusEffects still writes field 15 with a zero length.
+                Write(tmp15, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.jump_velocitySpecified)
+        {
+            double tmp16 = (double)instance.jump_velocity;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed64, dest);
+                // Field numbers from 16 upward need a two-byte header, so this double takes ten
+                // bytes on the wire.
+                global::ProtoBuf.ProtoWriter.WriteDouble(tmp16, dest);
+            }
+        }
+        if(instance.in_battle_till_tickSpecified)
+        {
+            long tmp17 = (long)instance.in_battle_till_tick;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                // Written as a 64-bit varint: small non-negative tick counts stay short, while
+                // negative values take ten bytes.
+                global::ProtoBuf.ProtoWriter.WriteInt64(tmp17, dest);
+            }
+        }
+        global::protocol.pInventory tmp18;
+        // private_chest reuses the pInventory overload, as field 2 does, but under field number
+        // 18.
+        tmp18 = instance.private_chest;
+        if(tmp18 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp18, dest);
+            {
+                Write(tmp18, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if(instance.max_jump_heightSpecified)
+        {
+            double tmp19 = (double)instance.max_jump_height;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Fixed64, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(tmp19, dest);
+            }
+        }
+        global::protocol.pAchievements tmp20;
+        tmp20 = instance.achievements;
+        if(tmp20 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp20, dest);
+            {
+                Write(tmp20, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::protocol.pItem tmp21;
+        // A single nested item, written by the pItem overload of Write.
+        tmp21 = instance.old_hand_item;
+        if(tmp21 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp21, dest);
+            {
+                Write(tmp21, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::protocol.pUserInfo tmp22;
+        tmp22 = instance.user;
+        if(tmp22 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp22, dest);
+            {
+                // User info is the last known field; anything written after it comes from
+                // extension data.
+                Write(tmp22, dest);
+            }
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

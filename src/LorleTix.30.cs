@@ -1,0 +1,410 @@
+using System;
+using ProtoBuf;
+using protocol;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+public sealed partial class LorleTix : TypeModel
+{
+    private static pProjectileEntity Read(pProjectileEntity entity, ProtoReader reader)
+    {
+        int type;
+        while ((type = reader.ReadFieldHeader()) > 0)
+            switch (type)
+            {
+                case 1:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity1 = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity1, reader);
+                        entity = projectileEntity1;
+                    }
+                    pMapPosition position1 = entity.initial_position;
+                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    pMapPosition position2 = Read(position1, reader);
+                    ProtoReader.EndSubItem(token1, reader);
+                    pMapPosition position3 = position2;
+                    if (position3 == null)
+                        continue;
+                    entity.initial_position = position3;
+                    continue;
+                case 2:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity2 = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity2, reader);
+                        entity = projectileEntity2;
+                    }
+                    pVector pVector3 = entity.initial_velocity;
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    pVector pVector4 = Read(pVector3, reader);
+                    ProtoReader.EndSubItem(token2, reader);
+                    pVector pVector5 = pVector4;
+                    if (pVector5 == null)
+                        continue;
+                    entity.initial_velocity = pVector5;
+                    continue;
+                case 3:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity, reader);
+                        entity = projectileEntity;
+                    }
+                    double num1 = reader.ReadDouble();
+                    entity.ticks_since_shot = num1;
+                    continue;
+                case 4:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity, reader);
+                        entity = projectileEntity;
+                    }
+                    bool flag1 = reader.ReadBoolean();
+                    entity.is_stuck = flag1;
+                    continue;
+                case 5:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity, reader);
+                        entity = projectileEntity;
+                    }
+                    long num2 = reader.ReadInt64();
+                    entity.shooter_id = num2;
+                    continue;
+                case 6:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity, reader);
+                        entity = projectileEntity;
+                    }
+                    bool flag2 = reader.ReadBoolean();
+                    entity.is_fast = flag2;
+                    entity.is_fastSpecified = true;
+                    continue;
+                default:
+                    if (entity == null)
+                    {
+                        pProjectileEntity projectileEntity = new pProjectileEntity();
+                        ProtoReader.NoteObject((object) projectileEntity, reader);
+                        entity = projectileEntity;
+                    }
+                    reader.AppendExtensionData((IExtensible) entity);
+                    continue;
+            }
+        if (entity == null)
+        {
+            pProjectileEntity projectileEntity = new pProjectileEntity();
+            ProtoReader.NoteObject((object) projectileEntity, reader);
+            entity = projectileEntity;
+        }
+        return entity;
+    }
+
+    private static void Write(pProtocolSettings settings, ProtoWriter writer)
+    {
+        if (((object) settings).GetType() != typeof (pProtocolSettings))
+            TypeModel.ThrowUnexpectedSubtype(typeof (pProtocolSettings), ((object) settings).GetType());
+        int pingIntervalSec = settings.ping_interval_sec;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(pingIntervalSec, writer);
+        bool isUpdateNeeded = settings.is_update_needed;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteBoolean(isUpdateNeeded, writer);
+        int messageLength = settings.max_chat_message_length;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(messageLength, writer);
+        int minNicknameLength = settings.min_nickname_length;
+        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(minNicknameLength, writer);
+        int maxNicknameLength = settings.max_nickname_length;
+        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(maxNicknameLength, writer);
+        int actionsIntervalMs = settings.move_actions_interval_ms;
+        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(actionsIntervalMs, writer);
+        int subscribedChunks = settings.max_subscribed_chunks;
+        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(subscribedChunks, writer);
+        int idleTimeoutSec = settings.idle_timeout_sec;
+        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(idleTimeoutSec, writer);
+        int timeoutSec = settings.keep_alive_timeout_sec;
+        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(timeoutSec, writer);
+        if (settings.connect_to_facebook_bonusSpecified)
+        {
+            long facebookBonus = settings.connect_to_facebook_bonus;
+            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteInt64(facebookBonus, writer);
+        }
+        if (settings.market_urlSpecified)
+        {
+            string marketUrl = settings.market_url;
+            if (marketUrl != null)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+                ProtoWriter.WriteString(marketUrl, writer);
+            }
+        }
+        string facebookAppId = settings.facebook_app_id;
+        if (facebookAppId != null)
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            ProtoWriter.WriteString(facebookAppId, writer);
+        }
+        if (settings.max_put_block_distanceSpecified)
+        {
+            float maxPutBlockDistance = settings.max_put_block_distance;
+            ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(maxPutBlockDistance, writer);
+        }
+        if (settings.max_hit_distanceSpecified)
+        {
+            float maxHitDistance = settings.max_hit_distance;
+            ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(maxHitDistance, writer);
+        }
+        if (settings.safe_height_to_fallSpecified)
+        {
+            float safeHeightToFall = settings.safe_height_to_fall;
+            ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(safeHeightToFall, writer);
+        }
+        if (settings.pick_up_radiusSpecified)
+        {
+            float pickUpRadius = settings.pick_up_radius;
+            ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(pickUpRadius, writer);
+        }
+        if (settings.minimize_gesturesSpecified)
+        {
+            bool minimizeGestures = settings.minimize_gestures;
+            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(minimizeGestures, writer);
+        }
+        long retryInterval = settings.inapp_retry_interval;
+        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteInt64(retryInterval, writer);
+        List<pInapp> inapps = settings.inapps;
+        if (inapps != null)
+        {
+            List<pInapp>.Enumerator enumerator1 = inapps.GetEnumerator();
+            try
+            {
+                while (enumerator1.MoveNext())
+                {
+                    pInapp objectValue = enumerator1.Current;
+                    ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
+                    LorleTix.Write(objectValue, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                enumerator1.Dispose();
+            }
+        }
+        List<pOldProduct> oldProducts = settings.old_products;
+        if (oldProducts != null)
+        {
+            List<pOldProduct>.Enumerator enumerator2 = oldProducts.GetEnumerator();
+            try
+            {
+                while (enumerator2.MoveNext())
+                {
+                    pOldProduct objectValue = enumerator2.Current;
+                    ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
+                    LorleTix.Write(objectValue, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                enumerator2.Dispose();
+            }
+        }
+        if (settings.inapp_removes_adsSpecified)
+        {
+            bool inappRemovesAds = settings.inapp_removes_ads;
+            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(inappRemovesAds, writer);
+        }
+        if (settings.max_chunk_rent_daysSpecified)
+        {
+            int maxChunkRentDays = settings.max_chunk_rent_days;
+            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(maxChunkRentDays, writer);
+        }
+        if (settings.max_chunks_per_rent_actionSpecified)
+        {
+            int chunksPerRentAction = settings.max_chunks_per_rent_action;
+            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(chunksPerRentAction, writer);
+        }
+        List<int> validBlockTypes = settings.valid_block_types;
+        if (validBlockTypes != null)
+        {
+            List<int>.Enumerator enumerator3 = validBlockTypes.GetEnumerator();
+            try
+            {
+                while (enumerator3.MoveNext())
+                {
+                    int num1 = enumerator3.Current;
+                    ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(num1, writer);
+                }
+            }
+            finally
+            {
+                enumerator3.Dispose();
+            }
+        }
+        if (settings.show_spawn_zone_borderSpecified)
+        {
+            bool spawnZoneBorder = settings.show_spawn_zone_border;
+            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(spawnZoneBorder, writer);
+        }
+        if (settings.deprecated_chunk_heightSpecified)
+        {
+            int chunkHeight = settings.deprecated_chunk_height;
+            ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(chunkHeight, writer);
+        }
+        List<int> validItemTypes = settings.valid_item_types;
+        if (validItemTypes != null)
+        {
+            List<int>.Enumerator enumerator3 = validItemTypes.GetEnumerator();
+            try
+            {
+                while (enumerator3.MoveNext())
+                {
+                    int num1 = enumerator3.Current;
+                    ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(num1, writer);
+                }
+            }
+            finally
+            {
+                enumerator3.Dispose();
+            }
+        }
+        List<pCraftingRecipe> craftRecipes = settings.craft_recipes;
+        if (craftRecipes != null)
+        {
+            List<pCraftingRecipe>.Enumerator enumerator4 = craftRecipes.GetEnumerator();
+            try
+            {
+                while (enumerator4.MoveNext())
+                {
+                    pCraftingRecipe objectValue = enumerator4.Current;
+                    ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
+                    LorleTix.Write(objectValue, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                enumerator4.Dispose();
+            }
+        }
+        List<pFurnaceRecipe> furnaceRecipes = settings.furnace_recipes;
+        if (furnaceRecipes != null)
+        {
+            List<pFurnaceRecipe>.Enumerator enumerator5 = furnaceRecipes.GetEnumerator();
+            try
+            {
+                while (enumerator5.MoveNext())
+                {
+                    pFurnaceRecipe objectValue = enumerator5.Current;
+                    ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
+                    LorleTix.Write(objectValue, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                enumerator5.Dispose();
+            }
+        }
+        int num2 = settings.entity_moves_interval_ms;
+        ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(num2, writer);
+        if (settings.max_inapp_coins_per_daySpecified)
+        {
+            long coinsPerDay = settings.max_inapp_coins_per_day;
+            ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+            ProtoWriter.WriteInt64(coinsPerDay, writer);
+        }
+        if (settings.gravity_accelerationSpecified)
+        {
+            float gravityAcceleration = settings.gravity_acceleration;
+            ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(gravityAcceleration, writer);
+        }
+        List<pSpawnZone> deprecatedSpawnZones = settings.deprecated_spawnZones;
+        if (deprecatedSpawnZones != null)
+        {
+            List<pSpawnZone>.Enumerator enumerator6 = deprecatedSpawnZones.GetEnumerator();
+            try
+            {
+                while (enumerator6.MoveNext())
+                {
+                    pSpawnZone objectValue = enumerator6.Current;
+                    ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
+                    LorleTix.Write(objectValue, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                enumerator6.Dispose();
+            }
+        }
+        if (settings.deprecated_isMapRentableSpecified)
+        {
+            bool isMapRentable = settings.deprecated_isMapRentable;
+            ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+            ProtoWriter.WriteBoolean(isMapRentable, writer);
+        }
+        if (settings.minTicksBetweenHitsSpecified)
+        {
+            int betweenHits = settings.minTicksBetweenHits;
+            ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(betweenHits, writer);
+        }
+        if (settings.dailyBonusShopIdSpecified)
+        {
+            int bonusShopId = settings.dailyBonusShopId;
+            ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+            ProtoWriter.WriteInt32(bonusShopId, writer);
+        }
+        List<int> supportedMapTemplates = settings.supported_map_templates;
+        if (supportedMapTemplates != null)
+        {
+            List<int>.Enumerator enumerator7 = supportedMapTemplates.GetEnumerator();
+            try
+            {
+                while (enumerator7.MoveNext())
+                {
+                    int num1 = enumerator7.Current;
+                    ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+                    ProtoWriter.WriteInt32(num1, writer);
+                }
+            }
+            finally
+            {
+                enumerator7.Dispose();
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible) settings, writer);
+    }
+}

@@ -1,0 +1,1093 @@
+/*
+ * Converts two shop purchase messages, a failed one and a successful one, to and from the protobuf
+ * wire format using protobuf-net's ProtoWriter and ProtoReader. Each Write first rejects
+ * subclasses, then emits fields in ascending field-number order, and finally re-emits any unknown
+ * fields that an earlier Read kept. Each Read loops over field headers until the message ends. It
+ * creates the target object on the first field it sees if none was passed in, and it still returns
+ * a fresh empty object when the message has no fields. For the failed message, the error enum is
+ * mapped both ways through fixed wire numbers, and a value outside that table throws in either
+ * direction.
+ */
+using ProtoBuf.Meta;
+using ProtoBuf;
+
+public sealed partial class LorleTix : TypeModel
+{
+
+	/// <summary>
+	/// Writes field 1 (error code), field 2 (shop id) and field 3 (shop item id) every time, even
+	/// when their values are zero or default. Field 4 (inventory space) is written only when its
+	/// Specified flag is set. Unknown fields kept from a previous Read are appended last.
+	/// </summary>
+	private static void Write(protocol.pPurchaseFailedEvent a, ProtoWriter b)
+	{
+		// The check compares exact runtime types, so a subclass instance is refused instead of
+		// being written with only the base fields.
+		if (a.GetType() != typeof(protocol.pPurchaseFailedEvent))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseFailedEvent), a.GetType());
+		}
+
+		// The enum is turned into a wire number by comparing named members to fixed literals, not
+		// by casting. The numbers on the wire therefore do not depend on the enum's own numeric
+		// values. For example, ShopIsLocked is written as field 1 with the value 13.
+		protocol.ActionError c = a.error_code;
+		// The field header is written before the value is looked up. If the value is not in the
+		// table, the exception is raised after the header is already in the output.
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+		if (c == protocol.ActionError.Generic)
+		{
+			ProtoWriter.WriteInt32(1, b);
+		}
+		else if (c == protocol.ActionError.ItemRequired)
+		{
+			ProtoWriter.WriteInt32(2, b);
+		}
+		else if (c == protocol.ActionError.LevelRequired)
+		{
+			ProtoWriter.WriteInt32(3, b);
+		}
+		else if (c == protocol.ActionError.InventoryFull)
+		{
+			ProtoWriter.WriteInt32(4, b);
+		}
+		else if (c == protocol.ActionError.ResourcesRequired)
+		{
+			ProtoWriter.WriteInt32(5, b);
+		}
+		else if (c == protocol.ActionError.PlayerNotFound)
+		{
+			// The table skips wire number 6: ResourcesRequired writes 5 and PlayerNotFound writes
+			// 7. Read treats 6 as unknown in the same way.
+			ProtoWriter.WriteInt32(7, b);
+		}
+		else if (c == protocol.ActionError.MessageLengthViolation)
+		{
+			ProtoWriter.WriteInt32(8, b);
+		}
+		else if (c == protocol.ActionError.Prohibited)
+		{
+			ProtoWriter.WriteInt32(9, b);
+		}
+		else if (c == protocol.ActionError.ChannelClosed)
+		{
+			ProtoWriter.WriteInt32(10, b);
+		}
+		else if (c == protocol.ActionError.TooManyMessagesPerSecond)
+		{
+			ProtoWriter.WriteInt32(11, b);
+		}
+		else if (c == protocol.ActionError.ShopItemDoesNotExist)
+		{
+			ProtoWriter.WriteInt32(12, b);
+		}
+		else if (c == protocol.ActionError.ShopIsLocked)
+		{
+			ProtoWriter.WriteInt32(13, b);
+		}
+		else if (c == protocol.ActionError.ShopDoesNotExist)
+		{
+			ProtoWriter.WriteInt32(14, b);
+		}
+		else if (c == protocol.ActionError.ShopItemInventoryFull)
+		{
+			ProtoWriter.WriteInt32(15, b);
+		}
+		else if (c == protocol.ActionError.Unknown)
+		{
+			ProtoWriter.WriteInt32(16, b);
+		}
+		else if (c == protocol.ActionError.Target_capacity_full)
+		{
+			ProtoWriter.WriteInt32(17, b);
+		}
+		else if (c == protocol.ActionError.Target_has_item)
+		{
+			ProtoWriter.WriteInt32(18, b);
+		}
+		else if (c == protocol.ActionError.already_inflated)
+		{
+			ProtoWriter.WriteInt32(19, b);
+		}
+		else if (c == protocol.ActionError.expired)
+		{
+			ProtoWriter.WriteInt32(20, b);
+		}
+		else if (c == protocol.ActionError.max_items_purchased)
+		{
+			ProtoWriter.WriteInt32(21, b);
+		}
+		else if (c == protocol.ActionError.not_travel_point)
+		{
+			ProtoWriter.WriteInt32(22, b);
+		}
+		else if (c == protocol.ActionError.not_in_local_region)
+		{
+			ProtoWriter.WriteInt32(23, b);
+		}
+		else if (c == protocol.ActionError.location_capacity_full)
+		{
+			ProtoWriter.WriteInt32(24, b);
+		}
+		else if (c == protocol.ActionError.not_in_local_region_zone)
+		{
+			ProtoWriter.WriteInt32(25, b);
+		}
+		else if (c == protocol.ActionError.item_not_in_travel_shop)
+		{
+			ProtoWriter.WriteInt32(26, b);
+		}
+		else if (c == protocol.ActionError.already_sent)
+		{
+			ProtoWriter.WriteInt32(27, b);
+		}
+		else if (c == protocol.ActionError.friend_banned)
+		{
+			ProtoWriter.WriteInt32(28, b);
+		}
+		else if (c == protocol.ActionError.friend_request_banned)
+		{
+			ProtoWriter.WriteInt32(29, b);
+		}
+		else if (c == protocol.ActionError.friend_tp_request_spam)
+		{
+			ProtoWriter.WriteInt32(30, b);
+		}
+		else if (c == protocol.ActionError.friend_not_found)
+		{
+			ProtoWriter.WriteInt32(31, b);
+		}
+		else if (c == protocol.ActionError.friend_target_is_driving)
+		{
+			ProtoWriter.WriteInt32(32, b);
+		}
+		else if (c == protocol.ActionError.friend_spam)
+		{
+			ProtoWriter.WriteInt32(33, b);
+		}
+		else if (c == protocol.ActionError.invalid_request)
+		{
+			ProtoWriter.WriteInt32(34, b);
+		}
+		else if (c == protocol.ActionError.target_account_is_tracking)
+		{
+			ProtoWriter.WriteInt32(35, b);
+		}
+		else if (c == protocol.ActionError.parking_no_parking_spaces_available)
+		{
+			ProtoWriter.WriteInt32(36, b);
+		}
+		else if (c == protocol.ActionError.parking_cannot_park_in_this_space)
+		{
+			ProtoWriter.WriteInt32(37, b);
+		}
+		else if (c == protocol.ActionError.cannot_interrupt_parking_maneuver)
+		{
+			ProtoWriter.WriteInt32(38, b);
+		}
+		else if (c == protocol.ActionError.cannot_update_parking_path)
+		{
+			ProtoWriter.WriteInt32(39, b);
+		}
+		else if (c == protocol.ActionError.cannot_update_parking_path_with_emergency_vehicle)
+		{
+			ProtoWriter.WriteInt32(40, b);
+		}
+		else if (c == protocol.ActionError.cannot_update_parking_path_with_emergency)
+		{
+			ProtoWriter.WriteInt32(41, b);
+		}
+		else if (c == protocol.ActionError.tutorial_already_started)
+		{
+			ProtoWriter.WriteInt32(42, b);
+		}
+		else if (c == protocol.ActionError.tutorial_not_available)
+		{
+			ProtoWriter.WriteInt32(43, b);
+		}
+		else if (c == protocol.ActionError.tutorial_in_progress)
+		{
+			ProtoWriter.WriteInt32(44, b);
+		}
+		else if (c == protocol.ActionError.lobby_locked)
+		{
+			ProtoWriter.WriteInt32(45, b);
+		}
+		else if (c == protocol.ActionError.lobby_not_available)
+		{
+			ProtoWriter.WriteInt32(46, b);
+		}
+		else if (c == protocol.ActionError.lobby_full)
+		{
+			ProtoWriter.WriteInt32(47, b);
+		}
+		else if (c == protocol.ActionError.location_does_not_exist)
+		{
+			ProtoWriter.WriteInt32(48, b);
+		}
+		else if (c == protocol.ActionError.location_is_locked)
+		{
+			ProtoWriter.WriteInt32(49, b);
+		}
+		else if (c == protocol.ActionError.expired_coupon)
+		{
+			// Wire number 50 is also left out: location_is_locked writes 49 and expired_coupon
+			// writes 51.
+			ProtoWriter.WriteInt32(51, b);
+		}
+		else if (c == protocol.ActionError.already_redeemed_coupon)
+		{
+			ProtoWriter.WriteInt32(52, b);
+		}
+		else if (c == protocol.ActionError.not_in_high_roller_mode)
+		{
+			ProtoWriter.WriteInt32(53, b);
+		}
+		else if (c == protocol.ActionError.not_mod_requires_moderator)
+		{
+			ProtoWriter.WriteInt32(54, b);
+		}
+		else if (c == protocol.ActionError.not_mod_target_is_moderator)
+		{
+			ProtoWriter.WriteInt32(55, b);
+		}
+		else if (c == protocol.ActionError.awaiting_ban_update)
+		{
+			ProtoWriter.WriteInt32(56, b);
+		}
+		else if (c == protocol.ActionError.not_exploration_location)
+		{
+			ProtoWriter.WriteInt32(57, b);
+		}
+		else if (c == protocol.ActionError.invalid_premium_config)
+		{
+			ProtoWriter.WriteInt32(58, b);
+		}
+		else if (c == protocol.ActionError.not_mod_category_permission)
+		{
+			ProtoWriter.WriteInt32(59, b);
+		}
+		else if (c == protocol.ActionError.not_exploration)
+		{
+			ProtoWriter.WriteInt32(60, b);
+		}
+		else if (c == protocol.ActionError.not_mod_target_category_permission)
+		{
+			ProtoWriter.WriteInt32(61, b);
+		}
+		else if (c == protocol.ActionError.not_unlocked)
+		{
+			ProtoWriter.WriteInt32(62, b);
+		}
+		else if (c == protocol.ActionError.mod_target_muted_for_duration)
+		{
+			ProtoWriter.WriteInt32(63, b);
+		}
+		else if (c == protocol.ActionError.vip_is_locked)
+		{
+			ProtoWriter.WriteInt32(64, b);
+		}
+		else if (c == protocol.ActionError.not_mod_creator)
+		{
+			ProtoWriter.WriteInt32(65, b);
+		}
+		else if (c == protocol.ActionError.target_near_spawn)
+		{
+			ProtoWriter.WriteInt32(66, b);
+		}
+		else if (c == protocol.ActionError.target_near_active_eq)
+		{
+			ProtoWriter.WriteInt32(67, b);
+		}
+		else if (c == protocol.ActionError.creator_quota_full)
+		{
+			ProtoWriter.WriteInt32(68, b);
+		}
+		else if (c == protocol.ActionError.target_is_grounded)
+		{
+			ProtoWriter.WriteInt32(69, b);
+		}
+		else if (c == protocol.ActionError.target_is_parked)
+		{
+			ProtoWriter.WriteInt32(70, b);
+		}
+		else if (c == protocol.ActionError.not_mod_target_creator)
+		{
+			ProtoWriter.WriteInt32(71, b);
+		}
+		else if (c == protocol.ActionError.event_probability_does_not_add_to_one)
+		{
+			ProtoWriter.WriteInt32(72, b);
+		}
+		else if (c == protocol.ActionError.not_exploration_prelude)
+		{
+			ProtoWriter.WriteInt32(73, b);
+		}
+		else if (c == protocol.ActionError.not_mod_shop_locked)
+		{
+			ProtoWriter.WriteInt32(74, b);
+		}
+		else if (c == protocol.ActionError.accepted_friend_request)
+		{
+			ProtoWriter.WriteInt32(75, b);
+		}
+		else if (c == protocol.ActionError.friend_request_own_purchase_personal_space)
+		{
+			ProtoWriter.WriteInt32(76, b);
+		}
+		else if (c == protocol.ActionError.foreground_online_only)
+		{
+			ProtoWriter.WriteInt32(77, b);
+		}
+		else if (c == protocol.ActionError.friend_to_account_blocked)
+		{
+			ProtoWriter.WriteInt32(78, b);
+		}
+		else if (c == protocol.ActionError.already_purchased)
+		{
+			ProtoWriter.WriteInt32(79, b);
+		}
+		else if (c == protocol.ActionError.region_drm_restricted)
+		{
+			ProtoWriter.WriteInt32(80, b);
+		}
+		else if (c == protocol.ActionError.not_mod_low_trust)
+		{
+			ProtoWriter.WriteInt32(81, b);
+		}
+		else if (c == protocol.ActionError.log_blocked)
+		{
+			ProtoWriter.WriteInt32(82, b);
+		}
+		else if (c == protocol.ActionError.tutorial_restricted)
+		{
+			ProtoWriter.WriteInt32(83, b);
+		}
+		else if (c == protocol.ActionError.minimum_url_version)
+		{
+			ProtoWriter.WriteInt32(84, b);
+		}
+		else if (c == protocol.ActionError.minimum_app_version)
+		{
+			ProtoWriter.WriteInt32(85, b);
+		}
+		else if (c == protocol.ActionError.initiator_muted)
+		{
+			ProtoWriter.WriteInt32(86, b);
+		}
+		else if (c == protocol.ActionError.initiator_banned)
+		{
+			ProtoWriter.WriteInt32(87, b);
+		}
+		else if (c == protocol.ActionError.version_require_force_update)
+		{
+			ProtoWriter.WriteInt32(88, b);
+		}
+		else if (c == protocol.ActionError.version_require_non_force_update)
+		{
+			ProtoWriter.WriteInt32(89, b);
+		}
+		else if (c == protocol.ActionError.target_stand_alone_world)
+		{
+			ProtoWriter.WriteInt32(90, b);
+		}
+		else if (c == protocol.ActionError.not_mod_target_not_in_instance)
+		{
+			ProtoWriter.WriteInt32(91, b);
+		}
+		else if (c == protocol.ActionError.not_mod_target_not_in_lobby)
+		{
+			ProtoWriter.WriteInt32(92, b);
+		}
+		else if (c == protocol.ActionError.target_is_incognito)
+		{
+			ProtoWriter.WriteInt32(93, b);
+		}
+		else if (c == protocol.ActionError.cannot_join_instance_while_in_social_space)
+		{
+			ProtoWriter.WriteInt32(94, b);
+		}
+		else if (c == protocol.ActionError.cannot_pass_target_views)
+		{
+			ProtoWriter.WriteInt32(95, b);
+		}
+		else if (c == protocol.ActionError.cannot_send_invite_to_this_location)
+		{
+			ProtoWriter.WriteInt32(96, b);
+		}
+		else if (c == protocol.ActionError.not_beta_tester)
+		{
+			ProtoWriter.WriteInt32(97, b);
+		}
+		else if (c == protocol.ActionError.feedback_not_enabled)
+		{
+			ProtoWriter.WriteInt32(98, b);
+		}
+		else if (c == protocol.ActionError.already_in_target_instance)
+		{
+			ProtoWriter.WriteInt32(99, b);
+		}
+		else if (c == protocol.ActionError.account_blocked)
+		{
+			ProtoWriter.WriteInt32(100, b);
+		}
+		else if (c == protocol.ActionError.target_is_in_public_instance)
+		{
+			ProtoWriter.WriteInt32(101, b);
+		}
+		else if (c == protocol.ActionError.connectivity_only_from_instance)
+		{
+			ProtoWriter.WriteInt32(102, b);
+		}
+		else if (c == protocol.ActionError.only_friends_can_teleport)
+		{
+			ProtoWriter.WriteInt32(103, b);
+		}
+		else
+		{
+			// Any enum value with no branch above reaches this point, for example an integer cast
+			// to ActionError that matches no listed member. It throws, so none of fields 2 to 4
+			// are written.
+			ProtoWriter.ThrowEnumException(b, c);
+		}
+
+		// Shop id is written as a plain int32 varint. Under protobuf varint rules a negative value
+		// takes ten bytes on the wire.
+		int d = a.shop_id;
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+		ProtoWriter.WriteInt32(d, b);
+		// Shop item id is a 64-bit varint in field 3. In the success message the same value uses
+		// field 2 instead.
+		long e = a.shop_item_id;
+		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+		ProtoWriter.WriteInt64(e, b);
+		// Because of the flag, a space that was never set is left off the wire entirely rather
+		// than sent as 0. Read sets the flag again when field 4 arrives, so "unset" and "zero"
+		// stay distinct across a round trip.
+		if (a.available_inventory_spaceSpecified)
+		{
+			int f = a.available_inventory_space;
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+			ProtoWriter.WriteInt32(f, b);
+		}
+
+		// Fields this code does not know about, which Read kept as extension data, are written
+		// back here after the known fields. This lets newer fields survive a read-then-write pass.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// `a` may be null, in which case an object is created, or an existing object, in which case
+	/// the message is merged into it. Fields present in the message overwrite those members. Fields
+	/// absent from it leave an existing object's values unchanged.
+	/// </summary>
+	private static protocol.pPurchaseFailedEvent Read(protocol.pPurchaseFailedEvent a, ProtoReader b)
+	{
+		// `d` holds the decoded enum value. Every branch below either assigns it or throws, so its
+		// default value is never stored.
+		protocol.ActionError d = default(protocol.ActionError);
+		int c;
+		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each positive
+		// result is a field number, and that field's value must be consumed before the next header
+		// is read.
+		while ((c = b.ReadFieldHeader()) > 0)
+		{
+			if (c == 1)
+			{
+				// The object is created only when the first field arrives. NoteObject registers
+				// the new instance with the reader, which protobuf-net expects for objects it
+				// creates during a read.
+				if (a == null)
+				{
+					protocol.pPurchaseFailedEvent obj = new protocol.pPurchaseFailedEvent();
+					ProtoReader.NoteObject(obj, b);
+					a = obj;
+				}
+				// This reverses the table in Write: the wire value 13 becomes ShopIsLocked, and
+				// 103 becomes only_friends_can_teleport. The values 6, 50, 0, negative numbers and
+				// anything above 103 match no branch.
+				int n = b.ReadInt32();
+				if (n == 1)
+				{
+					d = protocol.ActionError.Generic;
+				}
+				else if (n == 2)
+				{
+					d = protocol.ActionError.ItemRequired;
+				}
+				else if (n == 3)
+				{
+					d = protocol.ActionError.LevelRequired;
+				}
+				else if (n == 4)
+				{
+					d = protocol.ActionError.InventoryFull;
+				}
+				else if (n == 5)
+				{
+					d = protocol.ActionError.ResourcesRequired;
+				}
+				else if (n == 7)
+				{
+					d = protocol.ActionError.PlayerNotFound;
+				}
+				else if (n == 8)
+				{
+					d = protocol.ActionError.MessageLengthViolation;
+				}
+				else if (n == 9)
+				{
+					d = protocol.ActionError.Prohibited;
+				}
+				else if (n == 10)
+				{
+					d = protocol.ActionError.ChannelClosed;
+				}
+				else if (n == 11)
+				{
+					d = protocol.ActionError.TooManyMessagesPerSecond;
+				}
+				else if (n == 12)
+				{
+					d = protocol.ActionError.ShopItemDoesNotExist;
+				}
+				else if (n == 13)
+				{
+					d = protocol.ActionError.ShopIsLocked;
+				}
+				else if (n == 14)
+				{
+					d = protocol.ActionError.ShopDoesNotExist;
+				}
+				else if (n == 15)
+				{
+					d = protocol.ActionError.ShopItemInventoryFull;
+				}
+				else if (n == 16)
+				{
+					d = protocol.ActionError.Unknown;
+				}
+				else if (n == 17)
+				{
+					d = protocol.ActionError.Target_capacity_full;
+				}
+				else if (n == 18)
+				{
+					d = protocol.ActionError.Target_has_item;
+				}
+				else if (n == 19)
+				{
+					d = protocol.ActionError.already_inflated;
+				}
+				else if (n == 20)
+				{
+					d = protocol.ActionError.expired;
+				}
+				else if (n == 21)
+				{
+					d = protocol.ActionError.max_items_purchased;
+				}
+				else if (n == 22)
+				{
+					d = protocol.ActionError.not_travel_point;
+				}
+				else if (n == 23)
+				{
+					d = protocol.ActionError.not_in_local_region;
+				}
+				else if (n == 24)
+				{
+					d = protocol.ActionError.location_capacity_full;
+				}
+				else if (n == 25)
+				{
+					d = protocol.ActionError.not_in_local_region_zone;
+				}
+				else if (n == 26)
+				{
+					d = protocol.ActionError.item_not_in_travel_shop;
+				}
+				else if (n == 27)
+				{
+					d = protocol.ActionError.already_sent;
+				}
+				else if (n == 28)
+				{
+					d = protocol.ActionError.friend_banned;
+				}
+				else if (n == 29)
+				{
+					d = protocol.ActionError.friend_request_banned;
+				}
+				else if (n == 30)
+				{
+					d = protocol.ActionError.friend_tp_request_spam;
+				}
+				else if (n == 31)
+				{
+					d = protocol.ActionError.friend_not_found;
+				}
+				else if (n == 32)
+				{
+					d = protocol.ActionError.friend_target_is_driving;
+				}
+				else if (n == 33)
+				{
+					d = protocol.ActionError.friend_spam;
+				}
+				else if (n == 34)
+				{
+					d = protocol.ActionError.invalid_request;
+				}
+				else if (n == 35)
+				{
+					d = protocol.ActionError.target_account_is_tracking;
+				}
+				else if (n == 36)
+				{
+					d = protocol.ActionError.parking_no_parking_spaces_available;
+				}
+				else if (n == 37)
+				{
+					d = protocol.ActionError.parking_cannot_park_in_this_space;
+				}
+				else if (n == 38)
+				{
+					d = protocol.ActionError.cannot_interrupt_parking_maneuver;
+				}
+				else if (n == 39)
+				{
+					d = protocol.ActionError.cannot_update_parking_path;
+				}
+				else if (n == 40)
+				{
+					d = protocol.ActionError.cannot_update_parking_path_with_emergency_vehicle;
+				}
+				else if (n == 41)
+				{
+					d = protocol.ActionError.cannot_update_parking_path_with_emergency;
+				}
+				else if (n == 42)
+				{
+					d = protocol.ActionError.tutorial_already_started;
+				}
+				else if (n == 43)
+				{
+					d = protocol.ActionError.tutorial_not_available;
+				}
+				else if (n == 44)
+				{
+					d = protocol.ActionError.tutorial_in_progress;
+				}
+				else if (n == 45)
+				{
+					d = protocol.ActionError.lobby_locked;
+				}
+				else if (n == 46)
+				{
+					d = protocol.ActionError.lobby_not_available;
+				}
+				else if (n == 47)
+				{
+					d = protocol.ActionError.lobby_full;
+				}
+				else if (n == 48)
+				{
+					d = protocol.ActionError.location_does_not_exist;
+				}
+				else if (n == 49)
+				{
+					d = protocol.ActionError.location_is_locked;
+				}
+				else if (n == 51)
+				{
+					d = protocol.ActionError.expired_coupon;
+				}
+				else if (n == 52)
+				{
+					d = protocol.ActionError.already_redeemed_coupon;
+				}
+				else if (n == 53)
+				{
+					d = protocol.ActionError.not_in_high_roller_mode;
+				}
+				else if (n == 54)
+				{
+					d = protocol.ActionError.not_mod_requires_moderator;
+				}
+				else if (n == 55)
+				{
+					d = protocol.ActionError.not_mod_target_is_moderator;
+				}
+				else if (n == 56)
+				{
+					d = protocol.ActionError.awaiting_ban_update;
+				}
+				else if (n == 57)
+				{
+					d = protocol.ActionError.not_exploration_location;
+				}
+				else if (n == 58)
+				{
+					d = protocol.ActionError.invalid_premium_config;
+				}
+				else if (n == 59)
+				{
+					d = protocol.ActionError.not_mod_category_permission;
+				}
+				else if (n == 60)
+				{
+					d = protocol.ActionError.not_exploration;
+				}
+				else if (n == 61)
+				{
+					d = protocol.ActionError.not_mod_target_category_permission;
+				}
+				else if (n == 62)
+				{
+					d = protocol.ActionError.not_unlocked;
+				}
+				else if (n == 63)
+				{
+					d = protocol.ActionError.mod_target_muted_for_duration;
+				}
+				else if (n == 64)
+				{
+					d = protocol.ActionError.vip_is_locked;
+				}
+				else if (n == 65)
+				{
+					d = protocol.ActionError.not_mod_creator;
+				}
+				else if (n == 66)
+				{
+					d = protocol.ActionError.target_near_spawn;
+				}
+				else if (n == 67)
+				{
+					d = protocol.ActionError.target_near_active_eq;
+				}
+				else if (n == 68)
+				{
+					d = protocol.ActionError.creator_quota_full;
+				}
+				else if (n == 69)
+				{
+					d = protocol.ActionError.target_is_grounded;
+				}
+				else if (n == 70)
+				{
+					d = protocol.ActionError.target_is_parked;
+				}
+				else if (n == 71)
+				{
+					d = protocol.ActionError.not_mod_target_creator;
+				}
+				else if (n == 72)
+				{
+					d = protocol.ActionError.event_probability_does_not_add_to_one;
+				}
+				else if (n == 73)
+				{
+					d = protocol.ActionError.not_exploration_prelude;
+				}
+				else if (n == 74)
+				{
+					d = protocol.ActionError.not_mod_shop_locked;
+				}
+				else if (n == 75)
+				{
+					d = protocol.ActionError.accepted_friend_request;
+				}
+				else if (n == 76)
+				{
+					d = protocol.ActionError.friend_request_own_purchase_personal_space;
+				}
+				else if (n == 77)
+				{
+					d = protocol.ActionError.foreground_online_only;
+				}
+				else if (n == 78)
+				{
+					d = protocol.ActionError.friend_to_account_blocked;
+				}
+				else if (n == 79)
+				{
+					d = protocol.ActionError.already_purchased;
+				}
+				else if (n == 80)
+				{
+					d = protocol.ActionError.region_drm_restricted;
+				}
+				else if (n == 81)
+				{
+					d = protocol.ActionError.not_mod_low_trust;
+				}
+				else if (n == 82)
+				{
+					d = protocol.ActionError.log_blocked;
+				}
+				else if (n == 83)
+				{
+					d = protocol.ActionError.tutorial_restricted;
+				}
+				else if (n == 84)
+				{
+					d = protocol.ActionError.minimum_url_version;
+				}
+				else if (n == 85)
+				{
+					d = protocol.ActionError.minimum_app_version;
+				}
+				else if (n == 86)
+				{
+					d = protocol.ActionError.initiator_muted;
+				}
+				else if (n == 87)
+				{
+					d = protocol.ActionError.initiator_banned;
+				}
+				else if (n == 88)
+				{
+					d = protocol.ActionError.version_require_force_update;
+				}
+				else if (n == 89)
+				{
+					d = protocol.ActionError.version_require_non_force_update;
+				}
+				else if (n == 90)
+				{
+					d = protocol.ActionError.target_stand_alone_world;
+				}
+				else if (n == 91)
+				{
+					d = protocol.ActionError.not_mod_target_not_in_instance;
+				}
+				else if (n == 92)
+				{
+					d = protocol.ActionError.not_mod_target_not_in_lobby;
+				}
+				else if (n == 93)
+				{
+					d = protocol.ActionError.target_is_incognito;
+				}
+				else if (n == 94)
+				{
+					d = protocol.ActionError.cannot_join_instance_while_in_social_space;
+				}
+				else if (n == 95)
+				{
+					d = protocol.ActionError.cannot_pass_target_views;
+				}
+				else if (n == 96)
+				{
+					d = protocol.ActionError.cannot_send_invite_to_this_location;
+				}
+				else if (n == 97)
+				{
+					d = protocol.ActionError.not_beta_tester;
+				}
+				else if (n == 98)
+				{
+					d = protocol.ActionError.feedback_not_enabled;
+				}
+				else if (n == 99)
+				{
+					d = protocol.ActionError.already_in_target_instance;
+				}
+				else if (n == 100)
+				{
+					d = protocol.ActionError.account_blocked;
+				}
+				else if (n == 101)
+				{
+					d = protocol.ActionError.target_is_in_public_instance;
+				}
+				else if (n == 102)
+				{
+					d = protocol.ActionError.connectivity_only_from_instance;
+				}
+				else if (n == 103)
+				{
+					d = protocol.ActionError.only_friends_can_teleport;
+				}
+				else
+				{
+					// An unlisted number throws instead of being stored as a raw enum value. One
+					// unrecognised error code therefore rejects the whole message.
+					b.ThrowEnumException(typeof(protocol.ActionError), n);
+				}
+				// If field 1 appears more than once, each occurrence overwrites the last, so the
+				// final one wins.
+				a.error_code = d;
+			}
+			else
+			{
+				// The nested else-if chain dispatches on field numbers 2, 3 and 4. Any other
+				// number goes to the final else branch.
+				if (c == 2)
+				{
+					if (a == null)
+					{
+						protocol.pPurchaseFailedEvent obj2 = new protocol.pPurchaseFailedEvent();
+						ProtoReader.NoteObject(obj2, b);
+						a = obj2;
+					}
+					// Field 2 is read as int32 into shop_id. This matches the field number and
+					// width that Write uses for the failed message.
+					int n = b.ReadInt32();
+					a.shop_id = n;
+				}
+				else
+				{
+					if (c == 3)
+					{
+						if (a == null)
+						{
+							protocol.pPurchaseFailedEvent obj3 = new protocol.pPurchaseFailedEvent();
+							ProtoReader.NoteObject(obj3, b);
+							a = obj3;
+						}
+						// Field 3 is read as a 64-bit value, which matches WriteInt64 in Write.
+						// Reading it with a 32-bit call would fail or truncate large ids.
+						long l = b.ReadInt64();
+						a.shop_item_id = l;
+					}
+					else
+					{
+						if (c == 4)
+						{
+							if (a == null)
+							{
+								protocol.pPurchaseFailedEvent obj4 = new protocol.pPurchaseFailedEvent();
+								ProtoReader.NoteObject(obj4, b);
+								a = obj4;
+							}
+							// The flag is set together with the value. A received space of 0 is
+							// then still treated as present and is written again on the next
+							// Write.
+							int n = b.ReadInt32();
+							a.available_inventory_space = n;
+							a.available_inventory_spaceSpecified = true;
+						}
+						else
+						{
+							// Unrecognised field numbers still create the object. Their raw bytes
+							// are stored as extension data so that Write can emit them unchanged
+							// later.
+							if (a == null)
+							{
+								protocol.pPurchaseFailedEvent obj5 = new protocol.pPurchaseFailedEvent();
+								ProtoReader.NoteObject(obj5, b);
+								a = obj5;
+							}
+							b.AppendExtensionData(a);
+						}
+					}
+				}
+			}
+		}
+
+		// A message with no fields never enters the loop body. A fresh default object is returned
+		// instead of null, so a null argument always yields an object.
+		if (a == null)
+		{
+			protocol.pPurchaseFailedEvent obj6 = new protocol.pPurchaseFailedEvent();
+			ProtoReader.NoteObject(obj6, b);
+			a = obj6;
+		}
+
+		return a;
+	}
+
+	/// <summary>
+	/// The same pattern as the failed message, with only two fields: shop id in field 1 and shop
+	/// item id in field 2. The field numbers differ from the failed message, where shop id is field
+	/// 2.
+	/// </summary>
+	private static void Write(protocol.pPurchaseSucceededEvent a, ProtoWriter b)
+	{
+		// The exact-type check applies here too: subclasses are refused, not written with only the
+		// base fields.
+		if (a.GetType() != typeof(protocol.pPurchaseSucceededEvent))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseSucceededEvent), a.GetType());
+		}
+
+		// Both fields are always written, zero values included. There is no Specified flag on this
+		// message.
+		int c = a.shop_id;
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+		ProtoWriter.WriteInt32(c, b);
+		long d = a.shop_item_id;
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+		ProtoWriter.WriteInt64(d, b);
+		// Unknown fields kept by Read are appended after the two known fields, as in the failed
+		// message.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// This uses the same create-or-merge and end-of-message rules as the failed message's Read,
+	/// but has no enum to validate. Any field number other than 1 or 2 is stored as extension data
+	/// rather than rejected.
+	/// </summary>
+	private static protocol.pPurchaseSucceededEvent Read(protocol.pPurchaseSucceededEvent a, ProtoReader b)
+	{
+		int c;
+		while ((c = b.ReadFieldHeader()) > 0)
+		{
+			if (c == 1)
+			{
+				if (a == null)
+				{
+					protocol.pPurchaseSucceededEvent obj = new protocol.pPurchaseSucceededEvent();
+					ProtoReader.NoteObject(obj, b);
+					a = obj;
+				}
+				// Field 1 is read as int32 into shop_id. A repeated field 1 overwrites the earlier
+				// value.
+				int n = b.ReadInt32();
+				a.shop_id = n;
+			}
+			else
+			{
+				if (c == 2)
+				{
+					if (a == null)
+					{
+						protocol.pPurchaseSucceededEvent obj2 = new protocol.pPurchaseSucceededEvent();
+						ProtoReader.NoteObject(obj2, b);
+						a = obj2;
+					}
+					// Field 2 is read as a 64-bit value, matching the WriteInt64 call in Write.
+					long l = b.ReadInt64();
+					a.shop_item_id = l;
+				}
+				else
+				{
+					// The object is created here as well, so a message made only of unknown fields
+					// still yields an object that holds those fields.
+					if (a == null)
+					{
+						protocol.pPurchaseSucceededEvent obj3 = new protocol.pPurchaseSucceededEvent();
+						ProtoReader.NoteObject(obj3, b);
+						a = obj3;
+					}
+					b.AppendExtensionData(a);
+				}
+			}
+		}
+
+		// An empty message gives a new default object, so a null argument never produces a null
+		// result.
+		if (a == null)
+		{
+			protocol.pPurchaseSucceededEvent obj4 = new protocol.pPurchaseSucceededEvent();
+			ProtoReader.NoteObject(obj4, b);
+			a = obj4;
+		}
+
+		return a;
+	}
+}

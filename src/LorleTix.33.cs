@@ -1,0 +1,335 @@
+using System;
+
+public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
+{
+    private static global::protocol.pPutBlockFailedEvent Read(global::protocol.pPutBlockFailedEvent instance, global::ProtoBuf.ProtoReader reader)
+    {
+        global::protocol.ActionError errorCode = default(global::protocol.ActionError);
+        for (int fieldNumber; (fieldNumber = reader.ReadFieldHeader()) > 0; ) {
+            switch (fieldNumber) {
+                case 1: {
+                    if (instance == null) {
+                        object created = new global::protocol.pPutBlockFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pPutBlockFailedEvent)created;
+                    }
+                    int errorValue = reader.ReadInt32();
+                    if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50)
+                        errorCode = (global::protocol.ActionError)errorValue;
+                    else
+                        reader.ThrowEnumException(typeof(global::protocol.ActionError), errorValue);
+                    instance.error_code = errorCode;
+                    continue;
+                }
+                default: {
+                    if (instance == null) {
+                        object created = new global::protocol.pPutBlockFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pPutBlockFailedEvent)created;
+                    }
+                    reader.AppendExtensionData(instance);
+                    continue;
+                }
+            }
+        }
+        if (instance == null) {
+            object created = new global::protocol.pPutBlockFailedEvent();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = (global::protocol.pPutBlockFailedEvent)created;
+        }
+        return instance;
+    }
+
+    private static void Write(global::protocol.pRegisterAction instance, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (((object)instance).GetType() != typeof(global::protocol.pRegisterAction))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterAction), ((object)instance).GetType());
+        if (instance.old_typeSpecified) {
+            global::protocol.pCredentialsType oldType = instance.old_type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            int oldTypeValue = (int)oldType;
+            if (oldTypeValue >= 1 && oldTypeValue <= 3)
+                global::ProtoBuf.ProtoWriter.WriteInt32(oldTypeValue, writer);
+            else
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, oldType);
+        }
+        global::protocol.pGuestRegisterCredentials guestCredentials = instance.old_guest_register_credentials;
+        if (guestCredentials != null) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken guestToken = global::ProtoBuf.ProtoWriter.StartSubItem(guestCredentials, writer);
+            Write(guestCredentials, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(guestToken, writer);
+        }
+        global::protocol.pFacebookRegisterCredentials facebookCredentials = instance.old_facebook_register_credentials;
+        if (facebookCredentials != null) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken facebookToken = global::ProtoBuf.ProtoWriter.StartSubItem(facebookCredentials, writer);
+            Write(facebookCredentials, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(facebookToken, writer);
+        }
+        global::protocol.pRegisterCredentials registerCredentials = instance.register_credentials;
+        if (registerCredentials != null) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken registerToken = global::ProtoBuf.ProtoWriter.StartSubItem(registerCredentials, writer);
+            Write(registerCredentials, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(registerToken, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+    }
+    private static global::protocol.pRegisterAction Read(global::protocol.pRegisterAction instance, global::ProtoBuf.ProtoReader reader)
+    {
+        global::protocol.pCredentialsType oldType = default(global::protocol.pCredentialsType);
+        for (int fieldNumber; (fieldNumber = reader.ReadFieldHeader()) > 0; ) {
+            switch (fieldNumber) {
+                case 1: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterAction)created;
+                    }
+                    int typeValue = reader.ReadInt32();
+                    if (typeValue >= 1 && typeValue <= 3)
+                        oldType = (global::protocol.pCredentialsType)typeValue;
+                    else
+                        reader.ThrowEnumException(typeof(global::protocol.pCredentialsType), typeValue);
+                    instance.old_type = oldType;
+                    instance.old_typeSpecified = true;
+                    continue;
+                }
+                case 2: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterAction)created;
+                    }
+                    global::protocol.pGuestRegisterCredentials old_guest_register_credentials = instance.old_guest_register_credentials;
+                    global::ProtoBuf.SubItemToken guestToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::protocol.pGuestRegisterCredentials guestCredentials = Read(old_guest_register_credentials, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(guestToken, reader);
+                    if (guestCredentials != null) {
+                        instance.old_guest_register_credentials = guestCredentials;
+                    }
+                    continue;
+                }
+                case 3: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterAction)created;
+                    }
+                    global::protocol.pFacebookRegisterCredentials old_facebook_register_credentials = instance.old_facebook_register_credentials;
+                    global::ProtoBuf.SubItemToken facebookToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::protocol.pFacebookRegisterCredentials facebookCredentials = Read(old_facebook_register_credentials, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(facebookToken, reader);
+                    if (facebookCredentials != null) {
+                        instance.old_facebook_register_credentials = facebookCredentials;
+                    }
+                    continue;
+                }
+                case 4: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterAction)created;
+                    }
+                    global::protocol.pRegisterCredentials register_credentials = instance.register_credentials;
+                    global::ProtoBuf.SubItemToken registerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::protocol.pRegisterCredentials registerCredentials = Read(register_credentials, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(registerToken, reader);
+                    if (registerCredentials != null) {
+                        instance.register_credentials = registerCredentials;
+                    }
+                    continue;
+                }
+                default: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterAction)created;
+                    }
+                    reader.AppendExtensionData(instance);
+                    continue;
+                }
+            }
+        }
+        if (instance == null) {
+            object created = new global::protocol.pRegisterAction();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = (global::protocol.pRegisterAction)created;
+        }
+        return instance;
+    }
+
+    private static void Write(global::protocol.pRegisterCredentials instance, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (((object)instance).GetType() != typeof(global::protocol.pRegisterCredentials))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterCredentials), ((object)instance).GetType());
+        {
+            global::protocol.pCredentialsType credentialsType = instance.type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            int typeValue = (int)credentialsType;
+            if (typeValue >= 1 && typeValue <= 3)
+                global::ProtoBuf.ProtoWriter.WriteInt32(typeValue, writer);
+            else
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, credentialsType);
+        }
+        {
+            string device_id0 = instance.device_id;
+            if (device_id0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(device_id0, writer);
+            }
+        }
+        if (instance.nicknameSpecified) {
+            string nickname0 = instance.nickname;
+            if (nickname0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(nickname0, writer);
+            }
+        }
+        if (instance.fb_idSpecified) {
+            string fb_id0 = instance.fb_id;
+            if (fb_id0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(fb_id0, writer);
+            }
+        }
+        if (instance.fb_access_tokenSpecified) {
+            string fb_access_token0 = instance.fb_access_token;
+            if (fb_access_token0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(fb_access_token0, writer);
+            }
+        }
+        if (instance.emailSpecified) {
+            string email0 = instance.email;
+            if (email0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(email0, writer);
+            }
+        }
+        if (instance.passwordSpecified) {
+            string password0 = instance.password;
+            if (password0 != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(password0, writer);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+    }
+    private static global::protocol.pRegisterCredentials Read(global::protocol.pRegisterCredentials instance, global::ProtoBuf.ProtoReader reader)
+    {
+        global::protocol.pCredentialsType credentialsType = default(global::protocol.pCredentialsType);
+        for (int fieldNumber; (fieldNumber = reader.ReadFieldHeader()) > 0; ) {
+            switch (fieldNumber) {
+                case 1: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    int typeValue = reader.ReadInt32();
+                    if (typeValue >= 1 && typeValue <= 3)
+                        credentialsType = (global::protocol.pCredentialsType)typeValue;
+                    else
+                        reader.ThrowEnumException(typeof(global::protocol.pCredentialsType), typeValue);
+                    instance.type = credentialsType;
+                    continue;
+                }
+                case 2: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string device_id0 = reader.ReadString();
+                    if (device_id0 != null) {
+                        instance.device_id = device_id0;
+                    }
+                    continue;
+                }
+                case 3: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string nickname0 = reader.ReadString();
+                    if (nickname0 != null) {
+                        instance.nickname = nickname0;
+                    }
+                    instance.nicknameSpecified = true;
+                    continue;
+                }
+                case 4: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string fb_id0 = reader.ReadString();
+                    if (fb_id0 != null) {
+                        instance.fb_id = fb_id0;
+                    }
+                    instance.fb_idSpecified = true;
+                    continue;
+                }
+                case 5: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string fb_access_token0 = reader.ReadString();
+                    if (fb_access_token0 != null) {
+                        instance.fb_access_token = fb_access_token0;
+                    }
+                    instance.fb_access_tokenSpecified = true;
+                    continue;
+                }
+                case 6: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string email0 = reader.ReadString();
+                    if (email0 != null) {
+                        instance.email = email0;
+                    }
+                    instance.emailSpecified = true;
+                    continue;
+                }
+                case 7: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    string password0 = reader.ReadString();
+                    if (password0 != null) {
+                        instance.password = password0;
+                    }
+                    instance.passwordSpecified = true;
+                    continue;
+                }
+                default: {
+                    if (instance == null) {
+                        object created = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        instance = (global::protocol.pRegisterCredentials)created;
+                    }
+                    reader.AppendExtensionData(instance);
+                    continue;
+                }
+            }
+        }
+        if (instance == null) {
+            object created = new global::protocol.pRegisterCredentials();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            instance = (global::protocol.pRegisterCredentials)created;
+        }
+        return instance;
+    }
+
+}

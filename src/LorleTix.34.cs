@@ -1,0 +1,752 @@
+/*
+ * Reads and writes four protocol messages, plus a bare logout-reason enum, by hand against
+ * protobuf-net's ProtoReader and ProtoWriter, with one static Read or Write overload per type.
+ * Each overload is picked by the static type of its first argument. Every Read loops over field
+ * headers until the current message or sub-item ends. It creates the target object lazily on the
+ * first field it meets and turns wire integers into enum members through explicit switches. Every
+ * Write first rejects subclasses, then emits known fields in field-number order, and finally
+ * re-emits any unknown fields that a Read stored in the object. Nested messages are bracketed by a
+ * StartSubItem/EndSubItem token pair, which must always be used as a matched pair.
+ */
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class LorleTix : TypeModel {
+    /// <summary>
+    /// Merges wire data into a, or into a new instance when a is null, and always returns a
+    /// non-null object. An empty message ends the loop at once, and the block after the loop still
+    /// creates one. Fields may arrive in any order. If a field repeats, its last occurrence wins
+    /// for the enum, while nested credential messages merge into the object already present.
+    /// </summary>
+    private static protocol.pRegisterSucceededEvent Read(protocol.pRegisterSucceededEvent a, ProtoReader b) {
+        protocol.pCredentialsType d = default;
+        int c;
+        // ReadFieldHeader returns 0 when the current message or sub-item is exhausted, so this
+        // loop only consumes fields that belong to this object.
+        while ((c = b.ReadFieldHeader()) > 0) {
+            int e;
+            switch (c) {
+                case 1:
+                    // Every case repeats this lazy creation, so an instance exists only once a
+                    // field has actually been seen. NoteObject registers the new instance with the
+                    // reader before any of its fields are filled.
+                    if ((object)a == null) {
+                        protocol.pRegisterSucceededEvent j = new protocol.pRegisterSucceededEvent();
+                        ProtoReader.NoteObject(j, b);
+                        a = j;
+                    }
+                    // Wire value 1 gives GUEST_LOGIN, 2 gives FACEBOOK_LOGIN and 3 gives
+                    // NORMAL_LOGIN. Any other value, including 0 or 4, reaches ThrowEnumException,
+                    // so old_type is never set from an unknown number.
+                    e = b.ReadInt32();
+                    switch (e) {
+                        case 1:
+                            d = protocol.pCredentialsType.GUEST_LOGIN;
+                            break;
+                        case 2:
+                            d = protocol.pCredentialsType.FACEBOOK_LOGIN;
+                            break;
+                        case 3:
+                            d = protocol.pCredentialsType.NORMAL_LOGIN;
+                            break;
+                        default:
+                            b.ThrowEnumException(typeof(protocol.pCredentialsType), e);
+                            break;
+                    }
+                    // The Specified flag records that the field was present on the wire, which
+                    // tells an explicitly sent value apart from the enum's default in an untouched
+                    // instance.
+                    a.old_type = d;
+                    a.old_typeSpecified = true;
+                    continue;
+                case 2: {if ((object)a == null) {
+                        protocol.pRegisterSucceededEvent k = new protocol.pRegisterSucceededEvent();
+                        ProtoReader.NoteObject(k, b);
+                        a = k;
+                    }
+                    // The existing sub-object is handed to the nested Read, so a second occurrence
+                    // of field 2 merges into it instead of replacing it. StartSubItem limits the
+                    // reader to the length-prefixed body. EndSubItem must receive the same token,
+                    // or the reader's position and limits fall out of step for the fields that
+                    // follow.
+                    protocol.pGuestLoginCredentials l = a.old_guest_login_credentials;
+                    SubItemToken f = ProtoReader.StartSubItem(b);
+                    protocol.pGuestLoginCredentials m = Read(l, b);
+                    ProtoReader.EndSubItem(f, b);
+                    protocol.pGuestLoginCredentials g = m;
+                    // A null result leaves the current value untouched rather than clearing it.
+                    if ((object)g != null) {
+                        a.old_guest_login_credentials = g;
+                    }
+                    continue;
+                }
+                case 3: {if ((object)a == null) {
+                        protocol.pRegisterSucceededEvent n = new protocol.pRegisterSucceededEvent();
+                        ProtoReader.NoteObject(n, b);
+                        a = n;
+                    }
+                    // Same merge pattern as field 2, applied to the credentials carried in field
+                    // 3.
+                    protocol.pFacebookLoginCredentials o = a.old_facebook_login_credentials;
+                    SubItemToken f = ProtoReader.StartSubItem(b);
+                    protocol.pFacebookLoginCredentials p = Read(o, b);
+                    ProtoReader.EndSubItem(f, b);
+                    protocol.pFacebookLoginCredentials h = p;
+                    if ((object)h != null) {
+                        a.old_facebook_login_credentials = h;
+                    }
+                    continue;
+                }
+                case 4: {if ((object)a == null) {
+                        protocol.pRegisterSucceededEvent q = new protocol.pRegisterSucceededEvent();
+                        ProtoReader.NoteObject(q, b);
+                        a = q;
+                    }
+                    // Same merge pattern again for field 4. Each of the three nested credential
+                    // fields is stored in its own property, independent of old_type.
+                    protocol.pLoginCredentials r = a.login_credentials;
+                    SubItemToken f = ProtoReader.StartSubItem(b);
+                    protocol.pLoginCredentials s = Read(r, b);
+                    ProtoReader.EndSubItem(f, b);
+                    protocol.pLoginCredentials i = s;
+                    if ((object)i != null) {
+                        a.login_credentials = i;
+                    }
+                    continue;
+                }
+                default:
+                    if ((object)a == null) {
+                        protocol.pRegisterSucceededEvent t = new protocol.pRegisterSucceededEvent();
+                        ProtoReader.NoteObject(t, b);
+                        a = t;
+                    }
+                    // An unrecognised field number is copied raw into the object's extension data,
+                    // so a later Write can send it back out unchanged.
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        // Reached when the input held no fields at all. Callers therefore never see null from this
+        // method.
+        if ((object)a == null) {
+            protocol.pRegisterSucceededEvent v = new protocol.pRegisterSucceededEvent();
+            ProtoReader.NoteObject(v, b);
+            a = v;
+        }
+        return a;
+    }
+    /// <summary>
+    /// Writes a logout event with its single field, the reason, which is always emitted because no
+    /// Specified flag guards it. The exact-type check throws for any subclass, because this writer
+    /// only knows the fields declared on this type.
+    /// </summary>
+    private static void Write(protocol.pRemoteLogoutEvent a, ProtoWriter b) {
+        if ((object)a.GetType() != typeof(protocol.pRemoteLogoutEvent)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRemoteLogoutEvent), a.GetType());
+        }
+        protocol.pRemoteLogoutReason d = a.reason;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        {
+            protocol.pRemoteLogoutReason c = d;
+            // Wire numbers are spelled out per member, so reordering or renumbering the C# enum
+            // does not change the encoding. For example, CONNECTION_TIMEOUT is written as varint
+            // 3. A value that is not one of the five members, such as an integer cast to the enum,
+            // throws instead of writing.
+            switch (c) {
+                case protocol.pRemoteLogoutReason.NEW_SITE_LOGIN:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                case protocol.pRemoteLogoutReason.UPSTREAM_LOGIN:
+                    ProtoWriter.WriteInt32(2, b);
+                    break;
+                case protocol.pRemoteLogoutReason.CONNECTION_TIMEOUT:
+                    ProtoWriter.WriteInt32(3, b);
+                    break;
+                case protocol.pRemoteLogoutReason.UNVERIFIED_PASSWORD_LOGIN:
+                    ProtoWriter.WriteInt32(4, b);
+                    break;
+                case protocol.pRemoteLogoutReason.SYSTEM_REBOOT:
+                    ProtoWriter.WriteInt32(5, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        // Unknown fields stored by a previous Read are appended after the known ones, so passing a
+        // message through read and then write keeps fields this code does not understand.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Merges a logout event into a or into a new instance, and never returns null. If field 1 is
+    /// absent, reason keeps whatever value the instance already had, which for a new instance is
+    /// the enum's default.
+    /// </summary>
+    private static protocol.pRemoteLogoutEvent Read(protocol.pRemoteLogoutEvent a, ProtoReader b) {
+        protocol.pRemoteLogoutReason d = default;
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            switch (c) {
+                case 1: {if ((object)a == null) {
+                        protocol.pRemoteLogoutEvent f = new protocol.pRemoteLogoutEvent();
+                        ProtoReader.NoteObject(f, b);
+                        a = f;
+                    }
+                    // The mapping here is the exact inverse of the writer's. For example, 4
+                    // becomes UNVERIFIED_PASSWORD_LOGIN, and any number outside 1 to 5 throws.
+                    int e = b.ReadInt32();
+                    switch (e) {
+                        case 1:
+                            d = protocol.pRemoteLogoutReason.NEW_SITE_LOGIN;
+                            break;
+                        case 2:
+                            d = protocol.pRemoteLogoutReason.UPSTREAM_LOGIN;
+                            break;
+                        case 3:
+                            d = protocol.pRemoteLogoutReason.CONNECTION_TIMEOUT;
+                            break;
+                        case 4:
+                            d = protocol.pRemoteLogoutReason.UNVERIFIED_PASSWORD_LOGIN;
+                            break;
+                        case 5:
+                            d = protocol.pRemoteLogoutReason.SYSTEM_REBOOT;
+                            break;
+                        default:
+                            b.ThrowEnumException(typeof(protocol.pRemoteLogoutReason), e);
+                            break;
+                    }
+                    // There is no Specified flag for reason, so presence on the wire is not
+                    // recorded separately. A repeated field 1 simply overwrites the earlier value.
+                    a.reason = d;
+                    continue;
+                }
+                default:
+                    if ((object)a == null) {
+                        protocol.pRemoteLogoutEvent g = new protocol.pRemoteLogoutEvent();
+                        ProtoReader.NoteObject(g, b);
+                        a = g;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if ((object)a == null) {
+            protocol.pRemoteLogoutEvent i = new protocol.pRemoteLogoutEvent();
+            ProtoReader.NoteObject(i, b);
+            a = i;
+        }
+        return a;
+    }
+    /// <summary>
+    /// Writes the enum on its own as field 1, using the same value mapping as the message writer.
+    /// No type check or extension data is needed, because an enum value has neither subclasses nor
+    /// unknown fields.
+    /// </summary>
+    private static void Write(protocol.pRemoteLogoutReason a, ProtoWriter b) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        switch (a) {
+            case protocol.pRemoteLogoutReason.NEW_SITE_LOGIN:
+                ProtoWriter.WriteInt32(1, b);
+                break;
+            case protocol.pRemoteLogoutReason.UPSTREAM_LOGIN:
+                ProtoWriter.WriteInt32(2, b);
+                break;
+            case protocol.pRemoteLogoutReason.CONNECTION_TIMEOUT:
+                ProtoWriter.WriteInt32(3, b);
+                break;
+            case protocol.pRemoteLogoutReason.UNVERIFIED_PASSWORD_LOGIN:
+                ProtoWriter.WriteInt32(4, b);
+                break;
+            case protocol.pRemoteLogoutReason.SYSTEM_REBOOT:
+                ProtoWriter.WriteInt32(5, b);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(b, a);
+                break;
+        }
+    }
+    /// <summary>
+    /// Reads a bare enum value at the reader's current position, so the field header must already
+    /// have been consumed by the caller.
+    /// </summary>
+    private static protocol.pRemoteLogoutReason Read(protocol.pRemoteLogoutReason a, ProtoReader b) {
+        protocol.pRemoteLogoutReason c = default;
+        // For example, 5 returns SYSTEM_REBOOT. Values outside 1 to 5 throw, so the method never
+        // returns an unmapped number.
+        int d = b.ReadInt32();
+        switch (d) {
+            case 1:
+                c = protocol.pRemoteLogoutReason.NEW_SITE_LOGIN;
+                break;
+            case 2:
+                c = protocol.pRemoteLogoutReason.UPSTREAM_LOGIN;
+                break;
+            case 3:
+                c = protocol.pRemoteLogoutReason.CONNECTION_TIMEOUT;
+                break;
+            case 4:
+                c = protocol.pRemoteLogoutReason.UNVERIFIED_PASSWORD_LOGIN;
+                break;
+            case 5:
+                c = protocol.pRemoteLogoutReason.SYSTEM_REBOOT;
+                break;
+            default:
+                b.ThrowEnumException(typeof(protocol.pRemoteLogoutReason), d);
+                break;
+        }
+        return c;
+    }
+    /// <summary>
+    /// Writes a rent request in field order: days as field 1, each chunk position as field 2, and
+    /// is_bonus as field 3, followed by any extension data. The optional scalars are emitted only
+    /// when their Specified flag is set, so an unset value is not confused with 0 or false.
+    /// </summary>
+    private static void Write(protocol.pRentChunksAction a, ProtoWriter b) {
+        if ((object)a.GetType() != typeof(protocol.pRentChunksAction)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRentChunksAction), a.GetType());
+        }
+        if (a.daysSpecified) {
+            Int32 f = a.days;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteInt32(f, b);
+        }
+        // A null list and an empty list both produce no field 2 at all, so a reader cannot tell
+        // them apart.
+        List<protocol.pChunkPosition> g = a.chunk_positions;
+        if ((object)g != null) {
+            List<protocol.pChunkPosition> c = g;
+            // Each position is written as its own length-delimited field-2 record rather than as
+            // one packed block. Three positions therefore produce three separate field-2 headers.
+            // StartSubItem reserves space for the length prefix, and EndSubItem fills it in once
+            // the nested Write has finished.
+            foreach (protocol.pChunkPosition h in c) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                SubItemToken e = ProtoWriter.StartSubItem(h, b);
+                Write(h, b);
+                ProtoWriter.EndSubItem(e, b);
+            }
+        }
+        // When is_bonusSpecified is true, false is still written as varint 0. Presence and value
+        // are carried independently.
+        if (a.is_bonusSpecified) {
+            Boolean i = a.is_bonus;
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteBoolean(i, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Merges a rent request into a or into a new instance, and never returns null. The scalar
+    /// fields set their Specified flags when read. Chunk positions are collected as a run of
+    /// consecutive field-2 records.
+    /// </summary>
+    private static protocol.pRentChunksAction Read(protocol.pRentChunksAction a, ProtoReader b) {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            Int32 d;
+            switch (c) {
+                case 1: {if ((object)a == null) {
+                        protocol.pRentChunksAction h = new protocol.pRentChunksAction();
+                        ProtoReader.NoteObject(h, b);
+                        a = h;
+                    }
+                    // ReadInt32 decodes the varint written by WriteInt32, so negative day counts
+                    // round-trip as well.
+                    d = b.ReadInt32();
+                    a.days = d;
+                    a.daysSpecified = true;
+                    continue;
+                } case 2: {if ((object)a == null) {
+                        protocol.pRentChunksAction i = new protocol.pRentChunksAction();
+                        ProtoReader.NoteObject(i, b);
+                        a = i;
+                    }
+                    // An existing list is reused, so positions read here are appended after
+                    // entries already present rather than replacing them.
+                    List<protocol.pChunkPosition> e = a.chunk_positions;
+                    if ((object)e == null) {
+                        e = new List<protocol.pChunkPosition>();
+                    }
+                    // Here d holds the current field number, 2, not a day count. The do-while loop
+                    // reads one element per iteration. TryReadFieldHeader consumes the next header
+                    // only if it is field 2 again, and otherwise leaves it for the outer loop. For
+                    // the sequence 2, 2, 3, 2, the first two elements are read here, field 3 is
+                    // handled next, and the last element comes through a second pass of this case.
+                    d = b.FieldNumber;
+                    do {
+                        List<protocol.pChunkPosition> j = e;
+                        SubItemToken f = ProtoReader.StartSubItem(b);
+                        // Each element is read from null, so every list entry is a new object and
+                        // never a merge into an earlier one.
+                        protocol.pChunkPosition k = Read((protocol.pChunkPosition)null, b);
+                        ProtoReader.EndSubItem(f, b);
+                        j.Add(k);
+                    }
+                    while (b.TryReadFieldHeader(d));
+                    continue;
+                }
+                case 3: {if ((object)a == null) {
+                        protocol.pRentChunksAction l = new protocol.pRentChunksAction();
+                        ProtoReader.NoteObject(l, b);
+                        a = l;
+                    }
+                    // The Specified flag is set even when the decoded value is false, marking the
+                    // field as present.
+                    Boolean g = b.ReadBoolean();
+                    a.is_bonus = g;
+                    a.is_bonusSpecified = true;
+                    continue;
+                } default: {if ((object)a == null) {
+                        protocol.pRentChunksAction m = new protocol.pRentChunksAction();
+                        ProtoReader.NoteObject(m, b);
+                        a = m;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+                }
+            }
+        }
+        // Covers input with no fields at all, so callers always receive an instance.
+        if ((object)a == null) {
+            protocol.pRentChunksAction o = new protocol.pRentChunksAction();
+            ProtoReader.NoteObject(o, b);
+            a = o;
+        }
+        return a;
+    }
+    /// <summary>
+    /// Writes a rent-failure event whose only field, the error code, is always emitted as field 1,
+    /// followed by any extension data. Subclasses are rejected for the same reason as in the other
+    /// writers.
+    /// </summary>
+    private static void Write(protocol.pRentChunksFailedEvent a, ProtoWriter b) {
+        if ((object)a.GetType() != typeof(protocol.pRentChunksFailedEvent)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRentChunksFailedEvent), a.GetType());
+        }
+        protocol.ActionError d = a.error_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        {
+            protocol.ActionError c = d;
+            // Each member maps to an explicit wire number, independent of its C# value. The
+            // numbering has gaps: no member is written as 6 or 50. For example,
+            // CHUNK_QUOTA_EXCEEDED is written as 5, NOT_LOGGED_IN as 7, UNKNOWN_MESSAGE as 49 and
+            // ACCESS_DENIED as 51. The highest number written is 103, for BAD_RESPONSE.
+            switch (c) {
+                case protocol.ActionError.DISABLED:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                case protocol.ActionError.CHUNKS_NOT_FOUND:
+                    ProtoWriter.WriteInt32(2, b);
+                    break;
+                case protocol.ActionError.CHUNKS_ALREADY_RENTED:
+                    ProtoWriter.WriteInt32(3, b);
+                    break;
+                case protocol.ActionError.CHUNKS_NOT_RENTED_BY_YOU:
+                    ProtoWriter.WriteInt32(4, b);
+                    break;
+                case protocol.ActionError.CHUNK_QUOTA_EXCEEDED:
+                    ProtoWriter.WriteInt32(5, b);
+                    break;
+                // The number jumps from 5 to 7 here, so no member is ever written as 6.
+                case protocol.ActionError.NOT_LOGGED_IN:
+                    ProtoWriter.WriteInt32(7, b);
+                    break;
+                case protocol.ActionError.FORBIDDEN:
+                    ProtoWriter.WriteInt32(8, b);
+                    break;
+                case protocol.ActionError.PERMISSION_DENIED:
+                    ProtoWriter.WriteInt32(9, b);
+                    break;
+                case protocol.ActionError.BROKER_OVERLOADED:
+                    ProtoWriter.WriteInt32(10, b);
+                    break;
+                case protocol.ActionError.UNKNOWN_HIERARCHY:
+                    ProtoWriter.WriteInt32(11, b);
+                    break;
+                case protocol.ActionError.OUTSIDE_OF_HIERARCHY:
+                    ProtoWriter.WriteInt32(12, b);
+                    break;
+                case protocol.ActionError.PHYSICAL_DB_FAILURE:
+                    ProtoWriter.WriteInt32(13, b);
+                    break;
+                case protocol.ActionError.VIRTUAL_DB_FAILURE:
+                    ProtoWriter.WriteInt32(14, b);
+                    break;
+                case protocol.ActionError.INVALID_ITEMS_FORMAT_AND_LIST:
+                    ProtoWriter.WriteInt32(15, b);
+                    break;
+                case protocol.ActionError.INVALID_REGISTER_DATA:
+                    ProtoWriter.WriteInt32(16, b);
+                    break;
+                case protocol.ActionError.USER_ALREADY_EXISTS:
+                    ProtoWriter.WriteInt32(17, b);
+                    break;
+                case protocol.ActionError.AGENT_NOT_FOUND:
+                    ProtoWriter.WriteInt32(18, b);
+                    break;
+                case protocol.ActionError.BAD_AUTH:
+                    ProtoWriter.WriteInt32(19, b);
+                    break;
+                case protocol.ActionError.BAD_USERNAME_OR_PASSWORD:
+                    ProtoWriter.WriteInt32(20, b);
+                    break;
+                case protocol.ActionError.BAD_SESSION:
+                    ProtoWriter.WriteInt32(21, b);
+                    break;
+                case protocol.ActionError.SLEW_FAILED:
+                    ProtoWriter.WriteInt32(22, b);
+                    break;
+                case protocol.ActionError.PLAYER_ALREADY_SLEWED:
+                    ProtoWriter.WriteInt32(23, b);
+                    break;
+                case protocol.ActionError.TASK_NOT_RUNNING:
+                    ProtoWriter.WriteInt32(24, b);
+                    break;
+                case protocol.ActionError.VIRTUAL_WORLD_DOES_NOT_EXIST:
+                    ProtoWriter.WriteInt32(25, b);
+                    break;
+                case protocol.ActionError.DEPRECATED:
+                    ProtoWriter.WriteInt32(26, b);
+                    break;
+                case protocol.ActionError.INVALID_SITE_OPTIONS:
+                    ProtoWriter.WriteInt32(27, b);
+                    break;
+                case protocol.ActionError.INVALID_ABILITIES_ID_LIST_STRING:
+                    ProtoWriter.WriteInt32(28, b);
+                    break;
+                case protocol.ActionError.AGENT_TERMINATED:
+                    ProtoWriter.WriteInt32(29, b);
+                    break;
+                case protocol.ActionError.INTERNAL_ERROR:
+                    ProtoWriter.WriteInt32(30, b);
+                    break;
+                case protocol.ActionError.ENTITY_HAS_NO_AI:
+                    ProtoWriter.WriteInt32(31, b);
+                    break;
+                case protocol.ActionError.PARCEL_DOES_NOT_EXIST:
+                    ProtoWriter.WriteInt32(32, b);
+                    break;
+                case protocol.ActionError.NO_SUCH_ENTITY:
+                    ProtoWriter.WriteInt32(33, b);
+                    break;
+                case protocol.ActionError.TIMED_OUT:
+                    ProtoWriter.WriteInt32(34, b);
+                    break;
+                case protocol.ActionError.TOO_LARGE:
+                    ProtoWriter.WriteInt32(35, b);
+                    break;
+                case protocol.ActionError.EXCEEDED_CHAT_FLOOD_LIMIT:
+                    ProtoWriter.WriteInt32(36, b);
+                    break;
+                case protocol.ActionError.EXCEEDED_MAX_DIALOGS:
+                    ProtoWriter.WriteInt32(37, b);
+                    break;
+                case protocol.ActionError.INVALID_CALLBACK:
+                    ProtoWriter.WriteInt32(38, b);
+                    break;
+                case protocol.ActionError.INVALID_DIALOG:
+                    ProtoWriter.WriteInt32(39, b);
+                    break;
+                case protocol.ActionError.INVALID_DO_TYPE:
+                    ProtoWriter.WriteInt32(40, b);
+                    break;
+                case protocol.ActionError.INVALID_ENTITY:
+                    ProtoWriter.WriteInt32(41, b);
+                    break;
+                case protocol.ActionError.INVALID_PLAYER:
+                    ProtoWriter.WriteInt32(42, b);
+                    break;
+                case protocol.ActionError.NO_MONO:
+                    ProtoWriter.WriteInt32(43, b);
+                    break;
+                case protocol.ActionError.NO_PARCEL:
+                    ProtoWriter.WriteInt32(44, b);
+                    break;
+                case protocol.ActionError.NO_UPSTREAM_SERVERS:
+                    ProtoWriter.WriteInt32(45, b);
+                    break;
+                case protocol.ActionError.NOT_YOUR_PARCEL:
+                    ProtoWriter.WriteInt32(46, b);
+                    break;
+                case protocol.ActionError.UNAUTHORIZED:
+                    ProtoWriter.WriteInt32(47, b);
+                    break;
+                case protocol.ActionError.UNKNOWN_APP_TYPE:
+                    ProtoWriter.WriteInt32(48, b);
+                    break;
+                case protocol.ActionError.UNKNOWN_MESSAGE:
+                    ProtoWriter.WriteInt32(49, b);
+                    break;
+                // The number jumps from 49 to 51 here, so no member is ever written as 50.
+                case protocol.ActionError.ACCESS_DENIED:
+                    ProtoWriter.WriteInt32(51, b);
+                    break;
+                case protocol.ActionError.ATTEMPT_PREMATURE:
+                    ProtoWriter.WriteInt32(52, b);
+                    break;
+                case protocol.ActionError.CHECKIN_ALREADY_OCCURRED:
+                    ProtoWriter.WriteInt32(53, b);
+                    break;
+                case protocol.ActionError.CHECKIN_TOKEN_MISMATCH:
+                    ProtoWriter.WriteInt32(54, b);
+                    break;
+                case protocol.ActionError.CHECKIN_TOKEN_UNKNOWN:
+                    ProtoWriter.WriteInt32(55, b);
+                    break;
+                case protocol.ActionError.CHUNK_LIST_UNAVAILABLE:
+                    ProtoWriter.WriteInt32(56, b);
+                    break;
+                case protocol.ActionError.CHUNKS_NOT_FREE:
+                    ProtoWriter.WriteInt32(57, b);
+                    break;
+                case protocol.ActionError.ERROR_MAX_RESIZE_NOT_MET:
+                    ProtoWriter.WriteInt32(58, b);
+                    break;
+                case protocol.ActionError.INVALID_ACCOUNT_TYPE:
+                    ProtoWriter.WriteInt32(59, b);
+                    break;
+                case protocol.ActionError.INVALID_CHUNKS:
+                    ProtoWriter.WriteInt32(60, b);
+                    break;
+                case protocol.ActionError.INVALID_COORDINATES:
+                    ProtoWriter.WriteInt32(61, b);
+                    break;
+                case protocol.ActionError.INVALID_NAME:
+                    ProtoWriter.WriteInt32(62, b);
+                    break;
+                case protocol.ActionError.INVALID_PARCEL_CHUNK:
+                    ProtoWriter.WriteInt32(63, b);
+                    break;
+                case protocol.ActionError.INVALID_PARCEL_HINT:
+                    ProtoWriter.WriteInt32(64, b);
+                    break;
+                case protocol.ActionError.INVALID_PARCEL_SIZE:
+                    ProtoWriter.WriteInt32(65, b);
+                    break;
+                case protocol.ActionError.INVALID_ROUTE:
+                    ProtoWriter.WriteInt32(66, b);
+                    break;
+                case protocol.ActionError.INVALID_SIZE:
+                    ProtoWriter.WriteInt32(67, b);
+                    break;
+                case protocol.ActionError.LIVE_UPDATE_APPLICATION:
+                    ProtoWriter.WriteInt32(68, b);
+                    break;
+                case protocol.ActionError.LIVE_UPDATE_DENIED:
+                    ProtoWriter.WriteInt32(69, b);
+                    break;
+                case protocol.ActionError.LIVE_UPDATE_DISABLED:
+                    ProtoWriter.WriteInt32(70, b);
+                    break;
+                case protocol.ActionError.NOT_FOUND:
+                    ProtoWriter.WriteInt32(71, b);
+                    break;
+                case protocol.ActionError.NO_SERVER_INFO:
+                    ProtoWriter.WriteInt32(72, b);
+                    break;
+                case protocol.ActionError.NO_STATIC_MAP_INFO:
+                    ProtoWriter.WriteInt32(73, b);
+                    break;
+                case protocol.ActionError.NONADJACENT_CHUNKS:
+                    ProtoWriter.WriteInt32(74, b);
+                    break;
+                case protocol.ActionError.NONCONTIGUOUS_CHUNKS:
+                    ProtoWriter.WriteInt32(75, b);
+                    break;
+                case protocol.ActionError.NOT_ENOUGH_BALANCE:
+                    ProtoWriter.WriteInt32(76, b);
+                    break;
+                case protocol.ActionError.NOT_IN_FULLY_CONNECTED_STATE:
+                    ProtoWriter.WriteInt32(77, b);
+                    break;
+                case protocol.ActionError.OWNER_NOT_HOST_ACCOUNT:
+                    ProtoWriter.WriteInt32(78, b);
+                    break;
+                case protocol.ActionError.PARCELS_NOT_FOUND:
+                    ProtoWriter.WriteInt32(79, b);
+                    break;
+                case protocol.ActionError.PARCEL_EXTENT_TOO_SMALL:
+                    ProtoWriter.WriteInt32(80, b);
+                    break;
+                case protocol.ActionError.PARCEL_EXTENT_TOO_LARGE:
+                    ProtoWriter.WriteInt32(81, b);
+                    break;
+                case protocol.ActionError.PROXY_NOT_CONFIGURED:
+                    ProtoWriter.WriteInt32(82, b);
+                    break;
+                case protocol.ActionError.QUOTA_EXCEEDED:
+                    ProtoWriter.WriteInt32(83, b);
+                    break;
+                case protocol.ActionError.ROUTE_EXISTS:
+                    ProtoWriter.WriteInt32(84, b);
+                    break;
+                case protocol.ActionError.ROUTE_NOT_FOUND:
+                    ProtoWriter.WriteInt32(85, b);
+                    break;
+                case protocol.ActionError.SERVER_NOT_ROUTABLE:
+                    ProtoWriter.WriteInt32(86, b);
+                    break;
+                case protocol.ActionError.SERVERS_NOT_FOUND:
+                    ProtoWriter.WriteInt32(87, b);
+                    break;
+                case protocol.ActionError.SERVERS_NOT_RUNNING:
+                    ProtoWriter.WriteInt32(88, b);
+                    break;
+                case protocol.ActionError.SETTING_DOES_NOT_EXIST:
+                    ProtoWriter.WriteInt32(89, b);
+                    break;
+                case protocol.ActionError.SHUTTING_DOWN:
+                    ProtoWriter.WriteInt32(90, b);
+                    break;
+                case protocol.ActionError.STALE_CHUNK_VERSION:
+                    ProtoWriter.WriteInt32(91, b);
+                    break;
+                case protocol.ActionError.STALE_VERSION_NUMBER:
+                    ProtoWriter.WriteInt32(92, b);
+                    break;
+                case protocol.ActionError.TOO_MANY_INSTANCES:
+                    ProtoWriter.WriteInt32(93, b);
+                    break;
+                case protocol.ActionError.TOO_MANY_NEIGHBOURS:
+                    ProtoWriter.WriteInt32(94, b);
+                    break;
+                case protocol.ActionError.TOP_LEVEL_HIERARCHY_AND_DEFAULT_HINT:
+                    ProtoWriter.WriteInt32(95, b);
+                    break;
+                case protocol.ActionError.UNKNOWN_ROUTE:
+                    ProtoWriter.WriteInt32(96, b);
+                    break;
+                case protocol.ActionError.UNVERIFIED_OWNER:
+                    ProtoWriter.WriteInt32(97, b);
+                    break;
+                case protocol.ActionError.UNVERIFIED_PARCELS:
+                    ProtoWriter.WriteInt32(98, b);
+                    break;
+                case protocol.ActionError.UNVERIFIED_SERVER:
+                    ProtoWriter.WriteInt32(99, b);
+                    break;
+                case protocol.ActionError.UPSTREAM_FAILURE:
+                    ProtoWriter.WriteInt32(100, b);
+                    break;
+                case protocol.ActionError.USER_DOES_NOT_EXIST:
+                    ProtoWriter.WriteInt32(101, b);
+                    break;
+                case protocol.ActionError.BAD_REQUEST:
+                    ProtoWriter.WriteInt32(102, b);
+                    break;
+                case protocol.ActionError.BAD_RESPONSE:
+                    ProtoWriter.WriteInt32(103, b);
+                    break;
+                // Any value without a case above, such as an integer cast to ActionError, throws
+                // instead of emitting an unmapped number.
+                default:
+                    ProtoWriter.ThrowEnumException(b, c);
+                    break;
+            }
+        }
+        // Unknown fields stored in the object by an earlier Read are written after the error code,
+        // so they survive a read-then-write round trip.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+}

@@ -1,0 +1,559 @@
+/*
+ * Encodes a setup request and a setup failure reply to protobuf wire format, and decodes a setup
+ * request and a title-change confirmation from it. Each Read overload builds its message lazily
+ * while it loops over field headers: known field numbers fill properties, and any other number is
+ * kept as extension data. Each Write overload first checks the object's exact runtime type, then
+ * emits its fields in ascending field-number order, and finally appends any stored extension data.
+ * Optional string fields pass through an xxxSpecified flag, which Read sets and Write honours, so
+ * whether a field was present survives a round trip.
+ */
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class LorleTix : TypeModel {
+	/// <summary>
+	/// This message has no known fields, so every field read lands in extension data. When obj is
+	/// null, an instance is created on the first field or after the loop, so the result is never
+	/// null.
+	/// </summary>
+	private static protocol.pSetChunkTitleSucceededEvent Read(protocol.pSetChunkTitleSucceededEvent obj, ProtoReader source) {
+		int fieldNumber;
+		// ReadFieldHeader returns 0 when the message's fields run out, which ends the loop;
+		// fieldNumber itself is never inspected in this overload.
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			if(obj == null) {
+				var tmp = new protocol.pSetChunkTitleSucceededEvent();
+				// Registers the new instance with the reader before any field content is consumed,
+				// the same order used wherever an instance is created here.
+				ProtoReader.NoteObject(tmp, source);
+				obj = tmp;
+			}
+			// Stores the current field's raw bytes on obj, so an unrecognised field is kept rather
+			// than lost.
+			source.AppendExtensionData(obj);
+		}
+		// Input with no fields at all still yields a fresh, empty instance.
+		if(obj == null) {
+			var tmp = new protocol.pSetChunkTitleSucceededEvent();
+			ProtoReader.NoteObject(tmp, source);
+			obj = tmp;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Merges into obj when the caller supplies one; otherwise the instance is created on the first
+	/// field. Each case assigns, so a repeated field number keeps its last value: field 2 arriving
+	/// as "a" and then "b" leaves app_version as "b".
+	/// </summary>
+	private static protocol.pSetupProtocolAction Read(protocol.pSetupProtocolAction obj, ProtoReader source) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
+				case 1:
+					// Every case repeats the null check because any field may come first; a
+					// non-null obj passed in is never replaced.
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					// Field 1 is a varint read as a 32-bit signed integer and always overwrites
+					// protocol_version.
+					int value1 = source.ReadInt32();
+					obj.protocol_version = value1;
+					break;
+				case 2:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value2 = source.ReadString();
+					// The null check leaves the previous app_version in place when no string comes
+					// back.
+					if(value2 != null) obj.app_version = value2;
+					break;
+				case 3:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value3 = source.ReadString();
+					if(value3 != null) obj.app_platform = value3;
+					break;
+				case 4:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value4 = source.ReadString();
+					if(value4 != null) obj.market = value4;
+					// Fields 4 to 7 also raise their Specified flag, and they raise it even when
+					// the null check skips the assignment; fields 2 and 3 have no such flag.
+					obj.marketSpecified = true;
+					break;
+				case 5:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value5 = source.ReadString();
+					if(value5 != null) obj.bundle_id = value5;
+					obj.bundle_idSpecified = true;
+					break;
+				case 6:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value6 = source.ReadString();
+					if(value6 != null) obj.language = value6;
+					obj.languageSpecified = true;
+					break;
+				case 7:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					string value7 = source.ReadString();
+					if(value7 != null) obj.locale = value7;
+					obj.localeSpecified = true;
+					break;
+				// Any other field number, for example 8, goes to extension data, so later
+				// additions to the message are carried along rather than dropped.
+				default:
+					if(obj == null) {
+						var tmp = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(tmp, source);
+						obj = tmp;
+					}
+					source.AppendExtensionData(obj);
+					break;
+			}
+		}
+		// Empty input returns a new instance with default values and every Specified flag false.
+		if(obj == null) {
+			var tmp = new protocol.pSetupProtocolAction();
+			ProtoReader.NoteObject(tmp, source);
+			obj = tmp;
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// Writes fields 1 through 7 in order, then extension data. obj must not be null, because
+	/// GetType is called on it first.
+	/// </summary>
+	private static void Write(protocol.pSetupProtocolAction obj, ProtoWriter dest) {
+		// Only the exact type is accepted; an instance of a subclass makes ThrowUnexpectedSubtype
+		// throw before anything is written.
+		if(((object)obj).GetType() != typeof(protocol.pSetupProtocolAction)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolAction), ((object)obj).GetType());
+		// Field 1 is written unconditionally: a protocol_version of 0 still emits its header and a
+		// zero varint, unlike the string fields, which can be left out.
+		int value = obj.protocol_version;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(value, dest);
+		string value2 = obj.app_version;
+		// A null app_version omits field 2 entirely, so a reader leaves its own app_version at
+		// whatever it already held.
+		if(value2 == null) { }
+		else {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(value2, dest);
+		}
+		string value3 = obj.app_platform;
+		if(value3 == null) { }
+		else {
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			ProtoWriter.WriteString(value3, dest);
+		}
+		// Fields 4 to 7 need both the Specified flag and a non-null value. If the flag is false,
+		// the field is skipped even when market holds text, and if the flag is true with a null
+		// value, nothing is written either.
+		if(obj.marketSpecified) {
+			string value4 = obj.market;
+			if(value4 == null) { }
+			else {
+				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				ProtoWriter.WriteString(value4, dest);
+			}
+		}
+		if(obj.bundle_idSpecified) {
+			string value5 = obj.bundle_id;
+			if(value5 == null) { }
+			else {
+				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+				ProtoWriter.WriteString(value5, dest);
+			}
+		}
+		if(obj.languageSpecified) {
+			string value6 = obj.language;
+			if(value6 == null) { }
+			else {
+				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+				ProtoWriter.WriteString(value6, dest);
+			}
+		}
+		if(obj.localeSpecified) {
+			string value7 = obj.locale;
+			if(value7 == null) { }
+			else {
+				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+				ProtoWriter.WriteString(value7, dest);
+			}
+		}
+		// Extension data goes after the known fields, so unknown fields kept by the Read overload
+		// come out after field 7.
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	/// <summary>
+	/// Writes error_code as field 1, an optional market_url as field 2, then extension data. obj
+	/// must be non-null and of exactly this type.
+	/// </summary>
+	private static void Write(protocol.pSetupProtocolFailedEvent obj, ProtoWriter dest) {
+		if(((object)obj).GetType() != typeof(protocol.pSetupProtocolFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolFailedEvent), ((object)obj).GetType());
+		// error_code is always written, and its wire number comes from the explicit switch below
+		// rather than from a cast of the enum value.
+		var writeEnumCommonValue = obj.error_code;
+		// The header is written before the switch chooses a number, so every listed case only has
+		// to supply the varint body.
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch(writeEnumCommonValue) {
+			// For example, NoError goes out as 1 and UnknownError as 2. No case writes 6 or 50, so
+			// AppVersionNotSupported is 7 and NeedRetrieveOriginChunk is 51.
+			case protocol.ActionError.NoError:
+				ProtoWriter.WriteInt32(1, dest);
+				break;
+			case protocol.ActionError.UnknownError:
+				ProtoWriter.WriteInt32(2, dest);
+				break;
+			case protocol.ActionError.AuthError:
+				ProtoWriter.WriteInt32(3, dest);
+				break;
+			case protocol.ActionError.PermissionDenied:
+				ProtoWriter.WriteInt32(4, dest);
+				break;
+			case protocol.ActionError.ProtocolVersionNotSupported:
+				ProtoWriter.WriteInt32(5, dest);
+				break;
+			case protocol.ActionError.AppVersionNotSupported:
+				ProtoWriter.WriteInt32(7, dest);
+				break;
+			case protocol.ActionError.AccountDeleted:
+				ProtoWriter.WriteInt32(8, dest);
+				break;
+			case protocol.ActionError.VersionUpdateRequired:
+				ProtoWriter.WriteInt32(9, dest);
+				break;
+			case protocol.ActionError.MustBeMember:
+				ProtoWriter.WriteInt32(10, dest);
+				break;
+			case protocol.ActionError.BlockedByChunkOwner:
+				ProtoWriter.WriteInt32(11, dest);
+				break;
+			case protocol.ActionError.NotFound:
+				ProtoWriter.WriteInt32(12, dest);
+				break;
+			case protocol.ActionError.ChunkNotExist:
+				ProtoWriter.WriteInt32(13, dest);
+				break;
+			case protocol.ActionError.ChunkFinished:
+				ProtoWriter.WriteInt32(14, dest);
+				break;
+			case protocol.ActionError.SizeExceedsLimit:
+				ProtoWriter.WriteInt32(15, dest);
+				break;
+			case protocol.ActionError.SizeExceedsHardLimit:
+				ProtoWriter.WriteInt32(16, dest);
+				break;
+			case protocol.ActionError.SizeInvalid:
+				ProtoWriter.WriteInt32(17, dest);
+				break;
+			case protocol.ActionError.DailyAccessLimitExceeded:
+				ProtoWriter.WriteInt32(18, dest);
+				break;
+			case protocol.ActionError.ConcurrentConnectionLimitExceeded:
+				ProtoWriter.WriteInt32(19, dest);
+				break;
+			case protocol.ActionError.AccountLevelChunkLimitExceeded:
+				ProtoWriter.WriteInt32(20, dest);
+				break;
+			case protocol.ActionError.GameLevelChunkLimitExceeded:
+				ProtoWriter.WriteInt32(21, dest);
+				break;
+			case protocol.ActionError.HotAreaChunkLimitExceeded:
+				ProtoWriter.WriteInt32(22, dest);
+				break;
+			case protocol.ActionError.ReservationAccountLimitExceeded:
+				ProtoWriter.WriteInt32(23, dest);
+				break;
+			case protocol.ActionError.ReservationChunkLimitExceeded:
+				ProtoWriter.WriteInt32(24, dest);
+				break;
+			case protocol.ActionError.IPLimitExceeded:
+				ProtoWriter.WriteInt32(25, dest);
+				break;
+			case protocol.ActionError.MemberLimitExceeded:
+				ProtoWriter.WriteInt32(26, dest);
+				break;
+			case protocol.ActionError.PublicLimitExceeded:
+				ProtoWriter.WriteInt32(27, dest);
+				break;
+			case protocol.ActionError.BlockLimitExceeded:
+				ProtoWriter.WriteInt32(28, dest);
+				break;
+			case protocol.ActionError.RightLimitExceeded:
+				ProtoWriter.WriteInt32(29, dest);
+				break;
+			case protocol.ActionError.DuplicateChunkExpireEnforced:
+				ProtoWriter.WriteInt32(30, dest);
+				break;
+			case protocol.ActionError.FoundBadWordsInTitle:
+				ProtoWriter.WriteInt32(31, dest);
+				break;
+			case protocol.ActionError.FoundBadWordsInTag:
+				ProtoWriter.WriteInt32(32, dest);
+				break;
+			case protocol.ActionError.AccessDeniedMature:
+				ProtoWriter.WriteInt32(33, dest);
+				break;
+			case protocol.ActionError.AccessDeniedBroadcaster:
+				ProtoWriter.WriteInt32(34, dest);
+				break;
+			case protocol.ActionError.FoundBadWords:
+				ProtoWriter.WriteInt32(35, dest);
+				break;
+			case protocol.ActionError.SessionTimeout:
+				ProtoWriter.WriteInt32(36, dest);
+				break;
+			case protocol.ActionError.GameBanned:
+				ProtoWriter.WriteInt32(37, dest);
+				break;
+			case protocol.ActionError.TemporaryBanned:
+				ProtoWriter.WriteInt32(38, dest);
+				break;
+			case protocol.ActionError.PermanentBanned:
+				ProtoWriter.WriteInt32(39, dest);
+				break;
+			case protocol.ActionError.SuspendBanned:
+				ProtoWriter.WriteInt32(40, dest);
+				break;
+			case protocol.ActionError.DeleteBanned:
+				ProtoWriter.WriteInt32(41, dest);
+				break;
+			case protocol.ActionError.IPBanned:
+				ProtoWriter.WriteInt32(42, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerBanned:
+				ProtoWriter.WriteInt32(43, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerTemporaryBanned:
+				ProtoWriter.WriteInt32(44, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerPermanentBanned:
+				ProtoWriter.WriteInt32(45, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerSuspendBanned:
+				ProtoWriter.WriteInt32(46, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerDeleteBanned:
+				ProtoWriter.WriteInt32(47, dest);
+				break;
+			case protocol.ActionError.ChunkOwnerIPBanned:
+				ProtoWriter.WriteInt32(48, dest);
+				break;
+			// AlreadyCreaterOnChunk is the last case written as 49; the sequence resumes at 51
+			// with the next case.
+			case protocol.ActionError.AlreadyCreaterOnChunk:
+				ProtoWriter.WriteInt32(49, dest);
+				break;
+			case protocol.ActionError.NeedRetrieveOriginChunk:
+				ProtoWriter.WriteInt32(51, dest);
+				break;
+			case protocol.ActionError.AlreadySupReq:
+				ProtoWriter.WriteInt32(52, dest);
+				break;
+			case protocol.ActionError.AlreadySubed:
+				ProtoWriter.WriteInt32(53, dest);
+				break;
+			case protocol.ActionError.AlreadyUnsubscribeReq:
+				ProtoWriter.WriteInt32(54, dest);
+				break;
+			case protocol.ActionError.AlreadyUnsubed:
+				ProtoWriter.WriteInt32(55, dest);
+				break;
+			case protocol.ActionError.SubscribeNoChannel:
+				ProtoWriter.WriteInt32(56, dest);
+				break;
+			case protocol.ActionError.NetworkPayloadSizeOver:
+				ProtoWriter.WriteInt32(57, dest);
+				break;
+			case protocol.ActionError.ReqMatchInvalidFormatError:
+				ProtoWriter.WriteInt32(58, dest);
+				break;
+			case protocol.ActionError.SecureBrokerOTPAuthFail:
+				ProtoWriter.WriteInt32(59, dest);
+				break;
+			case protocol.ActionError.ReqInvalidParamError:
+				ProtoWriter.WriteInt32(60, dest);
+				break;
+			case protocol.ActionError.ReqMatchInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(61, dest);
+				break;
+			case protocol.ActionError.ReqMatchInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(62, dest);
+				break;
+			case protocol.ActionError.ReqVideoResourceInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(63, dest);
+				break;
+			case protocol.ActionError.ReqVideoResourceInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(64, dest);
+				break;
+			case protocol.ActionError.ReqCardInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(65, dest);
+				break;
+			case protocol.ActionError.ReqCardInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(66, dest);
+				break;
+			case protocol.ActionError.ReqTagInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(67, dest);
+				break;
+			case protocol.ActionError.ReqTagInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(68, dest);
+				break;
+			case protocol.ActionError.ReqEventInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(69, dest);
+				break;
+			case protocol.ActionError.ReqEventInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(70, dest);
+				break;
+			case protocol.ActionError.ReqEventEventInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(71, dest);
+				break;
+			case protocol.ActionError.ReqEventEventInvalidUpdateFormatError:
+				ProtoWriter.WriteInt32(72, dest);
+				break;
+			case protocol.ActionError.ReqInviteTicketInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(73, dest);
+				break;
+			case protocol.ActionError.ReqInviteTicketActivateInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(74, dest);
+				break;
+			case protocol.ActionError.ReqMatchListInvalidFormatError:
+				ProtoWriter.WriteInt32(75, dest);
+				break;
+			case protocol.ActionError.ReqFanMarkInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(76, dest);
+				break;
+			case protocol.ActionError.ReqRecommendParamNotFound:
+				ProtoWriter.WriteInt32(77, dest);
+				break;
+			case protocol.ActionError.ReqRecommendMaxOverChunk:
+				ProtoWriter.WriteInt32(78, dest);
+				break;
+			case protocol.ActionError.ReqRecommendMaxOverSearchChunk:
+				ProtoWriter.WriteInt32(79, dest);
+				break;
+			case protocol.ActionError.ReqRecommendNil:
+				ProtoWriter.WriteInt32(80, dest);
+				break;
+			case protocol.ActionError.ReqVideoMixNoBroadcasting:
+				ProtoWriter.WriteInt32(81, dest);
+				break;
+			case protocol.ActionError.ReqSearchListNoList:
+				ProtoWriter.WriteInt32(82, dest);
+				break;
+			case protocol.ActionError.ReqRecommendMemoryOverSearchChunk:
+				ProtoWriter.WriteInt32(83, dest);
+				break;
+			case protocol.ActionError.ReqV2FanMarkInvalidCreateFormatError:
+				ProtoWriter.WriteInt32(84, dest);
+				break;
+			case protocol.ActionError.ReqV2FanMarkAlreadyCreateError:
+				ProtoWriter.WriteInt32(85, dest);
+				break;
+			case protocol.ActionError.ReqV2FanMarkNoAvailableFanMarkNo:
+				ProtoWriter.WriteInt32(86, dest);
+				break;
+			case protocol.ActionError.ReqV2FanMarkDuplicateKeyError:
+				ProtoWriter.WriteInt32(87, dest);
+				break;
+			case protocol.ActionError.ReqChunkValidationAlreadyValidated:
+				ProtoWriter.WriteInt32(88, dest);
+				break;
+			case protocol.ActionError.ReqChunkValidationInvalidRequest:
+				ProtoWriter.WriteInt32(89, dest);
+				break;
+			case protocol.ActionError.ReqChunkValidationNotRequestedForValidation:
+				ProtoWriter.WriteInt32(90, dest);
+				break;
+			case protocol.ActionError.ReqChunkValidationTemporarilyRejected:
+				ProtoWriter.WriteInt32(91, dest);
+				break;
+			case protocol.ActionError.ReqUnregisteredPassword:
+				ProtoWriter.WriteInt32(92, dest);
+				break;
+			case protocol.ActionError.ReqCreateChunkAlreadyHaveChunk:
+				ProtoWriter.WriteInt32(93, dest);
+				break;
+			case protocol.ActionError.ReqPartnerChunkRecommendNoListError:
+				ProtoWriter.WriteInt32(94, dest);
+				break;
+			case protocol.ActionError.ReqGlsInvalidParam:
+				ProtoWriter.WriteInt32(95, dest);
+				break;
+			case protocol.ActionError.ReqGlsCannotReception:
+				ProtoWriter.WriteInt32(96, dest);
+				break;
+			case protocol.ActionError.ReqGlsNoClaimsToken:
+				ProtoWriter.WriteInt32(97, dest);
+				break;
+			case protocol.ActionError.ReqGlsInvalidPurchaseType:
+				ProtoWriter.WriteInt32(98, dest);
+				break;
+			case protocol.ActionError.ReqGlsNotAvailableStore:
+				ProtoWriter.WriteInt32(99, dest);
+				break;
+			case protocol.ActionError.ReqGlsVerificationFailed:
+				ProtoWriter.WriteInt32(100, dest);
+				break;
+			case protocol.ActionError.ReqGlsDuplicatedContentError:
+				ProtoWriter.WriteInt32(101, dest);
+				break;
+			case protocol.ActionError.ReqGlsOtherNotAvailable:
+				ProtoWriter.WriteInt32(102, dest);
+				break;
+			case protocol.ActionError.ReqGlsInvalidAttachedUsers:
+				ProtoWriter.WriteInt32(103, dest);
+				break;
+			// A value matching no case, such as an integer cast to ActionError outside the listed
+			// members, goes to ThrowEnumException; the write stops there, and neither market_url
+			// nor extension data is written.
+			default:
+				ProtoWriter.ThrowEnumException(dest, (object)writeEnumCommonValue);
+				break;
+		}
+		// market_url is written only when market_urlSpecified is true and the string is non-null;
+		// otherwise field 2 is left out.
+		if(obj.market_urlSpecified) {
+			string value = obj.market_url;
+			if(value == null) { }
+			else {
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(value, dest);
+			}
+		}
+		// Extension data is appended last, after field 2, the same order as in the setup request
+		// writer.
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+}

@@ -1,0 +1,821 @@
+public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a pTalkAction from the current message or sub-message. It fills the instance passed
+    /// in, or creates one when that is null, and it never returns null. Each known field number has
+    /// its own case, and every other field number is kept as extension data. The loop ends when
+    /// ReadFieldHeader returns 0, which marks the end of the message.
+    /// </summary>
+    private static protocol.pTalkAction Read(protocol.pTalkAction instance, ProtoBuf.ProtoReader source)
+    {
+        // num holds only the field number of the current header. The reader keeps the wire type
+        // itself and uses it for the typed Read calls below.
+        int num;
+        // For a nested message, StartSubItem has limited the reader to the sub-message's length,
+        // so a 0 here marks the end of that sub-message rather than the end of the whole stream.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        // The object is created on the first field. A caller that passes null gets
+                        // a new object, and a caller that passes an existing object has its fields
+                        // overwritten in place.
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTalkAction();
+                            // NoteObject registers the new object with the reader before any
+                            // nested read, so the reader's object tracking sees the outer object
+                            // first.
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // Field 1 is a varint 64-bit integer with no presence flag. For entity_id
+                        // 300 the bytes are header 0x08 then 0xAC 0x02. If the field occurs more
+                        // than once, the last value wins.
+                        var value = source.ReadInt64();
+                        instance.entity_id = value;
+                        continue;
+                    }
+
+                case 2:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTalkAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // Field 2 is length-delimited, with header (2 << 3) | 2 = 0x12. The
+                        // current chunk_position is passed to the Read overload for its type,
+                        // which returns the value to store.
+                        var value2 = instance.chunk_position;
+                        // StartSubItem reads the length prefix and narrows the reader to that many
+                        // bytes. The returned token must go back to EndSubItem after the nested
+                        // read, which restores the outer message's limit, so the two calls must
+                        // stay paired around the Read.
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var value3 = Read(value2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        value2 = value3;
+                        // A null result from the nested read leaves the existing chunk_position in
+                        // place instead of clearing it.
+                        if (value2 != null)
+                        {
+                            instance.chunk_position = value2;
+                        }
+
+                        continue;
+                    }
+
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTalkAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // Unknown field numbers are not dropped. AppendExtensionData copies the
+                        // raw field into the instance's extension store so that a later write can
+                        // emit it again. The object must exist first because the data is stored on
+                        // it.
+                        source.AppendExtensionData(instance);
+                        continue;
+                    }
+
+                // Both case 0 and the break after the switch leave the loop. Only the continue
+                // statements in the cases above go round again.
+                case 0:
+                    break;
+            }
+
+            break;
+        }
+
+        // When the message had no fields (an empty sub-message or zero-length input), the loop
+        // body never ran. An empty object is made here, which is what guarantees a non-null
+        // return.
+        if (instance == null)
+        {
+            var o = new protocol.pTalkAction();
+            ProtoBuf.ProtoReader.NoteObject(o, source);
+            instance = o;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a pTeleportAction as fields 1 to 5 in ascending order, then any extension data.
+    /// Optional scalar fields are written only when their Specified flag is set. The Read below
+    /// sets those flags, so field presence survives a round trip.
+    /// </summary>
+    private static void Write(protocol.pTeleportAction instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass instance is rejected because this field list
+        // has no way to write the subclass's extra members.
+        if (instance.GetType() != typeof(protocol.pTeleportAction))
+        {
+            ThrowUnexpectedSubtype(typeof(protocol.pTeleportAction), instance.GetType());
+        }
+
+        // target_chunk_position has no Specified flag. A null reference means the field is absent,
+        // and nothing is written for it.
+        var value = instance.target_chunk_position;
+        if (value != null)
+        {
+            // WireType.String is the length-delimited wire type, so the header byte is (1 << 3) |
+            // 2 = 0x0A.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            // StartSubItem leaves room for the length prefix, and EndSubItem fills in the length
+            // once the nested Write has finished. The calls must stay paired in this order.
+            var token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        // The flag, not the value, decides presence. A target_user_id of 0 is still written when
+        // the flag is set, and 5 becomes the bytes 0x10 0x05.
+        if (instance.target_user_idSpecified)
+        {
+            var value2 = instance.target_user_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
+        }
+
+        if (instance.portal_directionSpecified)
+        {
+            var value3 = instance.portal_direction;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            // The direction is written through an explicit table rather than a cast, so the wire
+            // numbers 1 to 4 stay fixed whatever the C# member values are. For example, kLeft
+            // becomes header 0x18 then 0x04.
+            switch (value3)
+            {
+                case global::protocol.pDirection.kUp:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+
+                case global::protocol.pDirection.kDown:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+
+                case global::protocol.pDirection.kRight:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+
+                case global::protocol.pDirection.kLeft:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+
+                default:
+                    // Any pDirection value outside the four members, such as an integer cast to
+                    // the enum, throws here. Its field header has already been written at this
+                    // point.
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value3);
+                    break;
+            }
+        }
+
+        // Booleans are written as varint 0 or 1. A true needs_writable_chunk is the bytes 0x20
+        // 0x01, and ignores_time_limit below uses header 0x28.
+        if (instance.needs_writable_chunkSpecified)
+        {
+            var value4 = instance.needs_writable_chunk;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(value4, dest);
+        }
+
+        if (instance.ignores_time_limitSpecified)
+        {
+            var value5 = instance.ignores_time_limit;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
+        }
+
+        // Extension data collected during a read is appended after all known fields, so unknown
+        // fields always come out last, wherever they appeared in the input.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a pTeleportAction using the same creation-on-first-field and non-null return rules as
+    /// the pTalkAction reader. Each optional scalar field also sets its Specified flag, so the
+    /// Write above will emit it again.
+    /// </summary>
+    private static protocol.pTeleportAction Read(protocol.pTeleportAction instance, ProtoBuf.ProtoReader source)
+    {
+        // value4 is declared outside the loop and starts at the enum's default value. Every field
+        // 3 overwrites it before it is stored, because the unmapped branch throws instead of
+        // falling through.
+        protocol.pDirection value4 = default(protocol.pDirection);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // The current target_chunk_position is passed to the Read overload for its
+                        // type. The StartSubItem and EndSubItem pair keeps that read inside the
+                        // sub-message's length.
+                        var value5 = instance.target_chunk_position;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var value6 = Read(value5, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        value5 = value6;
+                        // A null result from the nested read keeps the existing
+                        // target_chunk_position.
+                        if (value5 != null)
+                        {
+                            instance.target_chunk_position = value5;
+                        }
+
+                        continue;
+                    }
+
+                case 2:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        var value2 = source.ReadInt64();
+                        instance.target_user_id = value2;
+                        // The flag is set even when the value read is 0, so an explicit zero is
+                        // written back out.
+                        instance.target_user_idSpecified = true;
+                        continue;
+                    }
+
+                case 3:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // Wire values map back to members by the same table the writer uses: 1 to
+                        // kUp, 2 to kDown, 3 to kRight, 4 to kLeft. For the bytes 0x18 0x03, the
+                        // result is kRight.
+                        var rawDirection = source.ReadInt32();
+                        switch (rawDirection)
+                        {
+                            case 1:
+                                value4 = global::protocol.pDirection.kUp;
+                                break;
+
+                            case 2:
+                                value4 = global::protocol.pDirection.kDown;
+                                break;
+
+                            case 3:
+                                value4 = global::protocol.pDirection.kRight;
+                                break;
+
+                            case 4:
+                                value4 = global::protocol.pDirection.kLeft;
+                                break;
+
+                            default:
+                                // An unmapped number such as 0 or 5 throws. It is neither stored
+                                // nor kept as extension data, so the whole read fails.
+                                source.ThrowEnumException(typeof(protocol.pDirection), rawDirection);
+                                break;
+                        }
+
+                        var value3 = value4;
+                        instance.portal_direction = value3;
+                        instance.portal_directionSpecified = true;
+                        continue;
+                    }
+
+                case 4:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // ReadBoolean turns the varint into a bool. A repeated field 4 or field 5
+                        // overwrites the earlier value, and the flag stays true.
+                        var value = source.ReadBoolean();
+                        instance.needs_writable_chunk = value;
+                        instance.needs_writable_chunkSpecified = true;
+                        continue;
+                    }
+
+                case 5:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        var value = source.ReadBoolean();
+                        instance.ignores_time_limit = value;
+                        instance.ignores_time_limitSpecified = true;
+                        continue;
+                    }
+
+                default:
+                    {
+                        if (instance == null)
+                        {
+                            var o = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(o, source);
+                            instance = o;
+                        }
+
+                        // Any field number other than 1 to 5 is copied into the extension store.
+                        // The Write above re-emits it after field 5.
+                        source.AppendExtensionData(instance);
+                        continue;
+                    }
+
+                case 0:
+                    break;
+            }
+
+            break;
+        }
+
+        // An empty message yields a new object whose Specified flags are all still false, so none
+        // of the optional scalar fields will be written back.
+        if (instance == null)
+        {
+            var o = new protocol.pTeleportAction();
+            ProtoBuf.ProtoReader.NoteObject(o, source);
+            instance = o;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a pTeleportFailedEvent, whose only known field is error_code as field 1, followed by
+    /// extension data. Unlike the optional fields of pTeleportAction, error_code is written
+    /// unconditionally, so every encoded event carries field 1.
+    /// </summary>
+    private static void Write(protocol.pTeleportFailedEvent instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(protocol.pTeleportFailedEvent))
+        {
+            ThrowUnexpectedSubtype(typeof(protocol.pTeleportFailedEvent), instance.GetType());
+        }
+
+        // There is no Specified check, so whatever value the property holds is encoded.
+        var error_code = instance.error_code;
+        // The header, (1 << 3) | 0 = 0x08, is written before the value is mapped. If the mapping
+        // throws, the header is already in the output.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        // Each ActionError member maps to a fixed wire number from 1 to 103. Numbers 6 and 50 are
+        // never produced, so wire numbers are not simply member positions. Any reader of this
+        // field must use the same numbers, and a new member needs a number not used here.
+        switch (error_code)
+        {
+            // NO_ERROR_1 is written as 1, not 0, giving the bytes 0x08 0x01.
+            case global::protocol.ActionError.NO_ERROR_1:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                break;
+
+            case global::protocol.ActionError.command_malformed:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                break;
+
+            case global::protocol.ActionError.not_in_command_mode:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                break;
+
+            case global::protocol.ActionError.not_chat_visible:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                break;
+
+            case global::protocol.ActionError.inappropriate_rank:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                break;
+
+            // Wire number 6 is skipped: inappropriate_rank writes 5, and failed_user_details
+            // writes 7.
+            case global::protocol.ActionError.failed_user_details:
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                break;
+
+            case global::protocol.ActionError.failed_world_details:
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                break;
+
+            case global::protocol.ActionError.failed_permission:
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                break;
+
+            case global::protocol.ActionError.failed_post_chunk:
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+                break;
+
+            case global::protocol.ActionError.failed_time_limit:
+                ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                break;
+
+            case global::protocol.ActionError.portal_up_not_adjacent:
+                ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+                break;
+
+            case global::protocol.ActionError.portal_down_not_adjacent:
+                ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+                break;
+
+            case global::protocol.ActionError.portal_right_not_adjacent:
+                ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+                break;
+
+            case global::protocol.ActionError.portal_left_not_adjacent:
+                ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+                break;
+
+            case global::protocol.ActionError.portal_up_no_network_connection:
+                ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+                break;
+
+            case global::protocol.ActionError.portal_down_no_network_connection:
+                ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+                break;
+
+            case global::protocol.ActionError.portal_right_no_network_connection:
+                ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+                break;
+
+            case global::protocol.ActionError.portal_left_no_network_connection:
+                ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+                break;
+
+            case global::protocol.ActionError.portal_up_no_exit_point:
+                ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+                break;
+
+            case global::protocol.ActionError.portal_down_no_exit_point:
+                ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+                break;
+
+            case global::protocol.ActionError.portal_right_no_exit_point:
+                ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+                break;
+
+            case global::protocol.ActionError.portal_left_no_exit_point:
+                ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+                break;
+
+            case global::protocol.ActionError.portal_up_network_access_restricted:
+                ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+                break;
+
+            case global::protocol.ActionError.portal_down_network_access_restricted:
+                ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+                break;
+
+            case global::protocol.ActionError.portal_right_network_access_restricted:
+                ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+                break;
+
+            case global::protocol.ActionError.portal_left_network_access_restricted:
+                ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+                break;
+
+            case global::protocol.ActionError.unexpected_drone_error:
+                ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+                break;
+
+            case global::protocol.ActionError.command_blocked:
+                ProtoBuf.ProtoWriter.WriteInt32(29, dest);
+                break;
+
+            case global::protocol.ActionError.command_timeout:
+                ProtoBuf.ProtoWriter.WriteInt32(30, dest);
+                break;
+
+            case global::protocol.ActionError.command_user_not_ready:
+                ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+                break;
+
+            case global::protocol.ActionError.command_target_user_not_ready:
+                ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+                break;
+
+            case global::protocol.ActionError.command_group_not_ready:
+                ProtoBuf.ProtoWriter.WriteInt32(33, dest);
+                break;
+
+            case global::protocol.ActionError.invalid_motd_group_state:
+                ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+                break;
+
+            case global::protocol.ActionError.command_not_authorized:
+                ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+                break;
+
+            case global::protocol.ActionError.command_not_authorized_target_user:
+                ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+                break;
+
+            case global::protocol.ActionError.command_not_authorized_in_private:
+                ProtoBuf.ProtoWriter.WriteInt32(37, dest);
+                break;
+
+            case global::protocol.ActionError.command_not_authorized_in_group:
+                ProtoBuf.ProtoWriter.WriteInt32(38, dest);
+                break;
+
+            case global::protocol.ActionError.common_voice_parsing:
+                ProtoBuf.ProtoWriter.WriteInt32(39, dest);
+                break;
+
+            case global::protocol.ActionError.command_recognized_not_executed:
+                ProtoBuf.ProtoWriter.WriteInt32(40, dest);
+                break;
+
+            case global::protocol.ActionError.command_not_applicable:
+                ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+                break;
+
+            case global::protocol.ActionError.command_internal_fail:
+                ProtoBuf.ProtoWriter.WriteInt32(42, dest);
+                break;
+
+            case global::protocol.ActionError.command_player_not_ready:
+                ProtoBuf.ProtoWriter.WriteInt32(43, dest);
+                break;
+
+            case global::protocol.ActionError.action_revoked:
+                ProtoBuf.ProtoWriter.WriteInt32(44, dest);
+                break;
+
+            case global::protocol.ActionError.url_failure:
+                ProtoBuf.ProtoWriter.WriteInt32(45, dest);
+                break;
+
+            case global::protocol.ActionError.invalid_template:
+                ProtoBuf.ProtoWriter.WriteInt32(46, dest);
+                break;
+
+            case global::protocol.ActionError.invalid_image_volume:
+                ProtoBuf.ProtoWriter.WriteInt32(47, dest);
+                break;
+
+            case global::protocol.ActionError.invalid_image_file_type:
+                ProtoBuf.ProtoWriter.WriteInt32(48, dest);
+                break;
+
+            case global::protocol.ActionError.generated_image_too_large:
+                ProtoBuf.ProtoWriter.WriteInt32(49, dest);
+                break;
+
+            // Wire number 50 is skipped: generated_image_too_large writes 49, and
+            // no_error_feedback_suppressed writes 51.
+            case global::protocol.ActionError.no_error_feedback_suppressed:
+                ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+                break;
+
+            case global::protocol.ActionError.command_limited_by_balance:
+                ProtoBuf.ProtoWriter.WriteInt32(52, dest);
+                break;
+
+            case global::protocol.ActionError.command_failed_player_not_synced:
+                ProtoBuf.ProtoWriter.WriteInt32(53, dest);
+                break;
+
+            case global::protocol.ActionError.command_target_user_not_ready_offline:
+                ProtoBuf.ProtoWriter.WriteInt32(54, dest);
+                break;
+
+            case global::protocol.ActionError.event_disabled:
+                ProtoBuf.ProtoWriter.WriteInt32(55, dest);
+                break;
+
+            case global::protocol.ActionError.event_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32(56, dest);
+                break;
+
+            // The four "no exit point yet" errors take 57 to 60, separate from the earlier "no
+            // exit point" errors at 20 to 23.
+            case global::protocol.ActionError.portal_up_no_exit_point_yet:
+                ProtoBuf.ProtoWriter.WriteInt32(57, dest);
+                break;
+
+            case global::protocol.ActionError.portal_down_no_exit_point_yet:
+                ProtoBuf.ProtoWriter.WriteInt32(58, dest);
+                break;
+
+            case global::protocol.ActionError.portal_right_no_exit_point_yet:
+                ProtoBuf.ProtoWriter.WriteInt32(59, dest);
+                break;
+
+            case global::protocol.ActionError.portal_left_no_exit_point_yet:
+                ProtoBuf.ProtoWriter.WriteInt32(60, dest);
+                break;
+
+            case global::protocol.ActionError.portal_out_of_bounds:
+                ProtoBuf.ProtoWriter.WriteInt32(61, dest);
+                break;
+
+            case global::protocol.ActionError.portal_no_target:
+                ProtoBuf.ProtoWriter.WriteInt32(62, dest);
+                break;
+
+            case global::protocol.ActionError.portal_no_direction:
+                ProtoBuf.ProtoWriter.WriteInt32(63, dest);
+                break;
+
+            case global::protocol.ActionError.portal_nonexistent_target:
+                ProtoBuf.ProtoWriter.WriteInt32(64, dest);
+                break;
+
+            case global::protocol.ActionError.planet_build_in_progress:
+                ProtoBuf.ProtoWriter.WriteInt32(65, dest);
+                break;
+
+            case global::protocol.ActionError.world_too_large:
+                ProtoBuf.ProtoWriter.WriteInt32(66, dest);
+                break;
+
+            case global::protocol.ActionError.world_too_free:
+                ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+                break;
+
+            case global::protocol.ActionError.world_too_complex:
+                ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+                break;
+
+            case global::protocol.ActionError.planet_type_unknown:
+                ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+                break;
+
+            case global::protocol.ActionError.planet_in_progress:
+                ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+                break;
+
+            case global::protocol.ActionError.portal_platform_wait:
+                ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+                break;
+
+            case global::protocol.ActionError.reload_platform_wait:
+                ProtoBuf.ProtoWriter.WriteInt32(72, dest);
+                break;
+
+            case global::protocol.ActionError.user_taxonomy_disallowed:
+                ProtoBuf.ProtoWriter.WriteInt32(73, dest);
+                break;
+
+            case global::protocol.ActionError.world_taxonomy_disallowed:
+                ProtoBuf.ProtoWriter.WriteInt32(74, dest);
+                break;
+
+            case global::protocol.ActionError.screen_shot_failed:
+                ProtoBuf.ProtoWriter.WriteInt32(75, dest);
+                break;
+
+            case global::protocol.ActionError.dynamic_content_timeout:
+                ProtoBuf.ProtoWriter.WriteInt32(76, dest);
+                break;
+
+            case global::protocol.ActionError.dynamic_content_invalid:
+                ProtoBuf.ProtoWriter.WriteInt32(77, dest);
+                break;
+
+            case global::protocol.ActionError.dynamic_content_unknown:
+                ProtoBuf.ProtoWriter.WriteInt32(78, dest);
+                break;
+
+            case global::protocol.ActionError.dynamic_content_failed:
+                ProtoBuf.ProtoWriter.WriteInt32(79, dest);
+                break;
+
+            case global::protocol.ActionError.mature_content:
+                ProtoBuf.ProtoWriter.WriteInt32(80, dest);
+                break;
+
+            case global::protocol.ActionError.player_jump_exit:
+                ProtoBuf.ProtoWriter.WriteInt32(81, dest);
+                break;
+
+            case global::protocol.ActionError.player_jump_entrance:
+                ProtoBuf.ProtoWriter.WriteInt32(82, dest);
+                break;
+
+            case global::protocol.ActionError.player_jump_dest_failed:
+                ProtoBuf.ProtoWriter.WriteInt32(83, dest);
+                break;
+
+            case global::protocol.ActionError.player_jump_failed:
+                ProtoBuf.ProtoWriter.WriteInt32(84, dest);
+                break;
+
+            case global::protocol.ActionError.chat_history_query_throttled:
+                ProtoBuf.ProtoWriter.WriteInt32(85, dest);
+                break;
+
+            case global::protocol.ActionError.dynamic_content_aborted:
+                ProtoBuf.ProtoWriter.WriteInt32(86, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_REPORT_BLOCKED:
+                ProtoBuf.ProtoWriter.WriteInt32(87, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_REPORT_INVALID_CATEGORY:
+                ProtoBuf.ProtoWriter.WriteInt32(88, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_REPORT_INVALID_WINDOW:
+                ProtoBuf.ProtoWriter.WriteInt32(89, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_REPORT_SELF:
+                ProtoBuf.ProtoWriter.WriteInt32(90, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_REPORT_BETA:
+                ProtoBuf.ProtoWriter.WriteInt32(91, dest);
+                break;
+
+            case global::protocol.ActionError.WARNING_COMMAND_NO_ACTION:
+                ProtoBuf.ProtoWriter.WriteInt32(92, dest);
+                break;
+
+            case global::protocol.ActionError.REMOVING_OBJECT_NOT_FOUND:
+                ProtoBuf.ProtoWriter.WriteInt32(93, dest);
+                break;
+
+            case global::protocol.ActionError.WARNING_ALREADY_APPLIED:
+                ProtoBuf.ProtoWriter.WriteInt32(94, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_NO_ACTION:
+                ProtoBuf.ProtoWriter.WriteInt32(95, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_TRY_AGAIN:
+                ProtoBuf.ProtoWriter.WriteInt32(96, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_FORBIDDEN:
+                ProtoBuf.ProtoWriter.WriteInt32(97, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_INVALID_RESPONSE:
+                ProtoBuf.ProtoWriter.WriteInt32(98, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_BAD_VERSION:
+                ProtoBuf.ProtoWriter.WriteInt32(99, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_COMMAND_NO_VALID_TEMPLATES:
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
+                break;
+
+            case global::protocol.ActionError.ERROR_MESSAGE_MALFORMED:
+                ProtoBuf.ProtoWriter.WriteInt32(101, dest);
+                break;
+
+            case global::protocol.ActionError.WARNING_CONFIRM_PURCHASE:
+                ProtoBuf.ProtoWriter.WriteInt32(102, dest);
+                break;
+
+            // ERROR_OSM_NOT_AVAILABLE writes 103, the highest number this table produces.
+            case global::protocol.ActionError.ERROR_OSM_NOT_AVAILABLE:
+                ProtoBuf.ProtoWriter.WriteInt32(103, dest);
+                break;
+
+            default:
+                // Any ActionError value not listed here, such as an integer cast to the enum,
+                // throws. The header written before the switch stays in the output.
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)error_code);
+                break;
+        }
+
+        // Extension data stored on the event is written after error_code, so unknown fields follow
+        // field 1.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

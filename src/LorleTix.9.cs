@@ -1,0 +1,354 @@
+/*
+ * Converts several game protocol messages to and from the protobuf wire format through static Read
+ * and Write overloads on a TypeModel subclass, one per message type. Each Read loops over field
+ * headers and creates its message on the first field it meets, registering the new object with the
+ * reader. If the stream holds no fields at all, it still returns a fresh empty message. Known
+ * field numbers are stored on their properties. Any other field number is kept as extension data,
+ * and the matching Write appends it after the known fields so it survives a round trip. Nested
+ * items are wrapped in sub-item tokens and handled by the pItem overloads, and enum values are
+ * range-checked in both directions.
+ */
+using ProtoBuf;
+using ProtoBuf.Meta;
+using protocol;
+using System;
+
+public sealed partial class LorleTix : TypeModel {
+	#region Read methods
+	/// <summary>
+	/// Reads a purchase action whose only known field is 1, the receipt. A null result from
+	/// ReadString leaves any receipt already on the instance unchanged.
+	/// </summary>
+	private static protocol.pGooglePlayInappAction Read(protocol.pGooglePlayInappAction instance, ProtoReader source) {
+		int num;
+		// ReadFieldHeader returns zero or less at the end of the current message, which ends the
+		// loop.
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1:
+					if (instance == null) {
+						global::protocol.pGooglePlayInappAction pGooglePlayInappAction = new global::protocol.pGooglePlayInappAction();
+						// The new message is registered with the reader right after construction,
+						// before any field value is stored on it.
+						ProtoReader.NoteObject(pGooglePlayInappAction, source);
+						instance = pGooglePlayInappAction;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.receipt = text;
+					}
+					break;
+				default:
+					if (instance == null) {
+						global::protocol.pGooglePlayInappAction pGooglePlayInappAction2 = new global::protocol.pGooglePlayInappAction();
+						ProtoReader.NoteObject(pGooglePlayInappAction2, source);
+						instance = pGooglePlayInappAction2;
+					}
+					source.AppendExtensionData(instance);
+					break;
+			}
+		}
+		// Reached only when no field was read and no instance was passed in, so callers always get
+		// a non-null message back.
+		if (instance == null) {
+			global::protocol.pGooglePlayInappAction pGooglePlayInappAction3 = new global::protocol.pGooglePlayInappAction();
+			ProtoReader.NoteObject(pGooglePlayInappAction3, source);
+			instance = pGooglePlayInappAction3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Reads guest login credentials. Field 1 is a 64-bit id, field 2 the auth key and field 3 an
+	/// optional device id tracked by a Specified flag.
+	/// </summary>
+	private static protocol.pGuestLoginCredentials Read(protocol.pGuestLoginCredentials instance, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1:
+					if (instance == null) {
+						global::protocol.pGuestLoginCredentials pGuestLoginCredentials = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(pGuestLoginCredentials, source);
+						instance = pGuestLoginCredentials;
+					}
+					instance.id = source.ReadInt64();
+					break;
+				case 2:
+					if (instance == null) {
+						global::protocol.pGuestLoginCredentials pGuestLoginCredentials2 = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(pGuestLoginCredentials2, source);
+						instance = pGuestLoginCredentials2;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.auth_key = text;
+					}
+					break;
+				case 3:
+					if (instance == null) {
+						global::protocol.pGuestLoginCredentials pGuestLoginCredentials3 = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(pGuestLoginCredentials3, source);
+						instance = pGuestLoginCredentials3;
+					}
+					string text2 = source.ReadString();
+					if (text2 != null) {
+						instance.device_id = text2;
+					}
+					// The flag is set even when ReadString returned null. Write still omits a null
+					// device id because it also checks the value.
+					instance.device_idSpecified = true;
+					break;
+				default:
+					if (instance == null) {
+						global::protocol.pGuestLoginCredentials pGuestLoginCredentials4 = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(pGuestLoginCredentials4, source);
+						instance = pGuestLoginCredentials4;
+					}
+					source.AppendExtensionData(instance);
+					break;
+			}
+		}
+		if (instance == null) {
+			global::protocol.pGuestLoginCredentials pGuestLoginCredentials5 = new global::protocol.pGuestLoginCredentials();
+			ProtoReader.NoteObject(pGuestLoginCredentials5, source);
+			instance = pGuestLoginCredentials5;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Reads guest registration credentials. Field 1 is the device id and field 2 an optional
+	/// nickname tracked by a Specified flag.
+	/// </summary>
+	private static protocol.pGuestRegisterCredentials Read(protocol.pGuestRegisterCredentials instance, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1:
+					if (instance == null) {
+						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(pGuestRegisterCredentials, source);
+						instance = pGuestRegisterCredentials;
+					}
+					string text = source.ReadString();
+					if (text != null) {
+						instance.device_id = text;
+					}
+					break;
+				case 2:
+					if (instance == null) {
+						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials2 = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(pGuestRegisterCredentials2, source);
+						instance = pGuestRegisterCredentials2;
+					}
+					string text2 = source.ReadString();
+					if (text2 != null) {
+						instance.nickname = text2;
+					}
+					instance.nicknameSpecified = true;
+					break;
+				default:
+					if (instance == null) {
+						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials3 = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(pGuestRegisterCredentials3, source);
+						instance = pGuestRegisterCredentials3;
+					}
+					source.AppendExtensionData(instance);
+					break;
+			}
+		}
+		if (instance == null) {
+			global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials4 = new global::protocol.pGuestRegisterCredentials();
+			ProtoReader.NoteObject(pGuestRegisterCredentials4, source);
+			instance = pGuestRegisterCredentials4;
+		}
+		return instance;
+	}
+
+	private static protocol.pHandAction Read(protocol.pHandAction instance, ProtoReader source) {
+		// Declared outside the loop, so a repeated field 1 overwrites the gesture read earlier.
+		protocol.HandGesture gesture = 0;
+
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+				case 1:
+					if (instance == null) {
+						global::protocol.pHandAction pHandAction = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(pHandAction, source);
+						instance = pHandAction;
+					}
+					int gestureValue = source.ReadInt32();
+					// Accepts raw values 0 through 9 inclusive. For example, 9 is cast directly,
+					// while 10 or -1 go to ThrowEnumException, so an undefined gesture is never
+					// stored from the wire.
+					if (gestureValue >= 0 && gestureValue <= 9) {
+						gesture = (protocol.HandGesture)gestureValue;
+					} else {
+						source.ThrowEnumException(typeof(protocol.HandGesture), gestureValue);
+					}
+					instance.gesture = gesture;
+					instance.gestureSpecified = true;
+					break;
+				case 2:
+					if (instance == null) {
+						global::protocol.pHandAction pHandAction2 = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(pHandAction2, source);
+						instance = pHandAction2;
+					}
+					instance.item_slot = source.ReadInt32();
+					instance.item_slotSpecified = true;
+					break;
+				case 3:
+					if (instance == null) {
+						global::protocol.pHandAction pHandAction3 = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(pHandAction3, source);
+						instance = pHandAction3;
+					}
+					// The current item, which may be null, is handed to the pItem Read overload.
+					// Its result replaces the property only when it is non-null.
+					protocol.pItem item = instance.item;
+					// StartSubItem limits reading to the length-prefixed nested message, and
+					// EndSubItem must be called with the same token to return to the outer
+					// message.
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					protocol.pItem pItem = Read(item, source);
+					ProtoReader.EndSubItem(token, source);
+					global::protocol.pItem pItem2 = pItem;
+					if (pItem2 != null) {
+						instance.item = pItem2;
+					}
+					break;
+				default:
+					if (instance == null) {
+						global::protocol.pHandAction pHandAction4 = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(pHandAction4, source);
+						instance = pHandAction4;
+					}
+					source.AppendExtensionData(instance);
+					break;
+			}
+		}
+		if (instance == null) {
+			global::protocol.pHandAction pHandAction5 = new global::protocol.pHandAction();
+			ProtoReader.NoteObject(pHandAction5, source);
+			instance = pHandAction5;
+		}
+		return instance;
+	}
+	#endregion
+
+	#region Write methods
+	/// <summary>
+	/// Writes login credentials. The exact-type check throws for any subclass instead of silently
+	/// dropping fields it would not know about.
+	/// </summary>
+	private static void Write(protocol.pGuestLoginCredentials instance, ProtoWriter dest) {
+		if (instance.GetType() != typeof(protocol.pGuestLoginCredentials)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGuestLoginCredentials), instance.GetType());
+		}
+		long id = instance.id;
+		// The id is written without a presence check, so an id of zero still appears on the wire
+		// as field 1.
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteInt64(id, dest);
+		string auth_key = instance.auth_key;
+		if (auth_key != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(auth_key, dest);
+		}
+		// The device id is written only when its flag is set and its value is non-null.
+		if (instance.device_idSpecified) {
+			string device_id = instance.device_id;
+			if (device_id != null) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				ProtoWriter.WriteString(device_id, dest);
+			}
+		}
+		// Unknown fields captured by Read are appended after the known ones.
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Writes registration credentials. The device id depends only on being non-null, while the
+	/// nickname also needs its Specified flag.
+	/// </summary>
+	private static void Write(protocol.pGuestRegisterCredentials instance, ProtoWriter dest) {
+		if (instance.GetType() != typeof(protocol.pGuestRegisterCredentials)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGuestRegisterCredentials), instance.GetType());
+		}
+		string device_id = instance.device_id;
+		if (device_id != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			ProtoWriter.WriteString(device_id, dest);
+		}
+		if (instance.nicknameSpecified) {
+			string nickname = instance.nickname;
+			if (nickname != null) {
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(nickname, dest);
+			}
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static void Write(protocol.pHandAction instance, ProtoWriter dest) {
+		if (instance.GetType() != typeof(protocol.pHandAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pHandAction), instance.GetType());
+		}
+		// A gesture is written only when its flag is set, so an unset gesture is left off the wire
+		// entirely.
+		if (instance.gestureSpecified) {
+			protocol.HandGesture gesture = instance.gesture;
+			// The header is written before the range check, so a gesture outside 0 to 9 throws
+			// after field 1's header is already in dest.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			int gestureValue = (int)gesture;
+			if (gestureValue >= 0 && gestureValue <= 9) {
+				ProtoWriter.WriteInt32(gestureValue, dest);
+			} else {
+				ProtoWriter.ThrowEnumException(dest, gesture);
+			}
+		}
+		// The item slot is guarded only by its flag, so a slot of zero is still written when the
+		// flag is set.
+		if (instance.item_slotSpecified) {
+			int item_slot = instance.item_slot;
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(item_slot, dest);
+		}
+		protocol.pItem item = instance.item;
+		if (item != null) {
+			// The nested item goes out as length-delimited field 3. The token from StartSubItem
+			// must be passed to EndSubItem once the item is written.
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+			Write(item, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Writes a failed hand action event. The error code is always written as field 1, followed by
+	/// any extension data.
+	/// </summary>
+	private static void Write(protocol.pHandActionFailedEvent instance, ProtoWriter dest) {
+		if (instance.GetType() != typeof(protocol.pHandActionFailedEvent)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pHandActionFailedEvent), instance.GetType());
+		}
+		protocol.ActionError error_code = instance.error_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		int errorValue = (int)error_code;
+		// Accepts codes 1 through 103 except 6 and 50. For example, 5 and 51 are written, while 0,
+		// 6, 50 and 104 throw after the header has already been emitted.
+		if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50) {
+			ProtoWriter.WriteInt32(errorValue, dest);
+		} else {
+			ProtoWriter.ThrowEnumException(dest, error_code);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+	#endregion
+}

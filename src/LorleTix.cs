@@ -1,0 +1,704 @@
+/*
+ * Converts achievement messages to and from the protobuf wire format by calling protobuf-net's
+ * reader and writer directly, with one static Read and one static Write overload per message type.
+ * Each Read loops over field headers and creates its target object when the first field arrives,
+ * then dispatches on the field number. Each Write first rejects subclasses and then emits known
+ * fields in field-number order, followed by any stored extension data. Nested and repeated
+ * messages are framed by StartSubItem/EndSubItem token pairs, and every Start must be matched by
+ * its End on the same reader or writer. Enum members are mapped case by case to fixed wire
+ * numbers, so the C# enum values never go on the wire directly.
+ */
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class LorleTix : TypeModel {
+	/// <summary>
+	/// Merges one pAchievement from the reader into obj, or into a new instance when obj is null.
+	/// Fields present in the data overwrite the existing values, and absent fields leave them as
+	/// they were. The reader must be positioned at the start of the message body, which is either a
+	/// whole stream or the inside of a sub-item.
+	/// </summary>
+	private static protocol.pAchievement Read(protocol.pAchievement obj, ProtoReader reader) {
+		// Declared outside the loop, so it keeps the last decoded state; obj.state is only
+		// assigned inside the field 2 branch.
+		protocol.pAchievementState state = default(protocol.pAchievementState);
+		int field;
+		 // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+		 // loop. Positive values are field numbers.
+		 while ((field = reader.ReadFieldHeader()) > 0) {
+		if (field == 1)  {
+			// The object is created lazily so that a caller-supplied instance is reused.
+			// NoteObject registers the new instance with the reader before any nested data is read
+			// into it.
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			string text;
+			text = reader.ReadString();
+			// A null string leaves the existing id untouched rather than clearing it.
+			if (text != null) {
+				obj.id = text;
+			}
+			continue;
+		}
+		if (field == 2)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			int number;
+			number = reader.ReadInt32();
+			// Wire numbers map one-to-one to states. For example, wire 2 becomes InProgress, and
+			// wire 4 or 0 reaches the default branch.
+			switch (number) {
+			case 1:
+				state = protocol.pAchievementState.Available;
+				break;
+			case 2:
+				state = protocol.pAchievementState.InProgress;
+				break;
+			case 3:
+				state = protocol.pAchievementState.Claimed;
+				break;
+			default:
+				reader.ThrowEnumException(typeof(protocol.pAchievementState), number);
+				break;
+			}
+			// State has no Specified flag, unlike the optional fields below, so it cannot record
+			// whether it was present.
+			protocol.pAchievementState readState = state;
+			obj.state = readState;
+			continue;
+		}
+		if (field == 3)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			string text;
+			text = reader.ReadString();
+			if (text != null) {
+				obj.parent_id = text;
+			}
+			// The presence flag is set even when ReadString yields null, so the field counts as
+			// received whenever its header appeared.
+			obj.parent_idSpecified = true;
+			continue;
+		}
+		if (field == 4)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			bool flag;
+			flag = reader.ReadBoolean();
+			// The Specified flags set in these branches record that the value came from the data.
+			// A decoded false or 0 is therefore still marked as present.
+			obj.is_category = flag;
+			obj.is_categorySpecified = true;
+			continue;
+		}
+		if (field == 5)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			int number;
+			number = reader.ReadInt32();
+			// ReadInt32 decodes a varint into a signed 32-bit value, so a negative reward is
+			// accepted unchanged.
+			obj.coins_reward = number;
+			obj.coins_rewardSpecified = true;
+			continue;
+		}
+		if (field == 6)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			int number;
+			number = reader.ReadInt32();
+			// For example, progress 3 with required_progress 10 sets both values and both
+			// Specified flags. Nothing here compares them or enforces a range.
+			obj.progress = number;
+			obj.progressSpecified = true;
+			continue;
+		}
+		if (field == 7)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			int number;
+			number = reader.ReadInt32();
+			obj.required_progress = number;
+			obj.required_progressSpecified = true;
+			continue;
+		}
+		if (field == 8)  {
+			if (obj == null) {
+				protocol.pAchievement created = new protocol.pAchievement();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			// An existing list is extended, so entries decoded into a reused object are appended
+			// after the ones it already holds.
+			List<protocol.pItemStack> items = obj.detailed_progress;
+			if (items == null) {
+				items = new List<protocol.pItemStack>();
+			}
+			// The current field number is captured so the do-while can consume consecutive entries
+			// with the same number in one pass. TryReadFieldHeader only advances when the next
+			// header matches seriesField. Non-adjacent entries with number 8 re-enter this branch
+			// through the outer loop.
+			int seriesField = reader.FieldNumber;
+			do {
+				List<protocol.pItemStack> target = items;
+				// Each element is read inside its own sub-item with a fresh null target, so every
+				// list entry is a new pItemStack. EndSubItem must run after the nested Read, or
+				// the reader stays inside the child message.
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				protocol.pItemStack item = Read((protocol.pItemStack)null, reader);
+				ProtoReader.EndSubItem(token, reader);
+				target.Add(item);
+			}
+			 while (reader.TryReadFieldHeader(seriesField));
+			continue;
+		}
+		// Any unrecognised field number lands here. The object is created if needed, because
+		// extension data needs an instance to attach to.
+		if ((object)obj == null) {
+			protocol.pAchievement created = new protocol.pAchievement();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		reader.AppendExtensionData(obj);
+		 }
+		// Empty input, with no fields at all, still returns a new empty pAchievement rather than
+		// null.
+		if ((object)obj == null) {
+			protocol.pAchievement created = new protocol.pAchievement();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes a pAchievements message. Each list entry becomes its own length-delimited field 1, so
+	/// a list of three achievements produces three field 1 records in list order.
+	/// </summary>
+	private static void Write(protocol.pAchievements obj, ProtoWriter writer) {
+		// Only the exact type is accepted. A subclass instance throws through
+		// ThrowUnexpectedSubtype before anything is written.
+		if ((object)obj.GetType() != typeof(protocol.pAchievements)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievements), obj.GetType());
+		}
+		List<protocol.pAchievement> list = obj.achievement;
+		// A null list writes nothing for field 1, which reads back as an object whose list is
+		// absent or empty.
+		if (list != null) {
+			List<protocol.pAchievement> collection = list;
+			foreach (protocol.pAchievement item in collection) {
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				// StartSubItem and EndSubItem wrap the nested pAchievement Write so that its
+				// length prefix covers exactly the bytes that Write emits.
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		// Stored unknown fields are written after the known ones, so they survive a
+		// read-then-write round trip.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Reads a pAchievements message. Every field 1 entry is decoded into a new pAchievement and
+	/// appended to the achievement list, and all other fields go to extension data.
+	/// </summary>
+	private static protocol.pAchievements Read(protocol.pAchievements obj, ProtoReader reader) {
+		int field;
+		 while ((field = reader.ReadFieldHeader()) > 0) {
+		if (field == 1)  {
+			if (obj == null) {
+				protocol.pAchievements created = new protocol.pAchievements();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			List<protocol.pAchievement> items = obj.achievement;
+			if (items == null) {
+				items = new List<protocol.pAchievement>();
+			}
+			// As with detailed_progress, the do-while handles runs of adjacent field 1 entries
+			// without going back to the outer loop.
+			int seriesField = reader.FieldNumber;
+			do {
+				List<protocol.pAchievement> target = items;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				protocol.pAchievement item = Read((protocol.pAchievement)null, reader);
+				ProtoReader.EndSubItem(token, reader);
+				target.Add(item);
+			}
+			 while (reader.TryReadFieldHeader(seriesField));
+			continue;
+		}
+		if ((object)obj == null) {
+			protocol.pAchievements created = new protocol.pAchievements();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		reader.AppendExtensionData(obj);
+		 }
+		if ((object)obj == null) {
+			protocol.pAchievements created = new protocol.pAchievements();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes the state as field 1 with varint wire type. For example, Claimed is written as header
+	/// 1 followed by the value 3, and a value outside the three named members throws.
+	/// </summary>
+	private static void Write(protocol.pAchievementState value, ProtoWriter writer) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value) {
+		case protocol.pAchievementState.Available:
+			ProtoWriter.WriteInt32((int)1, writer);
+			break;
+		case protocol.pAchievementState.InProgress:
+			ProtoWriter.WriteInt32((int)2, writer);
+			break;
+		case protocol.pAchievementState.Claimed:
+			ProtoWriter.WriteInt32((int)3, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, (object)value);
+			break;
+		}
+	}
+	/// <summary>
+	/// Reads a bare state varint without a field header, so the caller must already have consumed
+	/// the header. The value parameter is not used. For example, input 1 returns Available.
+	/// </summary>
+	private static protocol.pAchievementState Read(protocol.pAchievementState value, ProtoReader reader) {
+		protocol.pAchievementState result = default(protocol.pAchievementState);
+		int number = reader.ReadInt32();
+		switch (number) {
+		case 1:
+			result = protocol.pAchievementState.Available;
+			break;
+		case 2:
+			result = protocol.pAchievementState.InProgress;
+			break;
+		case 3:
+			result = protocol.pAchievementState.Claimed;
+			break;
+		default:
+			reader.ThrowEnumException(typeof(protocol.pAchievementState), number);
+			break;
+		}
+		return result;
+	}
+	/// <summary>
+	/// Writes a pAchievementUpdatedEvent. Field 1 is emitted only when achievement is non-null, so
+	/// an event without one serialises to its extension data alone.
+	/// </summary>
+	private static void Write(protocol.pAchievementUpdatedEvent obj, ProtoWriter writer) {
+		if ((object)obj.GetType() != typeof(protocol.pAchievementUpdatedEvent)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievementUpdatedEvent), obj.GetType());
+		}
+		protocol.pAchievement achievement = obj.achievement;
+		if (achievement != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(achievement, writer);
+			Write(achievement, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
+	/// Reads a pAchievementUpdatedEvent. Field 1 is decoded into a new instance, or into the
+	/// existing achievement if there is one.
+	/// </summary>
+	private static protocol.pAchievementUpdatedEvent Read(protocol.pAchievementUpdatedEvent obj, ProtoReader reader) {
+		int field;
+		 while ((field = reader.ReadFieldHeader()) > 0) {
+		if (field == 1)  {
+			if (obj == null) {
+				protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			// The current achievement is passed in as the merge target. If field 1 appears twice,
+			// the second occurrence updates the same object instead of replacing it.
+			protocol.pAchievement existing = obj.achievement;
+			SubItemToken token = ProtoReader.StartSubItem(reader);
+			protocol.pAchievement readValue = Read(existing, reader);
+			ProtoReader.EndSubItem(token, reader);
+			protocol.pAchievement achievement = readValue;
+			if (achievement != null) {
+				obj.achievement = achievement;
+			}
+			continue;
+		}
+		if ((object)obj == null) {
+			protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		reader.AppendExtensionData(obj);
+		 }
+		if ((object)obj == null) {
+			protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Writes a pActionFailedEvent. The error code is always written as field 1, with no presence
+	/// check, and action_type is written as field 2 only when flagged as specified.
+	/// </summary>
+	private static void Write(protocol.pActionFailedEvent obj, ProtoWriter writer) {
+		if ((object)obj.GetType() != typeof(protocol.pActionFailedEvent)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActionFailedEvent), obj.GetType());
+		}
+		// The enum is copied to a local once, and the switch below translates each member to its
+		// fixed wire number.
+		protocol.ActionError errorCode = obj.error_code;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		// Wire numbers are listed explicitly rather than taken from the enum's numeric values.
+		// They are not contiguous: ItemCountMismatch is written as 7 and
+		// ReproduceComponentNotFound as 51, and no member is written as 6 or 50.
+		switch (errorCode) {
+		case protocol.ActionError.NotFound:
+			ProtoWriter.WriteInt32((int)1, writer);
+			break;
+		case protocol.ActionError.Unknown:
+			ProtoWriter.WriteInt32((int)2, writer);
+			break;
+		case protocol.ActionError.PitemNotFound:
+			ProtoWriter.WriteInt32((int)3, writer);
+			break;
+		case protocol.ActionError.RecipeNotFound:
+			ProtoWriter.WriteInt32((int)4, writer);
+			break;
+		case protocol.ActionError.SlotsUnavailable:
+			ProtoWriter.WriteInt32((int)5, writer);
+			break;
+		case protocol.ActionError.ItemCountMismatch:
+			ProtoWriter.WriteInt32((int)7, writer);
+			break;
+		case protocol.ActionError.ItemNotMatched:
+			ProtoWriter.WriteInt32((int)8, writer);
+			break;
+		case protocol.ActionError.ComponentNotFound:
+			ProtoWriter.WriteInt32((int)9, writer);
+			break;
+		case protocol.ActionError.NotEnoughSpace:
+			ProtoWriter.WriteInt32((int)10, writer);
+			break;
+		case protocol.ActionError.ActionAlreadyQueued:
+			ProtoWriter.WriteInt32((int)11, writer);
+			break;
+		case protocol.ActionError.ActionStartFailed:
+			ProtoWriter.WriteInt32((int)12, writer);
+			break;
+		case protocol.ActionError.PitemMoveFailed:
+			ProtoWriter.WriteInt32((int)13, writer);
+			break;
+		case protocol.ActionError.PitemTypeMismatch:
+			ProtoWriter.WriteInt32((int)14, writer);
+			break;
+		case protocol.ActionError.ItemStackNotFound:
+			ProtoWriter.WriteInt32((int)15, writer);
+			break;
+		case protocol.ActionError.RtreeLoadError:
+			ProtoWriter.WriteInt32((int)16, writer);
+			break;
+		case protocol.ActionError.PlayerAlreadyJoined:
+			ProtoWriter.WriteInt32((int)17, writer);
+			break;
+		case protocol.ActionError.BlockSelectionRequired:
+			ProtoWriter.WriteInt32((int)18, writer);
+			break;
+		case protocol.ActionError.InventoryFull:
+			ProtoWriter.WriteInt32((int)19, writer);
+			break;
+		case protocol.ActionError.PitemCloneNotFound:
+			ProtoWriter.WriteInt32((int)20, writer);
+			break;
+		case protocol.ActionError.InvalidPitemAddress:
+			ProtoWriter.WriteInt32((int)21, writer);
+			break;
+		case protocol.ActionError.PitemCreationError:
+			ProtoWriter.WriteInt32((int)22, writer);
+			break;
+		case protocol.ActionError.UnitActionSegfault:
+			ProtoWriter.WriteInt32((int)23, writer);
+			break;
+		case protocol.ActionError.UnitSpawnActionSegfault:
+			ProtoWriter.WriteInt32((int)24, writer);
+			break;
+		case protocol.ActionError.UnknownException:
+			ProtoWriter.WriteInt32((int)25, writer);
+			break;
+		case protocol.ActionError.FileWriteError:
+			ProtoWriter.WriteInt32((int)26, writer);
+			break;
+		case protocol.ActionError.DatabaseError:
+			ProtoWriter.WriteInt32((int)27, writer);
+			break;
+		case protocol.ActionError.CompressionError:
+			ProtoWriter.WriteInt32((int)28, writer);
+			break;
+		case protocol.ActionError.InvalidInventoryIndex:
+			ProtoWriter.WriteInt32((int)29, writer);
+			break;
+		case protocol.ActionError.AccessDenied:
+			ProtoWriter.WriteInt32((int)30, writer);
+			break;
+		case protocol.ActionError.InvalidPos:
+			ProtoWriter.WriteInt32((int)31, writer);
+			break;
+		case protocol.ActionError.InvalidEntityId:
+			ProtoWriter.WriteInt32((int)32, writer);
+			break;
+		case protocol.ActionError.InvalidBlockPos:
+			ProtoWriter.WriteInt32((int)33, writer);
+			break;
+		case protocol.ActionError.InvalidBlockType:
+			ProtoWriter.WriteInt32((int)34, writer);
+			break;
+		case protocol.ActionError.InvalidBlockAddress:
+			ProtoWriter.WriteInt32((int)35, writer);
+			break;
+		case protocol.ActionError.InvalidRegion:
+			ProtoWriter.WriteInt32((int)36, writer);
+			break;
+		case protocol.ActionError.InvalidTask:
+			ProtoWriter.WriteInt32((int)37, writer);
+			break;
+		case protocol.ActionError.TaskAlreadyComplete:
+			ProtoWriter.WriteInt32((int)38, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementCountMismatch:
+			ProtoWriter.WriteInt32((int)39, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementFromPitemTypeMismatch:
+			ProtoWriter.WriteInt32((int)40, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementFromPitemCountMismatch:
+			ProtoWriter.WriteInt32((int)41, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementSkillLevelMismatch:
+			ProtoWriter.WriteInt32((int)42, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementPowerCountMismatch:
+			ProtoWriter.WriteInt32((int)43, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementCategoryMismatch:
+			ProtoWriter.WriteInt32((int)44, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementComponentMismatch:
+			ProtoWriter.WriteInt32((int)45, writer);
+			break;
+		case protocol.ActionError.InvalidInventory:
+			ProtoWriter.WriteInt32((int)46, writer);
+			break;
+		case protocol.ActionError.RecipeExecutionFailed:
+			ProtoWriter.WriteInt32((int)47, writer);
+			break;
+		case protocol.ActionError.HealthComponentNotFound:
+			ProtoWriter.WriteInt32((int)48, writer);
+			break;
+		case protocol.ActionError.GrowComponentNotFound:
+			ProtoWriter.WriteInt32((int)49, writer);
+			break;
+		case protocol.ActionError.ReproduceComponentNotFound:
+			ProtoWriter.WriteInt32((int)51, writer);
+			break;
+		case protocol.ActionError.EatComponentNotFound:
+			ProtoWriter.WriteInt32((int)52, writer);
+			break;
+		case protocol.ActionError.TransientComponentNotFound:
+			ProtoWriter.WriteInt32((int)53, writer);
+			break;
+		case protocol.ActionError.CraftableComponentNotFound:
+			ProtoWriter.WriteInt32((int)54, writer);
+			break;
+		case protocol.ActionError.UseableComponentNotFound:
+			ProtoWriter.WriteInt32((int)55, writer);
+			break;
+		case protocol.ActionError.PsionicComponentNotFound:
+			ProtoWriter.WriteInt32((int)56, writer);
+			break;
+		case protocol.ActionError.ManaAptitudeComponentNotFound:
+			ProtoWriter.WriteInt32((int)57, writer);
+			break;
+		case protocol.ActionError.BodyComponentNotFound:
+			ProtoWriter.WriteInt32((int)58, writer);
+			break;
+		case protocol.ActionError.BrainComponentNotFound:
+			ProtoWriter.WriteInt32((int)59, writer);
+			break;
+		case protocol.ActionError.MeleeAttackComponentNotFound:
+			ProtoWriter.WriteInt32((int)60, writer);
+			break;
+		case protocol.ActionError.RangedAttackComponentNotFound:
+			ProtoWriter.WriteInt32((int)61, writer);
+			break;
+		case protocol.ActionError.RespawnComponentNotFound:
+			ProtoWriter.WriteInt32((int)62, writer);
+			break;
+		case protocol.ActionError.RoleStackContainerComponentNotFound:
+			ProtoWriter.WriteInt32((int)63, writer);
+			break;
+		case protocol.ActionError.RoleItemTypeComponentNotFound:
+			ProtoWriter.WriteInt32((int)64, writer);
+			break;
+		case protocol.ActionError.SlotStackContainerComponentNotFound:
+			ProtoWriter.WriteInt32((int)65, writer);
+			break;
+		case protocol.ActionError.SlotItemTypeComponentNotFound:
+			ProtoWriter.WriteInt32((int)66, writer);
+			break;
+		case protocol.ActionError.SlotComponentNotFound:
+			ProtoWriter.WriteInt32((int)67, writer);
+			break;
+		case protocol.ActionError.SkinStackContainerComponentNotFound:
+			ProtoWriter.WriteInt32((int)68, writer);
+			break;
+		case protocol.ActionError.SkinItemTypeComponentNotFound:
+			ProtoWriter.WriteInt32((int)69, writer);
+			break;
+		case protocol.ActionError.SkinComponentNotFound:
+			ProtoWriter.WriteInt32((int)70, writer);
+			break;
+		case protocol.ActionError.WeaponStackContainerComponentNotFound:
+			ProtoWriter.WriteInt32((int)71, writer);
+			break;
+		case protocol.ActionError.WeaponItemTypeComponentNotFound:
+			ProtoWriter.WriteInt32((int)72, writer);
+			break;
+		case protocol.ActionError.WeaponComponentNotFound:
+			ProtoWriter.WriteInt32((int)73, writer);
+			break;
+		case protocol.ActionError.BuildableComponentNotFound:
+			ProtoWriter.WriteInt32((int)74, writer);
+			break;
+		case protocol.ActionError.BuilderComponentNotFound:
+			ProtoWriter.WriteInt32((int)75, writer);
+			break;
+		case protocol.ActionError.DigComponentNotFound:
+			ProtoWriter.WriteInt32((int)76, writer);
+			break;
+		case protocol.ActionError.AlertComponentNotFound:
+			ProtoWriter.WriteInt32((int)77, writer);
+			break;
+		case protocol.ActionError.ArmyComponentNotFound:
+			ProtoWriter.WriteInt32((int)78, writer);
+			break;
+		case protocol.ActionError.SquadComponentNotFound:
+			ProtoWriter.WriteInt32((int)79, writer);
+			break;
+		case protocol.ActionError.TaskComponentNotFound:
+			ProtoWriter.WriteInt32((int)80, writer);
+			break;
+		case protocol.ActionError.SkillsComponentNotFound:
+			ProtoWriter.WriteInt32((int)81, writer);
+			break;
+		case protocol.ActionError.PortalBeaconComponentNotFound:
+			ProtoWriter.WriteInt32((int)82, writer);
+			break;
+		case protocol.ActionError.PortalComponentNotFound:
+			ProtoWriter.WriteInt32((int)83, writer);
+			break;
+		case protocol.ActionError.PortalArrivalComponentNotFound:
+			ProtoWriter.WriteInt32((int)84, writer);
+			break;
+		case protocol.ActionError.FactionComponentNotFound:
+			ProtoWriter.WriteInt32((int)85, writer);
+			break;
+		case protocol.ActionError.TaskProgressDetailsComponentNotFound:
+			ProtoWriter.WriteInt32((int)86, writer);
+			break;
+		case protocol.ActionError.BlockContainerComponentNotFound:
+			ProtoWriter.WriteInt32((int)87, writer);
+			break;
+		case protocol.ActionError.BlockTypeComponentNotFound:
+			ProtoWriter.WriteInt32((int)88, writer);
+			break;
+		case protocol.ActionError.BlockTypeNotFound:
+			ProtoWriter.WriteInt32((int)89, writer);
+			break;
+		case protocol.ActionError.NormalzationComponentNotFound:
+			ProtoWriter.WriteInt32((int)90, writer);
+			break;
+		case protocol.ActionError.ActivatedComponentNotFound:
+			ProtoWriter.WriteInt32((int)91, writer);
+			break;
+		case protocol.ActionError.AccessControlComponentNotFound:
+			ProtoWriter.WriteInt32((int)92, writer);
+			break;
+		case protocol.ActionError.TerraformerComponentNotFound:
+			ProtoWriter.WriteInt32((int)93, writer);
+			break;
+		case protocol.ActionError.ClaimBlockComponentNotFound:
+			ProtoWriter.WriteInt32((int)94, writer);
+			break;
+		case protocol.ActionError.BattleGadgetComponentNotFound:
+			ProtoWriter.WriteInt32((int)95, writer);
+			break;
+		case protocol.ActionError.DoorComponentNotFound:
+			ProtoWriter.WriteInt32((int)96, writer);
+			break;
+		case protocol.ActionError.StatsComponentNotFound:
+			ProtoWriter.WriteInt32((int)97, writer);
+			break;
+		case protocol.ActionError.ActionSystemNotFound:
+			ProtoWriter.WriteInt32((int)98, writer);
+			break;
+		case protocol.ActionError.AccountNotFound:
+			ProtoWriter.WriteInt32((int)99, writer);
+			break;
+		case protocol.ActionError.UserFacingActionCooldown:
+			ProtoWriter.WriteInt32((int)100, writer);
+			break;
+		case protocol.ActionError.RecipeRequirementInEvolutionNotFound:
+			ProtoWriter.WriteInt32((int)101, writer);
+			break;
+		case protocol.ActionError.ActionCountExceeded:
+			ProtoWriter.WriteInt32((int)102, writer);
+			break;
+		case protocol.ActionError.PortalArrivalProcessed:
+			ProtoWriter.WriteInt32((int)103, writer);
+			break;
+		// Any value without a case, such as an integer cast to ActionError, reaches
+		// ThrowEnumException before field 2 or the extension data is written.
+		default:
+			ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+			break;
+		}
+		// The Specified flag decides presence, so a specified action_type of 0 is still written.
+		// When the flag is false, field 2 is omitted whatever the stored value.
+		if (obj.action_typeSpecified)  {
+			int actionType = obj.action_type;
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(actionType, writer);
+		}
+		// Extension data goes last, after the fixed fields 1 and 2, which keeps unknown fields
+		// from incoming messages in the output.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}
