@@ -1,0 +1,34 @@
+/*
+ * Fields that the model writes and reads: friend_id (1, long), permissions (2, int). Unrecognised
+ * fields are kept in the extension object and written back after the known ones.
+ */
+namespace protocol
+{
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"pChangeFriendPermissionsAction")]
+public partial class pChangeFriendPermissionsAction : global::ProtoBuf.IExtensible
+{
+  private long _friend_id;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"friend_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(long))]
+  public long friend_id
+  {
+    get { return _friend_id; }
+    set { _friend_id = value; }
+  }
+
+  private int _permissions;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"permissions", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(int))]
+  public int permissions
+  {
+    get { return _permissions; }
+    set { _permissions = value; }
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+  {
+    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
+}

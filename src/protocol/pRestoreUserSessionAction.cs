@@ -1,0 +1,34 @@
+/*
+ * Fields that the model writes and reads: user_id (1, long), session_secret (2, long).
+ * Unrecognised fields are kept in the extension object and written back after the known ones.
+ */
+namespace protocol
+{
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"pRestoreUserSessionAction")]
+public partial class pRestoreUserSessionAction : global::ProtoBuf.IExtensible
+{
+  private long _user_id;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(long))]
+  public long user_id
+  {
+    get { return _user_id; }
+    set { _user_id = value; }
+  }
+
+  private long _session_secret;
+  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"session_secret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(default(long))]
+  public long session_secret
+  {
+    get { return _session_secret; }
+    set { _session_secret = value; }
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+  {
+    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
+}

@@ -1,0 +1,33 @@
+/*
+ * Fields that the model writes and reads: error_code (1, ActionError), subscribed_chunks (2, list
+ * of pChunkPosition). Unrecognised fields are kept in the extension object and written back after
+ * the known ones.
+ */
+namespace protocol
+{
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"pSubscribeChunksFailedEvent")]
+public partial class pSubscribeChunksFailedEvent : global::ProtoBuf.IExtensible
+{
+  private protocol.ActionError _error_code;
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+  [global::System.ComponentModel.DefaultValue(protocol.ActionError.None)]
+  public protocol.ActionError error_code
+  {
+    get { return _error_code; }
+    set { _error_code = value; }
+  }
+
+  private readonly System.Collections.Generic.List<protocol.pChunkPosition> _subscribed_chunks = new System.Collections.Generic.List<protocol.pChunkPosition>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"subscribed_chunks", DataFormat = global::ProtoBuf.DataFormat.Default)]
+  public System.Collections.Generic.List<protocol.pChunkPosition> subscribed_chunks
+  {
+    get { return _subscribed_chunks; }
+  }
+
+  private global::ProtoBuf.IExtension extensionObject;
+  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+  {
+    return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+}
+}
