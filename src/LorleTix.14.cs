@@ -572,414 +572,414 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             // The numbers run from 1 to 103, but no case produces 0, 6 or 50.
             switch (instance.error_code)
             {
-                case protocol.ActionError.ERROR_INVALID_ACTION:
+                case protocol.ActionError.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                     break;
 
-                case protocol.ActionError.ERROR_UNSUPPORTED_VERSION:
+                case protocol.ActionError.UsernameTaken:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NO_CREDENTIALS:
+                case protocol.ActionError.UsernameRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                     break;
 
-                case protocol.ActionError.ERROR_MALFORMED_CREDENTIALS:
+                case protocol.ActionError.UsernameTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_CREDENTIALS:
+                case protocol.ActionError.UsernameNotAlphaNumeric:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CHANGE_USER_PROHIBITED:
+                case protocol.ActionError.UsernameTooShort:
                     // Wire number 6 is skipped: the previous member writes 5 and this one writes
                     // 7.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NO_USER_PROFILE:
+                case protocol.ActionError.PasswordRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ALREADY_LOGGED_IN:
+                case protocol.ActionError.PasswordTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                     break;
 
-                case protocol.ActionError.ERROR_USER_LIMIT_REACHED:
+                case protocol.ActionError.PasswordNoLowercase:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INTERMITTENT_ISSUES:
+                case protocol.ActionError.PasswordNoUppercase:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_NOT_JOINED:
+                case protocol.ActionError.PasswordNoDigit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                     break;
 
-                case protocol.ActionError.ERROR_PLAYER_NOT_FOUND:
+                case protocol.ActionError.PasswordNoSpecialChar:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NOT_ROOM_OWNER:
+                case protocol.ActionError.PasswordTooShort:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_NOT_LOCKED:
+                case protocol.ActionError.EmailRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PASSWORD:
+                case protocol.ActionError.EmailInvalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                     break;
 
-                case protocol.ActionError.ERROR_JOIN_ROOM_FAILED:
+                case protocol.ActionError.EmailTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_MESSAGE:
+                case protocol.ActionError.EmailTaken:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                     break;
 
-                case protocol.ActionError.ERROR_LAST_PLAYER:
+                case protocol.ActionError.VerificationCodeRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
                     break;
 
-                case protocol.ActionError.ERROR_IN_LOCKED_ROOM:
+                case protocol.ActionError.Invalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NOT_IN_LOCKED_ROOM:
+                case protocol.ActionError.InvalidRequest:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                     break;
 
-                case protocol.ActionError.ERROR_USER_BANNED:
-                    // ERROR_USER_BANNED is the code written alongside a ban time when
+                case protocol.ActionError.Mismatch:
+                    // Mismatch is the code written alongside a ban time when
                     // ban_time_leftSpecified is set, though nothing here links the two.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
                     break;
 
-                case protocol.ActionError.ERROR_HANDLE_TAKEN:
+                case protocol.ActionError.LoginFailed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
                     break;
 
-                case protocol.ActionError.ERROR_HANDLE_NOT_FOUND:
+                case protocol.ActionError.NotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_QUERY:
+                case protocol.ActionError.TokenRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
                     break;
 
-                case protocol.ActionError.ERROR_UNLOCK_USER_PROHIBITED:
+                case protocol.ActionError.TooManyRoles:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NO_INVITE_FOR_USER:
+                case protocol.ActionError.InvalidCategory:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
                     break;
 
-                case protocol.ActionError.ERROR_LEAVE_ROOM_FAILED:
+                case protocol.ActionError.InvalidDTGRegion:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PLAYER_SETTINGS:
+                case protocol.ActionError.InvalidSubRegion:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CANT_UNIGNORE_FRIEND:
+                case protocol.ActionError.IncorrectVerificationCode:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
                     break;
 
-                case protocol.ActionError.ERROR_PRIVILEGE_NOT_FOUND:
+                case protocol.ActionError.DTGRegionRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
                     break;
 
-                case protocol.ActionError.ERROR_USER_NOT_INVITED:
+                case protocol.ActionError.EmailLinkRetryLimit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
                     break;
 
-                case protocol.ActionError.ERROR_UNINVITE_USER_FAILED:
+                case protocol.ActionError.EmailAlreadyVerified:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ROOM_SETTINGS:
+                case protocol.ActionError.IncorrectSecureVerificationCode:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
                     break;
 
-                case protocol.ActionError.ERROR_BAN_USER_PROHIBITED:
+                case protocol.ActionError.NotLoggedInToFirebase:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
                     break;
 
-                case protocol.ActionError.ERROR_UNBAN_USER_FAILED:
+                case protocol.ActionError.MissingTeamRole:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_POSITION:
+                case protocol.ActionError.AlreadyHasTeamRole:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_CHANGES:
+                case protocol.ActionError.NotTeamManager:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CHANGE_USER_FAILED:
+                case protocol.ActionError.DuplicateTeamName:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_QUANTITY:
+                case protocol.ActionError.TooManyTeams:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_TARGET:
+                case protocol.ActionError.NotTeamLeader:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ITEM_CHANGE_FAILED:
+                case protocol.ActionError.UserAlreadyInTeam:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PAYMENT_TYPE:
+                case protocol.ActionError.NotTeamMember:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_REF:
+                case protocol.ActionError.TeamNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ITEM_CHARGE_FAILED:
+                case protocol.ActionError.InvalidTeamRequest:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ITEM_AWARD_FAILED:
+                case protocol.ActionError.OutstandingTeamJoinRequest:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_UGC_SLOT_TYPE:
+                case protocol.ActionError.OutstandingTeamInvite:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_UGC_ID:
+                case protocol.ActionError.OutstandingTeamCreateRequest:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
                     break;
 
-                case protocol.ActionError.ERROR_UGC_UNSET_FAILED:
+                case protocol.ActionError.CouldNotVerifyReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_ITEM_COMBO_TYPE:
+                case protocol.ActionError.InvalidDeviceId:
                     // The sequence jumps from 49 to 51 at this member.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_COMBO_ITEMS:
+                case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ITEM_REQUIREMENT_NOT_MET:
+                case protocol.ActionError.SystemSoftLocked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_POKE_TYPE:
+                case protocol.ActionError.CannotAffordPurchase:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
                     break;
 
-                case protocol.ActionError.ERROR_POKE_FAILED:
+                case protocol.ActionError.CapeCollection:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
                     break;
 
-                case protocol.ActionError.ERROR_POKE_COOLDOWN:
+                case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ENTITY_NOT_FOUND:
+                case protocol.ActionError.LootBoxOutOfScope:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_CAPTURE_TYPE:
+                case protocol.ActionError.GameVersionMissmatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CAPTURE_TARGET_TAKEN:
+                case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CAPTURE_FAILED:
+                case protocol.ActionError.IncorrectPasswordToken:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_RELEASE_TYPE:
+                case protocol.ActionError.AttemptLimitReached:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
                     break;
 
-                case protocol.ActionError.ERROR_USER_COLLIDER_NOT_FOUND:
+                case protocol.ActionError.OfferNotAvailable:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
                     break;
 
-                case protocol.ActionError.ERROR_RELEASE_FAILED:
+                case protocol.ActionError.PlayerHasNoCrafts:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PROPERTY_TYPE:
+                case protocol.ActionError.InvalidOrMissingCraftId:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PROPERTY_VALUE:
+                case protocol.ActionError.EmailInvalidHost:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_PROPERTY_ACTION_TYPE:
+                case protocol.ActionError.GameVersionRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
                     break;
 
-                case protocol.ActionError.ERROR_PROPERTY_ACTION_FAILED:
+                case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
                     break;
 
-                case protocol.ActionError.ERROR_USER_HAS_NO_AUTHORITY:
+                case protocol.ActionError.IpNotAllowed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_USER_GROUP:
+                case protocol.ActionError.ServerInMaintenance:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_RANK:
+                case protocol.ActionError.VerificationCodeNotMatched:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
                     break;
 
-                case protocol.ActionError.ERROR_PROMOTE_USER_FAILED:
+                case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_STATUS:
+                case protocol.ActionError.OutOfAchievementScope:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_MUTE_TIME:
+                case protocol.ActionError.ItemRecordNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ALREADY_MUTED:
+                case protocol.ActionError.ClientVerificationCodeMismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
                     break;
 
-                case protocol.ActionError.ERROR_MUTE_USER_FAILED:
+                case protocol.ActionError.GracePeriod:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVALID_BAN_TIME:
+                case protocol.ActionError.IllegalCharacter:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_CREATION_FAILED:
+                case protocol.ActionError.OutOfSeasonalEvent:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_UPDATE_FAILED:
+                case protocol.ActionError.ServerTimeOut:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_LOCKED:
+                case protocol.ActionError.ServerNotAvailable:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ROOM_UNLOCKED:
+                case protocol.ActionError.InternalServerOperationFailure:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
                     break;
 
-                case protocol.ActionError.ERROR_LOCK_ROOM_FAILED:
+                case protocol.ActionError.Terver1bpLastMonthRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
                     break;
 
-                case protocol.ActionError.ERROR_JOIN_LOCKED_ROOM_FAILED:
+                case protocol.ActionError.Terver1bpTiersPurchased:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVITE_USER_FAILED:
+                case protocol.ActionError.Terver1bpTiersRequired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INSUFFICIENT_MODERATION_RANKING:
+                case protocol.ActionError.FriendLimit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVITE_TO_SELF_REQUEST:
+                case protocol.ActionError.ReceivedFriendRequestLimit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ALREADY_INVITED:
+                case protocol.ActionError.FriendNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
                     break;
 
-                case protocol.ActionError.ERROR_IN_BANNED_ROOM:
+                case protocol.ActionError.BlockedByMatchmaking:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ALREADY_CAPTURED:
+                case protocol.ActionError.MaxPartySize:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
                     break;
 
-                case protocol.ActionError.ERROR_AVATAR_CAPTURE_FAILED:
+                case protocol.ActionError.KickMemberNoPermission:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
                     break;
 
-                case protocol.ActionError.ERROR_CAPTURE_AUTHORITY_REQUIRED:
+                case protocol.ActionError.KickMemberTargetNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
                     break;
 
-                case protocol.ActionError.ERROR_NOT_CAPTURED:
+                case protocol.ActionError.LossOfPresence:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
                     break;
 
-                case protocol.ActionError.ERROR_AVATAR_RELEASE_FAILED:
+                case protocol.ActionError.SentFriendRequestLimit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
                     break;
 
-                case protocol.ActionError.ERROR_RELEASE_AUTHORITY_REQUIRED:
+                case protocol.ActionError.NoFriendshipIntent:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
                     break;
 
-                case protocol.ActionError.ERROR_ALREADY_REMOVED:
+                case protocol.ActionError.NoPresence:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
                     break;
 
-                case protocol.ActionError.INVENTORY_WEIGHT_EXCEEDED:
+                case protocol.ActionError.TooManyGifts:
                     // Numbering continues without gaps from 95 through 103 for the remaining
                     // members.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
                     break;
 
-                case protocol.ActionError.USER_INVENTORY_FULL:
+                case protocol.ActionError.NotEnoughItems:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
                     break;
 
-                case protocol.ActionError.SERVER_INVENTORY_FULL:
+                case protocol.ActionError.InvalidGift:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
                     break;
 
-                case protocol.ActionError.ROOM_INVENTORY_FULL:
+                case protocol.ActionError.GiftGracePeriod:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
                     break;
 
-                case protocol.ActionError.NOT_IN_ROOM:
+                case protocol.ActionError.PlayersNotFriends:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
                     break;
 
-                case protocol.ActionError.USER_NOT_FOUND:
+                case protocol.ActionError.ProspectClosed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
                     break;
 
-                case protocol.ActionError.ALREADY_JOINED:
+                case protocol.ActionError.NotFriend:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVITE_DELETE_FAILED:
+                case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
                     break;
 
-                case protocol.ActionError.ERROR_INVITE_CREATE_FAILED:
+                case protocol.ActionError.GateMissing:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
                     break;
 

@@ -32,307 +32,307 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 					switch (enumValue)
 					{
 					case 1:
-						_error_code = protocol.ActionError.UNKNOWN_ACTION;
+						_error_code = protocol.ActionError.None;
 						break;
 					case 2:
-						_error_code = protocol.ActionError.UNKNOWN_PLAYER_FOR_LOGIN;
+						_error_code = protocol.ActionError.UsernameTaken;
 						break;
 					case 3:
-						_error_code = protocol.ActionError.BAD_SESSION;
+						_error_code = protocol.ActionError.UsernameRequired;
 						break;
 					case 4:
-						_error_code = protocol.ActionError.TOO_MANY_SESSIONS;
+						_error_code = protocol.ActionError.UsernameTooLong;
 						break;
 					case 5:
-						_error_code = protocol.ActionError.REGISTER_PLAYER_EXCEPTION;
+						_error_code = protocol.ActionError.UsernameNotAlphaNumeric;
 						break;
 					case 7:
-						_error_code = protocol.ActionError.DENIED_INVALIDATE_CACHE;
+						_error_code = protocol.ActionError.UsernameTooShort;
 						break;
 					case 8:
-						_error_code = protocol.ActionError.BANNED_PLAYER;
+						_error_code = protocol.ActionError.PasswordRequired;
 						break;
 					case 9:
-						_error_code = protocol.ActionError.MANDATORY_OPTIONS_SET;
+						_error_code = protocol.ActionError.PasswordTooLong;
 						break;
 					case 10:
-						_error_code = protocol.ActionError.NOT_IN_WORLD;
+						_error_code = protocol.ActionError.PasswordNoLowercase;
 						break;
 					case 11:
-						_error_code = protocol.ActionError.ALREADY_IN_WORLD;
+						_error_code = protocol.ActionError.PasswordNoUppercase;
 						break;
 					case 12:
-						_error_code = protocol.ActionError.UPDATE_PLAYER_EXCEPTION;
+						_error_code = protocol.ActionError.PasswordNoDigit;
 						break;
 					case 13:
-						_error_code = protocol.ActionError.ACCESS_DENIED_WORLD;
+						_error_code = protocol.ActionError.PasswordNoSpecialChar;
 						break;
 					case 14:
-						_error_code = protocol.ActionError.MISSING_WORLD_DATA;
+						_error_code = protocol.ActionError.PasswordTooShort;
 						break;
 					case 15:
-						_error_code = protocol.ActionError.NO_VALID_CONNECTIONS;
+						_error_code = protocol.ActionError.EmailRequired;
 						break;
 					case 16:
-						_error_code = protocol.ActionError.DISPATCH_EXCEPTION;
+						_error_code = protocol.ActionError.EmailInvalid;
 						break;
 					case 17:
-						_error_code = protocol.ActionError.NO_PRESENCE_UPDATE_REJECT;
+						_error_code = protocol.ActionError.EmailTooLong;
 						break;
 					case 18:
-						_error_code = protocol.ActionError.RATE_LIMIT_VIOLATION;
+						_error_code = protocol.ActionError.EmailTaken;
 						break;
 					case 19:
-						_error_code = protocol.ActionError.CHAT_TOO_LONG;
+						_error_code = protocol.ActionError.VerificationCodeRequired;
 						break;
 					case 20:
-						_error_code = protocol.ActionError.CHAT_NO_CAPACITY;
+						_error_code = protocol.ActionError.Invalid;
 						break;
 					case 21:
-						_error_code = protocol.ActionError.CHAT_FLOODING;
+						_error_code = protocol.ActionError.InvalidRequest;
 						break;
 					case 22:
-						_error_code = protocol.ActionError.TOO_MANY_ITEMS;
+						_error_code = protocol.ActionError.Mismatch;
 						break;
 					case 23:
-						_error_code = protocol.ActionError.INVALID_ITEM;
+						_error_code = protocol.ActionError.LoginFailed;
 						break;
 					case 24:
-						_error_code = protocol.ActionError.ITEM_MISSING;
+						_error_code = protocol.ActionError.NotFound;
 						break;
 					case 25:
-						_error_code = protocol.ActionError.NOT_CONTRIBUTOR;
+						_error_code = protocol.ActionError.TokenRequired;
 						break;
 					case 26:
-						_error_code = protocol.ActionError.INVALID_PLAYER_NAME;
+						_error_code = protocol.ActionError.TooManyRoles;
 						break;
 					case 27:
-						_error_code = protocol.ActionError.INVALID_WORLD;
+						_error_code = protocol.ActionError.InvalidCategory;
 						break;
 					case 28:
-						_error_code = protocol.ActionError.PERMISSION_DENIED;
+						_error_code = protocol.ActionError.InvalidDTGRegion;
 						break;
 					case 29:
-						_error_code = protocol.ActionError.LIMIT_HIT;
+						_error_code = protocol.ActionError.InvalidSubRegion;
 						break;
 					case 30:
-						_error_code = protocol.ActionError.BAD_INPUT;
+						_error_code = protocol.ActionError.IncorrectVerificationCode;
 						break;
 					case 31:
-						_error_code = protocol.ActionError.NOT_IMPLEMENTED;
+						_error_code = protocol.ActionError.DTGRegionRequired;
 						break;
 					case 32:
-						_error_code = protocol.ActionError.ASSET_INVALID;
+						_error_code = protocol.ActionError.EmailLinkRetryLimit;
 						break;
 					case 33:
-						_error_code = protocol.ActionError.BAD_CPU_TIER;
+						_error_code = protocol.ActionError.EmailAlreadyVerified;
 						break;
 					case 34:
-						_error_code = protocol.ActionError.AVATAR_NOT_FOUND;
+						_error_code = protocol.ActionError.IncorrectSecureVerificationCode;
 						break;
 					case 35:
-						_error_code = protocol.ActionError.NO_INITIAL_PROTOCOL_MSG;
+						_error_code = protocol.ActionError.NotLoggedInToFirebase;
 						break;
 					case 36:
-						_error_code = protocol.ActionError.FORCE_LOGIN_FROM_CONNECT;
+						_error_code = protocol.ActionError.MissingTeamRole;
 						break;
 					case 37:
-						_error_code = protocol.ActionError.BAD_INITIAL_GR_LINK;
+						_error_code = protocol.ActionError.AlreadyHasTeamRole;
 						break;
 					case 38:
-						_error_code = protocol.ActionError.PLAYER_BLOCKED;
+						_error_code = protocol.ActionError.NotTeamManager;
 						break;
 					case 39:
-						_error_code = protocol.ActionError.PLAYER_BLOCKING;
+						_error_code = protocol.ActionError.DuplicateTeamName;
 						break;
 					case 40:
-						_error_code = protocol.ActionError.PENDING_FRIEND_REQUEST;
+						_error_code = protocol.ActionError.TooManyTeams;
 						break;
 					case 41:
-						_error_code = protocol.ActionError.MESSAGING;
+						_error_code = protocol.ActionError.NotTeamLeader;
 						break;
 					case 42:
-						_error_code = protocol.ActionError.OLD_PROTOCOL_VERSION;
+						_error_code = protocol.ActionError.UserAlreadyInTeam;
 						break;
 					case 43:
-						_error_code = protocol.ActionError.FRIEND_REQUEST;
+						_error_code = protocol.ActionError.NotTeamMember;
 						break;
 					case 44:
-						_error_code = protocol.ActionError.DUPLICATE_REQUEST;
+						_error_code = protocol.ActionError.TeamNotFound;
 						break;
 					case 45:
-						_error_code = protocol.ActionError.BLOW_UP;
+						_error_code = protocol.ActionError.InvalidTeamRequest;
 						break;
 					case 46:
-						_error_code = protocol.ActionError.AS_MODERATOR;
+						_error_code = protocol.ActionError.OutstandingTeamJoinRequest;
 						break;
 					case 47:
-						_error_code = protocol.ActionError.PATRON_ONLY;
+						_error_code = protocol.ActionError.OutstandingTeamInvite;
 						break;
 					case 48:
-						_error_code = protocol.ActionError.FRIEND_REQUEST_REJECTED;
+						_error_code = protocol.ActionError.OutstandingTeamCreateRequest;
 						break;
 					case 49:
-						_error_code = protocol.ActionError.TOO_MANY_ATTRIBUTES;
+						_error_code = protocol.ActionError.CouldNotVerifyReceipt;
 						break;
 					case 51:
-						_error_code = protocol.ActionError.PATRON_CAN_ONLY_CONTACT_PATRONS;
+						_error_code = protocol.ActionError.InvalidDeviceId;
 						break;
 					case 52:
-						_error_code = protocol.ActionError.PATRON_SERVICES_ONLY;
+						_error_code = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 						break;
 					case 53:
-						_error_code = protocol.ActionError.FRIEND_REQUEST_NOT_FOR_PATRONS;
+						_error_code = protocol.ActionError.SystemSoftLocked;
 						break;
 					case 54:
-						_error_code = protocol.ActionError.FRIEND_REQUEST_NOT_FOR_BANNED_USERS;
+						_error_code = protocol.ActionError.CannotAffordPurchase;
 						break;
 					case 55:
-						_error_code = protocol.ActionError.CANT_FRIEND_BANNED;
+						_error_code = protocol.ActionError.CapeCollection;
 						break;
 					case 56:
-						_error_code = protocol.ActionError.CANT_INVITE_BANNED;
+						_error_code = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 						break;
 					case 57:
-						_error_code = protocol.ActionError.BANNED_USER_CANT_MESSAGE;
+						_error_code = protocol.ActionError.LootBoxOutOfScope;
 						break;
 					case 58:
-						_error_code = protocol.ActionError.BANNED_USER_CANT_CHAT;
+						_error_code = protocol.ActionError.GameVersionMissmatch;
 						break;
 					case 59:
-						_error_code = protocol.ActionError.OFFENSE_AUTO_MUTED;
+						_error_code = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 						break;
 					case 60:
-						_error_code = protocol.ActionError.RELOGIN_TOO_FREQUENTLY;
+						_error_code = protocol.ActionError.IncorrectPasswordToken;
 						break;
 					case 61:
-						_error_code = protocol.ActionError.REGISTER_LOGIN_IP_TO_NAMED_ACCOUNT;
+						_error_code = protocol.ActionError.AttemptLimitReached;
 						break;
 					case 62:
-						_error_code = protocol.ActionError.BAD_CRAFTING_REQUEST;
+						_error_code = protocol.ActionError.OfferNotAvailable;
 						break;
 					case 63:
-						_error_code = protocol.ActionError.DEVICE_NOT_TRUSTED;
+						_error_code = protocol.ActionError.PlayerHasNoCrafts;
 						break;
 					case 64:
-						_error_code = protocol.ActionError.OUT_OF_SPACE;
+						_error_code = protocol.ActionError.InvalidOrMissingCraftId;
 						break;
 					case 65:
-						_error_code = protocol.ActionError.NOT_ADULT;
+						_error_code = protocol.ActionError.EmailInvalidHost;
 						break;
 					case 66:
-						_error_code = protocol.ActionError.INVALID_NPC;
+						_error_code = protocol.ActionError.GameVersionRequired;
 						break;
 					case 67:
-						_error_code = protocol.ActionError.BAD_PLAYER_STATE;
+						_error_code = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 						break;
 					case 68:
-						_error_code = protocol.ActionError.BROKEN_WORLD;
+						_error_code = protocol.ActionError.IpNotAllowed;
 						break;
 					case 69:
-						_error_code = protocol.ActionError.FUTURE_CONNECTION_THROTTLED;
+						_error_code = protocol.ActionError.ServerInMaintenance;
 						break;
 					case 70:
-						_error_code = protocol.ActionError.NAME_CHANGE_REQUIRED;
+						_error_code = protocol.ActionError.VerificationCodeNotMatched;
 						break;
 					case 71:
-						_error_code = protocol.ActionError.NAME_CHANGE_DEVICE_COOLDOWN;
+						_error_code = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 						break;
 					case 72:
-						_error_code = protocol.ActionError.NAME_CHANGE_ACCOUNT_COOLDOWN;
+						_error_code = protocol.ActionError.OutOfAchievementScope;
 						break;
 					case 73:
-						_error_code = protocol.ActionError.VIP_ACTION_NOT_ALLOWED;
+						_error_code = protocol.ActionError.ItemRecordNotFound;
 						break;
 					case 74:
-						_error_code = protocol.ActionError.CANT_BLOCK_PATRONS;
+						_error_code = protocol.ActionError.ClientVerificationCodeMismatch;
 						break;
 					case 75:
-						_error_code = protocol.ActionError.BAD_SUBSCRIPTION;
+						_error_code = protocol.ActionError.GracePeriod;
 						break;
 					case 76:
-						_error_code = protocol.ActionError.BAD_PARCEL;
+						_error_code = protocol.ActionError.IllegalCharacter;
 						break;
 					case 77:
-						_error_code = protocol.ActionError.REJECTED_INVENTORY_CHANGE;
+						_error_code = protocol.ActionError.OutOfSeasonalEvent;
 						break;
 					case 78:
-						_error_code = protocol.ActionError.ACHIEVEMENTS_DISABLED;
+						_error_code = protocol.ActionError.ServerTimeOut;
 						break;
 					case 79:
-						_error_code = protocol.ActionError.EVERYONE_WORLD_FULL_IN_ADVANCE;
+						_error_code = protocol.ActionError.ServerNotAvailable;
 						break;
 					case 80:
-						_error_code = protocol.ActionError.EVERYONE_WORLD_FULL;
+						_error_code = protocol.ActionError.InternalServerOperationFailure;
 						break;
 					case 81:
-						_error_code = protocol.ActionError.PATRONS_ONLY;
+						_error_code = protocol.ActionError.Terver1bpLastMonthRequired;
 						break;
 					case 82:
-						_error_code = protocol.ActionError.EVERYONE_AND_GUEST;
+						_error_code = protocol.ActionError.Terver1bpTiersPurchased;
 						break;
 					case 83:
-						_error_code = protocol.ActionError.NOT_YET_IMPLEMENTED;
+						_error_code = protocol.ActionError.Terver1bpTiersRequired;
 						break;
 					case 84:
-						_error_code = protocol.ActionError.IGNORE_PATRONS;
+						_error_code = protocol.ActionError.FriendLimit;
 						break;
 					case 85:
-						_error_code = protocol.ActionError.RESTRICT_PATRONS;
+						_error_code = protocol.ActionError.ReceivedFriendRequestLimit;
 						break;
 					case 86:
-						_error_code = protocol.ActionError.RESTRICT_GUESTS;
+						_error_code = protocol.ActionError.FriendNotFound;
 						break;
 					case 87:
-						_error_code = protocol.ActionError.FRIEND_UPDATE_NEWER_PRESENT;
+						_error_code = protocol.ActionError.BlockedByMatchmaking;
 						break;
 					case 88:
-						_error_code = protocol.ActionError.INVALID_RECEIVER_SETTING;
+						_error_code = protocol.ActionError.MaxPartySize;
 						break;
 					case 89:
-						_error_code = protocol.ActionError.BANNED_FROM_WORLD;
+						_error_code = protocol.ActionError.KickMemberNoPermission;
 						break;
 					case 90:
-						_error_code = protocol.ActionError.PLAYER_REQUIRED;
+						_error_code = protocol.ActionError.KickMemberTargetNotFound;
 						break;
 					case 91:
-						_error_code = protocol.ActionError.LOGIN_DENIED_UNIQUE_ID;
+						_error_code = protocol.ActionError.LossOfPresence;
 						break;
 					case 92:
-						_error_code = protocol.ActionError.PLAYER_DISABLED_REENGAGEMENT;
+						_error_code = protocol.ActionError.SentFriendRequestLimit;
 						break;
 					case 93:
-						_error_code = protocol.ActionError.CHAT_COMMAND_DENIED;
+						_error_code = protocol.ActionError.NoFriendshipIntent;
 						break;
 					case 94:
-						_error_code = protocol.ActionError.NPC_TRADE_NONEXISTENT;
+						_error_code = protocol.ActionError.NoPresence;
 						break;
 					case 95:
-						_error_code = protocol.ActionError.NPC_TRADE_NO_PRICE;
+						_error_code = protocol.ActionError.TooManyGifts;
 						break;
 					case 96:
-						_error_code = protocol.ActionError.NPC_TRADE_NO_ROOM;
+						_error_code = protocol.ActionError.NotEnoughItems;
 						break;
 					case 97:
-						_error_code = protocol.ActionError.NPC_TRADE_EXPIRED;
+						_error_code = protocol.ActionError.InvalidGift;
 						break;
 					case 98:
-						_error_code = protocol.ActionError.MORPH_CHEAT_DETECTED;
+						_error_code = protocol.ActionError.GiftGracePeriod;
 						break;
 					case 99:
-						_error_code = protocol.ActionError.PLAYER_IS_DANCING;
+						_error_code = protocol.ActionError.PlayersNotFriends;
 						break;
 					case 100:
-						_error_code = protocol.ActionError.ROSTER_OVERLAY_NOT_MEMBER;
+						_error_code = protocol.ActionError.ProspectClosed;
 						break;
 					case 101:
-						_error_code = protocol.ActionError.CAN_NO_LONGER_MUTE_THIS_PLAYER;
+						_error_code = protocol.ActionError.NotFriend;
 						break;
 					case 102:
-						_error_code = protocol.ActionError.PLAYER_NOT_FOUND;
+						_error_code = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 						break;
 					case 103:
-						_error_code = protocol.ActionError.PERFORMANCE_NOT_PUBLISHED;
+						_error_code = protocol.ActionError.GateMissing;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(protocol.ActionError), enumValue);

@@ -17,7 +17,7 @@ public sealed partial class LorleTix : TypeModel
             Write(pMapEntity.position, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         int typeValue = (int)pMapEntity.type;
         if (typeValue >= 1 && typeValue <= 34)
             ProtoWriter.WriteInt32(typeValue, writer);
@@ -26,25 +26,25 @@ public sealed partial class LorleTix : TypeModel
         if (pMapEntity.entity_idSpecified)
         {
             long num = pMapEntity.entity_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (pMapEntity.born_atSpecified)
         {
             long num = pMapEntity.born_at;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (pMapEntity.colorSpecified)
         {
             int num = pMapEntity.color;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (pMapEntity.is_burningSpecified)
         {
             bool flag = pMapEntity.is_burning;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.status_effects != null)
@@ -57,7 +57,7 @@ public sealed partial class LorleTix : TypeModel
         if (pMapEntity.mob_animationSpecified)
         {
             pMobAnimation pMobAnimation = pMapEntity.mob_animation;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             int animationValue = (int)pMobAnimation;
             if (animationValue >= 1 && animationValue <= 13)
                 ProtoWriter.WriteInt32(animationValue, writer);
@@ -67,31 +67,31 @@ public sealed partial class LorleTix : TypeModel
         if (pMapEntity.mature_atSpecified)
         {
             long num = pMapEntity.mature_at;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (pMapEntity.is_hungrySpecified)
         {
             bool flag = pMapEntity.is_hungry;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.maturitySpecified)
         {
             int num = pMapEntity.maturity;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (pMapEntity.is_shearedSpecified)
         {
             bool flag = pMapEntity.is_sheared;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.metadataSpecified)
         {
             int num = pMapEntity.metadata;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (pMapEntity.inventory != null)
@@ -110,31 +110,31 @@ public sealed partial class LorleTix : TypeModel
         if (pMapEntity.is_newSpecified)
         {
             bool flag = pMapEntity.is_new;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.should_followSpecified)
         {
             bool flag = pMapEntity.should_follow;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.owner_idSpecified)
         {
             long num = pMapEntity.owner_id;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (pMapEntity.is_chargedSpecified)
         {
             bool flag = pMapEntity.is_charged;
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.is_in_loveSpecified)
         {
             bool flag = pMapEntity.is_in_love;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.item_entity != null)
@@ -147,13 +147,13 @@ public sealed partial class LorleTix : TypeModel
         if (pMapEntity.shop_idSpecified)
         {
             int num = pMapEntity.shop_id;
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (pMapEntity.has_attack_targetSpecified)
         {
             bool flag = pMapEntity.has_attack_target;
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (pMapEntity.home_position != null)

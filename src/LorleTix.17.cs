@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-public sealed class LorleTix : TypeModel
+public sealed partial class LorleTix : TypeModel
 {
     private static void Write(protocol.pMessage message, global::ProtoBuf.ProtoWriter writer)
     {

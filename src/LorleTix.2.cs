@@ -67,314 +67,314 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 // The wire number is translated case by case rather than cast, so only listed
-                // numbers become ActionError members. For example, wire 5 becomes NOT_ENOUGH_MONEY
-                // and wire 7 becomes ANTI_CHEAT_FLAG. The listed numbers skip 6 and 50, and any
+                // numbers become ActionError members. For example, wire 5 becomes UsernameNotAlphaNumeric
+                // and wire 7 becomes UsernameTooShort. The listed numbers skip 6 and 50, and any
                 // number without a case, including 0 and negatives, falls to the default branch.
                 int enum2 = source.ReadInt32();
                 switch (enum2)
                 {
                     case 1:
-                        @enum = protocol.ActionError.GENERIC_ERROR;
+                        @enum = protocol.ActionError.None;
                         break;
                     case 2:
-                        @enum = protocol.ActionError.NOT_ENOUGH_ARMOR;
+                        @enum = protocol.ActionError.UsernameTaken;
                         break;
                     case 3:
-                        @enum = protocol.ActionError.NOT_ENOUGH_CLIP;
+                        @enum = protocol.ActionError.UsernameRequired;
                         break;
                     case 4:
-                        @enum = protocol.ActionError.ALREADY_HAS_ITEM;
+                        @enum = protocol.ActionError.UsernameTooLong;
                         break;
                     case 5:
-                        @enum = protocol.ActionError.NOT_ENOUGH_MONEY;
+                        @enum = protocol.ActionError.UsernameNotAlphaNumeric;
                         break;
                     case 7:
-                        @enum = protocol.ActionError.ANTI_CHEAT_FLAG;
+                        @enum = protocol.ActionError.UsernameTooShort;
                         break;
                     case 8:
-                        @enum = protocol.ActionError.ALREADY_ACTIVATED;
+                        @enum = protocol.ActionError.PasswordRequired;
                         break;
                     case 9:
-                        @enum = protocol.ActionError.NOT_ENOUGH_BANDAGES;
+                        @enum = protocol.ActionError.PasswordTooLong;
                         break;
                     case 10:
-                        @enum = protocol.ActionError.PLAYER_DEAD;
+                        @enum = protocol.ActionError.PasswordNoLowercase;
                         break;
                     case 11:
-                        @enum = protocol.ActionError.SERVER_DID_NOT_FIND_THE_BLOCK;
+                        @enum = protocol.ActionError.PasswordNoUppercase;
                         break;
                     case 12:
-                        @enum = protocol.ActionError.INVENTORY_FULL;
+                        @enum = protocol.ActionError.PasswordNoDigit;
                         break;
                     case 13:
-                        @enum = protocol.ActionError.NOT_ENOUGH_MATERIALS;
+                        @enum = protocol.ActionError.PasswordNoSpecialChar;
                         break;
                     case 14:
-                        @enum = protocol.ActionError.NO_PLUSH;
+                        @enum = protocol.ActionError.PasswordTooShort;
                         break;
                     case 15:
-                        @enum = protocol.ActionError.INVALID;
+                        @enum = protocol.ActionError.EmailRequired;
                         break;
                     case 16:
-                        @enum = protocol.ActionError.ANTI_CHEAT_NO_SPACE;
+                        @enum = protocol.ActionError.EmailInvalid;
                         break;
                     case 17:
-                        @enum = protocol.ActionError.ANTI_CHEAT_NO_COLLISION_SPACE;
+                        @enum = protocol.ActionError.EmailTooLong;
                         break;
                     case 18:
-                        @enum = protocol.ActionError.ANTI_CHEAT_NO_RAY_TRACE;
+                        @enum = protocol.ActionError.EmailTaken;
                         break;
                     case 19:
-                        @enum = protocol.ActionError.ANTI_CHEAT_ONLY_ON_SOLID;
+                        @enum = protocol.ActionError.VerificationCodeRequired;
                         break;
                     case 20:
-                        @enum = protocol.ActionError.TYPE_MISMATCH;
+                        @enum = protocol.ActionError.Invalid;
                         break;
                     case 21:
-                        @enum = protocol.ActionError.INSANE;
+                        @enum = protocol.ActionError.InvalidRequest;
                         break;
                     case 22:
-                        @enum = protocol.ActionError.NOT_ENOUGH_ROOM;
+                        @enum = protocol.ActionError.Mismatch;
                         break;
                     case 23:
-                        @enum = protocol.ActionError.TOO_BIG;
+                        @enum = protocol.ActionError.LoginFailed;
                         break;
                     case 24:
-                        @enum = protocol.ActionError.NOT_ENOUGH_GOLD;
+                        @enum = protocol.ActionError.NotFound;
                         break;
                     case 25:
-                        @enum = protocol.ActionError.MAX_SIZE;
+                        @enum = protocol.ActionError.TokenRequired;
                         break;
                     case 26:
-                        @enum = protocol.ActionError.NOT_ENOUGH_SILVER;
+                        @enum = protocol.ActionError.TooManyRoles;
                         break;
                     case 27:
-                        @enum = protocol.ActionError.NO_INSPECT;
+                        @enum = protocol.ActionError.InvalidCategory;
                         break;
                     case 28:
-                        @enum = protocol.ActionError.TOO_MANY_SPAWNS;
+                        @enum = protocol.ActionError.InvalidDTGRegion;
                         break;
                     case 29:
-                        @enum = protocol.ActionError.CHEST_ALREADY_OPEN;
+                        @enum = protocol.ActionError.InvalidSubRegion;
                         break;
                     case 30:
-                        @enum = protocol.ActionError.HACK_FAIL;
+                        @enum = protocol.ActionError.IncorrectVerificationCode;
                         break;
                     case 31:
-                        @enum = protocol.ActionError.HACK_BROKEN;
+                        @enum = protocol.ActionError.DTGRegionRequired;
                         break;
                     case 32:
-                        @enum = protocol.ActionError.NO_SECURITY_ON_FACTION;
+                        @enum = protocol.ActionError.EmailLinkRetryLimit;
                         break;
                     case 33:
-                        @enum = protocol.ActionError.DID_NOT_EXTRACT;
+                        @enum = protocol.ActionError.EmailAlreadyVerified;
                         break;
                     case 34:
-                        @enum = protocol.ActionError.DID_NOT_EXTRACT_HACK;
+                        @enum = protocol.ActionError.IncorrectSecureVerificationCode;
                         break;
                     case 35:
-                        @enum = protocol.ActionError.CANNOT_TARGET;
+                        @enum = protocol.ActionError.NotLoggedInToFirebase;
                         break;
                     case 36:
-                        @enum = protocol.ActionError.NO_ENTITY_FOUND;
+                        @enum = protocol.ActionError.MissingTeamRole;
                         break;
                     case 37:
-                        @enum = protocol.ActionError.ALREADY_CASHED_IN;
+                        @enum = protocol.ActionError.AlreadyHasTeamRole;
                         break;
                     case 38:
-                        @enum = protocol.ActionError.CANNOT_EXTRACT_THIS_SPECIAL;
+                        @enum = protocol.ActionError.NotTeamManager;
                         break;
                     case 39:
-                        @enum = protocol.ActionError.ITEM_NOT_VALID;
+                        @enum = protocol.ActionError.DuplicateTeamName;
                         break;
                     case 40:
-                        @enum = protocol.ActionError.CANNOT_HIT;
+                        @enum = protocol.ActionError.TooManyTeams;
                         break;
                     case 41:
-                        @enum = protocol.ActionError.DEVICE_BROKEN;
+                        @enum = protocol.ActionError.NotTeamLeader;
                         break;
                     case 42:
-                        @enum = protocol.ActionError.DID_NOT_EXTRACT_SUBMACHINE;
+                        @enum = protocol.ActionError.UserAlreadyInTeam;
                         break;
                     case 43:
-                        @enum = protocol.ActionError.DID_NOT_EXTRACT_CAR;
+                        @enum = protocol.ActionError.NotTeamMember;
                         break;
                     case 44:
-                        @enum = protocol.ActionError.COOLDOWN;
+                        @enum = protocol.ActionError.TeamNotFound;
                         break;
                     case 45:
-                        @enum = protocol.ActionError.FORCED_COOLDOWN;
+                        @enum = protocol.ActionError.InvalidTeamRequest;
                         break;
                     case 46:
-                        @enum = protocol.ActionError.LAST_ATTACK_TOO_CLOSE;
+                        @enum = protocol.ActionError.OutstandingTeamJoinRequest;
                         break;
                     case 47:
-                        @enum = protocol.ActionError.MEDKIT_NOT_USABLE;
+                        @enum = protocol.ActionError.OutstandingTeamInvite;
                         break;
                     case 48:
-                        @enum = protocol.ActionError.LOW_HEALTH_EVIDENCE_CHECK;
+                        @enum = protocol.ActionError.OutstandingTeamCreateRequest;
                         break;
                     case 49:
-                        @enum = protocol.ActionError.ONE_MAX_SIZE;
+                        @enum = protocol.ActionError.CouldNotVerifyReceipt;
                         break;
                     case 51:
-                        @enum = protocol.ActionError.NOT_ENOUGH_WOOD;
+                        @enum = protocol.ActionError.InvalidDeviceId;
                         break;
                     case 52:
-                        @enum = protocol.ActionError.DISABLED_ACTION;
+                        @enum = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 53:
-                        @enum = protocol.ActionError.DURABILITY_USED_UP;
+                        @enum = protocol.ActionError.SystemSoftLocked;
                         break;
                     case 54:
-                        @enum = protocol.ActionError.INVENTORY_TOO_BIG;
+                        @enum = protocol.ActionError.CannotAffordPurchase;
                         break;
                     case 55:
-                        @enum = protocol.ActionError.SQUAD_MEMBER_DOWNED;
+                        @enum = protocol.ActionError.CapeCollection;
                         break;
                     case 56:
-                        @enum = protocol.ActionError.NO_SQUAD;
+                        @enum = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 57:
-                        @enum = protocol.ActionError.ALREADY_UPGRADED;
+                        @enum = protocol.ActionError.LootBoxOutOfScope;
                         break;
                     case 58:
-                        @enum = protocol.ActionError.NO_UPGRADE_IN_PROGRESS;
+                        @enum = protocol.ActionError.GameVersionMissmatch;
                         break;
                     case 59:
-                        @enum = protocol.ActionError.UPGRADING_NOT_ALLOWED;
+                        @enum = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                         break;
                     case 60:
-                        @enum = protocol.ActionError.NOT_ENOUGH_LEVEL_TO_UPGRADE;
+                        @enum = protocol.ActionError.IncorrectPasswordToken;
                         break;
                     case 61:
-                        @enum = protocol.ActionError.UPGRADE_BLOCKED;
+                        @enum = protocol.ActionError.AttemptLimitReached;
                         break;
                     case 62:
-                        @enum = protocol.ActionError.ALREADY_IN_HACK;
+                        @enum = protocol.ActionError.OfferNotAvailable;
                         break;
                     case 63:
-                        @enum = protocol.ActionError.ANTI_CHEAT_NO_GROUNDED;
+                        @enum = protocol.ActionError.PlayerHasNoCrafts;
                         break;
                     case 64:
-                        @enum = protocol.ActionError.LOGIN_REQUIRES_STORAGE;
+                        @enum = protocol.ActionError.InvalidOrMissingCraftId;
                         break;
                     case 65:
-                        @enum = protocol.ActionError.NOT_ENOUGH_FOOD;
+                        @enum = protocol.ActionError.EmailInvalidHost;
                         break;
                     case 66:
-                        @enum = protocol.ActionError.DENIED;
+                        @enum = protocol.ActionError.GameVersionRequired;
                         break;
                     case 67:
-                        @enum = protocol.ActionError.NO_ACTION;
+                        @enum = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                         break;
                     case 68:
-                        @enum = protocol.ActionError.TOO_CLOSE;
+                        @enum = protocol.ActionError.IpNotAllowed;
                         break;
                     case 69:
-                        @enum = protocol.ActionError.TOO_YOUNG;
+                        @enum = protocol.ActionError.ServerInMaintenance;
                         break;
                     case 70:
-                        @enum = protocol.ActionError.NO_CHANCE_OF_SUCCESS;
+                        @enum = protocol.ActionError.VerificationCodeNotMatched;
                         break;
                     case 71:
-                        @enum = protocol.ActionError.RARE_ACTION_SUCCESS;
+                        @enum = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                         break;
                     case 72:
-                        @enum = protocol.ActionError.ANTI_CHEAT_ONLY_ON_PARACHUTE;
+                        @enum = protocol.ActionError.OutOfAchievementScope;
                         break;
                     case 73:
-                        @enum = protocol.ActionError.NO_CORPSE_FOUND;
+                        @enum = protocol.ActionError.ItemRecordNotFound;
                         break;
                     case 74:
-                        @enum = protocol.ActionError.TOO_FAR;
+                        @enum = protocol.ActionError.ClientVerificationCodeMismatch;
                         break;
                     case 75:
-                        @enum = protocol.ActionError.ANTICHEAT_INTERACT_BLOCK_SWITCH;
+                        @enum = protocol.ActionError.GracePeriod;
                         break;
                     case 76:
-                        @enum = protocol.ActionError.PLAYER_IS_DOWNED;
+                        @enum = protocol.ActionError.IllegalCharacter;
                         break;
                     case 77:
-                        @enum = protocol.ActionError.HEALTH_TOO_LOW_TO_ACTIVATE;
+                        @enum = protocol.ActionError.OutOfSeasonalEvent;
                         break;
                     case 78:
-                        @enum = protocol.ActionError.CRAFTING_INPROGRESS;
+                        @enum = protocol.ActionError.ServerTimeOut;
                         break;
                     case 79:
-                        @enum = protocol.ActionError.DIG_CHEAT_DIRT_CHECK;
+                        @enum = protocol.ActionError.ServerNotAvailable;
                         break;
                     case 80:
-                        @enum = protocol.ActionError.BUSY;
+                        @enum = protocol.ActionError.InternalServerOperationFailure;
                         break;
                     case 81:
-                        @enum = protocol.ActionError.CONFIRM_ITEM_EXPIRE;
+                        @enum = protocol.ActionError.Terver1bpLastMonthRequired;
                         break;
                     case 82:
-                        @enum = protocol.ActionError.SLOT_TOO_SHORT;
+                        @enum = protocol.ActionError.Terver1bpTiersPurchased;
                         break;
                     case 83:
-                        @enum = protocol.ActionError.SLOT_TOO_NARROW;
+                        @enum = protocol.ActionError.Terver1bpTiersRequired;
                         break;
                     case 84:
-                        @enum = protocol.ActionError.COMPOST_BAD_BLOCK_TYPE;
+                        @enum = protocol.ActionError.FriendLimit;
                         break;
                     case 85:
-                        @enum = protocol.ActionError.COMPOST_TOO_MANY_CHESTS;
+                        @enum = protocol.ActionError.ReceivedFriendRequestLimit;
                         break;
                     case 86:
-                        @enum = protocol.ActionError.COMPOST_SIDE_WALL;
+                        @enum = protocol.ActionError.FriendNotFound;
                         break;
                     case 87:
-                        @enum = protocol.ActionError.COMPOST_UNDERGROUND;
+                        @enum = protocol.ActionError.BlockedByMatchmaking;
                         break;
                     case 88:
-                        @enum = protocol.ActionError.FORTIFY_TOO_CLOSE;
+                        @enum = protocol.ActionError.MaxPartySize;
                         break;
                     case 89:
-                        @enum = protocol.ActionError.FORTIFY_ALREADY_FORTIFIED;
+                        @enum = protocol.ActionError.KickMemberNoPermission;
                         break;
                     case 90:
-                        @enum = protocol.ActionError.CRAFTING_TIMED;
+                        @enum = protocol.ActionError.KickMemberTargetNotFound;
                         break;
                     case 91:
-                        @enum = protocol.ActionError.NO_IMMUNE_SYSTEM;
+                        @enum = protocol.ActionError.LossOfPresence;
                         break;
                     case 92:
-                        @enum = protocol.ActionError.DO_NOT_EXTRACT_WOUNDED;
+                        @enum = protocol.ActionError.SentFriendRequestLimit;
                         break;
                     case 93:
-                        @enum = protocol.ActionError.CLIP_EMPTY;
+                        @enum = protocol.ActionError.NoFriendshipIntent;
                         break;
                     case 94:
-                        @enum = protocol.ActionError.KICK_AWAY;
+                        @enum = protocol.ActionError.NoPresence;
                         break;
                     case 95:
-                        @enum = protocol.ActionError.DIG_CHEAT_FOUNDATION_CHECK;
+                        @enum = protocol.ActionError.TooManyGifts;
                         break;
                     case 96:
-                        @enum = protocol.ActionError.DIG_CHEAT_ALREADY_RECEIVED;
+                        @enum = protocol.ActionError.NotEnoughItems;
                         break;
                     case 97:
-                        @enum = protocol.ActionError.DIG_CHEAT_BUILD_CHECK;
+                        @enum = protocol.ActionError.InvalidGift;
                         break;
                     case 98:
-                        @enum = protocol.ActionError.THROW_CHEAT_WALL_CHECK;
+                        @enum = protocol.ActionError.GiftGracePeriod;
                         break;
                     case 99:
-                        @enum = protocol.ActionError.NO_CHUTE;
+                        @enum = protocol.ActionError.PlayersNotFriends;
                         break;
                     case 100:
-                        @enum = protocol.ActionError.CLAIM_BLOCK_OVERLAP;
+                        @enum = protocol.ActionError.ProspectClosed;
                         break;
                     case 101:
-                        @enum = protocol.ActionError.CLAIM_BLOCK_TOO_CLOSE_TO_FRIENDLY;
+                        @enum = protocol.ActionError.NotFriend;
                         break;
                     case 102:
-                        @enum = protocol.ActionError.TOO_MANY_FORTIFICATIONS;
+                        @enum = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                         break;
                     case 103:
-                        @enum = protocol.ActionError.NOBODY_DOWNED;
+                        @enum = protocol.ActionError.GateMissing;
                         break;
                     default:
                         // ThrowEnumException is given both the ActionError type and the raw wire

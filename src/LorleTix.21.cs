@@ -31,23 +31,23 @@ public sealed partial class LorleTix : TypeModel {
         int local_slot = instance.source_slot;
         // Int32 values are written as varints, so a negative slot or count takes ten bytes on the
         // wire rather than one or two.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(local_slot, dest);
         int local_type = instance.item_type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(local_type, dest);
         int local_count = instance.count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(local_count, dest);
         bool local_player_inventory = instance.to_player_inventory;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(local_player_inventory, dest);
         // The target_slot value is ignored unless its flag is set. A target of 0 is sent only when
         // target_slotSpecified is true.
         if (instance.target_slotSpecified)
         {
             int local_target_slot = instance.target_slot;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(local_target_slot, dest);
         }
         // Unknown fields kept by a previous Read are appended after the known ones, so a message
@@ -452,7 +452,7 @@ public sealed partial class LorleTix : TypeModel {
         // An error_code that was never assigned holds the enum default, which is 0 after the cast.
         // The check below rejects it.
         protocol.ActionError local_error_code = instance.error_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         int local_error_value = (int)local_error_code;
         // Accepted values are 1 to 103, except 6 and 50. For example, 5 is written as the varint
         // 5, while 0, 6, 50 or 104 go to ThrowEnumException.

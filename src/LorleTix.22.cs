@@ -58,515 +58,515 @@ public sealed partial class LorleTix : TypeModel
 			int num2 = reader.ReadInt32();
 			// Each wire number maps to exactly one ActionError member, and the chain mirrors the
 			// switch in the skin-failure Write. For example, wire value 9 skips every test up to
-			// num2 == 9 and sets error_code to SERVERERR_GROUP_FULL. The continue then moves on to
+			// num2 == 9 and sets error_code to PasswordTooLong. The continue then moves on to
 			// the next field header.
 			if (num2 == 1)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_IN_USE;
+				obj.error_code = protocol.ActionError.None;
 				continue;
 			}
 			if (num2 == 2)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_BANNED;
+				obj.error_code = protocol.ActionError.UsernameTaken;
 				continue;
 			}
 			if (num2 == 3)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_OFFENSIVE;
+				obj.error_code = protocol.ActionError.UsernameRequired;
 				continue;
 			}
 			if (num2 == 4)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_INVALID;
+				obj.error_code = protocol.ActionError.UsernameTooLong;
 				continue;
 			}
 			if (num2 == 5)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NICKNAME_MALFORMED;
+				obj.error_code = protocol.ActionError.UsernameNotAlphaNumeric;
 				continue;
 			}
 			// The chain jumps from 5 to 7, so wire value 6 matches no branch and falls through to
 			// the enum exception at the end.
 			if (num2 == 7)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_INVALID_CHANNEL_ID;
+				obj.error_code = protocol.ActionError.UsernameTooShort;
 				continue;
 			}
 			if (num2 == 8)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NO_INVITE_PERMISSION;
+				obj.error_code = protocol.ActionError.PasswordRequired;
 				continue;
 			}
 			if (num2 == 9)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_GROUP_FULL;
+				obj.error_code = protocol.ActionError.PasswordTooLong;
 				continue;
 			}
 			if (num2 == 10)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_MAX_GROUPS;
+				obj.error_code = protocol.ActionError.PasswordNoLowercase;
 				continue;
 			}
 			if (num2 == 11)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_INVALID_THING;
+				obj.error_code = protocol.ActionError.PasswordNoUppercase;
 				continue;
 			}
 			if (num2 == 12)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BAD_VERSION;
+				obj.error_code = protocol.ActionError.PasswordNoDigit;
 				continue;
 			}
 			if (num2 == 13)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_PUBLISHER_INSTANCE_EXISTS;
+				obj.error_code = protocol.ActionError.PasswordNoSpecialChar;
 				continue;
 			}
 			if (num2 == 14)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_FOUND;
+				obj.error_code = protocol.ActionError.PasswordTooShort;
 				continue;
 			}
 			if (num2 == 15)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_MATCH_FAILED;
+				obj.error_code = protocol.ActionError.EmailRequired;
 				continue;
 			}
 			if (num2 == 16)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_IN_GROUP;
+				obj.error_code = protocol.ActionError.EmailInvalid;
 				continue;
 			}
 			if (num2 == 17)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_REQUESTS;
+				obj.error_code = protocol.ActionError.EmailTooLong;
 				continue;
 			}
 			if (num2 == 18)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_IN_CHANNNEL;
+				obj.error_code = protocol.ActionError.EmailTaken;
 				continue;
 			}
 			if (num2 == 19)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_CHANNEL_OWNER;
+				obj.error_code = protocol.ActionError.VerificationCodeRequired;
 				continue;
 			}
 			if (num2 == 20)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_OPERATOR;
+				obj.error_code = protocol.ActionError.Invalid;
 				continue;
 			}
 			if (num2 == 21)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_FRIENDS;
+				obj.error_code = protocol.ActionError.InvalidRequest;
 				continue;
 			}
 			if (num2 == 22)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CHANNEL_FULL;
+				obj.error_code = protocol.ActionError.Mismatch;
 				continue;
 			}
 			if (num2 == 23)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BANNED_FROM_CHANNEL;
+				obj.error_code = protocol.ActionError.LoginFailed;
 				continue;
 			}
 			if (num2 == 24)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_FRIENDS;
+				obj.error_code = protocol.ActionError.NotFound;
 				continue;
 			}
 			if (num2 == 25)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_IN_OTHER_GROUP;
+				obj.error_code = protocol.ActionError.TokenRequired;
 				continue;
 			}
 			if (num2 == 26)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_INVALID_CHANNEL_NAME;
+				obj.error_code = protocol.ActionError.TooManyRoles;
 				continue;
 			}
 			if (num2 == 27)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_IP_MISMATCH;
+				obj.error_code = protocol.ActionError.InvalidCategory;
 				continue;
 			}
 			if (num2 == 28)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_CATEGORIES;
+				obj.error_code = protocol.ActionError.InvalidDTGRegion;
 				continue;
 			}
 			if (num2 == 29)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_BUDDIES_PER_CATEGORY;
+				obj.error_code = protocol.ActionError.InvalidSubRegion;
 				continue;
 			}
 			if (num2 == 30)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_TOO_SHORT;
+				obj.error_code = protocol.ActionError.IncorrectVerificationCode;
 				continue;
 			}
 			if (num2 == 31)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_TOO_LONG;
+				obj.error_code = protocol.ActionError.DTGRegionRequired;
 				continue;
 			}
 			if (num2 == 32)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_DELETABLE;
+				obj.error_code = protocol.ActionError.EmailLinkRetryLimit;
 				continue;
 			}
 			if (num2 == 33)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ASSET_POINT_NOT_FOUND;
+				obj.error_code = protocol.ActionError.EmailAlreadyVerified;
 				continue;
 			}
 			if (num2 == 34)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_CATEGORY;
+				obj.error_code = protocol.ActionError.IncorrectSecureVerificationCode;
 				continue;
 			}
 			if (num2 == 35)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_BUDDY;
+				obj.error_code = protocol.ActionError.NotLoggedInToFirebase;
 				continue;
 			}
 			if (num2 == 36)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ALREADY_ON_BUDDY_LIST;
+				obj.error_code = protocol.ActionError.MissingTeamRole;
 				continue;
 			}
 			if (num2 == 37)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_MALFORMED;
+				obj.error_code = protocol.ActionError.AlreadyHasTeamRole;
 				continue;
 			}
 			if (num2 == 38)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_ID;
+				obj.error_code = protocol.ActionError.NotTeamManager;
 				continue;
 			}
 			if (num2 == 39)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_MAX_INSTANCES;
+				obj.error_code = protocol.ActionError.DuplicateTeamName;
 				continue;
 			}
 			if (num2 == 40)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_MOD_NOT_FOUND;
+				obj.error_code = protocol.ActionError.TooManyTeams;
 				continue;
 			}
 			if (num2 == 41)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ASSET_NOT_FOUND;
+				obj.error_code = protocol.ActionError.NotTeamLeader;
 				continue;
 			}
 			if (num2 == 42)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_FRIENDS_LIST_DISABLED;
+				obj.error_code = protocol.ActionError.UserAlreadyInTeam;
 				continue;
 			}
 			if (num2 == 43)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_COPYRIGHT_VIOLATION;
+				obj.error_code = protocol.ActionError.NotTeamMember;
 				continue;
 			}
 			if (num2 == 44)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_ALREADY_SAVED;
+				obj.error_code = protocol.ActionError.TeamNotFound;
 				continue;
 			}
 			if (num2 == 45)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_IN_GROUP;
+				obj.error_code = protocol.ActionError.InvalidTeamRequest;
 				continue;
 			}
 			if (num2 == 46)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ASSET_ID_INVALID;
+				obj.error_code = protocol.ActionError.OutstandingTeamJoinRequest;
 				continue;
 			}
 			if (num2 == 47)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_DUPLICATE_LOGIN;
+				obj.error_code = protocol.ActionError.OutstandingTeamInvite;
 				continue;
 			}
 			if (num2 == 48)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_SERVER_NOT_ALLOWED;
+				obj.error_code = protocol.ActionError.OutstandingTeamCreateRequest;
 				continue;
 			}
 			if (num2 == 49)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_INCOMPATIBLE_CLIENT_VERSION;
+				obj.error_code = protocol.ActionError.CouldNotVerifyReceipt;
 				continue;
 			}
 			// The chain jumps from 49 to 51, so wire value 50 also falls through to the enum
 			// exception.
 			if (num2 == 51)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_SHORT;
+				obj.error_code = protocol.ActionError.InvalidDeviceId;
 				continue;
 			}
 			if (num2 == 52)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_LONG;
+				obj.error_code = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 				continue;
 			}
 			if (num2 == 53)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ASSET_IN_ORIGIN_WORLD;
+				obj.error_code = protocol.ActionError.SystemSoftLocked;
 				continue;
 			}
 			if (num2 == 54)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CANT_ADD_SELF_TO_BUDDY_LIST;
+				obj.error_code = protocol.ActionError.CannotAffordPurchase;
 				continue;
 			}
 			if (num2 == 55)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_OPERATION_NOT_PERMITTED;
+				obj.error_code = protocol.ActionError.CapeCollection;
 				continue;
 			}
 			if (num2 == 56)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_OWNER_ALIASES;
+				obj.error_code = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 				continue;
 			}
 			if (num2 == 57)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_FOUND_IN_BUDDY_LIST;
+				obj.error_code = protocol.ActionError.LootBoxOutOfScope;
 				continue;
 			}
 			if (num2 == 58)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TELEPORT_TARGET_UNAVAILABLE;
+				obj.error_code = protocol.ActionError.GameVersionMissmatch;
 				continue;
 			}
 			if (num2 == 59)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_DISPLAYNAME_USERNAME_SAME;
+				obj.error_code = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 				continue;
 			}
 			if (num2 == 60)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ACTION_FAILED;
+				obj.error_code = protocol.ActionError.IncorrectPasswordToken;
 				continue;
 			}
 			if (num2 == 61)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CANNOT_CREATE_INSTANCE_UNTIL_ENABLED;
+				obj.error_code = protocol.ActionError.AttemptLimitReached;
 				continue;
 			}
 			if (num2 == 62)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_PROFANE_TAG;
+				obj.error_code = protocol.ActionError.OfferNotAvailable;
 				continue;
 			}
 			if (num2 == 63)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_MISMATCH_TAG;
+				obj.error_code = protocol.ActionError.PlayerHasNoCrafts;
 				continue;
 			}
 			if (num2 == 64)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_DUPLICATE_TAG;
+				obj.error_code = protocol.ActionError.InvalidOrMissingCraftId;
 				continue;
 			}
 			if (num2 == 65)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_EDITABLE;
+				obj.error_code = protocol.ActionError.EmailInvalidHost;
 				continue;
 			}
 			if (num2 == 66)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NOT_DELETABLE;
+				obj.error_code = protocol.ActionError.GameVersionRequired;
 				continue;
 			}
 			if (num2 == 67)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_TAG_TOO_SHORT;
+				obj.error_code = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 				continue;
 			}
 			if (num2 == 68)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_TAG_TOO_LONG;
+				obj.error_code = protocol.ActionError.IpNotAllowed;
 				continue;
 			}
 			if (num2 == 69)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_TAG_MALFORMED_IDENTIFIER;
+				obj.error_code = protocol.ActionError.ServerInMaintenance;
 				continue;
 			}
 			if (num2 == 70)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_TAG_INVALID_LOCALE;
+				obj.error_code = protocol.ActionError.VerificationCodeNotMatched;
 				continue;
 			}
 			if (num2 == 71)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_MAX_REACHED;
+				obj.error_code = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 				continue;
 			}
 			if (num2 == 72)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_STATS_PACKAGE_TOO_NEW;
+				obj.error_code = protocol.ActionError.OutOfAchievementScope;
 				continue;
 			}
 			if (num2 == 73)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_ASSET_NOT_PUBLISH;
+				obj.error_code = protocol.ActionError.ItemRecordNotFound;
 				continue;
 			}
 			if (num2 == 74)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_RENAMEABLE;
+				obj.error_code = protocol.ActionError.ClientVerificationCodeMismatch;
 				continue;
 			}
 			if (num2 == 75)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_ACCESSIBLE;
+				obj.error_code = protocol.ActionError.GracePeriod;
 				continue;
 			}
 			if (num2 == 76)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NULL_OR_DEFAULT_VOICE_IDENTITY;
+				obj.error_code = protocol.ActionError.IllegalCharacter;
 				continue;
 			}
 			if (num2 == 77)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_TOO_SHORT;
+				obj.error_code = protocol.ActionError.OutOfSeasonalEvent;
 				continue;
 			}
 			if (num2 == 78)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_EMAIL_TOO_LONG;
+				obj.error_code = protocol.ActionError.ServerTimeOut;
 				continue;
 			}
 			if (num2 == 79)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_SCREENSHOT_ID_INVALID;
+				obj.error_code = protocol.ActionError.ServerNotAvailable;
 				continue;
 			}
 			if (num2 == 80)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_INVALID_CHARACTERS;
+				obj.error_code = protocol.ActionError.InternalServerOperationFailure;
 				continue;
 			}
 			if (num2 == 81)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_NICKNAME_ACTION_FAILED_DUE_TO_EMPTY_NICK;
+				obj.error_code = protocol.ActionError.Terver1bpLastMonthRequired;
 				continue;
 			}
 			if (num2 == 82)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_IMAGEPATH_MALFORMED;
+				obj.error_code = protocol.ActionError.Terver1bpTiersPurchased;
 				continue;
 			}
 			if (num2 == 83)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED;
+				obj.error_code = protocol.ActionError.Terver1bpTiersRequired;
 				continue;
 			}
 			if (num2 == 84)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED_IN_COUNTRY;
+				obj.error_code = protocol.ActionError.FriendLimit;
 				continue;
 			}
 			if (num2 == 85)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_INSTANCE_ACCESS_REMOVED;
+				obj.error_code = protocol.ActionError.ReceivedFriendRequestLimit;
 				continue;
 			}
 			if (num2 == 86)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TELEPORT_TARGET_HOME_WORLD_MISMATCH;
+				obj.error_code = protocol.ActionError.FriendNotFound;
 				continue;
 			}
 			if (num2 == 87)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_PERMISSIONS_ERROR_OPERATOR;
+				obj.error_code = protocol.ActionError.BlockedByMatchmaking;
 				continue;
 			}
 			if (num2 == 88)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_INVALID_EQUIP_ITEM;
+				obj.error_code = protocol.ActionError.MaxPartySize;
 				continue;
 			}
 			if (num2 == 89)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_BAD_LOCATION;
+				obj.error_code = protocol.ActionError.KickMemberNoPermission;
 				continue;
 			}
 			if (num2 == 90)
 			{
-				obj.error_code = protocol.ActionError.CLIENTERR_TELEPORT_SAME_WORLD_INSTANCE;
+				obj.error_code = protocol.ActionError.KickMemberTargetNotFound;
 				continue;
 			}
 			if (num2 == 91)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_NETWORK_TIMEOUT;
+				obj.error_code = protocol.ActionError.LossOfPresence;
 				continue;
 			}
 			if (num2 == 92)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_PUBLIC_WORLD_ACCESS_DENIED;
+				obj.error_code = protocol.ActionError.SentFriendRequestLimit;
 				continue;
 			}
 			if (num2 == 93)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_AVATAR_HOME_WORLD_MISSING;
+				obj.error_code = protocol.ActionError.NoFriendshipIntent;
 				continue;
 			}
 			if (num2 == 94)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_GENERIC_ERR;
+				obj.error_code = protocol.ActionError.NoPresence;
 				continue;
 			}
 			if (num2 == 95)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ARGUMENTS_ERR;
+				obj.error_code = protocol.ActionError.TooManyGifts;
 				continue;
 			}
 			if (num2 == 96)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ROUTE_ERR;
+				obj.error_code = protocol.ActionError.NotEnoughItems;
 				continue;
 			}
 			if (num2 == 97)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_ACCESS_DENIED_ERR;
+				obj.error_code = protocol.ActionError.InvalidGift;
 				continue;
 			}
 			if (num2 == 98)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_REQUEST_TIMEOUT;
+				obj.error_code = protocol.ActionError.GiftGracePeriod;
 				continue;
 			}
 			if (num2 == 99)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_WAIT_BEFORE_RETRY;
+				obj.error_code = protocol.ActionError.PlayersNotFriends;
 				continue;
 			}
 			if (num2 == 100)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_USER_PGATE_RETRY;
+				obj.error_code = protocol.ActionError.ProspectClosed;
 				continue;
 			}
 			if (num2 == 101)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_BUDDIES;
+				obj.error_code = protocol.ActionError.NotFriend;
 				continue;
 			}
 			if (num2 == 102)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_TOO_MANY_BUDDY_CATEGORIES;
+				obj.error_code = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 				continue;
 			}
 			if (num2 == 103)
 			{
-				obj.error_code = protocol.ActionError.SERVERERR_CANNOT_PLACE_BUDDY_INTO_SAME_CATEGORY;
+				obj.error_code = protocol.ActionError.GateMissing;
 				continue;
 			}
 			// Reached for any number without a branch, for example 0, 6, 50, 104 or a negative
@@ -734,311 +734,311 @@ public sealed partial class LorleTix : TypeModel
 		// header has already gone to the writer, and that output is incomplete.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each ActionError member is written as its own fixed wire number, not as its underlying
-		// enum value. For example, SERVERERR_GROUP_FULL writes the varint 9, so the field encodes
+		// enum value. For example, PasswordTooLong writes the varint 9, so the field encodes
 		// as 08 09.
 		switch (@error_code)
 		{
-		case protocol.ActionError.SERVERERR_NICKNAME_IN_USE:
+		case protocol.ActionError.None:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NICKNAME_BANNED:
+		case protocol.ActionError.UsernameTaken:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NICKNAME_OFFENSIVE:
+		case protocol.ActionError.UsernameRequired:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NICKNAME_INVALID:
+		case protocol.ActionError.UsernameTooLong:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NICKNAME_MALFORMED:
+		case protocol.ActionError.UsernameNotAlphaNumeric:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_INVALID_CHANNEL_ID:
+		case protocol.ActionError.UsernameTooShort:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NO_INVITE_PERMISSION:
+		case protocol.ActionError.PasswordRequired:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case protocol.ActionError.SERVERERR_GROUP_FULL:
+		case protocol.ActionError.PasswordTooLong:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case protocol.ActionError.SERVERERR_MAX_GROUPS:
+		case protocol.ActionError.PasswordNoLowercase:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case protocol.ActionError.SERVERERR_INVALID_THING:
+		case protocol.ActionError.PasswordNoUppercase:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BAD_VERSION:
+		case protocol.ActionError.PasswordNoDigit:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case protocol.ActionError.SERVERERR_PUBLISHER_INSTANCE_EXISTS:
+		case protocol.ActionError.PasswordNoSpecialChar:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_FOUND:
+		case protocol.ActionError.PasswordTooShort:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case protocol.ActionError.SERVERERR_MATCH_FAILED:
+		case protocol.ActionError.EmailRequired:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ALREADY_IN_GROUP:
+		case protocol.ActionError.EmailInvalid:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TOO_MANY_REQUESTS:
+		case protocol.ActionError.EmailTooLong:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_IN_CHANNNEL:
+		case protocol.ActionError.EmailTaken:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_CHANNEL_OWNER:
+		case protocol.ActionError.VerificationCodeRequired:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_OPERATOR:
+		case protocol.ActionError.Invalid:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_FRIENDS:
+		case protocol.ActionError.InvalidRequest:
 			ProtoWriter.WriteInt32(21, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CHANNEL_FULL:
+		case protocol.ActionError.Mismatch:
 			ProtoWriter.WriteInt32(22, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BANNED_FROM_CHANNEL:
+		case protocol.ActionError.LoginFailed:
 			ProtoWriter.WriteInt32(23, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ALREADY_FRIENDS:
+		case protocol.ActionError.NotFound:
 			ProtoWriter.WriteInt32(24, writer);
 			break;
-		case protocol.ActionError.SERVERERR_IN_OTHER_GROUP:
+		case protocol.ActionError.TokenRequired:
 			ProtoWriter.WriteInt32(25, writer);
 			break;
-		case protocol.ActionError.SERVERERR_INVALID_CHANNEL_NAME:
+		case protocol.ActionError.TooManyRoles:
 			ProtoWriter.WriteInt32(26, writer);
 			break;
-		case protocol.ActionError.SERVERERR_IP_MISMATCH:
+		case protocol.ActionError.InvalidCategory:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_CATEGORIES:
+		case protocol.ActionError.InvalidDTGRegion:
 			ProtoWriter.WriteInt32(28, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BUDDY_LIST_MAX_BUDDIES_PER_CATEGORY:
+		case protocol.ActionError.InvalidSubRegion:
 			ProtoWriter.WriteInt32(29, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_NICKNAME_TOO_SHORT:
+		case protocol.ActionError.IncorrectVerificationCode:
 			ProtoWriter.WriteInt32(30, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_NICKNAME_TOO_LONG:
+		case protocol.ActionError.DTGRegionRequired:
 			ProtoWriter.WriteInt32(31, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_DELETABLE:
+		case protocol.ActionError.EmailLinkRetryLimit:
 			ProtoWriter.WriteInt32(32, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ASSET_POINT_NOT_FOUND:
+		case protocol.ActionError.EmailAlreadyVerified:
 			ProtoWriter.WriteInt32(33, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_CATEGORY:
+		case protocol.ActionError.IncorrectSecureVerificationCode:
 			ProtoWriter.WriteInt32(34, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_BUDDY:
+		case protocol.ActionError.NotLoggedInToFirebase:
 			ProtoWriter.WriteInt32(35, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ALREADY_ON_BUDDY_LIST:
+		case protocol.ActionError.MissingTeamRole:
 			ProtoWriter.WriteInt32(36, writer);
 			break;
-		case protocol.ActionError.SERVERERR_EMAIL_MALFORMED:
+		case protocol.ActionError.AlreadyHasTeamRole:
 			ProtoWriter.WriteInt32(37, writer);
 			break;
-		case protocol.ActionError.SERVERERR_BUDDY_LIST_INVALID_ID:
+		case protocol.ActionError.NotTeamManager:
 			ProtoWriter.WriteInt32(38, writer);
 			break;
-		case protocol.ActionError.SERVERERR_MAX_INSTANCES:
+		case protocol.ActionError.DuplicateTeamName:
 			ProtoWriter.WriteInt32(39, writer);
 			break;
-		case protocol.ActionError.SERVERERR_MOD_NOT_FOUND:
+		case protocol.ActionError.TooManyTeams:
 			ProtoWriter.WriteInt32(40, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ASSET_NOT_FOUND:
+		case protocol.ActionError.NotTeamLeader:
 			ProtoWriter.WriteInt32(41, writer);
 			break;
-		case protocol.ActionError.SERVERERR_FRIENDS_LIST_DISABLED:
+		case protocol.ActionError.UserAlreadyInTeam:
 			ProtoWriter.WriteInt32(42, writer);
 			break;
-		case protocol.ActionError.SERVERERR_COPYRIGHT_VIOLATION:
+		case protocol.ActionError.NotTeamMember:
 			ProtoWriter.WriteInt32(43, writer);
 			break;
-		case protocol.ActionError.SERVERERR_STATS_PACKAGE_ALREADY_SAVED:
+		case protocol.ActionError.TeamNotFound:
 			ProtoWriter.WriteInt32(44, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_IN_GROUP:
+		case protocol.ActionError.InvalidTeamRequest:
 			ProtoWriter.WriteInt32(45, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ASSET_ID_INVALID:
+		case protocol.ActionError.OutstandingTeamJoinRequest:
 			ProtoWriter.WriteInt32(46, writer);
 			break;
-		case protocol.ActionError.SERVERERR_DUPLICATE_LOGIN:
+		case protocol.ActionError.OutstandingTeamInvite:
 			ProtoWriter.WriteInt32(47, writer);
 			break;
-		case protocol.ActionError.SERVERERR_SERVER_NOT_ALLOWED:
+		case protocol.ActionError.OutstandingTeamCreateRequest:
 			ProtoWriter.WriteInt32(48, writer);
 			break;
-		case protocol.ActionError.SERVERERR_INCOMPATIBLE_CLIENT_VERSION:
+		case protocol.ActionError.CouldNotVerifyReceipt:
 			ProtoWriter.WriteInt32(49, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_SHORT:
+		case protocol.ActionError.InvalidDeviceId:
 			ProtoWriter.WriteInt32(51, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_CHANNEL_NAME_TOO_LONG:
+		case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
 			ProtoWriter.WriteInt32(52, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ASSET_IN_ORIGIN_WORLD:
+		case protocol.ActionError.SystemSoftLocked:
 			ProtoWriter.WriteInt32(53, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CANT_ADD_SELF_TO_BUDDY_LIST:
+		case protocol.ActionError.CannotAffordPurchase:
 			ProtoWriter.WriteInt32(54, writer);
 			break;
-		case protocol.ActionError.SERVERERR_OPERATION_NOT_PERMITTED:
+		case protocol.ActionError.CapeCollection:
 			ProtoWriter.WriteInt32(55, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TOO_MANY_OWNER_ALIASES:
+		case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
 			ProtoWriter.WriteInt32(56, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_FOUND_IN_BUDDY_LIST:
+		case protocol.ActionError.LootBoxOutOfScope:
 			ProtoWriter.WriteInt32(57, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TELEPORT_TARGET_UNAVAILABLE:
+		case protocol.ActionError.GameVersionMissmatch:
 			ProtoWriter.WriteInt32(58, writer);
 			break;
-		case protocol.ActionError.SERVERERR_DISPLAYNAME_USERNAME_SAME:
+		case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
 			ProtoWriter.WriteInt32(59, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ACTION_FAILED:
+		case protocol.ActionError.IncorrectPasswordToken:
 			ProtoWriter.WriteInt32(60, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CANNOT_CREATE_INSTANCE_UNTIL_ENABLED:
+		case protocol.ActionError.AttemptLimitReached:
 			ProtoWriter.WriteInt32(61, writer);
 			break;
-		case protocol.ActionError.SERVERERR_PROFANE_TAG:
+		case protocol.ActionError.OfferNotAvailable:
 			ProtoWriter.WriteInt32(62, writer);
 			break;
-		case protocol.ActionError.SERVERERR_MISMATCH_TAG:
+		case protocol.ActionError.PlayerHasNoCrafts:
 			ProtoWriter.WriteInt32(63, writer);
 			break;
-		case protocol.ActionError.SERVERERR_DUPLICATE_TAG:
+		case protocol.ActionError.InvalidOrMissingCraftId:
 			ProtoWriter.WriteInt32(64, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_EDITABLE:
+		case protocol.ActionError.EmailInvalidHost:
 			ProtoWriter.WriteInt32(65, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NOT_DELETABLE:
+		case protocol.ActionError.GameVersionRequired:
 			ProtoWriter.WriteInt32(66, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_TAG_TOO_SHORT:
+		case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
 			ProtoWriter.WriteInt32(67, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_TAG_TOO_LONG:
+		case protocol.ActionError.IpNotAllowed:
 			ProtoWriter.WriteInt32(68, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_TAG_MALFORMED_IDENTIFIER:
+		case protocol.ActionError.ServerInMaintenance:
 			ProtoWriter.WriteInt32(69, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_TAG_INVALID_LOCALE:
+		case protocol.ActionError.VerificationCodeNotMatched:
 			ProtoWriter.WriteInt32(70, writer);
 			break;
-		case protocol.ActionError.SERVERERR_STATS_PACKAGE_MAX_REACHED:
+		case protocol.ActionError.OutOfDailyOrWeeklyEvent:
 			ProtoWriter.WriteInt32(71, writer);
 			break;
-		case protocol.ActionError.SERVERERR_STATS_PACKAGE_TOO_NEW:
+		case protocol.ActionError.OutOfAchievementScope:
 			ProtoWriter.WriteInt32(72, writer);
 			break;
-		case protocol.ActionError.SERVERERR_ASSET_NOT_PUBLISH:
+		case protocol.ActionError.ItemRecordNotFound:
 			ProtoWriter.WriteInt32(73, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_RENAMEABLE:
+		case protocol.ActionError.ClientVerificationCodeMismatch:
 			ProtoWriter.WriteInt32(74, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_ACCESSIBLE:
+		case protocol.ActionError.GracePeriod:
 			ProtoWriter.WriteInt32(75, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NULL_OR_DEFAULT_VOICE_IDENTITY:
+		case protocol.ActionError.IllegalCharacter:
 			ProtoWriter.WriteInt32(76, writer);
 			break;
-		case protocol.ActionError.SERVERERR_EMAIL_TOO_SHORT:
+		case protocol.ActionError.OutOfSeasonalEvent:
 			ProtoWriter.WriteInt32(77, writer);
 			break;
-		case protocol.ActionError.SERVERERR_EMAIL_TOO_LONG:
+		case protocol.ActionError.ServerTimeOut:
 			ProtoWriter.WriteInt32(78, writer);
 			break;
-		case protocol.ActionError.SERVERERR_SCREENSHOT_ID_INVALID:
+		case protocol.ActionError.ServerNotAvailable:
 			ProtoWriter.WriteInt32(79, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_NICKNAME_INVALID_CHARACTERS:
+		case protocol.ActionError.InternalServerOperationFailure:
 			ProtoWriter.WriteInt32(80, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_NICKNAME_ACTION_FAILED_DUE_TO_EMPTY_NICK:
+		case protocol.ActionError.Terver1bpLastMonthRequired:
 			ProtoWriter.WriteInt32(81, writer);
 			break;
-		case protocol.ActionError.SERVERERR_IMAGEPATH_MALFORMED:
+		case protocol.ActionError.Terver1bpTiersPurchased:
 			ProtoWriter.WriteInt32(82, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED:
+		case protocol.ActionError.Terver1bpTiersRequired:
 			ProtoWriter.WriteInt32(83, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CUST_INSTANCE_NOT_JUKEBOXED_IN_COUNTRY:
+		case protocol.ActionError.FriendLimit:
 			ProtoWriter.WriteInt32(84, writer);
 			break;
-		case protocol.ActionError.SERVERERR_INSTANCE_ACCESS_REMOVED:
+		case protocol.ActionError.ReceivedFriendRequestLimit:
 			ProtoWriter.WriteInt32(85, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TELEPORT_TARGET_HOME_WORLD_MISMATCH:
+		case protocol.ActionError.FriendNotFound:
 			ProtoWriter.WriteInt32(86, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_PERMISSIONS_ERROR_OPERATOR:
+		case protocol.ActionError.BlockedByMatchmaking:
 			ProtoWriter.WriteInt32(87, writer);
 			break;
-		case protocol.ActionError.SERVERERR_INVALID_EQUIP_ITEM:
+		case protocol.ActionError.MaxPartySize:
 			ProtoWriter.WriteInt32(88, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_BAD_LOCATION:
+		case protocol.ActionError.KickMemberNoPermission:
 			ProtoWriter.WriteInt32(89, writer);
 			break;
-		case protocol.ActionError.CLIENTERR_TELEPORT_SAME_WORLD_INSTANCE:
+		case protocol.ActionError.KickMemberTargetNotFound:
 			ProtoWriter.WriteInt32(90, writer);
 			break;
-		case protocol.ActionError.SERVERERR_NETWORK_TIMEOUT:
+		case protocol.ActionError.LossOfPresence:
 			ProtoWriter.WriteInt32(91, writer);
 			break;
-		case protocol.ActionError.SERVERERR_PUBLIC_WORLD_ACCESS_DENIED:
+		case protocol.ActionError.SentFriendRequestLimit:
 			ProtoWriter.WriteInt32(92, writer);
 			break;
-		case protocol.ActionError.SERVERERR_AVATAR_HOME_WORLD_MISSING:
+		case protocol.ActionError.NoFriendshipIntent:
 			ProtoWriter.WriteInt32(93, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_GENERIC_ERR:
+		case protocol.ActionError.NoPresence:
 			ProtoWriter.WriteInt32(94, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ARGUMENTS_ERR:
+		case protocol.ActionError.TooManyGifts:
 			ProtoWriter.WriteInt32(95, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_INVALID_ROUTE_ERR:
+		case protocol.ActionError.NotEnoughItems:
 			ProtoWriter.WriteInt32(96, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_ACCESS_DENIED_ERR:
+		case protocol.ActionError.InvalidGift:
 			ProtoWriter.WriteInt32(97, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_REQUEST_TIMEOUT:
+		case protocol.ActionError.GiftGracePeriod:
 			ProtoWriter.WriteInt32(98, writer);
 			break;
-		case protocol.ActionError.SERVERERR_WAIT_BEFORE_RETRY:
+		case protocol.ActionError.PlayersNotFriends:
 			ProtoWriter.WriteInt32(99, writer);
 			break;
-		case protocol.ActionError.SERVERERR_USER_PGATE_RETRY:
+		case protocol.ActionError.ProspectClosed:
 			ProtoWriter.WriteInt32(100, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TOO_MANY_BUDDIES:
+		case protocol.ActionError.NotFriend:
 			ProtoWriter.WriteInt32(101, writer);
 			break;
-		case protocol.ActionError.SERVERERR_TOO_MANY_BUDDY_CATEGORIES:
+		case protocol.ActionError.AlreadySubscribedToV2Battlepass:
 			ProtoWriter.WriteInt32(102, writer);
 			break;
-		case protocol.ActionError.SERVERERR_CANNOT_PLACE_BUDDY_INTO_SAME_CATEGORY:
+		case protocol.ActionError.GateMissing:
 			ProtoWriter.WriteInt32(103, writer);
 			break;
 		// Any value outside the listed members, such as a number cast to ActionError that names no

@@ -27,7 +27,7 @@ public sealed partial class LorleTix : TypeModel
 
         // Field 1 with wire type Varint encodes its tag as (1 << 3) | 0 = 0x08, so setMyWorld goes
         // out as the two bytes 0x08 0x03.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The wire code comes from this table, not from a cast of the enum, so the numbers here
         // must stay the same as in the Read table for this message and in the standalone enum
         // overloads.
@@ -86,7 +86,7 @@ public sealed partial class LorleTix : TypeModel
         }
         // The reward is always written, even when it is zero, so a reader always gets field 2; a
         // negative value is sign-extended and takes ten varint bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(obj.reward_coins, writer);
         // The link is emitted only when both its Specified flag is set and its value is non-null.
         // A set flag with a null url writes nothing, and the reader then sees the field as absent.
@@ -202,7 +202,7 @@ public sealed partial class LorleTix : TypeModel
     private static void Write 
     (protocol.pPayableTaskType obj, ProtoBuf.ProtoWriter writer) 
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // An unlisted value raises an enum exception, as in the message writer.
         switch (obj)
         {
@@ -299,7 +299,7 @@ public sealed partial class LorleTix : TypeModel
         if (obj.GetType() != typeof(protocol.pPickItemAction)) // exact match only
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPickItemAction), obj.GetType());
 
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A zero entity id is still written; the field is unconditional, unlike the chunk
         // position.
         ProtoBuf.ProtoWriter.WriteInt64(obj.entity_id, writer);
@@ -378,419 +378,419 @@ public sealed partial class LorleTix : TypeModel
         if (obj.GetType() != typeof(protocol.pPickItemFailedEvent)) // exact match only
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPickItemFailedEvent), obj.GetType());
 
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Codes come from this table, not from a cast of the enum, and they are not contiguous.
-        // After AE_NOT_ALLOW_PK writes 5, the next case writes 7, and the run jumps from 49 to 51
+        // After UsernameNotAlphaNumeric writes 5, the next case writes 7, and the run jumps from 49 to 51
         // later, so 6 and 50 are never written.
         switch (obj.error_code)
         {
-            case protocol.ActionError.AE_NEED_MORE_HP:
+            case protocol.ActionError.None:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
                 
-            case protocol.ActionError.AE_TAKE_OVER_MAX_CARRY:
+            case protocol.ActionError.UsernameTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ENOUGH_GOLD:
+            case protocol.ActionError.UsernameRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ENOUGH_ENERGY:
+            case protocol.ActionError.UsernameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ALLOW_PK:
+            case protocol.ActionError.UsernameNotAlphaNumeric:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
                 
             // This writes 7, not 6, so inserting a case here by counting positions in the list
             // would give the wrong code.
-            case protocol.ActionError.AE_DOUBLE_FAIL:
+            case protocol.ActionError.UsernameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
                 
-            case protocol.ActionError.AE_WAIT_TOO_LONG:
+            case protocol.ActionError.PasswordRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
                 
-            case protocol.ActionError.AE_RESET_ACTION:
+            case protocol.ActionError.PasswordTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY:
+            case protocol.ActionError.PasswordNoLowercase:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
                 
-            case protocol.ActionError.AE_BAD_ACTION:
+            case protocol.ActionError.PasswordNoUppercase:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
                 
-            case protocol.ActionError.AE_TAKE_OVER_WORLD_SIZE:
+            case protocol.ActionError.PasswordNoDigit:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
                 
-            case protocol.ActionError.AE_NEARBY_ALREADY_HAVE_BLOCK:
+            case protocol.ActionError.PasswordNoSpecialChar:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
                 
-            case protocol.ActionError.AE_BAD_ITEM:
+            case protocol.ActionError.PasswordTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
                 
-            case protocol.ActionError.AE_INVALID_BLOCK_TYPE:
+            case protocol.ActionError.EmailRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
                 
-            case protocol.ActionError.AE_GUN_OUT_OF_BULLET:
+            case protocol.ActionError.EmailInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
                 
-            case protocol.ActionError.AE_BAD_SELECT:
+            case protocol.ActionError.EmailTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
                 
-            case protocol.ActionError.AE_NEED_MORE_CASH:
+            case protocol.ActionError.EmailTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_2:
+            case protocol.ActionError.VerificationCodeRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ENOUGH_EXP:
+            case protocol.ActionError.Invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ENOUGH_USE_GOLD_ITEM:
+            case protocol.ActionError.InvalidRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
                 
-            case protocol.ActionError.AE_EQUIP_NEED_LEVEL:
+            case protocol.ActionError.Mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_COLLECT:
+            case protocol.ActionError.LoginFailed:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
                 
-            case protocol.ActionError.AE_COLLECTED_TODAY_COUNTER:
+            case protocol.ActionError.NotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
                 
-            case protocol.ActionError.AE_PK_PROTECT_TIME:
+            case protocol.ActionError.TokenRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ALLOW_PK_IN_PK_WORLD:
+            case protocol.ActionError.TooManyRoles:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_PAINT:
+            case protocol.ActionError.InvalidCategory:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ALLOW_CHAT:
+            case protocol.ActionError.InvalidDTGRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
                 
-            case protocol.ActionError.AE_NEED_READ_TUTORIAL:
+            case protocol.ActionError.InvalidSubRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ALLOW_SHOUT:
+            case protocol.ActionError.IncorrectVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
                 
-            case protocol.ActionError.AE_WORLD_IS_FULL:
+            case protocol.ActionError.DTGRegionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_WATER_TRAP:
+            case protocol.ActionError.EmailLinkRetryLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_FALL_TRAP:
+            case protocol.ActionError.EmailAlreadyVerified:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_FIRE_TRAP:
+            case protocol.ActionError.IncorrectSecureVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
                 
-            case protocol.ActionError.AE_FAR_AWAY_FOR_LAUNCH_TRAP:
+            case protocol.ActionError.NotLoggedInToFirebase:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
                 
-            case protocol.ActionError.AE_BUILD_SELF_LAND_FORBIDDEN:
+            case protocol.ActionError.MissingTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
                 
-            case protocol.ActionError.AE_NO_FACTION:
+            case protocol.ActionError.AlreadyHasTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
                 
-            case protocol.ActionError.AE_TODAY_TRAVEL_REACH_LIMIT:
+            case protocol.ActionError.NotTeamManager:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
                 
-            case protocol.ActionError.AE_USE_TAROT_NO_TAROT:
+            case protocol.ActionError.DuplicateTeamName:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
                 
-            case protocol.ActionError.AE_USE_TAROT_ALREADY_TAROT:
+            case protocol.ActionError.TooManyTeams:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
                 
-            case protocol.ActionError.AE_USE_TAROT_TAROT_TYPE_ERROR:
+            case protocol.ActionError.NotTeamLeader:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
                 
-            case protocol.ActionError.AE_USE_TAROT_TARGET_ERROR:
+            case protocol.ActionError.UserAlreadyInTeam:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
                 
-            case protocol.ActionError.AE_DOUBLE_PK_FAIL:
+            case protocol.ActionError.NotTeamMember:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
                 
-            case protocol.ActionError.AE_STEAL_NO_TAROT:
+            case protocol.ActionError.TeamNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_ALREADY_CREATED:
+            case protocol.ActionError.InvalidTeamRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_DISMISSED:
+            case protocol.ActionError.OutstandingTeamJoinRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_ALREADY_JOIN_OTHER_FACTION:
+            case protocol.ActionError.OutstandingTeamInvite:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_NO_PERMISSION_REVIEW_APPLY:
+            case protocol.ActionError.OutstandingTeamCreateRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_HAD_LEVEL_CEILING:
+            case protocol.ActionError.CouldNotVerifyReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
                 
-            // This writes 51, because 50 is skipped after AE_FACTION_HAD_LEVEL_CEILING's 49; every
+            // This writes 51, because 50 is skipped after CouldNotVerifyReceipt's 49; every
             // later case stays one above its position in the list.
-            case protocol.ActionError.AE_FACTION_FORCE_CONFLICT:
+            case protocol.ActionError.InvalidDeviceId:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_MEMBER_NOT_EXIST:
+            case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_PREV_LEVEL_CHANGEING:
+            case protocol.ActionError.SystemSoftLocked:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_FINISHED_MEMBER_DEVOTION:
+            case protocol.ActionError.CannotAffordPurchase:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_NO_ELEVATION_CONDITION:
+            case protocol.ActionError.CapeCollection:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_OFFICER_LIMIT:
+            case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_NO_ANDUN:
+            case protocol.ActionError.LootBoxOutOfScope:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_ANDUN_IS_OFF:
+            case protocol.ActionError.GameVersionMissmatch:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_ANDUN_START:
+            case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_NO_PERMISSION:
+            case protocol.ActionError.IncorrectPasswordToken:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_ID_ERROR:
+            case protocol.ActionError.AttemptLimitReached:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_CAN_NOT_USE_UP_ITEM:
+            case protocol.ActionError.OfferNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_CAN_NOT_USE_UP_RP:
+            case protocol.ActionError.PlayerHasNoCrafts:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_APPLY_LEVEL_FULL:
+            case protocol.ActionError.InvalidOrMissingCraftId:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_GIVE_HOME_IS_OFF:
+            case protocol.ActionError.EmailInvalidHost:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
                 
-            case protocol.ActionError.AE_FACTION_BREAK_HOME_IS_OFF:
+            case protocol.ActionError.GameVersionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
                 
-            case protocol.ActionError.AE_NOT_ENOUGH_SILVER:
+            case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
                 
-            case protocol.ActionError.AE_USE_ITEM_LACK:
+            case protocol.ActionError.IpNotAllowed:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_OGANIZE_LEADER:
+            case protocol.ActionError.ServerInMaintenance:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_OGANIZE_OFFICER:
+            case protocol.ActionError.VerificationCodeNotMatched:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_HEAL:
+            case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_BIND:
+            case protocol.ActionError.OutOfAchievementScope:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_REPAIR:
+            case protocol.ActionError.ItemRecordNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_DETECT:
+            case protocol.ActionError.ClientVerificationCodeMismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_BACK:
+            case protocol.ActionError.GracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_ASSIST:
+            case protocol.ActionError.IllegalCharacter:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_SCARE:
+            case protocol.ActionError.OutOfSeasonalEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_BAG:
+            case protocol.ActionError.ServerTimeOut:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_FILL:
+            case protocol.ActionError.ServerNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_GUN_ATTACK:
+            case protocol.ActionError.InternalServerOperationFailure:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_BAG_PAPER:
+            case protocol.ActionError.Terver1bpLastMonthRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_ASSIST_PAPER:
+            case protocol.ActionError.Terver1bpTiersPurchased:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_REPAIR_ALL_PAPER:
+            case protocol.ActionError.Terver1bpTiersRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SKILL_DETECT_PAPER:
+            case protocol.ActionError.FriendLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_ADVENTURE_CD:
+            case protocol.ActionError.ReceivedFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_DRINK:
+            case protocol.ActionError.FriendNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_ADVENTURE_TIMES:
+            case protocol.ActionError.BlockedByMatchmaking:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_UNION_ADD_FAVOR:
+            case protocol.ActionError.MaxPartySize:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_SET_INFO:
+            case protocol.ActionError.KickMemberNoPermission:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_NEED_FRIEND:
+            case protocol.ActionError.KickMemberTargetNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_NO_PACKAGE_SPACE:
+            case protocol.ActionError.LossOfPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_REPEAT_COOK:
+            case protocol.ActionError.SentFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_COOK_TYPE:
+            case protocol.ActionError.NoFriendshipIntent:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
                 
-            case protocol.ActionError.AE_TO_BUY_TO_EAT:
+            case protocol.ActionError.NoPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_UNION_REJECT_MARRY:
+            case protocol.ActionError.TooManyGifts:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_UNION_NO_NEED_REJECT_MARRY:
+            case protocol.ActionError.NotEnoughItems:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_UNION_NO_MARRY_RING:
+            case protocol.ActionError.InvalidGift:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
                 
-            case protocol.ActionError.AE_WISH_UNION_NO_OTHER_LOVER:
+            case protocol.ActionError.GiftGracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
                 
-            case protocol.ActionError.AE_J_TOP_THE_BEST:
+            case protocol.ActionError.PlayersNotFriends:
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
                 
-            case protocol.ActionError.AE_TOP_READ_YET:
+            case protocol.ActionError.ProspectClosed:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
                 
-            case protocol.ActionError.AE_ADD_TAROT_DIS_LIMIT:
+            case protocol.ActionError.NotFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
                 
-            case protocol.ActionError.AE_CONSUME_TAROT_DIS_LIMIT:
+            case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                 ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
                 
             // This is the highest code in the table at 103; an error value with no case here
             // reaches the default and is not written.
-            case protocol.ActionError.AE_NO_PERMISSION:
+            case protocol.ActionError.GateMissing:
                 ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
                 
@@ -803,7 +803,7 @@ public sealed partial class LorleTix : TypeModel
         }
         // The entity id is always written as field 2, tag 0x10, even when it is zero; the error
         // code before it is likewise unconditional.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(obj.entity_id, writer);
         // Extension data goes last, after both known fields, so unrecognised fields carried by the
         // object are written back as they were stored.

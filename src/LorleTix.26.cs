@@ -70,7 +70,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             bool tmp = (bool)instance.is_user_active;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -167,7 +167,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp3 = (int)instance.health;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 on a negative value yields a ten-byte varint, because protobuf
                 // sign-extends int32 to 64 bits.
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
@@ -177,7 +177,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp4 = (int)instance.hand_slot;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
             }
         }
@@ -185,7 +185,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             bool tmp5 = (bool)instance.in_battle;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest);
             }
         }
@@ -201,7 +201,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     // The list is written repeated, not packed: every entry gets its own field-6
                     // header. Three slots therefore yield three header-value pairs, with
                     // duplicates and order kept exactly as in the list.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -210,7 +210,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp7 = (int)instance.armor_points;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
             }
         }
@@ -218,7 +218,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp8 = (int)instance.food_points;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
             }
         }
@@ -226,7 +226,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp9 = (int)instance.oxygen_points;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
             }
         }
@@ -234,7 +234,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             bool tmp10 = (bool)instance.is_burning;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
             }
         }
@@ -242,7 +242,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             int tmp11 = (int)instance.absorption;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
             }
         }
@@ -299,7 +299,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         {
             long tmp17 = (long)instance.in_battle_till_tick;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 // Written as a 64-bit varint: small non-negative tick counts stay short, while
                 // negative values take ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt64(tmp17, dest);

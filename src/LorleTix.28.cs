@@ -34,324 +34,324 @@ public sealed partial class LorleTix : TypeModel
         // default branch both see the same value.
         protocol.ActionError errorCode = obj.error_code;
         // Field 1 carries no "has value" check, so every written event contains an explicit code,
-        // ACTION_ERROR_NONE included. With field number 1 and the varint wire type, the header is
+        // None included. With field number 1 and the varint wire type, the header is
         // the single tag byte 8, and the switch below supplies the varint body.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each case writes the literal wire number given in it, whatever numeric values the enum
-        // declares. For example, ACTION_ERROR_MOVING_TOO_FAST is sent as 39, so this field becomes
+        // declares. For example, DuplicateTeamName is sent as 39, so this field becomes
         // the bytes 8 and 39. The numbers run from 1 to 103, and 6 and 50 are never produced. The
         // Read table below must map every number back to the same member, or values will change
         // across a round trip.
         switch (errorCode)
         {
-            case protocol.ActionError.ACTION_ERROR_NONE:
+            case protocol.ActionError.None:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_EXISTS:
+            case protocol.ActionError.UsernameTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_PASSWORD_NEEDED:
+            case protocol.ActionError.UsernameRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_PASSWORD_INCORRECT:
+            case protocol.ActionError.UsernameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_LOGGED_IN:
+            case protocol.ActionError.UsernameNotAlphaNumeric:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             // The sequence skips 6 here. NOT_FOUND goes out as 7, and no member is ever written as
             // 6.
-            case protocol.ActionError.ACTION_ERROR_NOT_FOUND:
+            case protocol.ActionError.UsernameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_UNKNOWN:
+            case protocol.ActionError.PasswordRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_BANNED:
+            case protocol.ActionError.PasswordTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_ADULT:
+            case protocol.ActionError.PasswordNoLowercase:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_BIG:
+            case protocol.ActionError.PasswordNoUppercase:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NAME_INVALID:
+            case protocol.ActionError.PasswordNoDigit:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CONNECTOR_PREFIX_MISSING:
+            case protocol.ActionError.PasswordNoSpecialChar:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_SEARCH_QUERY_INVALID:
+            case protocol.ActionError.PasswordTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_QUERY_INECSAPE:
+            case protocol.ActionError.EmailRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ENCRYPTION_NOT_SUPPORTED:
+            case protocol.ActionError.EmailInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_AGREEMENT_REQUIRED:
+            case protocol.ActionError.EmailTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MODIFY_RESERVED_BLOCK:
+            case protocol.ActionError.EmailTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_FORBIDDEN_NAME:
+            case protocol.ActionError.VerificationCodeRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_UNKNOWN_THING:
+            case protocol.ActionError.Invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ACCESS_DENIED:
+            case protocol.ActionError.InvalidRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_MEMBER:
+            case protocol.ActionError.Mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_MEMBER:
+            case protocol.ActionError.LoginFailed:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_INCARNATION:
+            case protocol.ActionError.NotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MUST_BE_ON_WRLD_SERVER:
+            case protocol.ActionError.TokenRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_SPAWNED_AS_THAT_OBJECT:
+            case protocol.ActionError.TooManyRoles:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_ALREADY_EXISTS_AT_THAT_LOCATION:
+            case protocol.ActionError.InvalidCategory:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_RATE_LIMITED:
+            case protocol.ActionError.InvalidDTGRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_BLUEPRINT_OUT_OF_DATE:
+            case protocol.ActionError.InvalidSubRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MUST_JOIN_WORLD:
+            case protocol.ActionError.IncorrectVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CANT_COMMUNICATE_WITH_BANNED_PLAYER:
+            case protocol.ActionError.DTGRegionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CANT_MODIFY_BAD_TERRAIN:
+            case protocol.ActionError.EmailLinkRetryLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CANT_SPAWN_THINGS:
+            case protocol.ActionError.EmailAlreadyVerified:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NAME_TOO_SHORT:
+            case protocol.ActionError.IncorrectSecureVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CONNECTOR_TEXT_LABEL_NOT_ACCESSIBLE:
+            case protocol.ActionError.NotLoggedInToFirebase:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_LONG:
+            case protocol.ActionError.MissingTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MIN_LAYER_LOWER:
+            case protocol.ActionError.AlreadyHasTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MAX_LAYER_HIGHER:
+            case protocol.ActionError.NotTeamManager:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MOVING_TOO_FAST:
+            case protocol.ActionError.DuplicateTeamName:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_AVATAR_COLLISION:
+            case protocol.ActionError.TooManyTeams:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NO_SPAWN_POINT:
+            case protocol.ActionError.NotTeamLeader:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_HAS_TEMPLATE_ITEM:
+            case protocol.ActionError.UserAlreadyInTeam:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_MOVEMENT_RESTRICTED:
+            case protocol.ActionError.NotTeamMember:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_EDITING:
+            case protocol.ActionError.TeamNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_MANY_BLOCK_CHANGES:
+            case protocol.ActionError.InvalidTeamRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_CANNOT_BE_DELETED:
+            case protocol.ActionError.OutstandingTeamJoinRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_MANY_OBJECT_CHANGES:
+            case protocol.ActionError.OutstandingTeamInvite:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TRANSIT_INVALID_ARRIVAL_POINT:
+            case protocol.ActionError.OutstandingTeamCreateRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_NOT_EDITABLE:
+            case protocol.ActionError.CouldNotVerifyReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
             // The sequence skips 50 here. THING_NOT_ACCESSIBLE follows THING_NOT_EDITABLE at 51,
             // so 50 never appears on the wire from this method.
-            case protocol.ActionError.ACTION_ERROR_THING_NOT_ACCESSIBLE:
+            case protocol.ActionError.InvalidDeviceId:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_EMAIL:
+            case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_BAD_SAVE_POINT:
+            case protocol.ActionError.SystemSoftLocked:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NO_SUCH_DEPLOYMENT:
+            case protocol.ActionError.CannotAffordPurchase:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_BAD_VIEW_SYNC_NAME:
+            case protocol.ActionError.CapeCollection:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_NOT_SEEING:
+            case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_NOT_PHYSICS_CONTROLLED:
+            case protocol.ActionError.LootBoxOutOfScope:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_PHYSICS_THROTTLED:
+            case protocol.ActionError.GameVersionMissmatch:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_BROAD:
+            case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_COORDINATE_RANGE:
+            case protocol.ActionError.IncorrectPasswordToken:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_SCALE_OPERATION:
+            case protocol.ActionError.AttemptLimitReached:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INSUFFICIENT_FUNDS:
+            case protocol.ActionError.OfferNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_WRLDNET_ADMIN:
+            case protocol.ActionError.PlayerHasNoCrafts:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TARGET_NOT_KID_SAFE:
+            case protocol.ActionError.InvalidOrMissingCraftId:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TRYING_TO_TELEPORT_NONQUIESCENT_ENTITY:
+            case protocol.ActionError.EmailInvalidHost:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TRYING_TO_TELEPORT_RESPAWNING_ENTITY:
+            case protocol.ActionError.GameVersionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_UNAVAILABLE:
+            case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ENTITY_TOO_COMPLEX:
+            case protocol.ActionError.IpNotAllowed:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CONNECTOR_CONFLICTS_WITH_VIEW_COMPONENT_SETTINGS:
+            case protocol.ActionError.ServerInMaintenance:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_PASSWORD_INVALID:
+            case protocol.ActionError.VerificationCodeNotMatched:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ALREADY_EXERCISING_VIP_OPTION:
+            case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_THING_NOT_ARCHIVABLE:
+            case protocol.ActionError.OutOfAchievementScope:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TOO_LARGE_DATA:
+            case protocol.ActionError.ItemRecordNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_DATA_MISSING:
+            case protocol.ActionError.ClientVerificationCodeMismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_DATA_CORRUPTED:
+            case protocol.ActionError.GracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_USER_NOT_FOUND:
+            case protocol.ActionError.IllegalCharacter:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TERRAIN_DENIED:
+            case protocol.ActionError.OutOfSeasonalEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TERRAIN_NOT_RETURNED:
+            case protocol.ActionError.ServerTimeOut:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CANNOT_ADD_INVALID_ITEM:
+            case protocol.ActionError.ServerNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_OUT_OF_BOUNDS:
+            case protocol.ActionError.InternalServerOperationFailure:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_CANNOT_FIND_PARENT:
+            case protocol.ActionError.Terver1bpLastMonthRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_OWNER_OR_ADMIN:
+            case protocol.ActionError.Terver1bpTiersPurchased:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_NOT_ONLINE:
+            case protocol.ActionError.Terver1bpTiersRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_TELEREPORT_PASSWORD_INCORRECT:
+            case protocol.ActionError.FriendLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_BLOCKID:
+            case protocol.ActionError.ReceivedFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_BACKGROUND_IMAGE_ID:
+            case protocol.ActionError.FriendNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_ADMIN_COMMAND:
+            case protocol.ActionError.BlockedByMatchmaking:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_SERVER_ADDRESS:
+            case protocol.ActionError.MaxPartySize:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_NAME:
+            case protocol.ActionError.KickMemberNoPermission:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_REFUSED_BY_DOOR:
+            case protocol.ActionError.KickMemberTargetNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_VIEW_COMPONENT_NOT_SUPPORTED:
+            case protocol.ActionError.LossOfPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_ERROR_CREATING_THING:
+            case protocol.ActionError.SentFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_ERROR_CREATING_SCRIPT:
+            case protocol.ActionError.NoFriendshipIntent:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_BAD_SCRIPT:
+            case protocol.ActionError.NoPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_SCRIPT_DEPLOY_FAILED:
+            case protocol.ActionError.TooManyGifts:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_INVALID_QUEST:
+            case protocol.ActionError.NotEnoughItems:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_DEPLOYMENT_NOT_DEPLOYED:
+            case protocol.ActionError.InvalidGift:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_LOCATION_OCCUPIED:
+            case protocol.ActionError.GiftGracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_CANT_RETURN_NON_CONTAINERS:
+            case protocol.ActionError.PlayersNotFriends:
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_RETURN_DISALLOWED:
+            case protocol.ActionError.ProspectClosed:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_RETURN_LOCATION_INVALID:
+            case protocol.ActionError.NotFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
-            case protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_MUST_RETURN_CONTAINERS:
+            case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                 ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
             // 103 is the highest wire number in the table. A new ActionError member needs a case
             // here and a matching case in Read. Without both, writing that member throws in the
             // default branch, and reading its number throws in Read's default branch.
-            case protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_MAX_RETRIEVED_ITEMS_EXCEEDED:
+            case protocol.ActionError.GateMissing:
                 ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
             // Any member without a case ends up here, and so does an integer cast to ActionError
@@ -416,315 +416,315 @@ public sealed partial class LorleTix : TypeModel
                     // switch sees it.
                     int value = reader.ReadInt32();
                     // This is the inverse of the Write table. For example, wire value 39 becomes
-                    // ACTION_ERROR_MOVING_TOO_FAST, and 7 becomes ACTION_ERROR_NOT_FOUND. Values 6
+                    // DuplicateTeamName, and 7 becomes UsernameTooShort. Values 6
                     // and 50 have no case, so a message carrying either of them lands in the
                     // default branch just like any number above 103 or below 1.
                     switch (value)
                     {
                         case 1:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NONE;
+                            obj.error_code = protocol.ActionError.None;
                             break;
                         case 2:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_EXISTS;
+                            obj.error_code = protocol.ActionError.UsernameTaken;
                             break;
                         case 3:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_PASSWORD_NEEDED;
+                            obj.error_code = protocol.ActionError.UsernameRequired;
                             break;
                         case 4:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_PASSWORD_INCORRECT;
+                            obj.error_code = protocol.ActionError.UsernameTooLong;
                             break;
                         case 5:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_LOGGED_IN;
+                            obj.error_code = protocol.ActionError.UsernameNotAlphaNumeric;
                             break;
                         // No case 6 sits before this one, matching Write, which never emits 6.
                         case 7:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_FOUND;
+                            obj.error_code = protocol.ActionError.UsernameTooShort;
                             break;
                         case 8:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_UNKNOWN;
+                            obj.error_code = protocol.ActionError.PasswordRequired;
                             break;
                         case 9:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_BANNED;
+                            obj.error_code = protocol.ActionError.PasswordTooLong;
                             break;
                         case 10:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_ADULT;
+                            obj.error_code = protocol.ActionError.PasswordNoLowercase;
                             break;
                         case 11:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_BIG;
+                            obj.error_code = protocol.ActionError.PasswordNoUppercase;
                             break;
                         case 12:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NAME_INVALID;
+                            obj.error_code = protocol.ActionError.PasswordNoDigit;
                             break;
                         case 13:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CONNECTOR_PREFIX_MISSING;
+                            obj.error_code = protocol.ActionError.PasswordNoSpecialChar;
                             break;
                         case 14:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_SEARCH_QUERY_INVALID;
+                            obj.error_code = protocol.ActionError.PasswordTooShort;
                             break;
                         case 15:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_QUERY_INECSAPE;
+                            obj.error_code = protocol.ActionError.EmailRequired;
                             break;
                         case 16:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ENCRYPTION_NOT_SUPPORTED;
+                            obj.error_code = protocol.ActionError.EmailInvalid;
                             break;
                         case 17:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_AGREEMENT_REQUIRED;
+                            obj.error_code = protocol.ActionError.EmailTooLong;
                             break;
                         case 18:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MODIFY_RESERVED_BLOCK;
+                            obj.error_code = protocol.ActionError.EmailTaken;
                             break;
                         case 19:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_FORBIDDEN_NAME;
+                            obj.error_code = protocol.ActionError.VerificationCodeRequired;
                             break;
                         case 20:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_UNKNOWN_THING;
+                            obj.error_code = protocol.ActionError.Invalid;
                             break;
                         case 21:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ACCESS_DENIED;
+                            obj.error_code = protocol.ActionError.InvalidRequest;
                             break;
                         case 22:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_MEMBER;
+                            obj.error_code = protocol.ActionError.Mismatch;
                             break;
                         case 23:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_MEMBER;
+                            obj.error_code = protocol.ActionError.LoginFailed;
                             break;
                         case 24:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_INCARNATION;
+                            obj.error_code = protocol.ActionError.NotFound;
                             break;
                         case 25:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MUST_BE_ON_WRLD_SERVER;
+                            obj.error_code = protocol.ActionError.TokenRequired;
                             break;
                         case 26:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_SPAWNED_AS_THAT_OBJECT;
+                            obj.error_code = protocol.ActionError.TooManyRoles;
                             break;
                         case 27:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_ALREADY_EXISTS_AT_THAT_LOCATION;
+                            obj.error_code = protocol.ActionError.InvalidCategory;
                             break;
                         case 28:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_RATE_LIMITED;
+                            obj.error_code = protocol.ActionError.InvalidDTGRegion;
                             break;
                         case 29:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_BLUEPRINT_OUT_OF_DATE;
+                            obj.error_code = protocol.ActionError.InvalidSubRegion;
                             break;
                         case 30:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MUST_JOIN_WORLD;
+                            obj.error_code = protocol.ActionError.IncorrectVerificationCode;
                             break;
                         case 31:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CANT_COMMUNICATE_WITH_BANNED_PLAYER;
+                            obj.error_code = protocol.ActionError.DTGRegionRequired;
                             break;
                         case 32:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CANT_MODIFY_BAD_TERRAIN;
+                            obj.error_code = protocol.ActionError.EmailLinkRetryLimit;
                             break;
                         case 33:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CANT_SPAWN_THINGS;
+                            obj.error_code = protocol.ActionError.EmailAlreadyVerified;
                             break;
                         case 34:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NAME_TOO_SHORT;
+                            obj.error_code = protocol.ActionError.IncorrectSecureVerificationCode;
                             break;
                         case 35:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CONNECTOR_TEXT_LABEL_NOT_ACCESSIBLE;
+                            obj.error_code = protocol.ActionError.NotLoggedInToFirebase;
                             break;
                         case 36:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_LONG;
+                            obj.error_code = protocol.ActionError.MissingTeamRole;
                             break;
                         case 37:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MIN_LAYER_LOWER;
+                            obj.error_code = protocol.ActionError.AlreadyHasTeamRole;
                             break;
                         case 38:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MAX_LAYER_HIGHER;
+                            obj.error_code = protocol.ActionError.NotTeamManager;
                             break;
                         case 39:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MOVING_TOO_FAST;
+                            obj.error_code = protocol.ActionError.DuplicateTeamName;
                             break;
                         case 40:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_AVATAR_COLLISION;
+                            obj.error_code = protocol.ActionError.TooManyTeams;
                             break;
                         case 41:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NO_SPAWN_POINT;
+                            obj.error_code = protocol.ActionError.NotTeamLeader;
                             break;
                         case 42:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_HAS_TEMPLATE_ITEM;
+                            obj.error_code = protocol.ActionError.UserAlreadyInTeam;
                             break;
                         case 43:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_MOVEMENT_RESTRICTED;
+                            obj.error_code = protocol.ActionError.NotTeamMember;
                             break;
                         case 44:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_EDITING;
+                            obj.error_code = protocol.ActionError.TeamNotFound;
                             break;
                         case 45:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_MANY_BLOCK_CHANGES;
+                            obj.error_code = protocol.ActionError.InvalidTeamRequest;
                             break;
                         case 46:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_CANNOT_BE_DELETED;
+                            obj.error_code = protocol.ActionError.OutstandingTeamJoinRequest;
                             break;
                         case 47:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_MANY_OBJECT_CHANGES;
+                            obj.error_code = protocol.ActionError.OutstandingTeamInvite;
                             break;
                         case 48:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TRANSIT_INVALID_ARRIVAL_POINT;
+                            obj.error_code = protocol.ActionError.OutstandingTeamCreateRequest;
                             break;
                         case 49:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_NOT_EDITABLE;
+                            obj.error_code = protocol.ActionError.CouldNotVerifyReceipt;
                             break;
                         // No case 50 sits before this one, matching Write, which never emits 50.
                         case 51:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_NOT_ACCESSIBLE;
+                            obj.error_code = protocol.ActionError.InvalidDeviceId;
                             break;
                         case 52:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_EMAIL;
+                            obj.error_code = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                             break;
                         case 53:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_BAD_SAVE_POINT;
+                            obj.error_code = protocol.ActionError.SystemSoftLocked;
                             break;
                         case 54:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NO_SUCH_DEPLOYMENT;
+                            obj.error_code = protocol.ActionError.CannotAffordPurchase;
                             break;
                         case 55:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_BAD_VIEW_SYNC_NAME;
+                            obj.error_code = protocol.ActionError.CapeCollection;
                             break;
                         case 56:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_NOT_SEEING;
+                            obj.error_code = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                             break;
                         case 57:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_NOT_PHYSICS_CONTROLLED;
+                            obj.error_code = protocol.ActionError.LootBoxOutOfScope;
                             break;
                         case 58:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_PHYSICS_THROTTLED;
+                            obj.error_code = protocol.ActionError.GameVersionMissmatch;
                             break;
                         case 59:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_BROAD;
+                            obj.error_code = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                             break;
                         case 60:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_COORDINATE_RANGE;
+                            obj.error_code = protocol.ActionError.IncorrectPasswordToken;
                             break;
                         case 61:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_SCALE_OPERATION;
+                            obj.error_code = protocol.ActionError.AttemptLimitReached;
                             break;
                         case 62:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INSUFFICIENT_FUNDS;
+                            obj.error_code = protocol.ActionError.OfferNotAvailable;
                             break;
                         case 63:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_WRLDNET_ADMIN;
+                            obj.error_code = protocol.ActionError.PlayerHasNoCrafts;
                             break;
                         case 64:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TARGET_NOT_KID_SAFE;
+                            obj.error_code = protocol.ActionError.InvalidOrMissingCraftId;
                             break;
                         case 65:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TRYING_TO_TELEPORT_NONQUIESCENT_ENTITY;
+                            obj.error_code = protocol.ActionError.EmailInvalidHost;
                             break;
                         case 66:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TRYING_TO_TELEPORT_RESPAWNING_ENTITY;
+                            obj.error_code = protocol.ActionError.GameVersionRequired;
                             break;
                         case 67:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_UNAVAILABLE;
+                            obj.error_code = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                             break;
                         case 68:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ENTITY_TOO_COMPLEX;
+                            obj.error_code = protocol.ActionError.IpNotAllowed;
                             break;
                         case 69:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CONNECTOR_CONFLICTS_WITH_VIEW_COMPONENT_SETTINGS;
+                            obj.error_code = protocol.ActionError.ServerInMaintenance;
                             break;
                         case 70:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_PASSWORD_INVALID;
+                            obj.error_code = protocol.ActionError.VerificationCodeNotMatched;
                             break;
                         case 71:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ALREADY_EXERCISING_VIP_OPTION;
+                            obj.error_code = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                             break;
                         case 72:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_THING_NOT_ARCHIVABLE;
+                            obj.error_code = protocol.ActionError.OutOfAchievementScope;
                             break;
                         case 73:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TOO_LARGE_DATA;
+                            obj.error_code = protocol.ActionError.ItemRecordNotFound;
                             break;
                         case 74:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_DATA_MISSING;
+                            obj.error_code = protocol.ActionError.ClientVerificationCodeMismatch;
                             break;
                         case 75:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_DATA_CORRUPTED;
+                            obj.error_code = protocol.ActionError.GracePeriod;
                             break;
                         case 76:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_USER_NOT_FOUND;
+                            obj.error_code = protocol.ActionError.IllegalCharacter;
                             break;
                         case 77:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TERRAIN_DENIED;
+                            obj.error_code = protocol.ActionError.OutOfSeasonalEvent;
                             break;
                         case 78:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TERRAIN_NOT_RETURNED;
+                            obj.error_code = protocol.ActionError.ServerTimeOut;
                             break;
                         case 79:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CANNOT_ADD_INVALID_ITEM;
+                            obj.error_code = protocol.ActionError.ServerNotAvailable;
                             break;
                         case 80:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_OUT_OF_BOUNDS;
+                            obj.error_code = protocol.ActionError.InternalServerOperationFailure;
                             break;
                         case 81:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_CANNOT_FIND_PARENT;
+                            obj.error_code = protocol.ActionError.Terver1bpLastMonthRequired;
                             break;
                         case 82:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_OWNER_OR_ADMIN;
+                            obj.error_code = protocol.ActionError.Terver1bpTiersPurchased;
                             break;
                         case 83:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_NOT_ONLINE;
+                            obj.error_code = protocol.ActionError.Terver1bpTiersRequired;
                             break;
                         case 84:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_TELEREPORT_PASSWORD_INCORRECT;
+                            obj.error_code = protocol.ActionError.FriendLimit;
                             break;
                         case 85:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_BLOCKID;
+                            obj.error_code = protocol.ActionError.ReceivedFriendRequestLimit;
                             break;
                         case 86:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_BACKGROUND_IMAGE_ID;
+                            obj.error_code = protocol.ActionError.FriendNotFound;
                             break;
                         case 87:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_ADMIN_COMMAND;
+                            obj.error_code = protocol.ActionError.BlockedByMatchmaking;
                             break;
                         case 88:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_SERVER_ADDRESS;
+                            obj.error_code = protocol.ActionError.MaxPartySize;
                             break;
                         case 89:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_NAME;
+                            obj.error_code = protocol.ActionError.KickMemberNoPermission;
                             break;
                         case 90:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_REFUSED_BY_DOOR;
+                            obj.error_code = protocol.ActionError.KickMemberTargetNotFound;
                             break;
                         case 91:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_VIEW_COMPONENT_NOT_SUPPORTED;
+                            obj.error_code = protocol.ActionError.LossOfPresence;
                             break;
                         case 92:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_ERROR_CREATING_THING;
+                            obj.error_code = protocol.ActionError.SentFriendRequestLimit;
                             break;
                         case 93:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_ERROR_CREATING_SCRIPT;
+                            obj.error_code = protocol.ActionError.NoFriendshipIntent;
                             break;
                         case 94:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_BAD_SCRIPT;
+                            obj.error_code = protocol.ActionError.NoPresence;
                             break;
                         case 95:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_ADD_SCRIPT_SCRIPT_DEPLOY_FAILED;
+                            obj.error_code = protocol.ActionError.TooManyGifts;
                             break;
                         case 96:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_INVALID_QUEST;
+                            obj.error_code = protocol.ActionError.NotEnoughItems;
                             break;
                         case 97:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_DEPLOYMENT_NOT_DEPLOYED;
+                            obj.error_code = protocol.ActionError.InvalidGift;
                             break;
                         case 98:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOCATION_OCCUPIED;
+                            obj.error_code = protocol.ActionError.GiftGracePeriod;
                             break;
                         case 99:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_CANT_RETURN_NON_CONTAINERS;
+                            obj.error_code = protocol.ActionError.PlayersNotFriends;
                             break;
                         case 100:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_RETURN_DISALLOWED;
+                            obj.error_code = protocol.ActionError.ProspectClosed;
                             break;
                         case 101:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_RETURN_LOCATION_INVALID;
+                            obj.error_code = protocol.ActionError.NotFriend;
                             break;
                         case 102:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_MUST_RETURN_CONTAINERS;
+                            obj.error_code = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                             break;
                         case 103:
-                            obj.error_code = protocol.ActionError.ACTION_ERROR_LOOT_LOCKER_MAX_RETRIEVED_ITEMS_EXCEEDED;
+                            obj.error_code = protocol.ActionError.GateMissing;
                             break;
                         default:
                             // An unmapped number aborts the whole read with an exception that

@@ -108,36 +108,36 @@ public sealed partial class LorleTix : TypeModel
         if (((object) settings).GetType() != typeof (pProtocolSettings))
             TypeModel.ThrowUnexpectedSubtype(typeof (pProtocolSettings), ((object) settings).GetType());
         int pingIntervalSec = settings.ping_interval_sec;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pingIntervalSec, writer);
         bool isUpdateNeeded = settings.is_update_needed;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isUpdateNeeded, writer);
         int messageLength = settings.max_chat_message_length;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(messageLength, writer);
         int minNicknameLength = settings.min_nickname_length;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(minNicknameLength, writer);
         int maxNicknameLength = settings.max_nickname_length;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxNicknameLength, writer);
         int actionsIntervalMs = settings.move_actions_interval_ms;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(actionsIntervalMs, writer);
         int subscribedChunks = settings.max_subscribed_chunks;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(subscribedChunks, writer);
         int idleTimeoutSec = settings.idle_timeout_sec;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(idleTimeoutSec, writer);
         int timeoutSec = settings.keep_alive_timeout_sec;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(timeoutSec, writer);
         if (settings.connect_to_facebook_bonusSpecified)
         {
             long facebookBonus = settings.connect_to_facebook_bonus;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt64(facebookBonus, writer);
         }
         if (settings.market_urlSpecified)
@@ -182,11 +182,11 @@ public sealed partial class LorleTix : TypeModel
         if (settings.minimize_gesturesSpecified)
         {
             bool minimizeGestures = settings.minimize_gestures;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(minimizeGestures, writer);
         }
         long retryInterval = settings.inapp_retry_interval;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt64(retryInterval, writer);
         List<pInapp> inapps = settings.inapps;
         if (inapps != null)
@@ -231,19 +231,19 @@ public sealed partial class LorleTix : TypeModel
         if (settings.inapp_removes_adsSpecified)
         {
             bool inappRemovesAds = settings.inapp_removes_ads;
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(inappRemovesAds, writer);
         }
         if (settings.max_chunk_rent_daysSpecified)
         {
             int maxChunkRentDays = settings.max_chunk_rent_days;
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxChunkRentDays, writer);
         }
         if (settings.max_chunks_per_rent_actionSpecified)
         {
             int chunksPerRentAction = settings.max_chunks_per_rent_action;
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteInt32(chunksPerRentAction, writer);
         }
         List<int> validBlockTypes = settings.valid_block_types;
@@ -255,7 +255,7 @@ public sealed partial class LorleTix : TypeModel
                 while (enumerator3.MoveNext())
                 {
                     int num1 = enumerator3.Current;
-                    ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num1, writer);
                 }
             }
@@ -267,13 +267,13 @@ public sealed partial class LorleTix : TypeModel
         if (settings.show_spawn_zone_borderSpecified)
         {
             bool spawnZoneBorder = settings.show_spawn_zone_border;
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(spawnZoneBorder, writer);
         }
         if (settings.deprecated_chunk_heightSpecified)
         {
             int chunkHeight = settings.deprecated_chunk_height;
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
             ProtoWriter.WriteInt32(chunkHeight, writer);
         }
         List<int> validItemTypes = settings.valid_item_types;
@@ -285,7 +285,7 @@ public sealed partial class LorleTix : TypeModel
                 while (enumerator3.MoveNext())
                 {
                     int num1 = enumerator3.Current;
-                    ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num1, writer);
                 }
             }
@@ -335,12 +335,12 @@ public sealed partial class LorleTix : TypeModel
             }
         }
         int num2 = settings.entity_moves_interval_ms;
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         if (settings.max_inapp_coins_per_daySpecified)
         {
             long coinsPerDay = settings.max_inapp_coins_per_day;
-            ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
             ProtoWriter.WriteInt64(coinsPerDay, writer);
         }
         if (settings.gravity_accelerationSpecified)
@@ -372,19 +372,19 @@ public sealed partial class LorleTix : TypeModel
         if (settings.deprecated_isMapRentableSpecified)
         {
             bool isMapRentable = settings.deprecated_isMapRentable;
-            ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isMapRentable, writer);
         }
         if (settings.minTicksBetweenHitsSpecified)
         {
             int betweenHits = settings.minTicksBetweenHits;
-            ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
             ProtoWriter.WriteInt32(betweenHits, writer);
         }
         if (settings.dailyBonusShopIdSpecified)
         {
             int bonusShopId = settings.dailyBonusShopId;
-            ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
             ProtoWriter.WriteInt32(bonusShopId, writer);
         }
         List<int> supportedMapTemplates = settings.supported_map_templates;
@@ -396,7 +396,7 @@ public sealed partial class LorleTix : TypeModel
                 while (enumerator7.MoveNext())
                 {
                     int num1 = enumerator7.Current;
-                    ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num1, writer);
                 }
             }

@@ -30,416 +30,416 @@ public sealed partial class LorleTix : TypeModel
 
 		// The enum is turned into a wire number by comparing named members to fixed literals, not
 		// by casting. The numbers on the wire therefore do not depend on the enum's own numeric
-		// values. For example, ShopIsLocked is written as field 1 with the value 13.
+		// values. For example, PasswordNoSpecialChar is written as field 1 with the value 13.
 		protocol.ActionError c = a.error_code;
 		// The field header is written before the value is looked up. If the value is not in the
 		// table, the exception is raised after the header is already in the output.
 		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		if (c == protocol.ActionError.Generic)
+		if (c == protocol.ActionError.None)
 		{
 			ProtoWriter.WriteInt32(1, b);
 		}
-		else if (c == protocol.ActionError.ItemRequired)
+		else if (c == protocol.ActionError.UsernameTaken)
 		{
 			ProtoWriter.WriteInt32(2, b);
 		}
-		else if (c == protocol.ActionError.LevelRequired)
+		else if (c == protocol.ActionError.UsernameRequired)
 		{
 			ProtoWriter.WriteInt32(3, b);
 		}
-		else if (c == protocol.ActionError.InventoryFull)
+		else if (c == protocol.ActionError.UsernameTooLong)
 		{
 			ProtoWriter.WriteInt32(4, b);
 		}
-		else if (c == protocol.ActionError.ResourcesRequired)
+		else if (c == protocol.ActionError.UsernameNotAlphaNumeric)
 		{
 			ProtoWriter.WriteInt32(5, b);
 		}
-		else if (c == protocol.ActionError.PlayerNotFound)
+		else if (c == protocol.ActionError.UsernameTooShort)
 		{
-			// The table skips wire number 6: ResourcesRequired writes 5 and PlayerNotFound writes
+			// The table skips wire number 6: UsernameNotAlphaNumeric writes 5 and UsernameTooShort writes
 			// 7. Read treats 6 as unknown in the same way.
 			ProtoWriter.WriteInt32(7, b);
 		}
-		else if (c == protocol.ActionError.MessageLengthViolation)
+		else if (c == protocol.ActionError.PasswordRequired)
 		{
 			ProtoWriter.WriteInt32(8, b);
 		}
-		else if (c == protocol.ActionError.Prohibited)
+		else if (c == protocol.ActionError.PasswordTooLong)
 		{
 			ProtoWriter.WriteInt32(9, b);
 		}
-		else if (c == protocol.ActionError.ChannelClosed)
+		else if (c == protocol.ActionError.PasswordNoLowercase)
 		{
 			ProtoWriter.WriteInt32(10, b);
 		}
-		else if (c == protocol.ActionError.TooManyMessagesPerSecond)
+		else if (c == protocol.ActionError.PasswordNoUppercase)
 		{
 			ProtoWriter.WriteInt32(11, b);
 		}
-		else if (c == protocol.ActionError.ShopItemDoesNotExist)
+		else if (c == protocol.ActionError.PasswordNoDigit)
 		{
 			ProtoWriter.WriteInt32(12, b);
 		}
-		else if (c == protocol.ActionError.ShopIsLocked)
+		else if (c == protocol.ActionError.PasswordNoSpecialChar)
 		{
 			ProtoWriter.WriteInt32(13, b);
 		}
-		else if (c == protocol.ActionError.ShopDoesNotExist)
+		else if (c == protocol.ActionError.PasswordTooShort)
 		{
 			ProtoWriter.WriteInt32(14, b);
 		}
-		else if (c == protocol.ActionError.ShopItemInventoryFull)
+		else if (c == protocol.ActionError.EmailRequired)
 		{
 			ProtoWriter.WriteInt32(15, b);
 		}
-		else if (c == protocol.ActionError.Unknown)
+		else if (c == protocol.ActionError.EmailInvalid)
 		{
 			ProtoWriter.WriteInt32(16, b);
 		}
-		else if (c == protocol.ActionError.Target_capacity_full)
+		else if (c == protocol.ActionError.EmailTooLong)
 		{
 			ProtoWriter.WriteInt32(17, b);
 		}
-		else if (c == protocol.ActionError.Target_has_item)
+		else if (c == protocol.ActionError.EmailTaken)
 		{
 			ProtoWriter.WriteInt32(18, b);
 		}
-		else if (c == protocol.ActionError.already_inflated)
+		else if (c == protocol.ActionError.VerificationCodeRequired)
 		{
 			ProtoWriter.WriteInt32(19, b);
 		}
-		else if (c == protocol.ActionError.expired)
+		else if (c == protocol.ActionError.Invalid)
 		{
 			ProtoWriter.WriteInt32(20, b);
 		}
-		else if (c == protocol.ActionError.max_items_purchased)
+		else if (c == protocol.ActionError.InvalidRequest)
 		{
 			ProtoWriter.WriteInt32(21, b);
 		}
-		else if (c == protocol.ActionError.not_travel_point)
+		else if (c == protocol.ActionError.Mismatch)
 		{
 			ProtoWriter.WriteInt32(22, b);
 		}
-		else if (c == protocol.ActionError.not_in_local_region)
+		else if (c == protocol.ActionError.LoginFailed)
 		{
 			ProtoWriter.WriteInt32(23, b);
 		}
-		else if (c == protocol.ActionError.location_capacity_full)
+		else if (c == protocol.ActionError.NotFound)
 		{
 			ProtoWriter.WriteInt32(24, b);
 		}
-		else if (c == protocol.ActionError.not_in_local_region_zone)
+		else if (c == protocol.ActionError.TokenRequired)
 		{
 			ProtoWriter.WriteInt32(25, b);
 		}
-		else if (c == protocol.ActionError.item_not_in_travel_shop)
+		else if (c == protocol.ActionError.TooManyRoles)
 		{
 			ProtoWriter.WriteInt32(26, b);
 		}
-		else if (c == protocol.ActionError.already_sent)
+		else if (c == protocol.ActionError.InvalidCategory)
 		{
 			ProtoWriter.WriteInt32(27, b);
 		}
-		else if (c == protocol.ActionError.friend_banned)
+		else if (c == protocol.ActionError.InvalidDTGRegion)
 		{
 			ProtoWriter.WriteInt32(28, b);
 		}
-		else if (c == protocol.ActionError.friend_request_banned)
+		else if (c == protocol.ActionError.InvalidSubRegion)
 		{
 			ProtoWriter.WriteInt32(29, b);
 		}
-		else if (c == protocol.ActionError.friend_tp_request_spam)
+		else if (c == protocol.ActionError.IncorrectVerificationCode)
 		{
 			ProtoWriter.WriteInt32(30, b);
 		}
-		else if (c == protocol.ActionError.friend_not_found)
+		else if (c == protocol.ActionError.DTGRegionRequired)
 		{
 			ProtoWriter.WriteInt32(31, b);
 		}
-		else if (c == protocol.ActionError.friend_target_is_driving)
+		else if (c == protocol.ActionError.EmailLinkRetryLimit)
 		{
 			ProtoWriter.WriteInt32(32, b);
 		}
-		else if (c == protocol.ActionError.friend_spam)
+		else if (c == protocol.ActionError.EmailAlreadyVerified)
 		{
 			ProtoWriter.WriteInt32(33, b);
 		}
-		else if (c == protocol.ActionError.invalid_request)
+		else if (c == protocol.ActionError.IncorrectSecureVerificationCode)
 		{
 			ProtoWriter.WriteInt32(34, b);
 		}
-		else if (c == protocol.ActionError.target_account_is_tracking)
+		else if (c == protocol.ActionError.NotLoggedInToFirebase)
 		{
 			ProtoWriter.WriteInt32(35, b);
 		}
-		else if (c == protocol.ActionError.parking_no_parking_spaces_available)
+		else if (c == protocol.ActionError.MissingTeamRole)
 		{
 			ProtoWriter.WriteInt32(36, b);
 		}
-		else if (c == protocol.ActionError.parking_cannot_park_in_this_space)
+		else if (c == protocol.ActionError.AlreadyHasTeamRole)
 		{
 			ProtoWriter.WriteInt32(37, b);
 		}
-		else if (c == protocol.ActionError.cannot_interrupt_parking_maneuver)
+		else if (c == protocol.ActionError.NotTeamManager)
 		{
 			ProtoWriter.WriteInt32(38, b);
 		}
-		else if (c == protocol.ActionError.cannot_update_parking_path)
+		else if (c == protocol.ActionError.DuplicateTeamName)
 		{
 			ProtoWriter.WriteInt32(39, b);
 		}
-		else if (c == protocol.ActionError.cannot_update_parking_path_with_emergency_vehicle)
+		else if (c == protocol.ActionError.TooManyTeams)
 		{
 			ProtoWriter.WriteInt32(40, b);
 		}
-		else if (c == protocol.ActionError.cannot_update_parking_path_with_emergency)
+		else if (c == protocol.ActionError.NotTeamLeader)
 		{
 			ProtoWriter.WriteInt32(41, b);
 		}
-		else if (c == protocol.ActionError.tutorial_already_started)
+		else if (c == protocol.ActionError.UserAlreadyInTeam)
 		{
 			ProtoWriter.WriteInt32(42, b);
 		}
-		else if (c == protocol.ActionError.tutorial_not_available)
+		else if (c == protocol.ActionError.NotTeamMember)
 		{
 			ProtoWriter.WriteInt32(43, b);
 		}
-		else if (c == protocol.ActionError.tutorial_in_progress)
+		else if (c == protocol.ActionError.TeamNotFound)
 		{
 			ProtoWriter.WriteInt32(44, b);
 		}
-		else if (c == protocol.ActionError.lobby_locked)
+		else if (c == protocol.ActionError.InvalidTeamRequest)
 		{
 			ProtoWriter.WriteInt32(45, b);
 		}
-		else if (c == protocol.ActionError.lobby_not_available)
+		else if (c == protocol.ActionError.OutstandingTeamJoinRequest)
 		{
 			ProtoWriter.WriteInt32(46, b);
 		}
-		else if (c == protocol.ActionError.lobby_full)
+		else if (c == protocol.ActionError.OutstandingTeamInvite)
 		{
 			ProtoWriter.WriteInt32(47, b);
 		}
-		else if (c == protocol.ActionError.location_does_not_exist)
+		else if (c == protocol.ActionError.OutstandingTeamCreateRequest)
 		{
 			ProtoWriter.WriteInt32(48, b);
 		}
-		else if (c == protocol.ActionError.location_is_locked)
+		else if (c == protocol.ActionError.CouldNotVerifyReceipt)
 		{
 			ProtoWriter.WriteInt32(49, b);
 		}
-		else if (c == protocol.ActionError.expired_coupon)
+		else if (c == protocol.ActionError.InvalidDeviceId)
 		{
-			// Wire number 50 is also left out: location_is_locked writes 49 and expired_coupon
+			// Wire number 50 is also left out: CouldNotVerifyReceipt writes 49 and InvalidDeviceId
 			// writes 51.
 			ProtoWriter.WriteInt32(51, b);
 		}
-		else if (c == protocol.ActionError.already_redeemed_coupon)
+		else if (c == protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems)
 		{
 			ProtoWriter.WriteInt32(52, b);
 		}
-		else if (c == protocol.ActionError.not_in_high_roller_mode)
+		else if (c == protocol.ActionError.SystemSoftLocked)
 		{
 			ProtoWriter.WriteInt32(53, b);
 		}
-		else if (c == protocol.ActionError.not_mod_requires_moderator)
+		else if (c == protocol.ActionError.CannotAffordPurchase)
 		{
 			ProtoWriter.WriteInt32(54, b);
 		}
-		else if (c == protocol.ActionError.not_mod_target_is_moderator)
+		else if (c == protocol.ActionError.CapeCollection)
 		{
 			ProtoWriter.WriteInt32(55, b);
 		}
-		else if (c == protocol.ActionError.awaiting_ban_update)
+		else if (c == protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems)
 		{
 			ProtoWriter.WriteInt32(56, b);
 		}
-		else if (c == protocol.ActionError.not_exploration_location)
+		else if (c == protocol.ActionError.LootBoxOutOfScope)
 		{
 			ProtoWriter.WriteInt32(57, b);
 		}
-		else if (c == protocol.ActionError.invalid_premium_config)
+		else if (c == protocol.ActionError.GameVersionMissmatch)
 		{
 			ProtoWriter.WriteInt32(58, b);
 		}
-		else if (c == protocol.ActionError.not_mod_category_permission)
+		else if (c == protocol.ActionError.PlatformNotSupportedForCrossplayBeta)
 		{
 			ProtoWriter.WriteInt32(59, b);
 		}
-		else if (c == protocol.ActionError.not_exploration)
+		else if (c == protocol.ActionError.IncorrectPasswordToken)
 		{
 			ProtoWriter.WriteInt32(60, b);
 		}
-		else if (c == protocol.ActionError.not_mod_target_category_permission)
+		else if (c == protocol.ActionError.AttemptLimitReached)
 		{
 			ProtoWriter.WriteInt32(61, b);
 		}
-		else if (c == protocol.ActionError.not_unlocked)
+		else if (c == protocol.ActionError.OfferNotAvailable)
 		{
 			ProtoWriter.WriteInt32(62, b);
 		}
-		else if (c == protocol.ActionError.mod_target_muted_for_duration)
+		else if (c == protocol.ActionError.PlayerHasNoCrafts)
 		{
 			ProtoWriter.WriteInt32(63, b);
 		}
-		else if (c == protocol.ActionError.vip_is_locked)
+		else if (c == protocol.ActionError.InvalidOrMissingCraftId)
 		{
 			ProtoWriter.WriteInt32(64, b);
 		}
-		else if (c == protocol.ActionError.not_mod_creator)
+		else if (c == protocol.ActionError.EmailInvalidHost)
 		{
 			ProtoWriter.WriteInt32(65, b);
 		}
-		else if (c == protocol.ActionError.target_near_spawn)
+		else if (c == protocol.ActionError.GameVersionRequired)
 		{
 			ProtoWriter.WriteInt32(66, b);
 		}
-		else if (c == protocol.ActionError.target_near_active_eq)
+		else if (c == protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite)
 		{
 			ProtoWriter.WriteInt32(67, b);
 		}
-		else if (c == protocol.ActionError.creator_quota_full)
+		else if (c == protocol.ActionError.IpNotAllowed)
 		{
 			ProtoWriter.WriteInt32(68, b);
 		}
-		else if (c == protocol.ActionError.target_is_grounded)
+		else if (c == protocol.ActionError.ServerInMaintenance)
 		{
 			ProtoWriter.WriteInt32(69, b);
 		}
-		else if (c == protocol.ActionError.target_is_parked)
+		else if (c == protocol.ActionError.VerificationCodeNotMatched)
 		{
 			ProtoWriter.WriteInt32(70, b);
 		}
-		else if (c == protocol.ActionError.not_mod_target_creator)
+		else if (c == protocol.ActionError.OutOfDailyOrWeeklyEvent)
 		{
 			ProtoWriter.WriteInt32(71, b);
 		}
-		else if (c == protocol.ActionError.event_probability_does_not_add_to_one)
+		else if (c == protocol.ActionError.OutOfAchievementScope)
 		{
 			ProtoWriter.WriteInt32(72, b);
 		}
-		else if (c == protocol.ActionError.not_exploration_prelude)
+		else if (c == protocol.ActionError.ItemRecordNotFound)
 		{
 			ProtoWriter.WriteInt32(73, b);
 		}
-		else if (c == protocol.ActionError.not_mod_shop_locked)
+		else if (c == protocol.ActionError.ClientVerificationCodeMismatch)
 		{
 			ProtoWriter.WriteInt32(74, b);
 		}
-		else if (c == protocol.ActionError.accepted_friend_request)
+		else if (c == protocol.ActionError.GracePeriod)
 		{
 			ProtoWriter.WriteInt32(75, b);
 		}
-		else if (c == protocol.ActionError.friend_request_own_purchase_personal_space)
+		else if (c == protocol.ActionError.IllegalCharacter)
 		{
 			ProtoWriter.WriteInt32(76, b);
 		}
-		else if (c == protocol.ActionError.foreground_online_only)
+		else if (c == protocol.ActionError.OutOfSeasonalEvent)
 		{
 			ProtoWriter.WriteInt32(77, b);
 		}
-		else if (c == protocol.ActionError.friend_to_account_blocked)
+		else if (c == protocol.ActionError.ServerTimeOut)
 		{
 			ProtoWriter.WriteInt32(78, b);
 		}
-		else if (c == protocol.ActionError.already_purchased)
+		else if (c == protocol.ActionError.ServerNotAvailable)
 		{
 			ProtoWriter.WriteInt32(79, b);
 		}
-		else if (c == protocol.ActionError.region_drm_restricted)
+		else if (c == protocol.ActionError.InternalServerOperationFailure)
 		{
 			ProtoWriter.WriteInt32(80, b);
 		}
-		else if (c == protocol.ActionError.not_mod_low_trust)
+		else if (c == protocol.ActionError.Terver1bpLastMonthRequired)
 		{
 			ProtoWriter.WriteInt32(81, b);
 		}
-		else if (c == protocol.ActionError.log_blocked)
+		else if (c == protocol.ActionError.Terver1bpTiersPurchased)
 		{
 			ProtoWriter.WriteInt32(82, b);
 		}
-		else if (c == protocol.ActionError.tutorial_restricted)
+		else if (c == protocol.ActionError.Terver1bpTiersRequired)
 		{
 			ProtoWriter.WriteInt32(83, b);
 		}
-		else if (c == protocol.ActionError.minimum_url_version)
+		else if (c == protocol.ActionError.FriendLimit)
 		{
 			ProtoWriter.WriteInt32(84, b);
 		}
-		else if (c == protocol.ActionError.minimum_app_version)
+		else if (c == protocol.ActionError.ReceivedFriendRequestLimit)
 		{
 			ProtoWriter.WriteInt32(85, b);
 		}
-		else if (c == protocol.ActionError.initiator_muted)
+		else if (c == protocol.ActionError.FriendNotFound)
 		{
 			ProtoWriter.WriteInt32(86, b);
 		}
-		else if (c == protocol.ActionError.initiator_banned)
+		else if (c == protocol.ActionError.BlockedByMatchmaking)
 		{
 			ProtoWriter.WriteInt32(87, b);
 		}
-		else if (c == protocol.ActionError.version_require_force_update)
+		else if (c == protocol.ActionError.MaxPartySize)
 		{
 			ProtoWriter.WriteInt32(88, b);
 		}
-		else if (c == protocol.ActionError.version_require_non_force_update)
+		else if (c == protocol.ActionError.KickMemberNoPermission)
 		{
 			ProtoWriter.WriteInt32(89, b);
 		}
-		else if (c == protocol.ActionError.target_stand_alone_world)
+		else if (c == protocol.ActionError.KickMemberTargetNotFound)
 		{
 			ProtoWriter.WriteInt32(90, b);
 		}
-		else if (c == protocol.ActionError.not_mod_target_not_in_instance)
+		else if (c == protocol.ActionError.LossOfPresence)
 		{
 			ProtoWriter.WriteInt32(91, b);
 		}
-		else if (c == protocol.ActionError.not_mod_target_not_in_lobby)
+		else if (c == protocol.ActionError.SentFriendRequestLimit)
 		{
 			ProtoWriter.WriteInt32(92, b);
 		}
-		else if (c == protocol.ActionError.target_is_incognito)
+		else if (c == protocol.ActionError.NoFriendshipIntent)
 		{
 			ProtoWriter.WriteInt32(93, b);
 		}
-		else if (c == protocol.ActionError.cannot_join_instance_while_in_social_space)
+		else if (c == protocol.ActionError.NoPresence)
 		{
 			ProtoWriter.WriteInt32(94, b);
 		}
-		else if (c == protocol.ActionError.cannot_pass_target_views)
+		else if (c == protocol.ActionError.TooManyGifts)
 		{
 			ProtoWriter.WriteInt32(95, b);
 		}
-		else if (c == protocol.ActionError.cannot_send_invite_to_this_location)
+		else if (c == protocol.ActionError.NotEnoughItems)
 		{
 			ProtoWriter.WriteInt32(96, b);
 		}
-		else if (c == protocol.ActionError.not_beta_tester)
+		else if (c == protocol.ActionError.InvalidGift)
 		{
 			ProtoWriter.WriteInt32(97, b);
 		}
-		else if (c == protocol.ActionError.feedback_not_enabled)
+		else if (c == protocol.ActionError.GiftGracePeriod)
 		{
 			ProtoWriter.WriteInt32(98, b);
 		}
-		else if (c == protocol.ActionError.already_in_target_instance)
+		else if (c == protocol.ActionError.PlayersNotFriends)
 		{
 			ProtoWriter.WriteInt32(99, b);
 		}
-		else if (c == protocol.ActionError.account_blocked)
+		else if (c == protocol.ActionError.ProspectClosed)
 		{
 			ProtoWriter.WriteInt32(100, b);
 		}
-		else if (c == protocol.ActionError.target_is_in_public_instance)
+		else if (c == protocol.ActionError.NotFriend)
 		{
 			ProtoWriter.WriteInt32(101, b);
 		}
-		else if (c == protocol.ActionError.connectivity_only_from_instance)
+		else if (c == protocol.ActionError.AlreadySubscribedToV2Battlepass)
 		{
 			ProtoWriter.WriteInt32(102, b);
 		}
-		else if (c == protocol.ActionError.only_friends_can_teleport)
+		else if (c == protocol.ActionError.GateMissing)
 		{
 			ProtoWriter.WriteInt32(103, b);
 		}
@@ -503,413 +503,413 @@ public sealed partial class LorleTix : TypeModel
 					ProtoReader.NoteObject(obj, b);
 					a = obj;
 				}
-				// This reverses the table in Write: the wire value 13 becomes ShopIsLocked, and
-				// 103 becomes only_friends_can_teleport. The values 6, 50, 0, negative numbers and
+				// This reverses the table in Write: the wire value 13 becomes PasswordNoSpecialChar, and
+				// 103 becomes GateMissing. The values 6, 50, 0, negative numbers and
 				// anything above 103 match no branch.
 				int n = b.ReadInt32();
 				if (n == 1)
 				{
-					d = protocol.ActionError.Generic;
+					d = protocol.ActionError.None;
 				}
 				else if (n == 2)
 				{
-					d = protocol.ActionError.ItemRequired;
+					d = protocol.ActionError.UsernameTaken;
 				}
 				else if (n == 3)
 				{
-					d = protocol.ActionError.LevelRequired;
+					d = protocol.ActionError.UsernameRequired;
 				}
 				else if (n == 4)
 				{
-					d = protocol.ActionError.InventoryFull;
+					d = protocol.ActionError.UsernameTooLong;
 				}
 				else if (n == 5)
 				{
-					d = protocol.ActionError.ResourcesRequired;
+					d = protocol.ActionError.UsernameNotAlphaNumeric;
 				}
 				else if (n == 7)
 				{
-					d = protocol.ActionError.PlayerNotFound;
+					d = protocol.ActionError.UsernameTooShort;
 				}
 				else if (n == 8)
 				{
-					d = protocol.ActionError.MessageLengthViolation;
+					d = protocol.ActionError.PasswordRequired;
 				}
 				else if (n == 9)
 				{
-					d = protocol.ActionError.Prohibited;
+					d = protocol.ActionError.PasswordTooLong;
 				}
 				else if (n == 10)
 				{
-					d = protocol.ActionError.ChannelClosed;
+					d = protocol.ActionError.PasswordNoLowercase;
 				}
 				else if (n == 11)
 				{
-					d = protocol.ActionError.TooManyMessagesPerSecond;
+					d = protocol.ActionError.PasswordNoUppercase;
 				}
 				else if (n == 12)
 				{
-					d = protocol.ActionError.ShopItemDoesNotExist;
+					d = protocol.ActionError.PasswordNoDigit;
 				}
 				else if (n == 13)
 				{
-					d = protocol.ActionError.ShopIsLocked;
+					d = protocol.ActionError.PasswordNoSpecialChar;
 				}
 				else if (n == 14)
 				{
-					d = protocol.ActionError.ShopDoesNotExist;
+					d = protocol.ActionError.PasswordTooShort;
 				}
 				else if (n == 15)
 				{
-					d = protocol.ActionError.ShopItemInventoryFull;
+					d = protocol.ActionError.EmailRequired;
 				}
 				else if (n == 16)
 				{
-					d = protocol.ActionError.Unknown;
+					d = protocol.ActionError.EmailInvalid;
 				}
 				else if (n == 17)
 				{
-					d = protocol.ActionError.Target_capacity_full;
+					d = protocol.ActionError.EmailTooLong;
 				}
 				else if (n == 18)
 				{
-					d = protocol.ActionError.Target_has_item;
+					d = protocol.ActionError.EmailTaken;
 				}
 				else if (n == 19)
 				{
-					d = protocol.ActionError.already_inflated;
+					d = protocol.ActionError.VerificationCodeRequired;
 				}
 				else if (n == 20)
 				{
-					d = protocol.ActionError.expired;
+					d = protocol.ActionError.Invalid;
 				}
 				else if (n == 21)
 				{
-					d = protocol.ActionError.max_items_purchased;
+					d = protocol.ActionError.InvalidRequest;
 				}
 				else if (n == 22)
 				{
-					d = protocol.ActionError.not_travel_point;
+					d = protocol.ActionError.Mismatch;
 				}
 				else if (n == 23)
 				{
-					d = protocol.ActionError.not_in_local_region;
+					d = protocol.ActionError.LoginFailed;
 				}
 				else if (n == 24)
 				{
-					d = protocol.ActionError.location_capacity_full;
+					d = protocol.ActionError.NotFound;
 				}
 				else if (n == 25)
 				{
-					d = protocol.ActionError.not_in_local_region_zone;
+					d = protocol.ActionError.TokenRequired;
 				}
 				else if (n == 26)
 				{
-					d = protocol.ActionError.item_not_in_travel_shop;
+					d = protocol.ActionError.TooManyRoles;
 				}
 				else if (n == 27)
 				{
-					d = protocol.ActionError.already_sent;
+					d = protocol.ActionError.InvalidCategory;
 				}
 				else if (n == 28)
 				{
-					d = protocol.ActionError.friend_banned;
+					d = protocol.ActionError.InvalidDTGRegion;
 				}
 				else if (n == 29)
 				{
-					d = protocol.ActionError.friend_request_banned;
+					d = protocol.ActionError.InvalidSubRegion;
 				}
 				else if (n == 30)
 				{
-					d = protocol.ActionError.friend_tp_request_spam;
+					d = protocol.ActionError.IncorrectVerificationCode;
 				}
 				else if (n == 31)
 				{
-					d = protocol.ActionError.friend_not_found;
+					d = protocol.ActionError.DTGRegionRequired;
 				}
 				else if (n == 32)
 				{
-					d = protocol.ActionError.friend_target_is_driving;
+					d = protocol.ActionError.EmailLinkRetryLimit;
 				}
 				else if (n == 33)
 				{
-					d = protocol.ActionError.friend_spam;
+					d = protocol.ActionError.EmailAlreadyVerified;
 				}
 				else if (n == 34)
 				{
-					d = protocol.ActionError.invalid_request;
+					d = protocol.ActionError.IncorrectSecureVerificationCode;
 				}
 				else if (n == 35)
 				{
-					d = protocol.ActionError.target_account_is_tracking;
+					d = protocol.ActionError.NotLoggedInToFirebase;
 				}
 				else if (n == 36)
 				{
-					d = protocol.ActionError.parking_no_parking_spaces_available;
+					d = protocol.ActionError.MissingTeamRole;
 				}
 				else if (n == 37)
 				{
-					d = protocol.ActionError.parking_cannot_park_in_this_space;
+					d = protocol.ActionError.AlreadyHasTeamRole;
 				}
 				else if (n == 38)
 				{
-					d = protocol.ActionError.cannot_interrupt_parking_maneuver;
+					d = protocol.ActionError.NotTeamManager;
 				}
 				else if (n == 39)
 				{
-					d = protocol.ActionError.cannot_update_parking_path;
+					d = protocol.ActionError.DuplicateTeamName;
 				}
 				else if (n == 40)
 				{
-					d = protocol.ActionError.cannot_update_parking_path_with_emergency_vehicle;
+					d = protocol.ActionError.TooManyTeams;
 				}
 				else if (n == 41)
 				{
-					d = protocol.ActionError.cannot_update_parking_path_with_emergency;
+					d = protocol.ActionError.NotTeamLeader;
 				}
 				else if (n == 42)
 				{
-					d = protocol.ActionError.tutorial_already_started;
+					d = protocol.ActionError.UserAlreadyInTeam;
 				}
 				else if (n == 43)
 				{
-					d = protocol.ActionError.tutorial_not_available;
+					d = protocol.ActionError.NotTeamMember;
 				}
 				else if (n == 44)
 				{
-					d = protocol.ActionError.tutorial_in_progress;
+					d = protocol.ActionError.TeamNotFound;
 				}
 				else if (n == 45)
 				{
-					d = protocol.ActionError.lobby_locked;
+					d = protocol.ActionError.InvalidTeamRequest;
 				}
 				else if (n == 46)
 				{
-					d = protocol.ActionError.lobby_not_available;
+					d = protocol.ActionError.OutstandingTeamJoinRequest;
 				}
 				else if (n == 47)
 				{
-					d = protocol.ActionError.lobby_full;
+					d = protocol.ActionError.OutstandingTeamInvite;
 				}
 				else if (n == 48)
 				{
-					d = protocol.ActionError.location_does_not_exist;
+					d = protocol.ActionError.OutstandingTeamCreateRequest;
 				}
 				else if (n == 49)
 				{
-					d = protocol.ActionError.location_is_locked;
+					d = protocol.ActionError.CouldNotVerifyReceipt;
 				}
 				else if (n == 51)
 				{
-					d = protocol.ActionError.expired_coupon;
+					d = protocol.ActionError.InvalidDeviceId;
 				}
 				else if (n == 52)
 				{
-					d = protocol.ActionError.already_redeemed_coupon;
+					d = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 				}
 				else if (n == 53)
 				{
-					d = protocol.ActionError.not_in_high_roller_mode;
+					d = protocol.ActionError.SystemSoftLocked;
 				}
 				else if (n == 54)
 				{
-					d = protocol.ActionError.not_mod_requires_moderator;
+					d = protocol.ActionError.CannotAffordPurchase;
 				}
 				else if (n == 55)
 				{
-					d = protocol.ActionError.not_mod_target_is_moderator;
+					d = protocol.ActionError.CapeCollection;
 				}
 				else if (n == 56)
 				{
-					d = protocol.ActionError.awaiting_ban_update;
+					d = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 				}
 				else if (n == 57)
 				{
-					d = protocol.ActionError.not_exploration_location;
+					d = protocol.ActionError.LootBoxOutOfScope;
 				}
 				else if (n == 58)
 				{
-					d = protocol.ActionError.invalid_premium_config;
+					d = protocol.ActionError.GameVersionMissmatch;
 				}
 				else if (n == 59)
 				{
-					d = protocol.ActionError.not_mod_category_permission;
+					d = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 				}
 				else if (n == 60)
 				{
-					d = protocol.ActionError.not_exploration;
+					d = protocol.ActionError.IncorrectPasswordToken;
 				}
 				else if (n == 61)
 				{
-					d = protocol.ActionError.not_mod_target_category_permission;
+					d = protocol.ActionError.AttemptLimitReached;
 				}
 				else if (n == 62)
 				{
-					d = protocol.ActionError.not_unlocked;
+					d = protocol.ActionError.OfferNotAvailable;
 				}
 				else if (n == 63)
 				{
-					d = protocol.ActionError.mod_target_muted_for_duration;
+					d = protocol.ActionError.PlayerHasNoCrafts;
 				}
 				else if (n == 64)
 				{
-					d = protocol.ActionError.vip_is_locked;
+					d = protocol.ActionError.InvalidOrMissingCraftId;
 				}
 				else if (n == 65)
 				{
-					d = protocol.ActionError.not_mod_creator;
+					d = protocol.ActionError.EmailInvalidHost;
 				}
 				else if (n == 66)
 				{
-					d = protocol.ActionError.target_near_spawn;
+					d = protocol.ActionError.GameVersionRequired;
 				}
 				else if (n == 67)
 				{
-					d = protocol.ActionError.target_near_active_eq;
+					d = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 				}
 				else if (n == 68)
 				{
-					d = protocol.ActionError.creator_quota_full;
+					d = protocol.ActionError.IpNotAllowed;
 				}
 				else if (n == 69)
 				{
-					d = protocol.ActionError.target_is_grounded;
+					d = protocol.ActionError.ServerInMaintenance;
 				}
 				else if (n == 70)
 				{
-					d = protocol.ActionError.target_is_parked;
+					d = protocol.ActionError.VerificationCodeNotMatched;
 				}
 				else if (n == 71)
 				{
-					d = protocol.ActionError.not_mod_target_creator;
+					d = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 				}
 				else if (n == 72)
 				{
-					d = protocol.ActionError.event_probability_does_not_add_to_one;
+					d = protocol.ActionError.OutOfAchievementScope;
 				}
 				else if (n == 73)
 				{
-					d = protocol.ActionError.not_exploration_prelude;
+					d = protocol.ActionError.ItemRecordNotFound;
 				}
 				else if (n == 74)
 				{
-					d = protocol.ActionError.not_mod_shop_locked;
+					d = protocol.ActionError.ClientVerificationCodeMismatch;
 				}
 				else if (n == 75)
 				{
-					d = protocol.ActionError.accepted_friend_request;
+					d = protocol.ActionError.GracePeriod;
 				}
 				else if (n == 76)
 				{
-					d = protocol.ActionError.friend_request_own_purchase_personal_space;
+					d = protocol.ActionError.IllegalCharacter;
 				}
 				else if (n == 77)
 				{
-					d = protocol.ActionError.foreground_online_only;
+					d = protocol.ActionError.OutOfSeasonalEvent;
 				}
 				else if (n == 78)
 				{
-					d = protocol.ActionError.friend_to_account_blocked;
+					d = protocol.ActionError.ServerTimeOut;
 				}
 				else if (n == 79)
 				{
-					d = protocol.ActionError.already_purchased;
+					d = protocol.ActionError.ServerNotAvailable;
 				}
 				else if (n == 80)
 				{
-					d = protocol.ActionError.region_drm_restricted;
+					d = protocol.ActionError.InternalServerOperationFailure;
 				}
 				else if (n == 81)
 				{
-					d = protocol.ActionError.not_mod_low_trust;
+					d = protocol.ActionError.Terver1bpLastMonthRequired;
 				}
 				else if (n == 82)
 				{
-					d = protocol.ActionError.log_blocked;
+					d = protocol.ActionError.Terver1bpTiersPurchased;
 				}
 				else if (n == 83)
 				{
-					d = protocol.ActionError.tutorial_restricted;
+					d = protocol.ActionError.Terver1bpTiersRequired;
 				}
 				else if (n == 84)
 				{
-					d = protocol.ActionError.minimum_url_version;
+					d = protocol.ActionError.FriendLimit;
 				}
 				else if (n == 85)
 				{
-					d = protocol.ActionError.minimum_app_version;
+					d = protocol.ActionError.ReceivedFriendRequestLimit;
 				}
 				else if (n == 86)
 				{
-					d = protocol.ActionError.initiator_muted;
+					d = protocol.ActionError.FriendNotFound;
 				}
 				else if (n == 87)
 				{
-					d = protocol.ActionError.initiator_banned;
+					d = protocol.ActionError.BlockedByMatchmaking;
 				}
 				else if (n == 88)
 				{
-					d = protocol.ActionError.version_require_force_update;
+					d = protocol.ActionError.MaxPartySize;
 				}
 				else if (n == 89)
 				{
-					d = protocol.ActionError.version_require_non_force_update;
+					d = protocol.ActionError.KickMemberNoPermission;
 				}
 				else if (n == 90)
 				{
-					d = protocol.ActionError.target_stand_alone_world;
+					d = protocol.ActionError.KickMemberTargetNotFound;
 				}
 				else if (n == 91)
 				{
-					d = protocol.ActionError.not_mod_target_not_in_instance;
+					d = protocol.ActionError.LossOfPresence;
 				}
 				else if (n == 92)
 				{
-					d = protocol.ActionError.not_mod_target_not_in_lobby;
+					d = protocol.ActionError.SentFriendRequestLimit;
 				}
 				else if (n == 93)
 				{
-					d = protocol.ActionError.target_is_incognito;
+					d = protocol.ActionError.NoFriendshipIntent;
 				}
 				else if (n == 94)
 				{
-					d = protocol.ActionError.cannot_join_instance_while_in_social_space;
+					d = protocol.ActionError.NoPresence;
 				}
 				else if (n == 95)
 				{
-					d = protocol.ActionError.cannot_pass_target_views;
+					d = protocol.ActionError.TooManyGifts;
 				}
 				else if (n == 96)
 				{
-					d = protocol.ActionError.cannot_send_invite_to_this_location;
+					d = protocol.ActionError.NotEnoughItems;
 				}
 				else if (n == 97)
 				{
-					d = protocol.ActionError.not_beta_tester;
+					d = protocol.ActionError.InvalidGift;
 				}
 				else if (n == 98)
 				{
-					d = protocol.ActionError.feedback_not_enabled;
+					d = protocol.ActionError.GiftGracePeriod;
 				}
 				else if (n == 99)
 				{
-					d = protocol.ActionError.already_in_target_instance;
+					d = protocol.ActionError.PlayersNotFriends;
 				}
 				else if (n == 100)
 				{
-					d = protocol.ActionError.account_blocked;
+					d = protocol.ActionError.ProspectClosed;
 				}
 				else if (n == 101)
 				{
-					d = protocol.ActionError.target_is_in_public_instance;
+					d = protocol.ActionError.NotFriend;
 				}
 				else if (n == 102)
 				{
-					d = protocol.ActionError.connectivity_only_from_instance;
+					d = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 				}
 				else if (n == 103)
 				{
-					d = protocol.ActionError.only_friends_can_teleport;
+					d = protocol.ActionError.GateMissing;
 				}
 				else
 				{

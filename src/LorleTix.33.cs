@@ -46,7 +46,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterAction), ((object)instance).GetType());
         if (instance.old_typeSpecified) {
             global::protocol.pCredentialsType oldType = instance.old_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             int oldTypeValue = (int)oldType;
             if (oldTypeValue >= 1 && oldTypeValue <= 3)
                 global::ProtoBuf.ProtoWriter.WriteInt32(oldTypeValue, writer);
@@ -166,7 +166,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterCredentials), ((object)instance).GetType());
         {
             global::protocol.pCredentialsType credentialsType = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             int typeValue = (int)credentialsType;
             if (typeValue >= 1 && typeValue <= 3)
                 global::ProtoBuf.ProtoWriter.WriteInt32(typeValue, writer);

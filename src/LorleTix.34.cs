@@ -37,7 +37,7 @@ public sealed partial class LorleTix : TypeModel {
                         a = j;
                     }
                     // Wire value 1 gives GUEST_LOGIN, 2 gives FACEBOOK_LOGIN and 3 gives
-                    // NORMAL_LOGIN. Any other value, including 0 or 4, reaches ThrowEnumException,
+                    // CREDENTIALS_LOGIN. Any other value, including 0 or 4, reaches ThrowEnumException,
                     // so old_type is never set from an unknown number.
                     e = b.ReadInt32();
                     switch (e) {
@@ -48,7 +48,7 @@ public sealed partial class LorleTix : TypeModel {
                             d = protocol.pCredentialsType.FACEBOOK_LOGIN;
                             break;
                         case 3:
-                            d = protocol.pCredentialsType.NORMAL_LOGIN;
+                            d = protocol.pCredentialsType.CREDENTIALS_LOGIN;
                             break;
                         default:
                             b.ThrowEnumException(typeof(protocol.pCredentialsType), e);
@@ -146,7 +146,7 @@ public sealed partial class LorleTix : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRemoteLogoutEvent), a.GetType());
         }
         protocol.pRemoteLogoutReason d = a.reason;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         {
             protocol.pRemoteLogoutReason c = d;
             // Wire numbers are spelled out per member, so reordering or renumbering the C# enum
@@ -244,7 +244,7 @@ public sealed partial class LorleTix : TypeModel {
     /// unknown fields.
     /// </summary>
     private static void Write(protocol.pRemoteLogoutReason a, ProtoWriter b) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a) {
             case protocol.pRemoteLogoutReason.NEW_SITE_LOGIN:
                 ProtoWriter.WriteInt32(1, b);
@@ -308,7 +308,7 @@ public sealed partial class LorleTix : TypeModel {
         }
         if (a.daysSpecified) {
             Int32 f = a.days;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(f, b);
         }
         // A null list and an empty list both produce no field 2 at all, so a reader cannot tell
@@ -331,7 +331,7 @@ public sealed partial class LorleTix : TypeModel {
         // are carried independently.
         if (a.is_bonusSpecified) {
             Boolean i = a.is_bonus;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(i, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -425,317 +425,317 @@ public sealed partial class LorleTix : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRentChunksFailedEvent), a.GetType());
         }
         protocol.ActionError d = a.error_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         {
             protocol.ActionError c = d;
             // Each member maps to an explicit wire number, independent of its C# value. The
             // numbering has gaps: no member is written as 6 or 50. For example,
-            // CHUNK_QUOTA_EXCEEDED is written as 5, NOT_LOGGED_IN as 7, UNKNOWN_MESSAGE as 49 and
-            // ACCESS_DENIED as 51. The highest number written is 103, for BAD_RESPONSE.
+            // UsernameNotAlphaNumeric is written as 5, UsernameTooShort as 7, CouldNotVerifyReceipt as 49 and
+            // InvalidDeviceId as 51. The highest number written is 103, for GateMissing.
             switch (c) {
-                case protocol.ActionError.DISABLED:
+                case protocol.ActionError.None:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case protocol.ActionError.CHUNKS_NOT_FOUND:
+                case protocol.ActionError.UsernameTaken:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case protocol.ActionError.CHUNKS_ALREADY_RENTED:
+                case protocol.ActionError.UsernameRequired:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case protocol.ActionError.CHUNKS_NOT_RENTED_BY_YOU:
+                case protocol.ActionError.UsernameTooLong:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case protocol.ActionError.CHUNK_QUOTA_EXCEEDED:
+                case protocol.ActionError.UsernameNotAlphaNumeric:
                     ProtoWriter.WriteInt32(5, b);
                     break;
                 // The number jumps from 5 to 7 here, so no member is ever written as 6.
-                case protocol.ActionError.NOT_LOGGED_IN:
+                case protocol.ActionError.UsernameTooShort:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case protocol.ActionError.FORBIDDEN:
+                case protocol.ActionError.PasswordRequired:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case protocol.ActionError.PERMISSION_DENIED:
+                case protocol.ActionError.PasswordTooLong:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case protocol.ActionError.BROKER_OVERLOADED:
+                case protocol.ActionError.PasswordNoLowercase:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case protocol.ActionError.UNKNOWN_HIERARCHY:
+                case protocol.ActionError.PasswordNoUppercase:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case protocol.ActionError.OUTSIDE_OF_HIERARCHY:
+                case protocol.ActionError.PasswordNoDigit:
                     ProtoWriter.WriteInt32(12, b);
                     break;
-                case protocol.ActionError.PHYSICAL_DB_FAILURE:
+                case protocol.ActionError.PasswordNoSpecialChar:
                     ProtoWriter.WriteInt32(13, b);
                     break;
-                case protocol.ActionError.VIRTUAL_DB_FAILURE:
+                case protocol.ActionError.PasswordTooShort:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case protocol.ActionError.INVALID_ITEMS_FORMAT_AND_LIST:
+                case protocol.ActionError.EmailRequired:
                     ProtoWriter.WriteInt32(15, b);
                     break;
-                case protocol.ActionError.INVALID_REGISTER_DATA:
+                case protocol.ActionError.EmailInvalid:
                     ProtoWriter.WriteInt32(16, b);
                     break;
-                case protocol.ActionError.USER_ALREADY_EXISTS:
+                case protocol.ActionError.EmailTooLong:
                     ProtoWriter.WriteInt32(17, b);
                     break;
-                case protocol.ActionError.AGENT_NOT_FOUND:
+                case protocol.ActionError.EmailTaken:
                     ProtoWriter.WriteInt32(18, b);
                     break;
-                case protocol.ActionError.BAD_AUTH:
+                case protocol.ActionError.VerificationCodeRequired:
                     ProtoWriter.WriteInt32(19, b);
                     break;
-                case protocol.ActionError.BAD_USERNAME_OR_PASSWORD:
+                case protocol.ActionError.Invalid:
                     ProtoWriter.WriteInt32(20, b);
                     break;
-                case protocol.ActionError.BAD_SESSION:
+                case protocol.ActionError.InvalidRequest:
                     ProtoWriter.WriteInt32(21, b);
                     break;
-                case protocol.ActionError.SLEW_FAILED:
+                case protocol.ActionError.Mismatch:
                     ProtoWriter.WriteInt32(22, b);
                     break;
-                case protocol.ActionError.PLAYER_ALREADY_SLEWED:
+                case protocol.ActionError.LoginFailed:
                     ProtoWriter.WriteInt32(23, b);
                     break;
-                case protocol.ActionError.TASK_NOT_RUNNING:
+                case protocol.ActionError.NotFound:
                     ProtoWriter.WriteInt32(24, b);
                     break;
-                case protocol.ActionError.VIRTUAL_WORLD_DOES_NOT_EXIST:
+                case protocol.ActionError.TokenRequired:
                     ProtoWriter.WriteInt32(25, b);
                     break;
-                case protocol.ActionError.DEPRECATED:
+                case protocol.ActionError.TooManyRoles:
                     ProtoWriter.WriteInt32(26, b);
                     break;
-                case protocol.ActionError.INVALID_SITE_OPTIONS:
+                case protocol.ActionError.InvalidCategory:
                     ProtoWriter.WriteInt32(27, b);
                     break;
-                case protocol.ActionError.INVALID_ABILITIES_ID_LIST_STRING:
+                case protocol.ActionError.InvalidDTGRegion:
                     ProtoWriter.WriteInt32(28, b);
                     break;
-                case protocol.ActionError.AGENT_TERMINATED:
+                case protocol.ActionError.InvalidSubRegion:
                     ProtoWriter.WriteInt32(29, b);
                     break;
-                case protocol.ActionError.INTERNAL_ERROR:
+                case protocol.ActionError.IncorrectVerificationCode:
                     ProtoWriter.WriteInt32(30, b);
                     break;
-                case protocol.ActionError.ENTITY_HAS_NO_AI:
+                case protocol.ActionError.DTGRegionRequired:
                     ProtoWriter.WriteInt32(31, b);
                     break;
-                case protocol.ActionError.PARCEL_DOES_NOT_EXIST:
+                case protocol.ActionError.EmailLinkRetryLimit:
                     ProtoWriter.WriteInt32(32, b);
                     break;
-                case protocol.ActionError.NO_SUCH_ENTITY:
+                case protocol.ActionError.EmailAlreadyVerified:
                     ProtoWriter.WriteInt32(33, b);
                     break;
-                case protocol.ActionError.TIMED_OUT:
+                case protocol.ActionError.IncorrectSecureVerificationCode:
                     ProtoWriter.WriteInt32(34, b);
                     break;
-                case protocol.ActionError.TOO_LARGE:
+                case protocol.ActionError.NotLoggedInToFirebase:
                     ProtoWriter.WriteInt32(35, b);
                     break;
-                case protocol.ActionError.EXCEEDED_CHAT_FLOOD_LIMIT:
+                case protocol.ActionError.MissingTeamRole:
                     ProtoWriter.WriteInt32(36, b);
                     break;
-                case protocol.ActionError.EXCEEDED_MAX_DIALOGS:
+                case protocol.ActionError.AlreadyHasTeamRole:
                     ProtoWriter.WriteInt32(37, b);
                     break;
-                case protocol.ActionError.INVALID_CALLBACK:
+                case protocol.ActionError.NotTeamManager:
                     ProtoWriter.WriteInt32(38, b);
                     break;
-                case protocol.ActionError.INVALID_DIALOG:
+                case protocol.ActionError.DuplicateTeamName:
                     ProtoWriter.WriteInt32(39, b);
                     break;
-                case protocol.ActionError.INVALID_DO_TYPE:
+                case protocol.ActionError.TooManyTeams:
                     ProtoWriter.WriteInt32(40, b);
                     break;
-                case protocol.ActionError.INVALID_ENTITY:
+                case protocol.ActionError.NotTeamLeader:
                     ProtoWriter.WriteInt32(41, b);
                     break;
-                case protocol.ActionError.INVALID_PLAYER:
+                case protocol.ActionError.UserAlreadyInTeam:
                     ProtoWriter.WriteInt32(42, b);
                     break;
-                case protocol.ActionError.NO_MONO:
+                case protocol.ActionError.NotTeamMember:
                     ProtoWriter.WriteInt32(43, b);
                     break;
-                case protocol.ActionError.NO_PARCEL:
+                case protocol.ActionError.TeamNotFound:
                     ProtoWriter.WriteInt32(44, b);
                     break;
-                case protocol.ActionError.NO_UPSTREAM_SERVERS:
+                case protocol.ActionError.InvalidTeamRequest:
                     ProtoWriter.WriteInt32(45, b);
                     break;
-                case protocol.ActionError.NOT_YOUR_PARCEL:
+                case protocol.ActionError.OutstandingTeamJoinRequest:
                     ProtoWriter.WriteInt32(46, b);
                     break;
-                case protocol.ActionError.UNAUTHORIZED:
+                case protocol.ActionError.OutstandingTeamInvite:
                     ProtoWriter.WriteInt32(47, b);
                     break;
-                case protocol.ActionError.UNKNOWN_APP_TYPE:
+                case protocol.ActionError.OutstandingTeamCreateRequest:
                     ProtoWriter.WriteInt32(48, b);
                     break;
-                case protocol.ActionError.UNKNOWN_MESSAGE:
+                case protocol.ActionError.CouldNotVerifyReceipt:
                     ProtoWriter.WriteInt32(49, b);
                     break;
                 // The number jumps from 49 to 51 here, so no member is ever written as 50.
-                case protocol.ActionError.ACCESS_DENIED:
+                case protocol.ActionError.InvalidDeviceId:
                     ProtoWriter.WriteInt32(51, b);
                     break;
-                case protocol.ActionError.ATTEMPT_PREMATURE:
+                case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                     ProtoWriter.WriteInt32(52, b);
                     break;
-                case protocol.ActionError.CHECKIN_ALREADY_OCCURRED:
+                case protocol.ActionError.SystemSoftLocked:
                     ProtoWriter.WriteInt32(53, b);
                     break;
-                case protocol.ActionError.CHECKIN_TOKEN_MISMATCH:
+                case protocol.ActionError.CannotAffordPurchase:
                     ProtoWriter.WriteInt32(54, b);
                     break;
-                case protocol.ActionError.CHECKIN_TOKEN_UNKNOWN:
+                case protocol.ActionError.CapeCollection:
                     ProtoWriter.WriteInt32(55, b);
                     break;
-                case protocol.ActionError.CHUNK_LIST_UNAVAILABLE:
+                case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                     ProtoWriter.WriteInt32(56, b);
                     break;
-                case protocol.ActionError.CHUNKS_NOT_FREE:
+                case protocol.ActionError.LootBoxOutOfScope:
                     ProtoWriter.WriteInt32(57, b);
                     break;
-                case protocol.ActionError.ERROR_MAX_RESIZE_NOT_MET:
+                case protocol.ActionError.GameVersionMissmatch:
                     ProtoWriter.WriteInt32(58, b);
                     break;
-                case protocol.ActionError.INVALID_ACCOUNT_TYPE:
+                case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                     ProtoWriter.WriteInt32(59, b);
                     break;
-                case protocol.ActionError.INVALID_CHUNKS:
+                case protocol.ActionError.IncorrectPasswordToken:
                     ProtoWriter.WriteInt32(60, b);
                     break;
-                case protocol.ActionError.INVALID_COORDINATES:
+                case protocol.ActionError.AttemptLimitReached:
                     ProtoWriter.WriteInt32(61, b);
                     break;
-                case protocol.ActionError.INVALID_NAME:
+                case protocol.ActionError.OfferNotAvailable:
                     ProtoWriter.WriteInt32(62, b);
                     break;
-                case protocol.ActionError.INVALID_PARCEL_CHUNK:
+                case protocol.ActionError.PlayerHasNoCrafts:
                     ProtoWriter.WriteInt32(63, b);
                     break;
-                case protocol.ActionError.INVALID_PARCEL_HINT:
+                case protocol.ActionError.InvalidOrMissingCraftId:
                     ProtoWriter.WriteInt32(64, b);
                     break;
-                case protocol.ActionError.INVALID_PARCEL_SIZE:
+                case protocol.ActionError.EmailInvalidHost:
                     ProtoWriter.WriteInt32(65, b);
                     break;
-                case protocol.ActionError.INVALID_ROUTE:
+                case protocol.ActionError.GameVersionRequired:
                     ProtoWriter.WriteInt32(66, b);
                     break;
-                case protocol.ActionError.INVALID_SIZE:
+                case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                     ProtoWriter.WriteInt32(67, b);
                     break;
-                case protocol.ActionError.LIVE_UPDATE_APPLICATION:
+                case protocol.ActionError.IpNotAllowed:
                     ProtoWriter.WriteInt32(68, b);
                     break;
-                case protocol.ActionError.LIVE_UPDATE_DENIED:
+                case protocol.ActionError.ServerInMaintenance:
                     ProtoWriter.WriteInt32(69, b);
                     break;
-                case protocol.ActionError.LIVE_UPDATE_DISABLED:
+                case protocol.ActionError.VerificationCodeNotMatched:
                     ProtoWriter.WriteInt32(70, b);
                     break;
-                case protocol.ActionError.NOT_FOUND:
+                case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                     ProtoWriter.WriteInt32(71, b);
                     break;
-                case protocol.ActionError.NO_SERVER_INFO:
+                case protocol.ActionError.OutOfAchievementScope:
                     ProtoWriter.WriteInt32(72, b);
                     break;
-                case protocol.ActionError.NO_STATIC_MAP_INFO:
+                case protocol.ActionError.ItemRecordNotFound:
                     ProtoWriter.WriteInt32(73, b);
                     break;
-                case protocol.ActionError.NONADJACENT_CHUNKS:
+                case protocol.ActionError.ClientVerificationCodeMismatch:
                     ProtoWriter.WriteInt32(74, b);
                     break;
-                case protocol.ActionError.NONCONTIGUOUS_CHUNKS:
+                case protocol.ActionError.GracePeriod:
                     ProtoWriter.WriteInt32(75, b);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_BALANCE:
+                case protocol.ActionError.IllegalCharacter:
                     ProtoWriter.WriteInt32(76, b);
                     break;
-                case protocol.ActionError.NOT_IN_FULLY_CONNECTED_STATE:
+                case protocol.ActionError.OutOfSeasonalEvent:
                     ProtoWriter.WriteInt32(77, b);
                     break;
-                case protocol.ActionError.OWNER_NOT_HOST_ACCOUNT:
+                case protocol.ActionError.ServerTimeOut:
                     ProtoWriter.WriteInt32(78, b);
                     break;
-                case protocol.ActionError.PARCELS_NOT_FOUND:
+                case protocol.ActionError.ServerNotAvailable:
                     ProtoWriter.WriteInt32(79, b);
                     break;
-                case protocol.ActionError.PARCEL_EXTENT_TOO_SMALL:
+                case protocol.ActionError.InternalServerOperationFailure:
                     ProtoWriter.WriteInt32(80, b);
                     break;
-                case protocol.ActionError.PARCEL_EXTENT_TOO_LARGE:
+                case protocol.ActionError.Terver1bpLastMonthRequired:
                     ProtoWriter.WriteInt32(81, b);
                     break;
-                case protocol.ActionError.PROXY_NOT_CONFIGURED:
+                case protocol.ActionError.Terver1bpTiersPurchased:
                     ProtoWriter.WriteInt32(82, b);
                     break;
-                case protocol.ActionError.QUOTA_EXCEEDED:
+                case protocol.ActionError.Terver1bpTiersRequired:
                     ProtoWriter.WriteInt32(83, b);
                     break;
-                case protocol.ActionError.ROUTE_EXISTS:
+                case protocol.ActionError.FriendLimit:
                     ProtoWriter.WriteInt32(84, b);
                     break;
-                case protocol.ActionError.ROUTE_NOT_FOUND:
+                case protocol.ActionError.ReceivedFriendRequestLimit:
                     ProtoWriter.WriteInt32(85, b);
                     break;
-                case protocol.ActionError.SERVER_NOT_ROUTABLE:
+                case protocol.ActionError.FriendNotFound:
                     ProtoWriter.WriteInt32(86, b);
                     break;
-                case protocol.ActionError.SERVERS_NOT_FOUND:
+                case protocol.ActionError.BlockedByMatchmaking:
                     ProtoWriter.WriteInt32(87, b);
                     break;
-                case protocol.ActionError.SERVERS_NOT_RUNNING:
+                case protocol.ActionError.MaxPartySize:
                     ProtoWriter.WriteInt32(88, b);
                     break;
-                case protocol.ActionError.SETTING_DOES_NOT_EXIST:
+                case protocol.ActionError.KickMemberNoPermission:
                     ProtoWriter.WriteInt32(89, b);
                     break;
-                case protocol.ActionError.SHUTTING_DOWN:
+                case protocol.ActionError.KickMemberTargetNotFound:
                     ProtoWriter.WriteInt32(90, b);
                     break;
-                case protocol.ActionError.STALE_CHUNK_VERSION:
+                case protocol.ActionError.LossOfPresence:
                     ProtoWriter.WriteInt32(91, b);
                     break;
-                case protocol.ActionError.STALE_VERSION_NUMBER:
+                case protocol.ActionError.SentFriendRequestLimit:
                     ProtoWriter.WriteInt32(92, b);
                     break;
-                case protocol.ActionError.TOO_MANY_INSTANCES:
+                case protocol.ActionError.NoFriendshipIntent:
                     ProtoWriter.WriteInt32(93, b);
                     break;
-                case protocol.ActionError.TOO_MANY_NEIGHBOURS:
+                case protocol.ActionError.NoPresence:
                     ProtoWriter.WriteInt32(94, b);
                     break;
-                case protocol.ActionError.TOP_LEVEL_HIERARCHY_AND_DEFAULT_HINT:
+                case protocol.ActionError.TooManyGifts:
                     ProtoWriter.WriteInt32(95, b);
                     break;
-                case protocol.ActionError.UNKNOWN_ROUTE:
+                case protocol.ActionError.NotEnoughItems:
                     ProtoWriter.WriteInt32(96, b);
                     break;
-                case protocol.ActionError.UNVERIFIED_OWNER:
+                case protocol.ActionError.InvalidGift:
                     ProtoWriter.WriteInt32(97, b);
                     break;
-                case protocol.ActionError.UNVERIFIED_PARCELS:
+                case protocol.ActionError.GiftGracePeriod:
                     ProtoWriter.WriteInt32(98, b);
                     break;
-                case protocol.ActionError.UNVERIFIED_SERVER:
+                case protocol.ActionError.PlayersNotFriends:
                     ProtoWriter.WriteInt32(99, b);
                     break;
-                case protocol.ActionError.UPSTREAM_FAILURE:
+                case protocol.ActionError.ProspectClosed:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case protocol.ActionError.USER_DOES_NOT_EXIST:
+                case protocol.ActionError.NotFriend:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case protocol.ActionError.BAD_REQUEST:
+                case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case protocol.ActionError.BAD_RESPONSE:
+                case protocol.ActionError.GateMissing:
                     ProtoWriter.WriteInt32(103, b);
                     break;
                 // Any value without a case above, such as an integer cast to ActionError, throws

@@ -158,7 +158,7 @@ public sealed partial class LorleTix : TypeModel {
 		// Field 1 is written unconditionally: a protocol_version of 0 still emits its header and a
 		// zero varint, unlike the string fields, which can be left out.
 		int value = obj.protocol_version;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 		string value2 = obj.app_version;
 		// A null app_version omits field 2 entirely, so a reader leaves its own app_version at
@@ -225,313 +225,313 @@ public sealed partial class LorleTix : TypeModel {
 		var writeEnumCommonValue = obj.error_code;
 		// The header is written before the switch chooses a number, so every listed case only has
 		// to supply the varint body.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(writeEnumCommonValue) {
-			// For example, NoError goes out as 1 and UnknownError as 2. No case writes 6 or 50, so
-			// AppVersionNotSupported is 7 and NeedRetrieveOriginChunk is 51.
-			case protocol.ActionError.NoError:
+			// For example, None goes out as 1 and UsernameTaken as 2. No case writes 6 or 50, so
+			// UsernameTooShort is 7 and InvalidDeviceId is 51.
+			case protocol.ActionError.None:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case protocol.ActionError.UnknownError:
+			case protocol.ActionError.UsernameTaken:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case protocol.ActionError.AuthError:
+			case protocol.ActionError.UsernameRequired:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case protocol.ActionError.PermissionDenied:
+			case protocol.ActionError.UsernameTooLong:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case protocol.ActionError.ProtocolVersionNotSupported:
+			case protocol.ActionError.UsernameNotAlphaNumeric:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case protocol.ActionError.AppVersionNotSupported:
+			case protocol.ActionError.UsernameTooShort:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case protocol.ActionError.AccountDeleted:
+			case protocol.ActionError.PasswordRequired:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case protocol.ActionError.VersionUpdateRequired:
+			case protocol.ActionError.PasswordTooLong:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case protocol.ActionError.MustBeMember:
+			case protocol.ActionError.PasswordNoLowercase:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case protocol.ActionError.BlockedByChunkOwner:
+			case protocol.ActionError.PasswordNoUppercase:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case protocol.ActionError.NotFound:
+			case protocol.ActionError.PasswordNoDigit:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case protocol.ActionError.ChunkNotExist:
+			case protocol.ActionError.PasswordNoSpecialChar:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case protocol.ActionError.ChunkFinished:
+			case protocol.ActionError.PasswordTooShort:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case protocol.ActionError.SizeExceedsLimit:
+			case protocol.ActionError.EmailRequired:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case protocol.ActionError.SizeExceedsHardLimit:
+			case protocol.ActionError.EmailInvalid:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case protocol.ActionError.SizeInvalid:
+			case protocol.ActionError.EmailTooLong:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case protocol.ActionError.DailyAccessLimitExceeded:
+			case protocol.ActionError.EmailTaken:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case protocol.ActionError.ConcurrentConnectionLimitExceeded:
+			case protocol.ActionError.VerificationCodeRequired:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case protocol.ActionError.AccountLevelChunkLimitExceeded:
+			case protocol.ActionError.Invalid:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case protocol.ActionError.GameLevelChunkLimitExceeded:
+			case protocol.ActionError.InvalidRequest:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case protocol.ActionError.HotAreaChunkLimitExceeded:
+			case protocol.ActionError.Mismatch:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case protocol.ActionError.ReservationAccountLimitExceeded:
+			case protocol.ActionError.LoginFailed:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case protocol.ActionError.ReservationChunkLimitExceeded:
+			case protocol.ActionError.NotFound:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case protocol.ActionError.IPLimitExceeded:
+			case protocol.ActionError.TokenRequired:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case protocol.ActionError.MemberLimitExceeded:
+			case protocol.ActionError.TooManyRoles:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case protocol.ActionError.PublicLimitExceeded:
+			case protocol.ActionError.InvalidCategory:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case protocol.ActionError.BlockLimitExceeded:
+			case protocol.ActionError.InvalidDTGRegion:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case protocol.ActionError.RightLimitExceeded:
+			case protocol.ActionError.InvalidSubRegion:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case protocol.ActionError.DuplicateChunkExpireEnforced:
+			case protocol.ActionError.IncorrectVerificationCode:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case protocol.ActionError.FoundBadWordsInTitle:
+			case protocol.ActionError.DTGRegionRequired:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case protocol.ActionError.FoundBadWordsInTag:
+			case protocol.ActionError.EmailLinkRetryLimit:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case protocol.ActionError.AccessDeniedMature:
+			case protocol.ActionError.EmailAlreadyVerified:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case protocol.ActionError.AccessDeniedBroadcaster:
+			case protocol.ActionError.IncorrectSecureVerificationCode:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case protocol.ActionError.FoundBadWords:
+			case protocol.ActionError.NotLoggedInToFirebase:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case protocol.ActionError.SessionTimeout:
+			case protocol.ActionError.MissingTeamRole:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case protocol.ActionError.GameBanned:
+			case protocol.ActionError.AlreadyHasTeamRole:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case protocol.ActionError.TemporaryBanned:
+			case protocol.ActionError.NotTeamManager:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case protocol.ActionError.PermanentBanned:
+			case protocol.ActionError.DuplicateTeamName:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case protocol.ActionError.SuspendBanned:
+			case protocol.ActionError.TooManyTeams:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case protocol.ActionError.DeleteBanned:
+			case protocol.ActionError.NotTeamLeader:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case protocol.ActionError.IPBanned:
+			case protocol.ActionError.UserAlreadyInTeam:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerBanned:
+			case protocol.ActionError.NotTeamMember:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerTemporaryBanned:
+			case protocol.ActionError.TeamNotFound:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerPermanentBanned:
+			case protocol.ActionError.InvalidTeamRequest:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerSuspendBanned:
+			case protocol.ActionError.OutstandingTeamJoinRequest:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerDeleteBanned:
+			case protocol.ActionError.OutstandingTeamInvite:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case protocol.ActionError.ChunkOwnerIPBanned:
+			case protocol.ActionError.OutstandingTeamCreateRequest:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			// AlreadyCreaterOnChunk is the last case written as 49; the sequence resumes at 51
+			// CouldNotVerifyReceipt is the last case written as 49; the sequence resumes at 51
 			// with the next case.
-			case protocol.ActionError.AlreadyCreaterOnChunk:
+			case protocol.ActionError.CouldNotVerifyReceipt:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case protocol.ActionError.NeedRetrieveOriginChunk:
+			case protocol.ActionError.InvalidDeviceId:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case protocol.ActionError.AlreadySupReq:
+			case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case protocol.ActionError.AlreadySubed:
+			case protocol.ActionError.SystemSoftLocked:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case protocol.ActionError.AlreadyUnsubscribeReq:
+			case protocol.ActionError.CannotAffordPurchase:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case protocol.ActionError.AlreadyUnsubed:
+			case protocol.ActionError.CapeCollection:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case protocol.ActionError.SubscribeNoChannel:
+			case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case protocol.ActionError.NetworkPayloadSizeOver:
+			case protocol.ActionError.LootBoxOutOfScope:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case protocol.ActionError.ReqMatchInvalidFormatError:
+			case protocol.ActionError.GameVersionMissmatch:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case protocol.ActionError.SecureBrokerOTPAuthFail:
+			case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case protocol.ActionError.ReqInvalidParamError:
+			case protocol.ActionError.IncorrectPasswordToken:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case protocol.ActionError.ReqMatchInvalidCreateFormatError:
+			case protocol.ActionError.AttemptLimitReached:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case protocol.ActionError.ReqMatchInvalidUpdateFormatError:
+			case protocol.ActionError.OfferNotAvailable:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case protocol.ActionError.ReqVideoResourceInvalidCreateFormatError:
+			case protocol.ActionError.PlayerHasNoCrafts:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case protocol.ActionError.ReqVideoResourceInvalidUpdateFormatError:
+			case protocol.ActionError.InvalidOrMissingCraftId:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case protocol.ActionError.ReqCardInvalidCreateFormatError:
+			case protocol.ActionError.EmailInvalidHost:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case protocol.ActionError.ReqCardInvalidUpdateFormatError:
+			case protocol.ActionError.GameVersionRequired:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case protocol.ActionError.ReqTagInvalidCreateFormatError:
+			case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case protocol.ActionError.ReqTagInvalidUpdateFormatError:
+			case protocol.ActionError.IpNotAllowed:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case protocol.ActionError.ReqEventInvalidCreateFormatError:
+			case protocol.ActionError.ServerInMaintenance:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case protocol.ActionError.ReqEventInvalidUpdateFormatError:
+			case protocol.ActionError.VerificationCodeNotMatched:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case protocol.ActionError.ReqEventEventInvalidCreateFormatError:
+			case protocol.ActionError.OutOfDailyOrWeeklyEvent:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case protocol.ActionError.ReqEventEventInvalidUpdateFormatError:
+			case protocol.ActionError.OutOfAchievementScope:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case protocol.ActionError.ReqInviteTicketInvalidCreateFormatError:
+			case protocol.ActionError.ItemRecordNotFound:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case protocol.ActionError.ReqInviteTicketActivateInvalidCreateFormatError:
+			case protocol.ActionError.ClientVerificationCodeMismatch:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case protocol.ActionError.ReqMatchListInvalidFormatError:
+			case protocol.ActionError.GracePeriod:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case protocol.ActionError.ReqFanMarkInvalidCreateFormatError:
+			case protocol.ActionError.IllegalCharacter:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case protocol.ActionError.ReqRecommendParamNotFound:
+			case protocol.ActionError.OutOfSeasonalEvent:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case protocol.ActionError.ReqRecommendMaxOverChunk:
+			case protocol.ActionError.ServerTimeOut:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case protocol.ActionError.ReqRecommendMaxOverSearchChunk:
+			case protocol.ActionError.ServerNotAvailable:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case protocol.ActionError.ReqRecommendNil:
+			case protocol.ActionError.InternalServerOperationFailure:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case protocol.ActionError.ReqVideoMixNoBroadcasting:
+			case protocol.ActionError.Terver1bpLastMonthRequired:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case protocol.ActionError.ReqSearchListNoList:
+			case protocol.ActionError.Terver1bpTiersPurchased:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case protocol.ActionError.ReqRecommendMemoryOverSearchChunk:
+			case protocol.ActionError.Terver1bpTiersRequired:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case protocol.ActionError.ReqV2FanMarkInvalidCreateFormatError:
+			case protocol.ActionError.FriendLimit:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case protocol.ActionError.ReqV2FanMarkAlreadyCreateError:
+			case protocol.ActionError.ReceivedFriendRequestLimit:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case protocol.ActionError.ReqV2FanMarkNoAvailableFanMarkNo:
+			case protocol.ActionError.FriendNotFound:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case protocol.ActionError.ReqV2FanMarkDuplicateKeyError:
+			case protocol.ActionError.BlockedByMatchmaking:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case protocol.ActionError.ReqChunkValidationAlreadyValidated:
+			case protocol.ActionError.MaxPartySize:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case protocol.ActionError.ReqChunkValidationInvalidRequest:
+			case protocol.ActionError.KickMemberNoPermission:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case protocol.ActionError.ReqChunkValidationNotRequestedForValidation:
+			case protocol.ActionError.KickMemberTargetNotFound:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case protocol.ActionError.ReqChunkValidationTemporarilyRejected:
+			case protocol.ActionError.LossOfPresence:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case protocol.ActionError.ReqUnregisteredPassword:
+			case protocol.ActionError.SentFriendRequestLimit:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case protocol.ActionError.ReqCreateChunkAlreadyHaveChunk:
+			case protocol.ActionError.NoFriendshipIntent:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case protocol.ActionError.ReqPartnerChunkRecommendNoListError:
+			case protocol.ActionError.NoPresence:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case protocol.ActionError.ReqGlsInvalidParam:
+			case protocol.ActionError.TooManyGifts:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case protocol.ActionError.ReqGlsCannotReception:
+			case protocol.ActionError.NotEnoughItems:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case protocol.ActionError.ReqGlsNoClaimsToken:
+			case protocol.ActionError.InvalidGift:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case protocol.ActionError.ReqGlsInvalidPurchaseType:
+			case protocol.ActionError.GiftGracePeriod:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case protocol.ActionError.ReqGlsNotAvailableStore:
+			case protocol.ActionError.PlayersNotFriends:
 				ProtoWriter.WriteInt32(99, dest);
 				break;
-			case protocol.ActionError.ReqGlsVerificationFailed:
+			case protocol.ActionError.ProspectClosed:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case protocol.ActionError.ReqGlsDuplicatedContentError:
+			case protocol.ActionError.NotFriend:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case protocol.ActionError.ReqGlsOtherNotAvailable:
+			case protocol.ActionError.AlreadySubscribedToV2Battlepass:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case protocol.ActionError.ReqGlsInvalidAttachedUsers:
+			case protocol.ActionError.GateMissing:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
 			// A value matching no case, such as an integer cast to ActionError outside the listed

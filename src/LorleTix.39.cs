@@ -173,10 +173,10 @@ public sealed partial class LorleTix : TypeModel
 		// shop_id and shop_version have no Specified flag and are always written, even when zero;
 		// a zero id still costs one header byte and one value byte.
 		int shop_id = instance.shop_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(shop_id, dest);
 		int shop_version = instance.shop_version;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(shop_version, dest);
 		List<protocol.pShopItem> shop;
 		// Each shop entry becomes its own field-3 sub-item, so a null list and an empty list both
@@ -242,7 +242,7 @@ public sealed partial class LorleTix : TypeModel
 		if (instance.GetType() != typeof(protocol.pShopItem)) ThrowUnexpectedSubtype(typeof(protocol.pShopItem), instance.GetType());
 		// id has no presence flag and is always written, even when zero.
 		long id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(id, dest);
 		string name;
 		// A null name omits field 2.
@@ -254,19 +254,19 @@ public sealed partial class LorleTix : TypeModel
 		protocol.pProductType type = instance.type;
 		// The switch writes the enum's own numeric value. A value outside the ten listed members
 		// throws, after the field header has already been emitted.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		switch(type)
 		{
-			case protocol.pProductType.Item: ProtoWriter.WriteInt32((int)protocol.pProductType.Item, dest); break;
-			case protocol.pProductType.Load: ProtoWriter.WriteInt32((int)protocol.pProductType.Load, dest); break;
-			case protocol.pProductType.Warm: ProtoWriter.WriteInt32((int)protocol.pProductType.Warm, dest); break;
-			case protocol.pProductType.Uniform: ProtoWriter.WriteInt32((int)protocol.pProductType.Uniform, dest); break;
-			case protocol.pProductType.Weapon: ProtoWriter.WriteInt32((int)protocol.pProductType.Weapon, dest); break;
-			case protocol.pProductType.Points1: ProtoWriter.WriteInt32((int)protocol.pProductType.Points1, dest); break;
-			case protocol.pProductType.Points2: ProtoWriter.WriteInt32((int)protocol.pProductType.Points2, dest); break;
-			case protocol.pProductType.Points3: ProtoWriter.WriteInt32((int)protocol.pProductType.Points3, dest); break;
-			case protocol.pProductType.Points4: ProtoWriter.WriteInt32((int)protocol.pProductType.Points4, dest); break;
-			case protocol.pProductType.Points5: ProtoWriter.WriteInt32((int)protocol.pProductType.Points5, dest); break;
+			case protocol.pProductType.AliasBlock: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasBlock, dest); break;
+			case protocol.pProductType.AliasItem: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasItem, dest); break;
+			case protocol.pProductType.AliasMob: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasMob, dest); break;
+			case protocol.pProductType.AliasProjectile: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasProjectile, dest); break;
+			case protocol.pProductType.AliasPlayer: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasPlayer, dest); break;
+			case protocol.pProductType.AliasMapInstance: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasMapInstance, dest); break;
+			case protocol.pProductType.AliasQuest: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasQuest, dest); break;
+			case protocol.pProductType.AliasFanta: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasFanta, dest); break;
+			case protocol.pProductType.AliasChest: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasChest, dest); break;
+			case protocol.pProductType.AliasPortal: ProtoWriter.WriteInt32((int)protocol.pProductType.AliasPortal, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, type); break;
 		}
 		// Fields 4 to 6 are written only when their Specified flag is set. A price of 0 with
@@ -274,19 +274,19 @@ public sealed partial class LorleTix : TypeModel
 		if (instance.product_idSpecified)
 		{
 			long product_id = instance.product_id;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(product_id, dest);
 		}
 		if (instance.quantitySpecified)
 		{
 			int quantity = instance.quantity;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(quantity, dest);
 		}
 		if (instance.priceSpecified)
 		{
 			long price = instance.price;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(price, dest);
 		}
 		protocol.pItem item;
@@ -340,16 +340,16 @@ public sealed partial class LorleTix : TypeModel
 					// any other number throws rather than being cast.
 					switch(type_value)
 					{
-						case (int)protocol.pProductType.Item: type = protocol.pProductType.Item; break;
-						case (int)protocol.pProductType.Load: type = protocol.pProductType.Load; break;
-						case (int)protocol.pProductType.Warm: type = protocol.pProductType.Warm; break;
-						case (int)protocol.pProductType.Uniform: type = protocol.pProductType.Uniform; break;
-						case (int)protocol.pProductType.Weapon: type = protocol.pProductType.Weapon; break;
-						case (int)protocol.pProductType.Points1: type = protocol.pProductType.Points1; break;
-						case (int)protocol.pProductType.Points2: type = protocol.pProductType.Points2; break;
-						case (int)protocol.pProductType.Points3: type = protocol.pProductType.Points3; break;
-						case (int)protocol.pProductType.Points4: type = protocol.pProductType.Points4; break;
-						case (int)protocol.pProductType.Points5: type = protocol.pProductType.Points5; break;
+						case (int)protocol.pProductType.AliasBlock: type = protocol.pProductType.AliasBlock; break;
+						case (int)protocol.pProductType.AliasItem: type = protocol.pProductType.AliasItem; break;
+						case (int)protocol.pProductType.AliasMob: type = protocol.pProductType.AliasMob; break;
+						case (int)protocol.pProductType.AliasProjectile: type = protocol.pProductType.AliasProjectile; break;
+						case (int)protocol.pProductType.AliasPlayer: type = protocol.pProductType.AliasPlayer; break;
+						case (int)protocol.pProductType.AliasMapInstance: type = protocol.pProductType.AliasMapInstance; break;
+						case (int)protocol.pProductType.AliasQuest: type = protocol.pProductType.AliasQuest; break;
+						case (int)protocol.pProductType.AliasFanta: type = protocol.pProductType.AliasFanta; break;
+						case (int)protocol.pProductType.AliasChest: type = protocol.pProductType.AliasChest; break;
+						case (int)protocol.pProductType.AliasPortal: type = protocol.pProductType.AliasPortal; break;
 						default: source.ThrowEnumException(typeof(protocol.pProductType), type_value); break;
 					}
 					instance.type = type;

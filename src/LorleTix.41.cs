@@ -19,7 +19,7 @@ public sealed partial class LorleTix : TypeModel
     /// <summary>
     /// Serializes a failed subscription event as field 1 (the error code, always written), then one
     /// field 2 entry per chunk position, then any retained extension data. For example, error_code
-    /// WRONG_CHUNK_VERSION with a null chunk list produces exactly the bytes 08 0F: the header
+    /// EmailRequired with a null chunk list produces exactly the bytes 08 0F: the header
     /// (1&lt;&lt;3)|0 is 0x08, and the mapped wire value 15 fits in one varint byte.
     /// </summary>
     private static void Write(protocol.pSubscribeChunksFailedEvent obj, ProtoWriter writer)
@@ -44,517 +44,517 @@ public sealed partial class LorleTix : TypeModel
         // the encoding.
         switch (errorCode)
         {
-            // NONE goes out as 1, so this field never carries 0. A reader that receives 0 reaches
+            // None goes out as 1, so this field never carries 0. A reader that receives 0 reaches
             // its default branch and throws.
-            case protocol.ActionError.NONE:
+            case protocol.ActionError.None:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_LOGGED_IN:
+            case protocol.ActionError.UsernameTaken:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-            case protocol.ActionError.DESERIALIZATION_ERROR:
+            case protocol.ActionError.UsernameRequired:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_LOGGED_IN:
+            case protocol.ActionError.UsernameTooLong:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_SPAWNED:
+            case protocol.ActionError.UsernameNotAlphaNumeric:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
             // Wire value 6 is skipped: no member writes it, and Read has no case for it, so a 6
             // arriving from a peer is rejected.
-            case protocol.ActionError.NOT_ALLOWED:
+            case protocol.ActionError.UsernameTooShort:
                 {
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 }
-            case protocol.ActionError.BLOCKED:
+            case protocol.ActionError.PasswordRequired:
                 {
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_ADMIN:
+            case protocol.ActionError.PasswordTooLong:
                 {
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 }
-            case protocol.ActionError.BAD_FORMAT:
+            case protocol.ActionError.PasswordNoLowercase:
                 {
                     ProtoWriter.WriteInt32(10, writer);
                     break;
                 }
-            case protocol.ActionError.USERNAME_EXISTS:
+            case protocol.ActionError.PasswordNoUppercase:
                 {
                     ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
-            case protocol.ActionError.EMAIL_EXISTS:
+            case protocol.ActionError.PasswordNoDigit:
                 {
                     ProtoWriter.WriteInt32(12, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_ARGUMENT:
+            case protocol.ActionError.PasswordNoSpecialChar:
                 {
                     ProtoWriter.WriteInt32(13, writer);
                     break;
                 }
-            case protocol.ActionError.NO_DATABASE:
+            case protocol.ActionError.PasswordTooShort:
                 {
                     ProtoWriter.WriteInt32(14, writer);
                     break;
                 }
             // The writer accepts every mapped code for this event. Nothing here limits it to
             // chunk-related codes such as this one.
-            case protocol.ActionError.WRONG_CHUNK_VERSION:
+            case protocol.ActionError.EmailRequired:
                 {
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_USERNAME:
+            case protocol.ActionError.EmailInvalid:
                 {
                     ProtoWriter.WriteInt32(16, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_EMAIL:
+            case protocol.ActionError.EmailTooLong:
                 {
                     ProtoWriter.WriteInt32(17, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_PASSWORD:
+            case protocol.ActionError.EmailTaken:
                 {
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_INTERACTABLE:
+            case protocol.ActionError.VerificationCodeRequired:
                 {
                     ProtoWriter.WriteInt32(19, writer);
                     break;
                 }
-            case protocol.ActionError.PAYLOAD_TOO_BIG:
+            case protocol.ActionError.Invalid:
                 {
                     ProtoWriter.WriteInt32(20, writer);
                     break;
                 }
-            case protocol.ActionError.PAYMENT_FAILED:
+            case protocol.ActionError.InvalidRequest:
                 {
                     ProtoWriter.WriteInt32(21, writer);
                     break;
                 }
-            case protocol.ActionError.NO_BASE_ITEM_CONFIG:
+            case protocol.ActionError.Mismatch:
                 {
                     ProtoWriter.WriteInt32(22, writer);
                     break;
                 }
-            case protocol.ActionError.NO_STORE_ITEM_CONFIG:
+            case protocol.ActionError.LoginFailed:
                 {
                     ProtoWriter.WriteInt32(23, writer);
                     break;
                 }
-            case protocol.ActionError.NO_USER_INVENTORY_ITEM:
+            case protocol.ActionError.NotFound:
                 {
                     ProtoWriter.WriteInt32(24, writer);
                     break;
                 }
-            case protocol.ActionError.NULL_INVENTORY_TRANSACTION_DATA:
+            case protocol.ActionError.TokenRequired:
                 {
                     ProtoWriter.WriteInt32(25, writer);
                     break;
                 }
-            case protocol.ActionError.CANNOT_GIFT_TO_SELF:
+            case protocol.ActionError.TooManyRoles:
                 {
                     ProtoWriter.WriteInt32(26, writer);
                     break;
                 }
-            case protocol.ActionError.TO_USER_NOT_FOUND:
+            case protocol.ActionError.InvalidCategory:
                 {
                     ProtoWriter.WriteInt32(27, writer);
                     break;
                 }
-            case protocol.ActionError.INTERACTABLE_DOES_NOT_EXIST:
+            case protocol.ActionError.InvalidDTGRegion:
                 {
                     ProtoWriter.WriteInt32(28, writer);
                     break;
                 }
-            case protocol.ActionError.USER_DOES_NOT_OWN_ITEM:
+            case protocol.ActionError.InvalidSubRegion:
                 {
                     ProtoWriter.WriteInt32(29, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_TYPE:
+            case protocol.ActionError.IncorrectVerificationCode:
                 {
                     ProtoWriter.WriteInt32(30, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_SKIN_TYPE:
+            case protocol.ActionError.DTGRegionRequired:
                 {
                     ProtoWriter.WriteInt32(31, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_DAILY_PICK_UP_PRIZE_SLOT:
+            case protocol.ActionError.EmailLinkRetryLimit:
                 {
                     ProtoWriter.WriteInt32(32, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_CONNECTED:
+            case protocol.ActionError.EmailAlreadyVerified:
                 {
                     ProtoWriter.WriteInt32(33, writer);
                     break;
                 }
-            case protocol.ActionError.MSG_RECEIVER_NOT_IN_WORLD:
+            case protocol.ActionError.IncorrectSecureVerificationCode:
                 {
                     ProtoWriter.WriteInt32(34, writer);
                     break;
                 }
-            case protocol.ActionError.BADGE_NOT_FOUND:
+            case protocol.ActionError.NotLoggedInToFirebase:
                 {
                     ProtoWriter.WriteInt32(35, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_STUDIO_LANDMARK:
+            case protocol.ActionError.MissingTeamRole:
                 {
                     ProtoWriter.WriteInt32(36, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_UE4_INFO:
+            case protocol.ActionError.AlreadyHasTeamRole:
                 {
                     ProtoWriter.WriteInt32(37, writer);
                     break;
                 }
-            case protocol.ActionError.UNSUPPORTED_VERSION:
+            case protocol.ActionError.NotTeamManager:
                 {
                     ProtoWriter.WriteInt32(38, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_UE4_UUID:
+            case protocol.ActionError.DuplicateTeamName:
                 {
                     ProtoWriter.WriteInt32(39, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_UE4_BUNDLE:
+            case protocol.ActionError.TooManyTeams:
                 {
                     ProtoWriter.WriteInt32(40, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_UE4_FILE:
+            case protocol.ActionError.NotTeamLeader:
                 {
                     ProtoWriter.WriteInt32(41, writer);
                     break;
                 }
-            case protocol.ActionError.FILENAME_TAKEN:
+            case protocol.ActionError.UserAlreadyInTeam:
                 {
                     ProtoWriter.WriteInt32(42, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_JOINED:
+            case protocol.ActionError.NotTeamMember:
                 {
                     ProtoWriter.WriteInt32(43, writer);
                     break;
                 }
-            case protocol.ActionError.IN_BROADCAST:
+            case protocol.ActionError.TeamNotFound:
                 {
                     ProtoWriter.WriteInt32(44, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_JOINED:
+            case protocol.ActionError.InvalidTeamRequest:
                 {
                     ProtoWriter.WriteInt32(45, writer);
                     break;
                 }
-            case protocol.ActionError.BAD_CONNECTION:
+            case protocol.ActionError.OutstandingTeamJoinRequest:
                 {
                     ProtoWriter.WriteInt32(46, writer);
                     break;
                 }
-            case protocol.ActionError.CONNECTION_LOST:
+            case protocol.ActionError.OutstandingTeamInvite:
                 {
                     ProtoWriter.WriteInt32(47, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_VERIFIED_FOR_BROADCAST:
+            case protocol.ActionError.OutstandingTeamCreateRequest:
                 {
                     ProtoWriter.WriteInt32(48, writer);
                     break;
                 }
-            case protocol.ActionError.LAPTOP_NOT_FOUND:
+            case protocol.ActionError.CouldNotVerifyReceipt:
                 {
                     ProtoWriter.WriteInt32(49, writer);
                     break;
                 }
-            // Wire value 50 is likewise skipped, between LAPTOP_NOT_FOUND at 49 and this member at
+            // Wire value 50 is likewise skipped, between CouldNotVerifyReceipt at 49 and this member at
             // 51.
-            case protocol.ActionError.INVALID_BROADCAST_TOPIC:
+            case protocol.ActionError.InvalidDeviceId:
                 {
                     ProtoWriter.WriteInt32(51, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_TAG:
+            case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                 {
                     ProtoWriter.WriteInt32(52, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_COORD:
+            case protocol.ActionError.SystemSoftLocked:
                 {
                     ProtoWriter.WriteInt32(53, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_GRAPHIC:
+            case protocol.ActionError.CannotAffordPurchase:
                 {
                     ProtoWriter.WriteInt32(54, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_GPS:
+            case protocol.ActionError.CapeCollection:
                 {
                     ProtoWriter.WriteInt32(55, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_RADIUS:
+            case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                 {
                     ProtoWriter.WriteInt32(56, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_WORLD:
+            case protocol.ActionError.LootBoxOutOfScope:
                 {
                     ProtoWriter.WriteInt32(57, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_INSTANCE_ID:
+            case protocol.ActionError.GameVersionMissmatch:
                 {
                     ProtoWriter.WriteInt32(58, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_ID:
+            case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                 {
                     ProtoWriter.WriteInt32(59, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_KEY:
+            case protocol.ActionError.IncorrectPasswordToken:
                 {
                     ProtoWriter.WriteInt32(60, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_VIEWER_COUNT:
+            case protocol.ActionError.AttemptLimitReached:
                 {
                     ProtoWriter.WriteInt32(61, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_RTMPSTREAMINFO:
+            case protocol.ActionError.OfferNotAvailable:
                 {
                     ProtoWriter.WriteInt32(62, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_ASSETS:
+            case protocol.ActionError.PlayerHasNoCrafts:
                 {
                     ProtoWriter.WriteInt32(63, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_WATCH_LINKS:
+            case protocol.ActionError.InvalidOrMissingCraftId:
                 {
                     ProtoWriter.WriteInt32(64, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_START_POSITION:
+            case protocol.ActionError.EmailInvalidHost:
                 {
                     ProtoWriter.WriteInt32(65, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_INTERACTABLE_OWNER:
+            case protocol.ActionError.GameVersionRequired:
                 {
                     ProtoWriter.WriteInt32(66, writer);
                     break;
                 }
-            case protocol.ActionError.CANNOT_REPORT_BROADCAST_WHEN_DISABLED:
+            case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                 {
                     ProtoWriter.WriteInt32(67, writer);
                     break;
                 }
-            case protocol.ActionError.CANNOT_VERIFY_SELF:
+            case protocol.ActionError.IpNotAllowed:
                 {
                     ProtoWriter.WriteInt32(68, writer);
                     break;
                 }
-            case protocol.ActionError.ALWAYS_FALSE:
+            case protocol.ActionError.ServerInMaintenance:
                 {
                     ProtoWriter.WriteInt32(69, writer);
                     break;
                 }
-            case protocol.ActionError.ALWAYS_TRUE:
+            case protocol.ActionError.VerificationCodeNotMatched:
                 {
                     ProtoWriter.WriteInt32(70, writer);
                     break;
                 }
-            case protocol.ActionError.NO_CONFIG:
+            case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                 {
                     ProtoWriter.WriteInt32(71, writer);
                     break;
                 }
-            case protocol.ActionError.NO_ECS:
+            case protocol.ActionError.OutOfAchievementScope:
                 {
                     ProtoWriter.WriteInt32(72, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_CHUNK_POSITION:
+            case protocol.ActionError.ItemRecordNotFound:
                 {
                     ProtoWriter.WriteInt32(73, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_CHUNK_SIZE:
+            case protocol.ActionError.ClientVerificationCodeMismatch:
                 {
                     ProtoWriter.WriteInt32(74, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_CHUNK_UUID:
+            case protocol.ActionError.GracePeriod:
                 {
                     ProtoWriter.WriteInt32(75, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_CHUNK_VERSION:
+            case protocol.ActionError.IllegalCharacter:
                 {
                     ProtoWriter.WriteInt32(76, writer);
                     break;
                 }
-            case protocol.ActionError.NO_CHUNK:
+            case protocol.ActionError.OutOfSeasonalEvent:
                 {
                     ProtoWriter.WriteInt32(77, writer);
                     break;
                 }
-            case protocol.ActionError.NO_RECEIVER:
+            case protocol.ActionError.ServerTimeOut:
                 {
                     ProtoWriter.WriteInt32(78, writer);
                     break;
                 }
-            case protocol.ActionError.SENDER_NOT_LOGGED_IN:
+            case protocol.ActionError.ServerNotAvailable:
                 {
                     ProtoWriter.WriteInt32(79, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_WORLD:
+            case protocol.ActionError.InternalServerOperationFailure:
                 {
                     ProtoWriter.WriteInt32(80, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_PARTY:
+            case protocol.ActionError.Terver1bpLastMonthRequired:
                 {
                     ProtoWriter.WriteInt32(81, writer);
                     break;
                 }
-            case protocol.ActionError.INVITEE_NOT_FOUND:
+            case protocol.ActionError.Terver1bpTiersPurchased:
                 {
                     ProtoWriter.WriteInt32(82, writer);
                     break;
                 }
-            case protocol.ActionError.INGAME_COMMUNICATION_OPTOUT:
+            case protocol.ActionError.Terver1bpTiersRequired:
                 {
                     ProtoWriter.WriteInt32(83, writer);
                     break;
                 }
-            case protocol.ActionError.INGAME_COMMUNICATION_OPTIN:
+            case protocol.ActionError.FriendLimit:
                 {
                     ProtoWriter.WriteInt32(84, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_FRIENDS:
+            case protocol.ActionError.ReceivedFriendRequestLimit:
                 {
                     ProtoWriter.WriteInt32(85, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_FRIENDS:
+            case protocol.ActionError.FriendNotFound:
                 {
                     ProtoWriter.WriteInt32(86, writer);
                     break;
                 }
-            case protocol.ActionError.MAX_FRIENDS:
+            case protocol.ActionError.BlockedByMatchmaking:
                 {
                     ProtoWriter.WriteInt32(87, writer);
                     break;
                 }
-            case protocol.ActionError.BLOCK_YOURSELF:
+            case protocol.ActionError.MaxPartySize:
                 {
                     ProtoWriter.WriteInt32(88, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_SENT_FRIEND_REQUEST:
+            case protocol.ActionError.KickMemberNoPermission:
                 {
                     ProtoWriter.WriteInt32(89, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_RECEIVED_FRIEND_REQUEST:
+            case protocol.ActionError.KickMemberTargetNotFound:
                 {
                     ProtoWriter.WriteInt32(90, writer);
                     break;
                 }
-            case protocol.ActionError.NO_NUMBER:
+            case protocol.ActionError.LossOfPresence:
                 {
                     ProtoWriter.WriteInt32(91, writer);
                     break;
                 }
-            case protocol.ActionError.FAILED_NOTIFICATION_DELIVERY:
+            case protocol.ActionError.SentFriendRequestLimit:
                 {
                     ProtoWriter.WriteInt32(92, writer);
                     break;
                 }
-            case protocol.ActionError.AVATAR_DESPAWNED_FOR_BLOCK:
+            case protocol.ActionError.NoFriendshipIntent:
                 {
                     ProtoWriter.WriteInt32(93, writer);
                     break;
                 }
-            case protocol.ActionError.AVATAR_DESPAWNED_FOR_PARTY:
+            case protocol.ActionError.NoPresence:
                 {
                     ProtoWriter.WriteInt32(94, writer);
                     break;
                 }
-            case protocol.ActionError.INVALID_SUB_CATEGORY:
+            case protocol.ActionError.TooManyGifts:
                 {
                     ProtoWriter.WriteInt32(95, writer);
                     break;
                 }
-            case protocol.ActionError.ALREADY_INVITED:
+            case protocol.ActionError.NotEnoughItems:
                 {
                     ProtoWriter.WriteInt32(96, writer);
                     break;
                 }
-            case protocol.ActionError.SINGLE_INVITE:
+            case protocol.ActionError.InvalidGift:
                 {
                     ProtoWriter.WriteInt32(97, writer);
                     break;
                 }
-            case protocol.ActionError.NOT_INVITED:
+            case protocol.ActionError.GiftGracePeriod:
                 {
                     ProtoWriter.WriteInt32(98, writer);
                     break;
                 }
-            case protocol.ActionError.INVITEE_IN_MODE:
+            case protocol.ActionError.PlayersNotFriends:
                 {
                     ProtoWriter.WriteInt32(99, writer);
                     break;
                 }
-            case protocol.ActionError.INTERIOR_INSTANCE_MISSING:
+            case protocol.ActionError.ProspectClosed:
                 {
                     ProtoWriter.WriteInt32(100, writer);
                     break;
                 }
-            case protocol.ActionError.FORCE_USER_RESET:
+            case protocol.ActionError.NotFriend:
                 {
                     ProtoWriter.WriteInt32(101, writer);
                     break;
                 }
-            case protocol.ActionError.DANCE_FLOOR_FULL:
+            case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                 {
                     ProtoWriter.WriteInt32(102, writer);
                     break;
                 }
-            // RETRY at 103 is the highest wire value. A new enum member needs a case here and a
+            // GateMissing at 103 is the highest wire value. A new enum member needs a case here and a
             // mirrored case in Read; otherwise writing it throws and reading it is rejected.
-            case protocol.ActionError.RETRY:
+            case protocol.ActionError.GateMissing:
                 {
                     ProtoWriter.WriteInt32(103, writer);
                     break;
@@ -602,7 +602,7 @@ public sealed partial class LorleTix : TypeModel
     /// Deserializes into obj when the caller passes one, merging fields into that instance, or into
     /// a new instance otherwise. The loop stops when ReadFieldHeader returns 0, which marks the end
     /// of the stream or of the enclosing sub-item. For example, the input 08 0F sets error_code to
-    /// WRONG_CHUNK_VERSION, and an empty input returns a fresh instance whose error_code keeps
+    /// EmailRequired, and an empty input returns a fresh instance whose error_code keeps
     /// whatever value its constructor gave it.
     /// </summary>
     private static protocol.pSubscribeChunksFailedEvent Read(protocol.pSubscribeChunksFailedEvent obj, ProtoReader reader)
@@ -632,513 +632,513 @@ public sealed partial class LorleTix : TypeModel
                 int rawValue = reader.ReadInt32();
                 switch (rawValue)
                 {
-                    // Wire 1 maps back to NONE, matching Write, and there is no case for 0.
+                    // Wire 1 maps back to None, matching Write, and there is no case for 0.
                     case 1:
                         {
-                            errorCode = protocol.ActionError.NONE;
+                            errorCode = protocol.ActionError.None;
                             break;
                         }
                     case 2:
                         {
-                            errorCode = protocol.ActionError.NOT_LOGGED_IN;
+                            errorCode = protocol.ActionError.UsernameTaken;
                             break;
                         }
                     case 3:
                         {
-                            errorCode = protocol.ActionError.DESERIALIZATION_ERROR;
+                            errorCode = protocol.ActionError.UsernameRequired;
                             break;
                         }
                     case 4:
                         {
-                            errorCode = protocol.ActionError.ALREADY_LOGGED_IN;
+                            errorCode = protocol.ActionError.UsernameTooLong;
                             break;
                         }
                     case 5:
                         {
-                            errorCode = protocol.ActionError.ALREADY_SPAWNED;
+                            errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
                             break;
                         }
                     // The jump from 5 to 7 mirrors the writer: 6 has no member, so it falls
                     // through to the default branch.
                     case 7:
                         {
-                            errorCode = protocol.ActionError.NOT_ALLOWED;
+                            errorCode = protocol.ActionError.UsernameTooShort;
                             break;
                         }
                     case 8:
                         {
-                            errorCode = protocol.ActionError.BLOCKED;
+                            errorCode = protocol.ActionError.PasswordRequired;
                             break;
                         }
                     case 9:
                         {
-                            errorCode = protocol.ActionError.ALREADY_ADMIN;
+                            errorCode = protocol.ActionError.PasswordTooLong;
                             break;
                         }
                     case 10:
                         {
-                            errorCode = protocol.ActionError.BAD_FORMAT;
+                            errorCode = protocol.ActionError.PasswordNoLowercase;
                             break;
                         }
                     case 11:
                         {
-                            errorCode = protocol.ActionError.USERNAME_EXISTS;
+                            errorCode = protocol.ActionError.PasswordNoUppercase;
                             break;
                         }
                     case 12:
                         {
-                            errorCode = protocol.ActionError.EMAIL_EXISTS;
+                            errorCode = protocol.ActionError.PasswordNoDigit;
                             break;
                         }
                     case 13:
                         {
-                            errorCode = protocol.ActionError.INVALID_ARGUMENT;
+                            errorCode = protocol.ActionError.PasswordNoSpecialChar;
                             break;
                         }
                     case 14:
                         {
-                            errorCode = protocol.ActionError.NO_DATABASE;
+                            errorCode = protocol.ActionError.PasswordTooShort;
                             break;
                         }
                     case 15:
                         {
-                            errorCode = protocol.ActionError.WRONG_CHUNK_VERSION;
+                            errorCode = protocol.ActionError.EmailRequired;
                             break;
                         }
                     case 16:
                         {
-                            errorCode = protocol.ActionError.INVALID_USERNAME;
+                            errorCode = protocol.ActionError.EmailInvalid;
                             break;
                         }
                     case 17:
                         {
-                            errorCode = protocol.ActionError.INVALID_EMAIL;
+                            errorCode = protocol.ActionError.EmailTooLong;
                             break;
                         }
                     case 18:
                         {
-                            errorCode = protocol.ActionError.INVALID_PASSWORD;
+                            errorCode = protocol.ActionError.EmailTaken;
                             break;
                         }
                     case 19:
                         {
-                            errorCode = protocol.ActionError.INVALID_INTERACTABLE;
+                            errorCode = protocol.ActionError.VerificationCodeRequired;
                             break;
                         }
                     case 20:
                         {
-                            errorCode = protocol.ActionError.PAYLOAD_TOO_BIG;
+                            errorCode = protocol.ActionError.Invalid;
                             break;
                         }
                     case 21:
                         {
-                            errorCode = protocol.ActionError.PAYMENT_FAILED;
+                            errorCode = protocol.ActionError.InvalidRequest;
                             break;
                         }
                     case 22:
                         {
-                            errorCode = protocol.ActionError.NO_BASE_ITEM_CONFIG;
+                            errorCode = protocol.ActionError.Mismatch;
                             break;
                         }
                     case 23:
                         {
-                            errorCode = protocol.ActionError.NO_STORE_ITEM_CONFIG;
+                            errorCode = protocol.ActionError.LoginFailed;
                             break;
                         }
                     case 24:
                         {
-                            errorCode = protocol.ActionError.NO_USER_INVENTORY_ITEM;
+                            errorCode = protocol.ActionError.NotFound;
                             break;
                         }
                     case 25:
                         {
-                            errorCode = protocol.ActionError.NULL_INVENTORY_TRANSACTION_DATA;
+                            errorCode = protocol.ActionError.TokenRequired;
                             break;
                         }
                     case 26:
                         {
-                            errorCode = protocol.ActionError.CANNOT_GIFT_TO_SELF;
+                            errorCode = protocol.ActionError.TooManyRoles;
                             break;
                         }
                     case 27:
                         {
-                            errorCode = protocol.ActionError.TO_USER_NOT_FOUND;
+                            errorCode = protocol.ActionError.InvalidCategory;
                             break;
                         }
                     case 28:
                         {
-                            errorCode = protocol.ActionError.INTERACTABLE_DOES_NOT_EXIST;
+                            errorCode = protocol.ActionError.InvalidDTGRegion;
                             break;
                         }
                     case 29:
                         {
-                            errorCode = protocol.ActionError.USER_DOES_NOT_OWN_ITEM;
+                            errorCode = protocol.ActionError.InvalidSubRegion;
                             break;
                         }
                     case 30:
                         {
-                            errorCode = protocol.ActionError.INVALID_TYPE;
+                            errorCode = protocol.ActionError.IncorrectVerificationCode;
                             break;
                         }
                     case 31:
                         {
-                            errorCode = protocol.ActionError.INVALID_SKIN_TYPE;
+                            errorCode = protocol.ActionError.DTGRegionRequired;
                             break;
                         }
                     case 32:
                         {
-                            errorCode = protocol.ActionError.INVALID_DAILY_PICK_UP_PRIZE_SLOT;
+                            errorCode = protocol.ActionError.EmailLinkRetryLimit;
                             break;
                         }
                     case 33:
                         {
-                            errorCode = protocol.ActionError.NOT_CONNECTED;
+                            errorCode = protocol.ActionError.EmailAlreadyVerified;
                             break;
                         }
                     case 34:
                         {
-                            errorCode = protocol.ActionError.MSG_RECEIVER_NOT_IN_WORLD;
+                            errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
                             break;
                         }
                     case 35:
                         {
-                            errorCode = protocol.ActionError.BADGE_NOT_FOUND;
+                            errorCode = protocol.ActionError.NotLoggedInToFirebase;
                             break;
                         }
                     case 36:
                         {
-                            errorCode = protocol.ActionError.INVALID_STUDIO_LANDMARK;
+                            errorCode = protocol.ActionError.MissingTeamRole;
                             break;
                         }
                     case 37:
                         {
-                            errorCode = protocol.ActionError.INVALID_UE4_INFO;
+                            errorCode = protocol.ActionError.AlreadyHasTeamRole;
                             break;
                         }
                     case 38:
                         {
-                            errorCode = protocol.ActionError.UNSUPPORTED_VERSION;
+                            errorCode = protocol.ActionError.NotTeamManager;
                             break;
                         }
                     case 39:
                         {
-                            errorCode = protocol.ActionError.INVALID_UE4_UUID;
+                            errorCode = protocol.ActionError.DuplicateTeamName;
                             break;
                         }
                     case 40:
                         {
-                            errorCode = protocol.ActionError.INVALID_UE4_BUNDLE;
+                            errorCode = protocol.ActionError.TooManyTeams;
                             break;
                         }
                     case 41:
                         {
-                            errorCode = protocol.ActionError.INVALID_UE4_FILE;
+                            errorCode = protocol.ActionError.NotTeamLeader;
                             break;
                         }
                     case 42:
                         {
-                            errorCode = protocol.ActionError.FILENAME_TAKEN;
+                            errorCode = protocol.ActionError.UserAlreadyInTeam;
                             break;
                         }
                     case 43:
                         {
-                            errorCode = protocol.ActionError.ALREADY_JOINED;
+                            errorCode = protocol.ActionError.NotTeamMember;
                             break;
                         }
                     case 44:
                         {
-                            errorCode = protocol.ActionError.IN_BROADCAST;
+                            errorCode = protocol.ActionError.TeamNotFound;
                             break;
                         }
                     case 45:
                         {
-                            errorCode = protocol.ActionError.NOT_JOINED;
+                            errorCode = protocol.ActionError.InvalidTeamRequest;
                             break;
                         }
                     case 46:
                         {
-                            errorCode = protocol.ActionError.BAD_CONNECTION;
+                            errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
                             break;
                         }
                     case 47:
                         {
-                            errorCode = protocol.ActionError.CONNECTION_LOST;
+                            errorCode = protocol.ActionError.OutstandingTeamInvite;
                             break;
                         }
                     case 48:
                         {
-                            errorCode = protocol.ActionError.NOT_VERIFIED_FOR_BROADCAST;
+                            errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
                             break;
                         }
                     case 49:
                         {
-                            errorCode = protocol.ActionError.LAPTOP_NOT_FOUND;
+                            errorCode = protocol.ActionError.CouldNotVerifyReceipt;
                             break;
                         }
                     // Wire value 50 is also absent here, so it lands in the default branch.
                     case 51:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_TOPIC;
+                            errorCode = protocol.ActionError.InvalidDeviceId;
                             break;
                         }
                     case 52:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_TAG;
+                            errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                             break;
                         }
                     case 53:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_COORD;
+                            errorCode = protocol.ActionError.SystemSoftLocked;
                             break;
                         }
                     case 54:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_GRAPHIC;
+                            errorCode = protocol.ActionError.CannotAffordPurchase;
                             break;
                         }
                     case 55:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_GPS;
+                            errorCode = protocol.ActionError.CapeCollection;
                             break;
                         }
                     case 56:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_RADIUS;
+                            errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                             break;
                         }
                     case 57:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_WORLD;
+                            errorCode = protocol.ActionError.LootBoxOutOfScope;
                             break;
                         }
                     case 58:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_INSTANCE_ID;
+                            errorCode = protocol.ActionError.GameVersionMissmatch;
                             break;
                         }
                     case 59:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_ID;
+                            errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                             break;
                         }
                     case 60:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_KEY;
+                            errorCode = protocol.ActionError.IncorrectPasswordToken;
                             break;
                         }
                     case 61:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_VIEWER_COUNT;
+                            errorCode = protocol.ActionError.AttemptLimitReached;
                             break;
                         }
                     case 62:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_RTMPSTREAMINFO;
+                            errorCode = protocol.ActionError.OfferNotAvailable;
                             break;
                         }
                     case 63:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_ASSETS;
+                            errorCode = protocol.ActionError.PlayerHasNoCrafts;
                             break;
                         }
                     case 64:
                         {
-                            errorCode = protocol.ActionError.INVALID_BROADCAST_LIVE_STREAM_WATCH_LINKS;
+                            errorCode = protocol.ActionError.InvalidOrMissingCraftId;
                             break;
                         }
                     case 65:
                         {
-                            errorCode = protocol.ActionError.INVALID_START_POSITION;
+                            errorCode = protocol.ActionError.EmailInvalidHost;
                             break;
                         }
                     case 66:
                         {
-                            errorCode = protocol.ActionError.NOT_INTERACTABLE_OWNER;
+                            errorCode = protocol.ActionError.GameVersionRequired;
                             break;
                         }
                     case 67:
                         {
-                            errorCode = protocol.ActionError.CANNOT_REPORT_BROADCAST_WHEN_DISABLED;
+                            errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                             break;
                         }
                     case 68:
                         {
-                            errorCode = protocol.ActionError.CANNOT_VERIFY_SELF;
+                            errorCode = protocol.ActionError.IpNotAllowed;
                             break;
                         }
                     case 69:
                         {
-                            errorCode = protocol.ActionError.ALWAYS_FALSE;
+                            errorCode = protocol.ActionError.ServerInMaintenance;
                             break;
                         }
                     case 70:
                         {
-                            errorCode = protocol.ActionError.ALWAYS_TRUE;
+                            errorCode = protocol.ActionError.VerificationCodeNotMatched;
                             break;
                         }
                     case 71:
                         {
-                            errorCode = protocol.ActionError.NO_CONFIG;
+                            errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                             break;
                         }
                     case 72:
                         {
-                            errorCode = protocol.ActionError.NO_ECS;
+                            errorCode = protocol.ActionError.OutOfAchievementScope;
                             break;
                         }
                     case 73:
                         {
-                            errorCode = protocol.ActionError.INVALID_CHUNK_POSITION;
+                            errorCode = protocol.ActionError.ItemRecordNotFound;
                             break;
                         }
                     case 74:
                         {
-                            errorCode = protocol.ActionError.INVALID_CHUNK_SIZE;
+                            errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
                             break;
                         }
                     case 75:
                         {
-                            errorCode = protocol.ActionError.INVALID_CHUNK_UUID;
+                            errorCode = protocol.ActionError.GracePeriod;
                             break;
                         }
                     case 76:
                         {
-                            errorCode = protocol.ActionError.INVALID_CHUNK_VERSION;
+                            errorCode = protocol.ActionError.IllegalCharacter;
                             break;
                         }
                     case 77:
                         {
-                            errorCode = protocol.ActionError.NO_CHUNK;
+                            errorCode = protocol.ActionError.OutOfSeasonalEvent;
                             break;
                         }
                     case 78:
                         {
-                            errorCode = protocol.ActionError.NO_RECEIVER;
+                            errorCode = protocol.ActionError.ServerTimeOut;
                             break;
                         }
                     case 79:
                         {
-                            errorCode = protocol.ActionError.SENDER_NOT_LOGGED_IN;
+                            errorCode = protocol.ActionError.ServerNotAvailable;
                             break;
                         }
                     case 80:
                         {
-                            errorCode = protocol.ActionError.INVALID_WORLD;
+                            errorCode = protocol.ActionError.InternalServerOperationFailure;
                             break;
                         }
                     case 81:
                         {
-                            errorCode = protocol.ActionError.NOT_PARTY;
+                            errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
                             break;
                         }
                     case 82:
                         {
-                            errorCode = protocol.ActionError.INVITEE_NOT_FOUND;
+                            errorCode = protocol.ActionError.Terver1bpTiersPurchased;
                             break;
                         }
                     case 83:
                         {
-                            errorCode = protocol.ActionError.INGAME_COMMUNICATION_OPTOUT;
+                            errorCode = protocol.ActionError.Terver1bpTiersRequired;
                             break;
                         }
                     case 84:
                         {
-                            errorCode = protocol.ActionError.INGAME_COMMUNICATION_OPTIN;
+                            errorCode = protocol.ActionError.FriendLimit;
                             break;
                         }
                     case 85:
                         {
-                            errorCode = protocol.ActionError.NOT_FRIENDS;
+                            errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
                             break;
                         }
                     case 86:
                         {
-                            errorCode = protocol.ActionError.ALREADY_FRIENDS;
+                            errorCode = protocol.ActionError.FriendNotFound;
                             break;
                         }
                     case 87:
                         {
-                            errorCode = protocol.ActionError.MAX_FRIENDS;
+                            errorCode = protocol.ActionError.BlockedByMatchmaking;
                             break;
                         }
                     case 88:
                         {
-                            errorCode = protocol.ActionError.BLOCK_YOURSELF;
+                            errorCode = protocol.ActionError.MaxPartySize;
                             break;
                         }
                     case 89:
                         {
-                            errorCode = protocol.ActionError.ALREADY_SENT_FRIEND_REQUEST;
+                            errorCode = protocol.ActionError.KickMemberNoPermission;
                             break;
                         }
                     case 90:
                         {
-                            errorCode = protocol.ActionError.ALREADY_RECEIVED_FRIEND_REQUEST;
+                            errorCode = protocol.ActionError.KickMemberTargetNotFound;
                             break;
                         }
                     case 91:
                         {
-                            errorCode = protocol.ActionError.NO_NUMBER;
+                            errorCode = protocol.ActionError.LossOfPresence;
                             break;
                         }
                     case 92:
                         {
-                            errorCode = protocol.ActionError.FAILED_NOTIFICATION_DELIVERY;
+                            errorCode = protocol.ActionError.SentFriendRequestLimit;
                             break;
                         }
                     case 93:
                         {
-                            errorCode = protocol.ActionError.AVATAR_DESPAWNED_FOR_BLOCK;
+                            errorCode = protocol.ActionError.NoFriendshipIntent;
                             break;
                         }
                     case 94:
                         {
-                            errorCode = protocol.ActionError.AVATAR_DESPAWNED_FOR_PARTY;
+                            errorCode = protocol.ActionError.NoPresence;
                             break;
                         }
                     case 95:
                         {
-                            errorCode = protocol.ActionError.INVALID_SUB_CATEGORY;
+                            errorCode = protocol.ActionError.TooManyGifts;
                             break;
                         }
                     case 96:
                         {
-                            errorCode = protocol.ActionError.ALREADY_INVITED;
+                            errorCode = protocol.ActionError.NotEnoughItems;
                             break;
                         }
                     case 97:
                         {
-                            errorCode = protocol.ActionError.SINGLE_INVITE;
+                            errorCode = protocol.ActionError.InvalidGift;
                             break;
                         }
                     case 98:
                         {
-                            errorCode = protocol.ActionError.NOT_INVITED;
+                            errorCode = protocol.ActionError.GiftGracePeriod;
                             break;
                         }
                     case 99:
                         {
-                            errorCode = protocol.ActionError.INVITEE_IN_MODE;
+                            errorCode = protocol.ActionError.PlayersNotFriends;
                             break;
                         }
                     case 100:
                         {
-                            errorCode = protocol.ActionError.INTERIOR_INSTANCE_MISSING;
+                            errorCode = protocol.ActionError.ProspectClosed;
                             break;
                         }
                     case 101:
                         {
-                            errorCode = protocol.ActionError.FORCE_USER_RESET;
+                            errorCode = protocol.ActionError.NotFriend;
                             break;
                         }
                     case 102:
                         {
-                            errorCode = protocol.ActionError.DANCE_FLOOR_FULL;
+                            errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                             break;
                         }
                     case 103:
                         {
-                            errorCode = protocol.ActionError.RETRY;
+                            errorCode = protocol.ActionError.GateMissing;
                             break;
                         }
                     // Wire numbers without a case, including 0, 6, 50, negatives and anything

@@ -153,23 +153,23 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             var value3 = instance.portal_direction;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // The direction is written through an explicit table rather than a cast, so the wire
-            // numbers 1 to 4 stay fixed whatever the C# member values are. For example, kLeft
+            // numbers 1 to 4 stay fixed whatever the C# member values are. For example, Right
             // becomes header 0x18 then 0x04.
             switch (value3)
             {
-                case global::protocol.pDirection.kUp:
+                case global::protocol.pDirection.Forward:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case global::protocol.pDirection.kDown:
+                case global::protocol.pDirection.Backward:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case global::protocol.pDirection.kRight:
+                case global::protocol.pDirection.Left:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case global::protocol.pDirection.kLeft:
+                case global::protocol.pDirection.Right:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
 
@@ -273,25 +273,25 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         }
 
                         // Wire values map back to members by the same table the writer uses: 1 to
-                        // kUp, 2 to kDown, 3 to kRight, 4 to kLeft. For the bytes 0x18 0x03, the
-                        // result is kRight.
+                        // Forward, 2 to Backward, 3 to Left, 4 to Right. For the bytes 0x18 0x03, the
+                        // result is Left.
                         var rawDirection = source.ReadInt32();
                         switch (rawDirection)
                         {
                             case 1:
-                                value4 = global::protocol.pDirection.kUp;
+                                value4 = global::protocol.pDirection.Forward;
                                 break;
 
                             case 2:
-                                value4 = global::protocol.pDirection.kDown;
+                                value4 = global::protocol.pDirection.Backward;
                                 break;
 
                             case 3:
-                                value4 = global::protocol.pDirection.kRight;
+                                value4 = global::protocol.pDirection.Left;
                                 break;
 
                             case 4:
-                                value4 = global::protocol.pDirection.kLeft;
+                                value4 = global::protocol.pDirection.Right;
                                 break;
 
                             default:
@@ -395,415 +395,415 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // field must use the same numbers, and a new member needs a number not used here.
         switch (error_code)
         {
-            // NO_ERROR_1 is written as 1, not 0, giving the bytes 0x08 0x01.
-            case global::protocol.ActionError.NO_ERROR_1:
+            // None is written as 1, not 0, giving the bytes 0x08 0x01.
+            case global::protocol.ActionError.None:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
 
-            case global::protocol.ActionError.command_malformed:
+            case global::protocol.ActionError.UsernameTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
 
-            case global::protocol.ActionError.not_in_command_mode:
+            case global::protocol.ActionError.UsernameRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
 
-            case global::protocol.ActionError.not_chat_visible:
+            case global::protocol.ActionError.UsernameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
 
-            case global::protocol.ActionError.inappropriate_rank:
+            case global::protocol.ActionError.UsernameNotAlphaNumeric:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
 
-            // Wire number 6 is skipped: inappropriate_rank writes 5, and failed_user_details
+            // Wire number 6 is skipped: UsernameNotAlphaNumeric writes 5, and UsernameTooShort
             // writes 7.
-            case global::protocol.ActionError.failed_user_details:
+            case global::protocol.ActionError.UsernameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
 
-            case global::protocol.ActionError.failed_world_details:
+            case global::protocol.ActionError.PasswordRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
 
-            case global::protocol.ActionError.failed_permission:
+            case global::protocol.ActionError.PasswordTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
 
-            case global::protocol.ActionError.failed_post_chunk:
+            case global::protocol.ActionError.PasswordNoLowercase:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
 
-            case global::protocol.ActionError.failed_time_limit:
+            case global::protocol.ActionError.PasswordNoUppercase:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
 
-            case global::protocol.ActionError.portal_up_not_adjacent:
+            case global::protocol.ActionError.PasswordNoDigit:
                 ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
 
-            case global::protocol.ActionError.portal_down_not_adjacent:
+            case global::protocol.ActionError.PasswordNoSpecialChar:
                 ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
 
-            case global::protocol.ActionError.portal_right_not_adjacent:
+            case global::protocol.ActionError.PasswordTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
 
-            case global::protocol.ActionError.portal_left_not_adjacent:
+            case global::protocol.ActionError.EmailRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
 
-            case global::protocol.ActionError.portal_up_no_network_connection:
+            case global::protocol.ActionError.EmailInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
 
-            case global::protocol.ActionError.portal_down_no_network_connection:
+            case global::protocol.ActionError.EmailTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
 
-            case global::protocol.ActionError.portal_right_no_network_connection:
+            case global::protocol.ActionError.EmailTaken:
                 ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
 
-            case global::protocol.ActionError.portal_left_no_network_connection:
+            case global::protocol.ActionError.VerificationCodeRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
 
-            case global::protocol.ActionError.portal_up_no_exit_point:
+            case global::protocol.ActionError.Invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
 
-            case global::protocol.ActionError.portal_down_no_exit_point:
+            case global::protocol.ActionError.InvalidRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
 
-            case global::protocol.ActionError.portal_right_no_exit_point:
+            case global::protocol.ActionError.Mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
 
-            case global::protocol.ActionError.portal_left_no_exit_point:
+            case global::protocol.ActionError.LoginFailed:
                 ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
 
-            case global::protocol.ActionError.portal_up_network_access_restricted:
+            case global::protocol.ActionError.NotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
 
-            case global::protocol.ActionError.portal_down_network_access_restricted:
+            case global::protocol.ActionError.TokenRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
 
-            case global::protocol.ActionError.portal_right_network_access_restricted:
+            case global::protocol.ActionError.TooManyRoles:
                 ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
 
-            case global::protocol.ActionError.portal_left_network_access_restricted:
+            case global::protocol.ActionError.InvalidCategory:
                 ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
 
-            case global::protocol.ActionError.unexpected_drone_error:
+            case global::protocol.ActionError.InvalidDTGRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
 
-            case global::protocol.ActionError.command_blocked:
+            case global::protocol.ActionError.InvalidSubRegion:
                 ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
 
-            case global::protocol.ActionError.command_timeout:
+            case global::protocol.ActionError.IncorrectVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
 
-            case global::protocol.ActionError.command_user_not_ready:
+            case global::protocol.ActionError.DTGRegionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
 
-            case global::protocol.ActionError.command_target_user_not_ready:
+            case global::protocol.ActionError.EmailLinkRetryLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
 
-            case global::protocol.ActionError.command_group_not_ready:
+            case global::protocol.ActionError.EmailAlreadyVerified:
                 ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
 
-            case global::protocol.ActionError.invalid_motd_group_state:
+            case global::protocol.ActionError.IncorrectSecureVerificationCode:
                 ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
 
-            case global::protocol.ActionError.command_not_authorized:
+            case global::protocol.ActionError.NotLoggedInToFirebase:
                 ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
 
-            case global::protocol.ActionError.command_not_authorized_target_user:
+            case global::protocol.ActionError.MissingTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
 
-            case global::protocol.ActionError.command_not_authorized_in_private:
+            case global::protocol.ActionError.AlreadyHasTeamRole:
                 ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
 
-            case global::protocol.ActionError.command_not_authorized_in_group:
+            case global::protocol.ActionError.NotTeamManager:
                 ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
 
-            case global::protocol.ActionError.common_voice_parsing:
+            case global::protocol.ActionError.DuplicateTeamName:
                 ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
 
-            case global::protocol.ActionError.command_recognized_not_executed:
+            case global::protocol.ActionError.TooManyTeams:
                 ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
 
-            case global::protocol.ActionError.command_not_applicable:
+            case global::protocol.ActionError.NotTeamLeader:
                 ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
 
-            case global::protocol.ActionError.command_internal_fail:
+            case global::protocol.ActionError.UserAlreadyInTeam:
                 ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
 
-            case global::protocol.ActionError.command_player_not_ready:
+            case global::protocol.ActionError.NotTeamMember:
                 ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
 
-            case global::protocol.ActionError.action_revoked:
+            case global::protocol.ActionError.TeamNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
 
-            case global::protocol.ActionError.url_failure:
+            case global::protocol.ActionError.InvalidTeamRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
 
-            case global::protocol.ActionError.invalid_template:
+            case global::protocol.ActionError.OutstandingTeamJoinRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
 
-            case global::protocol.ActionError.invalid_image_volume:
+            case global::protocol.ActionError.OutstandingTeamInvite:
                 ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
 
-            case global::protocol.ActionError.invalid_image_file_type:
+            case global::protocol.ActionError.OutstandingTeamCreateRequest:
                 ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
 
-            case global::protocol.ActionError.generated_image_too_large:
+            case global::protocol.ActionError.CouldNotVerifyReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
 
-            // Wire number 50 is skipped: generated_image_too_large writes 49, and
-            // no_error_feedback_suppressed writes 51.
-            case global::protocol.ActionError.no_error_feedback_suppressed:
+            // Wire number 50 is skipped: CouldNotVerifyReceipt writes 49, and
+            // InvalidDeviceId writes 51.
+            case global::protocol.ActionError.InvalidDeviceId:
                 ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
 
-            case global::protocol.ActionError.command_limited_by_balance:
+            case global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
 
-            case global::protocol.ActionError.command_failed_player_not_synced:
+            case global::protocol.ActionError.SystemSoftLocked:
                 ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
 
-            case global::protocol.ActionError.command_target_user_not_ready_offline:
+            case global::protocol.ActionError.CannotAffordPurchase:
                 ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
 
-            case global::protocol.ActionError.event_disabled:
+            case global::protocol.ActionError.CapeCollection:
                 ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
 
-            case global::protocol.ActionError.event_not_found:
+            case global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                 ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
 
             // The four "no exit point yet" errors take 57 to 60, separate from the earlier "no
             // exit point" errors at 20 to 23.
-            case global::protocol.ActionError.portal_up_no_exit_point_yet:
+            case global::protocol.ActionError.LootBoxOutOfScope:
                 ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
 
-            case global::protocol.ActionError.portal_down_no_exit_point_yet:
+            case global::protocol.ActionError.GameVersionMissmatch:
                 ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
 
-            case global::protocol.ActionError.portal_right_no_exit_point_yet:
+            case global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                 ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
 
-            case global::protocol.ActionError.portal_left_no_exit_point_yet:
+            case global::protocol.ActionError.IncorrectPasswordToken:
                 ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
 
-            case global::protocol.ActionError.portal_out_of_bounds:
+            case global::protocol.ActionError.AttemptLimitReached:
                 ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
 
-            case global::protocol.ActionError.portal_no_target:
+            case global::protocol.ActionError.OfferNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
 
-            case global::protocol.ActionError.portal_no_direction:
+            case global::protocol.ActionError.PlayerHasNoCrafts:
                 ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
 
-            case global::protocol.ActionError.portal_nonexistent_target:
+            case global::protocol.ActionError.InvalidOrMissingCraftId:
                 ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
 
-            case global::protocol.ActionError.planet_build_in_progress:
+            case global::protocol.ActionError.EmailInvalidHost:
                 ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
 
-            case global::protocol.ActionError.world_too_large:
+            case global::protocol.ActionError.GameVersionRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
 
-            case global::protocol.ActionError.world_too_free:
+            case global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                 ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
 
-            case global::protocol.ActionError.world_too_complex:
+            case global::protocol.ActionError.IpNotAllowed:
                 ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
 
-            case global::protocol.ActionError.planet_type_unknown:
+            case global::protocol.ActionError.ServerInMaintenance:
                 ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
 
-            case global::protocol.ActionError.planet_in_progress:
+            case global::protocol.ActionError.VerificationCodeNotMatched:
                 ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
 
-            case global::protocol.ActionError.portal_platform_wait:
+            case global::protocol.ActionError.OutOfDailyOrWeeklyEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
 
-            case global::protocol.ActionError.reload_platform_wait:
+            case global::protocol.ActionError.OutOfAchievementScope:
                 ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
 
-            case global::protocol.ActionError.user_taxonomy_disallowed:
+            case global::protocol.ActionError.ItemRecordNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
 
-            case global::protocol.ActionError.world_taxonomy_disallowed:
+            case global::protocol.ActionError.ClientVerificationCodeMismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
 
-            case global::protocol.ActionError.screen_shot_failed:
+            case global::protocol.ActionError.GracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
 
-            case global::protocol.ActionError.dynamic_content_timeout:
+            case global::protocol.ActionError.IllegalCharacter:
                 ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
 
-            case global::protocol.ActionError.dynamic_content_invalid:
+            case global::protocol.ActionError.OutOfSeasonalEvent:
                 ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
 
-            case global::protocol.ActionError.dynamic_content_unknown:
+            case global::protocol.ActionError.ServerTimeOut:
                 ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
 
-            case global::protocol.ActionError.dynamic_content_failed:
+            case global::protocol.ActionError.ServerNotAvailable:
                 ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
 
-            case global::protocol.ActionError.mature_content:
+            case global::protocol.ActionError.InternalServerOperationFailure:
                 ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
 
-            case global::protocol.ActionError.player_jump_exit:
+            case global::protocol.ActionError.Terver1bpLastMonthRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
 
-            case global::protocol.ActionError.player_jump_entrance:
+            case global::protocol.ActionError.Terver1bpTiersPurchased:
                 ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
 
-            case global::protocol.ActionError.player_jump_dest_failed:
+            case global::protocol.ActionError.Terver1bpTiersRequired:
                 ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
 
-            case global::protocol.ActionError.player_jump_failed:
+            case global::protocol.ActionError.FriendLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
 
-            case global::protocol.ActionError.chat_history_query_throttled:
+            case global::protocol.ActionError.ReceivedFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
 
-            case global::protocol.ActionError.dynamic_content_aborted:
+            case global::protocol.ActionError.FriendNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_REPORT_BLOCKED:
+            case global::protocol.ActionError.BlockedByMatchmaking:
                 ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_REPORT_INVALID_CATEGORY:
+            case global::protocol.ActionError.MaxPartySize:
                 ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_REPORT_INVALID_WINDOW:
+            case global::protocol.ActionError.KickMemberNoPermission:
                 ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_REPORT_SELF:
+            case global::protocol.ActionError.KickMemberTargetNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_REPORT_BETA:
+            case global::protocol.ActionError.LossOfPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
 
-            case global::protocol.ActionError.WARNING_COMMAND_NO_ACTION:
+            case global::protocol.ActionError.SentFriendRequestLimit:
                 ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
 
-            case global::protocol.ActionError.REMOVING_OBJECT_NOT_FOUND:
+            case global::protocol.ActionError.NoFriendshipIntent:
                 ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
 
-            case global::protocol.ActionError.WARNING_ALREADY_APPLIED:
+            case global::protocol.ActionError.NoPresence:
                 ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_NO_ACTION:
+            case global::protocol.ActionError.TooManyGifts:
                 ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_TRY_AGAIN:
+            case global::protocol.ActionError.NotEnoughItems:
                 ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_FORBIDDEN:
+            case global::protocol.ActionError.InvalidGift:
                 ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_INVALID_RESPONSE:
+            case global::protocol.ActionError.GiftGracePeriod:
                 ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_BAD_VERSION:
+            case global::protocol.ActionError.PlayersNotFriends:
                 ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_COMMAND_NO_VALID_TEMPLATES:
+            case global::protocol.ActionError.ProspectClosed:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
 
-            case global::protocol.ActionError.ERROR_MESSAGE_MALFORMED:
+            case global::protocol.ActionError.NotFriend:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
 
-            case global::protocol.ActionError.WARNING_CONFIRM_PURCHASE:
+            case global::protocol.ActionError.AlreadySubscribedToV2Battlepass:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
 
-            // ERROR_OSM_NOT_AVAILABLE writes 103, the highest number this table produces.
-            case global::protocol.ActionError.ERROR_OSM_NOT_AVAILABLE:
+            // GateMissing writes 103, the highest number this table produces.
+            case global::protocol.ActionError.GateMissing:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
 

@@ -30,7 +30,7 @@ public sealed partial class LorleTix : TypeModel {
         protocol.ActionError val = ((protocol.pUnsubscribeChunksFailedEvent)obj).error_code;
         // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. That byte goes out
         // before the value, whatever the switch below then does.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Every listed case writes its own number, so the value on the wire equals the enum's
         // numeric value. Accepted codes are 1 to 5, 7 to 49 and 51 to 103. The codes 0, 6 and 50,
         // negative codes and codes above 103 fall to default. For example, code 42 becomes the two
@@ -720,7 +720,7 @@ public sealed partial class LorleTix : TypeModel {
                     // Each entry gets its own header (the unpacked form). For example, hotbar [3,
                     // 7] is written as 0x08 0x03 0x08 0x07. The reader below accepts this form and
                     // also the packed form.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 uses a plain varint, so a small non-negative slot value takes one
                     // byte. Protobuf's int32 encoding makes any negative value take ten bytes.
                     global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
@@ -768,7 +768,7 @@ public sealed partial class LorleTix : TypeModel {
                     // reading to that length, so HasSubValue stops at the end of the block and not
                     // at the end of the message.
                     global::ProtoBuf.SubItemToken __tok2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) tmp.Add(source.ReadInt32());
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadInt32());
                     // EndSubItem must get the same token that StartSubItem returned. It checks
                     // that the block was consumed exactly and restores the outer reading position,
                     // so it must run before the next header is read.
@@ -802,7 +802,7 @@ public sealed partial class LorleTix : TypeModel {
         if (((object)obj).GetType() != typeof(protocol.pUpdateTickEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pUpdateTickEvent), ((object)obj).GetType()); }
         // The tick value is copied out once and then written as a signed 64-bit varint.
         long val = ((protocol.pUpdateTickEvent)obj).tick;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt64 writes a plain varint. For example, tick 300 follows header 0x08 as 0xAC
         // 0x02: the low seven bits 0x2C with the continuation bit set, then the remaining bits
         // 0x02. Protobuf's varint encoding makes a negative tick take ten bytes.

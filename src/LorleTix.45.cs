@@ -303,322 +303,322 @@ public sealed partial class LorleTix : TypeModel
         {
             protocol.ActionError tmp = instance.error_code;
             // The header for field 1 is written before the switch, so a code is sent for every
-            // listed member, NONE included. An unmapped value fails after the header is already in
+            // listed member, None included. An unmapped value fails after the header is already in
             // the output.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (tmp)
             {
-                // For example, NONE is written as 1 and WORLD_SIZE_EXCEEDED as 2. The receiving
+                // For example, None is written as 1 and UsernameTaken as 2. The receiving
                 // side has to map these same numbers back to the same members.
-                case protocol.ActionError.NONE:
+                case protocol.ActionError.None:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case protocol.ActionError.WORLD_SIZE_EXCEEDED:
+                case protocol.ActionError.UsernameTaken:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case protocol.ActionError.PLAYER_SIZE_EXCEEDED:
+                case protocol.ActionError.UsernameRequired:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case protocol.ActionError.MOVED_TOO_FAST:
+                case protocol.ActionError.UsernameTooLong:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_BLOCKS:
+                case protocol.ActionError.UsernameNotAlphaNumeric:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                // The numbering skips 6 here: NOT_ENOUGH_BLOCKS is 5 and NOT_IN_WORLD is 7, and no
+                // The numbering skips 6 here: UsernameNotAlphaNumeric is 5 and UsernameTooShort is 7, and no
                 // case in this table writes 6.
-                case protocol.ActionError.NOT_IN_WORLD:
+                case protocol.ActionError.UsernameTooShort:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case protocol.ActionError.NOT_IN_PLAYER:
+                case protocol.ActionError.PasswordRequired:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case protocol.ActionError.DISABLED:
+                case protocol.ActionError.PasswordTooLong:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case protocol.ActionError.TILE_OCCUPIED:
+                case protocol.ActionError.PasswordNoLowercase:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case protocol.ActionError.LAND_NEXT_TO_BRIDGE:
+                case protocol.ActionError.PasswordNoUppercase:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case protocol.ActionError.ALREADY_IN_PROGRESS:
+                case protocol.ActionError.PasswordNoDigit:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case protocol.ActionError.PLAYER_OFFLINE:
+                case protocol.ActionError.PasswordNoSpecialChar:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case protocol.ActionError.TILE_EMPTY:
+                case protocol.ActionError.PasswordTooShort:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case protocol.ActionError.HIT_ANTHILL:
+                case protocol.ActionError.EmailRequired:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case protocol.ActionError.PLAYER_AVATAR_NOT_NEW:
+                case protocol.ActionError.EmailInvalid:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case protocol.ActionError.PLAYER_AVATAR_OLD:
+                case protocol.ActionError.EmailTooLong:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case protocol.ActionError.SUPPLIES_USED:
+                case protocol.ActionError.EmailTaken:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case protocol.ActionError.WRONG_USER_FACTION:
+                case protocol.ActionError.VerificationCodeRequired:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case protocol.ActionError.DEFENSE_ALREADY_BUILT:
+                case protocol.ActionError.Invalid:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case protocol.ActionError.USER_AVATAR_DISQUALIFIED:
+                case protocol.ActionError.InvalidRequest:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_FOOD:
+                case protocol.ActionError.Mismatch:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case protocol.ActionError.OWNER_NOT_READY:
+                case protocol.ActionError.LoginFailed:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case protocol.ActionError.BUILD_ENERGY_MAXED:
+                case protocol.ActionError.NotFound:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case protocol.ActionError.BLUEPRINT_ALREADY_CLAIMED:
+                case protocol.ActionError.TokenRequired:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case protocol.ActionError.SUPPLIES_FULL:
+                case protocol.ActionError.TooManyRoles:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_SUPPLIES:
+                case protocol.ActionError.InvalidCategory:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
                 // Each case pairs one member with one fixed number. Reordering the cases changes
                 // nothing on the wire, but editing a number changes which member the receiver
                 // decodes.
-                case protocol.ActionError.PLAYER_NOT_READY:
+                case protocol.ActionError.InvalidDTGRegion:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case protocol.ActionError.CAN_ONLY_BE_USED_BY_ADMIN:
+                case protocol.ActionError.InvalidSubRegion:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case protocol.ActionError.BLUEPRINT_NOT_CLAIMED:
+                case protocol.ActionError.IncorrectVerificationCode:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case protocol.ActionError.PLAYER_IS_DEACTIVATED:
+                case protocol.ActionError.DTGRegionRequired:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case protocol.ActionError.TARGET_COLLECTED:
+                case protocol.ActionError.EmailLinkRetryLimit:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case protocol.ActionError.TARGET_EXPIRED:
+                case protocol.ActionError.EmailAlreadyVerified:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case protocol.ActionError.TOO_SOON_TO_COLLECT:
+                case protocol.ActionError.IncorrectSecureVerificationCode:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case protocol.ActionError.TOO_SOON_TO_DEMOLISH:
+                case protocol.ActionError.NotLoggedInToFirebase:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case protocol.ActionError.WORKERS_NOT_ENOUGH_SUPPLIES:
+                case protocol.ActionError.MissingTeamRole:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case protocol.ActionError.WORKERS_NOT_IN_PLAYER:
+                case protocol.ActionError.AlreadyHasTeamRole:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case protocol.ActionError.WORKERS_NOT_READY:
+                case protocol.ActionError.NotTeamManager:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case protocol.ActionError.TOO_FAR_FROM_ANTHILL:
+                case protocol.ActionError.DuplicateTeamName:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case protocol.ActionError.TOO_FAR_FROM_PLAYER:
+                case protocol.ActionError.TooManyTeams:
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case protocol.ActionError.LAND_ONLY_BUILDING:
+                case protocol.ActionError.NotTeamLeader:
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case protocol.ActionError.ANT_IDLE_TIMEOUT:
+                case protocol.ActionError.UserAlreadyInTeam:
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case protocol.ActionError.ANT_IDLE_NEW_AVATAR:
+                case protocol.ActionError.NotTeamMember:
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case protocol.ActionError.ANT_IDLE_OLD_AVATAR:
+                case protocol.ActionError.TeamNotFound:
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case protocol.ActionError.ANT_IDLE_BORED:
+                case protocol.ActionError.InvalidTeamRequest:
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case protocol.ActionError.TARGET_TOO_FAR:
+                case protocol.ActionError.OutstandingTeamJoinRequest:
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case protocol.ActionError.MOVEMENT_BLOCKED:
+                case protocol.ActionError.OutstandingTeamInvite:
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case protocol.ActionError.GENERIC_COOLDOWN:
+                case protocol.ActionError.OutstandingTeamCreateRequest:
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case protocol.ActionError.BLUEPRINT_NOT_OWNED:
+                case protocol.ActionError.CouldNotVerifyReceipt:
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                // Here the table skips 50: BLUEPRINT_NOT_OWNED is 49 and GREATER_DISTANCE_REQUIRED
+                // Here the table skips 50: CouldNotVerifyReceipt is 49 and InvalidDeviceId
                 // is 51.
-                case protocol.ActionError.GREATER_DISTANCE_REQUIRED:
+                case protocol.ActionError.InvalidDeviceId:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case protocol.ActionError.PLAYER_NO_PERMISSION:
+                case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case protocol.ActionError.ALREADY_COLLECTED_BY_USER:
+                case protocol.ActionError.SystemSoftLocked:
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case protocol.ActionError.TARGET_ALREADY_HAS_CARRIER:
+                case protocol.ActionError.CannotAffordPurchase:
                     ProtoWriter.WriteInt32(54, dest);
                     break;
-                case protocol.ActionError.TARGET_NO_CARRIER:
+                case protocol.ActionError.CapeCollection:
                     ProtoWriter.WriteInt32(55, dest);
                     break;
-                case protocol.ActionError.CARRIER_AT_LIMIT:
+                case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_SPECIAL_ITEMS:
+                case protocol.ActionError.LootBoxOutOfScope:
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case protocol.ActionError.SPECIAL_ITEM_COOLDOWN:
+                case protocol.ActionError.GameVersionMissmatch:
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case protocol.ActionError.NO_RANKUP_TICKS:
+                case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case protocol.ActionError.NO_SPAWNSTONE:
+                case protocol.ActionError.IncorrectPasswordToken:
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_POINTS:
+                case protocol.ActionError.AttemptLimitReached:
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case protocol.ActionError.SPAWNING_CRITTER_COOLDOWN:
+                case protocol.ActionError.OfferNotAvailable:
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case protocol.ActionError.BLUEPRINT_NOT_WORKERS:
+                case protocol.ActionError.PlayerHasNoCrafts:
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case protocol.ActionError.USER_CRITTER_LIMIT_EXCEEDED:
+                case protocol.ActionError.InvalidOrMissingCraftId:
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case protocol.ActionError.WORKERS_PLAYER_CRITTER_LIMIT_EXCEEDED:
+                case protocol.ActionError.EmailInvalidHost:
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case protocol.ActionError.WORKERS_SUPPLIES_TOO_BIG:
+                case protocol.ActionError.GameVersionRequired:
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case protocol.ActionError.SUPPLIES_TOO_BIG:
+                case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case protocol.ActionError.USER_PET_AVATAR_LIMIT_EXCEEDED:
+                case protocol.ActionError.IpNotAllowed:
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case protocol.ActionError.USER_NOT_ENOUGH_SHARDS:
+                case protocol.ActionError.ServerInMaintenance:
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case protocol.ActionError.USER_ALREADY_RANKED_UP:
+                case protocol.ActionError.VerificationCodeNotMatched:
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case protocol.ActionError.USER_NOT_ALLOWED_TO_RANK_UP:
+                case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case protocol.ActionError.USER_NOT_ENOUGH_RANKUP_TICKS:
+                case protocol.ActionError.OutOfAchievementScope:
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case protocol.ActionError.NO_ACCESS:
+                case protocol.ActionError.ItemRecordNotFound:
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case protocol.ActionError.INVALID:
+                case protocol.ActionError.ClientVerificationCodeMismatch:
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case protocol.ActionError.SPAWNSTONE_ACTIVATED:
+                case protocol.ActionError.GracePeriod:
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case protocol.ActionError.CRITTER_OCCUPIED:
+                case protocol.ActionError.IllegalCharacter:
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_BUILD_ENERGY:
+                case protocol.ActionError.OutOfSeasonalEvent:
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case protocol.ActionError.ALREADY_CLAIMED:
+                case protocol.ActionError.ServerTimeOut:
                     ProtoWriter.WriteInt32(78, dest);
                     break;
-                case protocol.ActionError.CANNOT_CLAIM:
+                case protocol.ActionError.ServerNotAvailable:
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case protocol.ActionError.NOT_ENOUGH_PEBBLES:
+                case protocol.ActionError.InternalServerOperationFailure:
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case protocol.ActionError.INVALID_BLOCK:
+                case protocol.ActionError.Terver1bpLastMonthRequired:
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case protocol.ActionError.CHUNK_NOT_LOADED:
+                case protocol.ActionError.Terver1bpTiersPurchased:
                     ProtoWriter.WriteInt32(82, dest);
                     break;
-                case protocol.ActionError.PLAYER_INSPECT_CURRENTLY_ACTIVE:
+                case protocol.ActionError.Terver1bpTiersRequired:
                     ProtoWriter.WriteInt32(83, dest);
                     break;
-                case protocol.ActionError.WRONG_USER_CLAN:
+                case protocol.ActionError.FriendLimit:
                     ProtoWriter.WriteInt32(84, dest);
                     break;
-                case protocol.ActionError.NOT_IN_CLAN:
+                case protocol.ActionError.ReceivedFriendRequestLimit:
                     ProtoWriter.WriteInt32(85, dest);
                     break;
-                case protocol.ActionError.DISABLED_COMMON:
+                case protocol.ActionError.FriendNotFound:
                     ProtoWriter.WriteInt32(86, dest);
                     break;
-                case protocol.ActionError.DISABLED_UNCOMMON:
+                case protocol.ActionError.BlockedByMatchmaking:
                     ProtoWriter.WriteInt32(87, dest);
                     break;
-                case protocol.ActionError.DISABLED_RARE:
+                case protocol.ActionError.MaxPartySize:
                     ProtoWriter.WriteInt32(88, dest);
                     break;
-                case protocol.ActionError.DISABLED_LEGENDARY:
+                case protocol.ActionError.KickMemberNoPermission:
                     ProtoWriter.WriteInt32(89, dest);
                     break;
-                case protocol.ActionError.DISABLED_ALL:
+                case protocol.ActionError.KickMemberTargetNotFound:
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case protocol.ActionError.TOO_SOON_TO_REPAIR:
+                case protocol.ActionError.LossOfPresence:
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case protocol.ActionError.NOT_MECH:
+                case protocol.ActionError.SentFriendRequestLimit:
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case protocol.ActionError.MECH_MAX_PASSENGERS:
+                case protocol.ActionError.NoFriendshipIntent:
                     ProtoWriter.WriteInt32(93, dest);
                     break;
-                case protocol.ActionError.NOT_MECH_PASSENGER:
+                case protocol.ActionError.NoPresence:
                     ProtoWriter.WriteInt32(94, dest);
                     break;
-                case protocol.ActionError.MECH_OCCUPIED:
+                case protocol.ActionError.TooManyGifts:
                     ProtoWriter.WriteInt32(95, dest);
                     break;
-                case protocol.ActionError.PLAYER_HAS_ACTIVE_MECH:
+                case protocol.ActionError.NotEnoughItems:
                     ProtoWriter.WriteInt32(96, dest);
                     break;
-                case protocol.ActionError.TOO_FAR_FROM_MECH:
+                case protocol.ActionError.InvalidGift:
                     ProtoWriter.WriteInt32(97, dest);
                     break;
-                case protocol.ActionError.MECH_OUT_OF_FUEL:
+                case protocol.ActionError.GiftGracePeriod:
                     ProtoWriter.WriteInt32(98, dest);
                     break;
-                case protocol.ActionError.MECH_MAX_HEALTH:
+                case protocol.ActionError.PlayersNotFriends:
                     ProtoWriter.WriteInt32(99, dest);
                     break;
-                case protocol.ActionError.CORPSE_REVIVE_COOLDOWN:
+                case protocol.ActionError.ProspectClosed:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case protocol.ActionError.CANNOT_PERFORM_ACTION_ON_SELF:
+                case protocol.ActionError.NotFriend:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case protocol.ActionError.EXCEEDING_ENERGY_LIMIT:
+                case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                // FIX_BLOCK_COOLDOWN, written as 103, is the highest number in this table.
-                case protocol.ActionError.FIX_BLOCK_COOLDOWN:
+                // GateMissing, written as 103, is the highest number in this table.
+                case protocol.ActionError.GateMissing:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
                 default:

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class LorleTix : TypeModel
 {
-protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
 	switch(key) {
 	case 0: Write((protocol.ActionError)value, dest); break;
 	case 1: Write((protocol.dChunkExtraData)value, dest); break;

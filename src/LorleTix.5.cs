@@ -17,7 +17,7 @@ public sealed partial class LorleTix : TypeModel
 {
     /// <summary>
     /// Emits the error code as field 1 with varint wire type, then any extension data kept from an
-    /// earlier read. The field is written even for NO_ERROR, so a reader always gets an explicit
+    /// earlier read. The field is written even for None, so a reader always gets an explicit
     /// value instead of falling back on whatever a new instance holds.
     /// </summary>
     private static void Write(protocol.pCleanupRentedChunksFailedEvent message, ProtoWriter writer)
@@ -39,314 +39,314 @@ public sealed partial class LorleTix : TypeModel
     	// and any member added to the enum needs a matching case in both switches.
     	switch(errorCode)
     	{
-    		// NO_ERROR is sent as 1, not 0, so a zero on the wire corresponds to no member and
+    		// None is sent as 1, not 0, so a zero on the wire corresponds to no member and
     		// Read rejects it through its default case.
-    		case protocol.ActionError.NO_ERROR:
+    		case protocol.ActionError.None:
     		ProtoWriter.WriteInt32(1,writer);
     		break;
-    		case protocol.ActionError.GENERIC_ERROR:
+    		case protocol.ActionError.UsernameTaken:
     		ProtoWriter.WriteInt32(2,writer);
     		break;
-    		case protocol.ActionError.GENERIC_ERROR_PARAMETER:
+    		case protocol.ActionError.UsernameRequired:
     		ProtoWriter.WriteInt32(3,writer);
     		break;
-    		case protocol.ActionError.COST:
+    		case protocol.ActionError.UsernameTooLong:
     		ProtoWriter.WriteInt32(4,writer);
     		break;
-    		case protocol.ActionError.NOT_ENOUGH_CURRENCY:
+    		case protocol.ActionError.UsernameNotAlphaNumeric:
     		ProtoWriter.WriteInt32(5,writer);
     		break;
     		// The numbering skips 6: no member is written as 6, and Read treats an incoming 6 as
-    		// unknown and throws. For example, MAX_COMPONENTS_ADDED produces the two bytes 0x08
+    		// unknown and throws. For example, UsernameTooShort produces the two bytes 0x08
     		// 0x07.
-    		case protocol.ActionError.MAX_COMPONENTS_ADDED:
+    		case protocol.ActionError.UsernameTooShort:
     		ProtoWriter.WriteInt32(7,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_DOES_NOT_EXIST:
+    		case protocol.ActionError.PasswordRequired:
     		ProtoWriter.WriteInt32(8,writer);
     		break;
-    		case protocol.ActionError.INVALID_PARAMETERS:
+    		case protocol.ActionError.PasswordTooLong:
     		ProtoWriter.WriteInt32(9,writer);
     		break;
-    		case protocol.ActionError.BEYOND_RANGE:
+    		case protocol.ActionError.PasswordNoLowercase:
     		ProtoWriter.WriteInt32(10,writer);
     		break;
-    		case protocol.ActionError.NOT_IMPLEMENTED:
+    		case protocol.ActionError.PasswordNoUppercase:
     		ProtoWriter.WriteInt32(11,writer);
     		break;
-    		case protocol.ActionError.INVALID_PARAMETER:
+    		case protocol.ActionError.PasswordNoDigit:
     		ProtoWriter.WriteInt32(12,writer);
     		break;
-    		case protocol.ActionError.NO_SPACE:
+    		case protocol.ActionError.PasswordNoSpecialChar:
     		ProtoWriter.WriteInt32(13,writer);
     		break;
-    		case protocol.ActionError.LIMIT_OF_10_ON_STACK:
+    		case protocol.ActionError.PasswordTooShort:
     		ProtoWriter.WriteInt32(14,writer);
     		break;
-    		case protocol.ActionError.BLOCK_REQUIRED_NB_ERROR:
+    		case protocol.ActionError.EmailRequired:
     		ProtoWriter.WriteInt32(15,writer);
     		break;
-    		case protocol.ActionError.BLOCK_CLASH:
+    		case protocol.ActionError.EmailInvalid:
     		ProtoWriter.WriteInt32(16,writer);
     		break;
-    		case protocol.ActionError.ALREADY_SELECTED:
+    		case protocol.ActionError.EmailTooLong:
     		ProtoWriter.WriteInt32(17,writer);
     		break;
-    		case protocol.ActionError.IMPOSSIBLE_TO_DESELECT_LAST:
+    		case protocol.ActionError.EmailTaken:
     		ProtoWriter.WriteInt32(18,writer);
     		break;
-    		case protocol.ActionError.BLOCK_SELECTION_OUT_OF_RANGE:
+    		case protocol.ActionError.VerificationCodeRequired:
     		ProtoWriter.WriteInt32(19,writer);
     		break;
-    		case protocol.ActionError.BLOCK_SELECTION_INDICES_NOT_FOUND:
+    		case protocol.ActionError.Invalid:
     		ProtoWriter.WriteInt32(20,writer);
     		break;
-    		case protocol.ActionError.BLOCK_SELECTION_OUT_OF_BONUS:
+    		case protocol.ActionError.InvalidRequest:
     		ProtoWriter.WriteInt32(21,writer);
     		break;
-    		case protocol.ActionError.BLOCK_TAKING_BLOCK_NOT_FOUND:
+    		case protocol.ActionError.Mismatch:
     		ProtoWriter.WriteInt32(22,writer);
     		break;
-    		case protocol.ActionError.BLOCK_INDEX_ALREADY_TAKEN:
+    		case protocol.ActionError.LoginFailed:
     		ProtoWriter.WriteInt32(23,writer);
     		break;
-    		case protocol.ActionError.PLAYER_STILL_GHOSTING:
+    		case protocol.ActionError.NotFound:
     		ProtoWriter.WriteInt32(24,writer);
     		break;
-    		case protocol.ActionError.PORTAL_MODIFIER_NOT_FOUND:
+    		case protocol.ActionError.TokenRequired:
     		ProtoWriter.WriteInt32(25,writer);
     		break;
-    		case protocol.ActionError.DISTRIBUTION_QUEUE_EMPTY:
+    		case protocol.ActionError.TooManyRoles:
     		ProtoWriter.WriteInt32(26,writer);
     		break;
-    		case protocol.ActionError.USER_NOT_INVITED:
+    		case protocol.ActionError.InvalidCategory:
     		ProtoWriter.WriteInt32(27,writer);
     		break;
-    		case protocol.ActionError.STATIC_BLOCK_NOT_EMPTY:
+    		case protocol.ActionError.InvalidDTGRegion:
     		ProtoWriter.WriteInt32(28,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_ID_OUT_OF_RANGE:
+    		case protocol.ActionError.InvalidSubRegion:
     		ProtoWriter.WriteInt32(29,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_DATA_SIZE_MISMATCH:
+    		case protocol.ActionError.IncorrectVerificationCode:
     		ProtoWriter.WriteInt32(30,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_VALUE_TOO_LARGE:
+    		case protocol.ActionError.DTGRegionRequired:
     		ProtoWriter.WriteInt32(31,writer);
     		break;
-    		case protocol.ActionError.NOT_ADMIN_USER:
+    		case protocol.ActionError.EmailLinkRetryLimit:
     		ProtoWriter.WriteInt32(32,writer);
     		break;
-    		case protocol.ActionError.MAX_ADMINS_ALREADY_EXIST:
+    		case protocol.ActionError.EmailAlreadyVerified:
     		ProtoWriter.WriteInt32(33,writer);
     		break;
-    		case protocol.ActionError.INACTIVE_USER:
+    		case protocol.ActionError.IncorrectSecureVerificationCode:
     		ProtoWriter.WriteInt32(34,writer);
     		break;
-    		case protocol.ActionError.ALREADY_ONLINE:
+    		case protocol.ActionError.NotLoggedInToFirebase:
     		ProtoWriter.WriteInt32(35,writer);
     		break;
-    		case protocol.ActionError.ALREADY_INVITED_BY_USER:
+    		case protocol.ActionError.MissingTeamRole:
     		ProtoWriter.WriteInt32(36,writer);
     		break;
-    		case protocol.ActionError.ALREADY_INVITED_BY_GROUP:
+    		case protocol.ActionError.AlreadyHasTeamRole:
     		ProtoWriter.WriteInt32(37,writer);
     		break;
-    		case protocol.ActionError.ALREADY_IN_GROUP:
+    		case protocol.ActionError.NotTeamManager:
     		ProtoWriter.WriteInt32(38,writer);
     		break;
-    		case protocol.ActionError.NO_GROUP_INVITES:
+    		case protocol.ActionError.DuplicateTeamName:
     		ProtoWriter.WriteInt32(39,writer);
     		break;
-    		case protocol.ActionError.GROUP_NOT_FOUND:
+    		case protocol.ActionError.TooManyTeams:
     		ProtoWriter.WriteInt32(40,writer);
     		break;
-    		case protocol.ActionError.USER_NOT_IN_GROUP:
+    		case protocol.ActionError.NotTeamLeader:
     		ProtoWriter.WriteInt32(41,writer);
     		break;
-    		case protocol.ActionError.GROUP_PARAMETER_NOT_UPDATABLE:
+    		case protocol.ActionError.UserAlreadyInTeam:
     		ProtoWriter.WriteInt32(42,writer);
     		break;
-    		case protocol.ActionError.TOO_MANY_GROUPS:
+    		case protocol.ActionError.NotTeamMember:
     		ProtoWriter.WriteInt32(43,writer);
     		break;
-    		case protocol.ActionError.EMPTY_ACTION_BATCH:
+    		case protocol.ActionError.TeamNotFound:
     		ProtoWriter.WriteInt32(44,writer);
     		break;
-    		case protocol.ActionError.LOGIC_ERROR_CROSS_CONNECTING:
+    		case protocol.ActionError.InvalidTeamRequest:
     		ProtoWriter.WriteInt32(45,writer);
     		break;
-    		case protocol.ActionError.PLAYER_INVENTORY_EMPTY:
+    		case protocol.ActionError.OutstandingTeamJoinRequest:
     		ProtoWriter.WriteInt32(46,writer);
     		break;
-    		case protocol.ActionError.PLAYER_INVENTORY_NOT_EMPTY:
+    		case protocol.ActionError.OutstandingTeamInvite:
     		ProtoWriter.WriteInt32(47,writer);
     		break;
-    		case protocol.ActionError.NOT_ENOUGH_INVENTORY:
+    		case protocol.ActionError.OutstandingTeamCreateRequest:
     		ProtoWriter.WriteInt32(48,writer);
     		break;
-    		case protocol.ActionError.PLAYER_CURRENCY_BALANCE_FULL:
+    		case protocol.ActionError.CouldNotVerifyReceipt:
     		ProtoWriter.WriteInt32(49,writer);
     		break;
-    		// The numbering skips 50 as well, so RAY_CAST_MISS is 51 and an incoming 50 is
+    		// The numbering skips 50 as well, so InvalidDeviceId is 51 and an incoming 50 is
     		// rejected by Read.
-    		case protocol.ActionError.RAY_CAST_MISS:
+    		case protocol.ActionError.InvalidDeviceId:
     		ProtoWriter.WriteInt32(51,writer);
     		break;
-    		case protocol.ActionError.RAY_CAST_BAD_BLOCK_INDEX:
+    		case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
     		ProtoWriter.WriteInt32(52,writer);
     		break;
-    		case protocol.ActionError.RAY_CAST_INVALID_PARAMETERS:
+    		case protocol.ActionError.SystemSoftLocked:
     		ProtoWriter.WriteInt32(53,writer);
     		break;
-    		case protocol.ActionError.RAY_CAST_UNKNOWN:
+    		case protocol.ActionError.CannotAffordPurchase:
     		ProtoWriter.WriteInt32(54,writer);
     		break;
-    		case protocol.ActionError.RAY_CAST_DISTANCE_BIGGER_THAN_UINT32:
+    		case protocol.ActionError.CapeCollection:
     		ProtoWriter.WriteInt32(55,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_ERROR:
+    		case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
     		ProtoWriter.WriteInt32(56,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_NOT_LOADED:
+    		case protocol.ActionError.LootBoxOutOfScope:
     		ProtoWriter.WriteInt32(57,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_EXEC_ERROR:
+    		case protocol.ActionError.GameVersionMissmatch:
     		ProtoWriter.WriteInt32(58,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENTAL_NO_AVAILABLE_EDGE:
+    		case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
     		ProtoWriter.WriteInt32(59,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENTAL_OUTOFBOUNDS:
+    		case protocol.ActionError.IncorrectPasswordToken:
     		ProtoWriter.WriteInt32(60,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENTAL_OUTSIDESAFEZONE:
+    		case protocol.ActionError.AttemptLimitReached:
     		ProtoWriter.WriteInt32(61,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENT_FAILED:
+    		case protocol.ActionError.OfferNotAvailable:
     		ProtoWriter.WriteInt32(62,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENT_FAILED_OUTOFWORLD:
+    		case protocol.ActionError.PlayerHasNoCrafts:
     		ProtoWriter.WriteInt32(63,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENT_FAILED_CURRENTPOSITION_ISCHUNKBORDER:
+    		case protocol.ActionError.InvalidOrMissingCraftId:
     		ProtoWriter.WriteInt32(64,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENT_FAILED_OUTOFCOLUMNBOUNDS:
+    		case protocol.ActionError.EmailInvalidHost:
     		ProtoWriter.WriteInt32(65,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENT_FAILED_OUTOFWORLDRENTABLEBOUNDS:
+    		case protocol.ActionError.GameVersionRequired:
     		ProtoWriter.WriteInt32(66,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_IN_COOLDOWN:
+    		case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
     		ProtoWriter.WriteInt32(67,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_CLASS_ID_NOT_FOUND:
+    		case protocol.ActionError.IpNotAllowed:
     		ProtoWriter.WriteInt32(68,writer);
     		break;
-    		case protocol.ActionError.CHUNKS_IN_FLIGHT_LIMIT_REACHED:
+    		case protocol.ActionError.ServerInMaintenance:
     		ProtoWriter.WriteInt32(69,writer);
     		break;
-    		case protocol.ActionError.CHUNK_RENTKEY_ALREADYUSED:
+    		case protocol.ActionError.VerificationCodeNotMatched:
     		ProtoWriter.WriteInt32(70,writer);
     		break;
-    		case protocol.ActionError.CHUNK_BEING_RENTED:
+    		case protocol.ActionError.OutOfDailyOrWeeklyEvent:
     		ProtoWriter.WriteInt32(71,writer);
     		break;
-    		case protocol.ActionError.CHUNKS_NOT_READY_TO_BE_JOINED:
+    		case protocol.ActionError.OutOfAchievementScope:
     		ProtoWriter.WriteInt32(72,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_NOT_LOADED_FOR_ENTITY:
+    		case protocol.ActionError.ItemRecordNotFound:
     		ProtoWriter.WriteInt32(73,writer);
     		break;
-    		case protocol.ActionError.JOIN_CHUNK_SEND_ERROR:
+    		case protocol.ActionError.ClientVerificationCodeMismatch:
     		ProtoWriter.WriteInt32(74,writer);
     		break;
-    		case protocol.ActionError.JOIN_CHUNK_NOT_FOUND:
+    		case protocol.ActionError.GracePeriod:
     		ProtoWriter.WriteInt32(75,writer);
     		break;
-    		case protocol.ActionError.JOIN_CHUNK_FAILED:
+    		case protocol.ActionError.IllegalCharacter:
     		ProtoWriter.WriteInt32(76,writer);
     		break;
-    		case protocol.ActionError.JOIN_CHUNK_TARGET_NOT_FOUND:
+    		case protocol.ActionError.OutOfSeasonalEvent:
     		ProtoWriter.WriteInt32(77,writer);
     		break;
-    		case protocol.ActionError.CHUNK_OPERATION_FAILED:
+    		case protocol.ActionError.ServerTimeOut:
     		ProtoWriter.WriteInt32(78,writer);
     		break;
-    		case protocol.ActionError.CHUNKLET_NOT_FOUND:
+    		case protocol.ActionError.ServerNotAvailable:
     		ProtoWriter.WriteInt32(79,writer);
     		break;
-    		case protocol.ActionError.CHUNK_MIGRATION_FAILED:
+    		case protocol.ActionError.InternalServerOperationFailure:
     		ProtoWriter.WriteInt32(80,writer);
     		break;
-    		case protocol.ActionError.CHUNK_ALREADY_RENTED:
+    		case protocol.ActionError.Terver1bpLastMonthRequired:
     		ProtoWriter.WriteInt32(81,writer);
     		break;
-    		case protocol.ActionError.SECTION_MIGRATION_FAILED:
+    		case protocol.ActionError.Terver1bpTiersPurchased:
     		ProtoWriter.WriteInt32(82,writer);
     		break;
-    		case protocol.ActionError.NO_SPACE_FOR_ENTITY:
+    		case protocol.ActionError.Terver1bpTiersRequired:
     		ProtoWriter.WriteInt32(83,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_TOO_LARGE_TO_JOIN:
+    		case protocol.ActionError.FriendLimit:
     		ProtoWriter.WriteInt32(84,writer);
     		break;
-    		case protocol.ActionError.NO_CUBE_ROOM_AVAILABLE:
+    		case protocol.ActionError.ReceivedFriendRequestLimit:
     		ProtoWriter.WriteInt32(85,writer);
     		break;
-    		case protocol.ActionError.CUBE_POWEROFTWO_ALIGNMENT_REQUIRED:
+    		case protocol.ActionError.FriendNotFound:
     		ProtoWriter.WriteInt32(86,writer);
     		break;
-    		case protocol.ActionError.NO_CHUNK_ROOM_AVAILABLE:
+    		case protocol.ActionError.BlockedByMatchmaking:
     		ProtoWriter.WriteInt32(87,writer);
     		break;
-    		case protocol.ActionError.WORLD_MAX_SIZE_EXCEEDED:
+    		case protocol.ActionError.MaxPartySize:
     		ProtoWriter.WriteInt32(88,writer);
     		break;
-    		case protocol.ActionError.CUBE_SNAPPED_TO_OTHER_CUBE:
+    		case protocol.ActionError.KickMemberNoPermission:
     		ProtoWriter.WriteInt32(89,writer);
     		break;
-    		case protocol.ActionError.CUBE_PLACED_OUTSIDE_OF_WORLD:
+    		case protocol.ActionError.KickMemberTargetNotFound:
     		ProtoWriter.WriteInt32(90,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_CLEANUP_REF_NOT_FOUND:
+    		case protocol.ActionError.LossOfPresence:
     		ProtoWriter.WriteInt32(91,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_CLEANUP_ERROR:
+    		case protocol.ActionError.SentFriendRequestLimit:
     		ProtoWriter.WriteInt32(92,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_CLEANUP_COMPONENT_NOT_FOUND:
+    		case protocol.ActionError.NoFriendshipIntent:
     		ProtoWriter.WriteInt32(93,writer);
     		break;
-    		case protocol.ActionError.COMPONENT_WRONG_SCHEMA_VERSION:
+    		case protocol.ActionError.NoPresence:
     		ProtoWriter.WriteInt32(94,writer);
     		break;
-    		case protocol.ActionError.ENTITY_NOT_FOUND:
+    		case protocol.ActionError.TooManyGifts:
     		ProtoWriter.WriteInt32(95,writer);
     		break;
-    		case protocol.ActionError.ENTITY_NOT_CONTAINER:
+    		case protocol.ActionError.NotEnoughItems:
     		ProtoWriter.WriteInt32(96,writer);
     		break;
-    		case protocol.ActionError.CSP_ATTEMPTING_TO_RENT_CHUNK_REMOVED_FROM_LA:
+    		case protocol.ActionError.InvalidGift:
     		ProtoWriter.WriteInt32(97,writer);
     		break;
-    		case protocol.ActionError.INVENTORY_FULL:
+    		case protocol.ActionError.GiftGracePeriod:
     		ProtoWriter.WriteInt32(98,writer);
     		break;
-    		case protocol.ActionError.NO_SURFACE_VECTOR:
+    		case protocol.ActionError.PlayersNotFriends:
     		ProtoWriter.WriteInt32(99,writer);
     		break;
-    		case protocol.ActionError.NO_SURFACE_VECTOR_SAMPLES:
+    		case protocol.ActionError.ProspectClosed:
     		ProtoWriter.WriteInt32(100,writer);
     		break;
-    		case protocol.ActionError.ENTITY_NOT_OWNED_BY_ACTOR:
+    		case protocol.ActionError.NotFriend:
     		ProtoWriter.WriteInt32(101,writer);
     		break;
-    		case protocol.ActionError.ENTITIES_NOT_ADJACENT:
+    		case protocol.ActionError.AlreadySubscribedToV2Battlepass:
     		ProtoWriter.WriteInt32(102,writer);
     		break;
-    		case protocol.ActionError.RAY_CAST_FAILED:
+    		case protocol.ActionError.GateMissing:
     		ProtoWriter.WriteInt32(103,writer);
     		break;
     		// Any value with no case, such as an integer cast to ActionError that names no member,
@@ -399,314 +399,314 @@ public sealed partial class LorleTix : TypeModel
     			int wireValue=reader.ReadInt32();
     			// This is the inverse of the Write switch: each wire number maps back to the
     			// member that Write sends as that number. For example, the bytes 0x08 0x0A give
-    			// field 1 with value 10, which becomes BEYOND_RANGE.
+    			// field 1 with value 10, which becomes PasswordNoLowercase.
     			switch(wireValue)
     			{
     				case 1:
-    				errorCode=protocol.ActionError.NO_ERROR;
+    				errorCode=protocol.ActionError.None;
     				break;
     				case 2:
-    				errorCode=protocol.ActionError.GENERIC_ERROR;
+    				errorCode=protocol.ActionError.UsernameTaken;
     				break;
     				case 3:
-    				errorCode=protocol.ActionError.GENERIC_ERROR_PARAMETER;
+    				errorCode=protocol.ActionError.UsernameRequired;
     				break;
     				case 4:
-    				errorCode=protocol.ActionError.COST;
+    				errorCode=protocol.ActionError.UsernameTooLong;
     				break;
     				case 5:
-    				errorCode=protocol.ActionError.NOT_ENOUGH_CURRENCY;
+    				errorCode=protocol.ActionError.UsernameNotAlphaNumeric;
     				break;
     				// Case 6 is absent here just as it is in Write, so both directions agree on
     				// the gap.
     				case 7:
-    				errorCode=protocol.ActionError.MAX_COMPONENTS_ADDED;
+    				errorCode=protocol.ActionError.UsernameTooShort;
     				break;
     				case 8:
-    				errorCode=protocol.ActionError.COMPONENT_DOES_NOT_EXIST;
+    				errorCode=protocol.ActionError.PasswordRequired;
     				break;
     				case 9:
-    				errorCode=protocol.ActionError.INVALID_PARAMETERS;
+    				errorCode=protocol.ActionError.PasswordTooLong;
     				break;
     				case 10:
-    				errorCode=protocol.ActionError.BEYOND_RANGE;
+    				errorCode=protocol.ActionError.PasswordNoLowercase;
     				break;
     				case 11:
-    				errorCode=protocol.ActionError.NOT_IMPLEMENTED;
+    				errorCode=protocol.ActionError.PasswordNoUppercase;
     				break;
     				case 12:
-    				errorCode=protocol.ActionError.INVALID_PARAMETER;
+    				errorCode=protocol.ActionError.PasswordNoDigit;
     				break;
     				case 13:
-    				errorCode=protocol.ActionError.NO_SPACE;
+    				errorCode=protocol.ActionError.PasswordNoSpecialChar;
     				break;
     				case 14:
-    				errorCode=protocol.ActionError.LIMIT_OF_10_ON_STACK;
+    				errorCode=protocol.ActionError.PasswordTooShort;
     				break;
     				case 15:
-    				errorCode=protocol.ActionError.BLOCK_REQUIRED_NB_ERROR;
+    				errorCode=protocol.ActionError.EmailRequired;
     				break;
     				case 16:
-    				errorCode=protocol.ActionError.BLOCK_CLASH;
+    				errorCode=protocol.ActionError.EmailInvalid;
     				break;
     				case 17:
-    				errorCode=protocol.ActionError.ALREADY_SELECTED;
+    				errorCode=protocol.ActionError.EmailTooLong;
     				break;
     				case 18:
-    				errorCode=protocol.ActionError.IMPOSSIBLE_TO_DESELECT_LAST;
+    				errorCode=protocol.ActionError.EmailTaken;
     				break;
     				case 19:
-    				errorCode=protocol.ActionError.BLOCK_SELECTION_OUT_OF_RANGE;
+    				errorCode=protocol.ActionError.VerificationCodeRequired;
     				break;
     				case 20:
-    				errorCode=protocol.ActionError.BLOCK_SELECTION_INDICES_NOT_FOUND;
+    				errorCode=protocol.ActionError.Invalid;
     				break;
     				case 21:
-    				errorCode=protocol.ActionError.BLOCK_SELECTION_OUT_OF_BONUS;
+    				errorCode=protocol.ActionError.InvalidRequest;
     				break;
     				case 22:
-    				errorCode=protocol.ActionError.BLOCK_TAKING_BLOCK_NOT_FOUND;
+    				errorCode=protocol.ActionError.Mismatch;
     				break;
     				case 23:
-    				errorCode=protocol.ActionError.BLOCK_INDEX_ALREADY_TAKEN;
+    				errorCode=protocol.ActionError.LoginFailed;
     				break;
     				case 24:
-    				errorCode=protocol.ActionError.PLAYER_STILL_GHOSTING;
+    				errorCode=protocol.ActionError.NotFound;
     				break;
     				case 25:
-    				errorCode=protocol.ActionError.PORTAL_MODIFIER_NOT_FOUND;
+    				errorCode=protocol.ActionError.TokenRequired;
     				break;
     				case 26:
-    				errorCode=protocol.ActionError.DISTRIBUTION_QUEUE_EMPTY;
+    				errorCode=protocol.ActionError.TooManyRoles;
     				break;
     				case 27:
-    				errorCode=protocol.ActionError.USER_NOT_INVITED;
+    				errorCode=protocol.ActionError.InvalidCategory;
     				break;
     				case 28:
-    				errorCode=protocol.ActionError.STATIC_BLOCK_NOT_EMPTY;
+    				errorCode=protocol.ActionError.InvalidDTGRegion;
     				break;
     				case 29:
-    				errorCode=protocol.ActionError.COMPONENT_ID_OUT_OF_RANGE;
+    				errorCode=protocol.ActionError.InvalidSubRegion;
     				break;
     				case 30:
-    				errorCode=protocol.ActionError.COMPONENT_DATA_SIZE_MISMATCH;
+    				errorCode=protocol.ActionError.IncorrectVerificationCode;
     				break;
     				case 31:
-    				errorCode=protocol.ActionError.COMPONENT_VALUE_TOO_LARGE;
+    				errorCode=protocol.ActionError.DTGRegionRequired;
     				break;
     				case 32:
-    				errorCode=protocol.ActionError.NOT_ADMIN_USER;
+    				errorCode=protocol.ActionError.EmailLinkRetryLimit;
     				break;
     				case 33:
-    				errorCode=protocol.ActionError.MAX_ADMINS_ALREADY_EXIST;
+    				errorCode=protocol.ActionError.EmailAlreadyVerified;
     				break;
     				case 34:
-    				errorCode=protocol.ActionError.INACTIVE_USER;
+    				errorCode=protocol.ActionError.IncorrectSecureVerificationCode;
     				break;
     				case 35:
-    				errorCode=protocol.ActionError.ALREADY_ONLINE;
+    				errorCode=protocol.ActionError.NotLoggedInToFirebase;
     				break;
     				case 36:
-    				errorCode=protocol.ActionError.ALREADY_INVITED_BY_USER;
+    				errorCode=protocol.ActionError.MissingTeamRole;
     				break;
     				case 37:
-    				errorCode=protocol.ActionError.ALREADY_INVITED_BY_GROUP;
+    				errorCode=protocol.ActionError.AlreadyHasTeamRole;
     				break;
     				case 38:
-    				errorCode=protocol.ActionError.ALREADY_IN_GROUP;
+    				errorCode=protocol.ActionError.NotTeamManager;
     				break;
     				case 39:
-    				errorCode=protocol.ActionError.NO_GROUP_INVITES;
+    				errorCode=protocol.ActionError.DuplicateTeamName;
     				break;
     				case 40:
-    				errorCode=protocol.ActionError.GROUP_NOT_FOUND;
+    				errorCode=protocol.ActionError.TooManyTeams;
     				break;
     				case 41:
-    				errorCode=protocol.ActionError.USER_NOT_IN_GROUP;
+    				errorCode=protocol.ActionError.NotTeamLeader;
     				break;
     				case 42:
-    				errorCode=protocol.ActionError.GROUP_PARAMETER_NOT_UPDATABLE;
+    				errorCode=protocol.ActionError.UserAlreadyInTeam;
     				break;
     				case 43:
-    				errorCode=protocol.ActionError.TOO_MANY_GROUPS;
+    				errorCode=protocol.ActionError.NotTeamMember;
     				break;
     				case 44:
-    				errorCode=protocol.ActionError.EMPTY_ACTION_BATCH;
+    				errorCode=protocol.ActionError.TeamNotFound;
     				break;
     				case 45:
-    				errorCode=protocol.ActionError.LOGIC_ERROR_CROSS_CONNECTING;
+    				errorCode=protocol.ActionError.InvalidTeamRequest;
     				break;
     				case 46:
-    				errorCode=protocol.ActionError.PLAYER_INVENTORY_EMPTY;
+    				errorCode=protocol.ActionError.OutstandingTeamJoinRequest;
     				break;
     				case 47:
-    				errorCode=protocol.ActionError.PLAYER_INVENTORY_NOT_EMPTY;
+    				errorCode=protocol.ActionError.OutstandingTeamInvite;
     				break;
     				case 48:
-    				errorCode=protocol.ActionError.NOT_ENOUGH_INVENTORY;
+    				errorCode=protocol.ActionError.OutstandingTeamCreateRequest;
     				break;
     				case 49:
-    				errorCode=protocol.ActionError.PLAYER_CURRENCY_BALANCE_FULL;
+    				errorCode=protocol.ActionError.CouldNotVerifyReceipt;
     				break;
     				// Case 50 is likewise absent, matching the Write switch.
     				case 51:
-    				errorCode=protocol.ActionError.RAY_CAST_MISS;
+    				errorCode=protocol.ActionError.InvalidDeviceId;
     				break;
     				case 52:
-    				errorCode=protocol.ActionError.RAY_CAST_BAD_BLOCK_INDEX;
+    				errorCode=protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
     				break;
     				case 53:
-    				errorCode=protocol.ActionError.RAY_CAST_INVALID_PARAMETERS;
+    				errorCode=protocol.ActionError.SystemSoftLocked;
     				break;
     				case 54:
-    				errorCode=protocol.ActionError.RAY_CAST_UNKNOWN;
+    				errorCode=protocol.ActionError.CannotAffordPurchase;
     				break;
     				case 55:
-    				errorCode=protocol.ActionError.RAY_CAST_DISTANCE_BIGGER_THAN_UINT32;
+    				errorCode=protocol.ActionError.CapeCollection;
     				break;
     				case 56:
-    				errorCode=protocol.ActionError.COMPONENT_ERROR;
+    				errorCode=protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
     				break;
     				case 57:
-    				errorCode=protocol.ActionError.COMPONENT_NOT_LOADED;
+    				errorCode=protocol.ActionError.LootBoxOutOfScope;
     				break;
     				case 58:
-    				errorCode=protocol.ActionError.COMPONENT_EXEC_ERROR;
+    				errorCode=protocol.ActionError.GameVersionMissmatch;
     				break;
     				case 59:
-    				errorCode=protocol.ActionError.CHUNK_RENTAL_NO_AVAILABLE_EDGE;
+    				errorCode=protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
     				break;
     				case 60:
-    				errorCode=protocol.ActionError.CHUNK_RENTAL_OUTOFBOUNDS;
+    				errorCode=protocol.ActionError.IncorrectPasswordToken;
     				break;
     				case 61:
-    				errorCode=protocol.ActionError.CHUNK_RENTAL_OUTSIDESAFEZONE;
+    				errorCode=protocol.ActionError.AttemptLimitReached;
     				break;
     				case 62:
-    				errorCode=protocol.ActionError.CHUNK_RENT_FAILED;
+    				errorCode=protocol.ActionError.OfferNotAvailable;
     				break;
     				case 63:
-    				errorCode=protocol.ActionError.CHUNK_RENT_FAILED_OUTOFWORLD;
+    				errorCode=protocol.ActionError.PlayerHasNoCrafts;
     				break;
     				case 64:
-    				errorCode=protocol.ActionError.CHUNK_RENT_FAILED_CURRENTPOSITION_ISCHUNKBORDER;
+    				errorCode=protocol.ActionError.InvalidOrMissingCraftId;
     				break;
     				case 65:
-    				errorCode=protocol.ActionError.CHUNK_RENT_FAILED_OUTOFCOLUMNBOUNDS;
+    				errorCode=protocol.ActionError.EmailInvalidHost;
     				break;
     				case 66:
-    				errorCode=protocol.ActionError.CHUNK_RENT_FAILED_OUTOFWORLDRENTABLEBOUNDS;
+    				errorCode=protocol.ActionError.GameVersionRequired;
     				break;
     				case 67:
-    				errorCode=protocol.ActionError.COMPONENT_IN_COOLDOWN;
+    				errorCode=protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
     				break;
     				case 68:
-    				errorCode=protocol.ActionError.COMPONENT_CLASS_ID_NOT_FOUND;
+    				errorCode=protocol.ActionError.IpNotAllowed;
     				break;
     				case 69:
-    				errorCode=protocol.ActionError.CHUNKS_IN_FLIGHT_LIMIT_REACHED;
+    				errorCode=protocol.ActionError.ServerInMaintenance;
     				break;
     				case 70:
-    				errorCode=protocol.ActionError.CHUNK_RENTKEY_ALREADYUSED;
+    				errorCode=protocol.ActionError.VerificationCodeNotMatched;
     				break;
     				case 71:
-    				errorCode=protocol.ActionError.CHUNK_BEING_RENTED;
+    				errorCode=protocol.ActionError.OutOfDailyOrWeeklyEvent;
     				break;
     				case 72:
-    				errorCode=protocol.ActionError.CHUNKS_NOT_READY_TO_BE_JOINED;
+    				errorCode=protocol.ActionError.OutOfAchievementScope;
     				break;
     				case 73:
-    				errorCode=protocol.ActionError.COMPONENT_NOT_LOADED_FOR_ENTITY;
+    				errorCode=protocol.ActionError.ItemRecordNotFound;
     				break;
     				case 74:
-    				errorCode=protocol.ActionError.JOIN_CHUNK_SEND_ERROR;
+    				errorCode=protocol.ActionError.ClientVerificationCodeMismatch;
     				break;
     				case 75:
-    				errorCode=protocol.ActionError.JOIN_CHUNK_NOT_FOUND;
+    				errorCode=protocol.ActionError.GracePeriod;
     				break;
     				case 76:
-    				errorCode=protocol.ActionError.JOIN_CHUNK_FAILED;
+    				errorCode=protocol.ActionError.IllegalCharacter;
     				break;
     				case 77:
-    				errorCode=protocol.ActionError.JOIN_CHUNK_TARGET_NOT_FOUND;
+    				errorCode=protocol.ActionError.OutOfSeasonalEvent;
     				break;
     				case 78:
-    				errorCode=protocol.ActionError.CHUNK_OPERATION_FAILED;
+    				errorCode=protocol.ActionError.ServerTimeOut;
     				break;
     				case 79:
-    				errorCode=protocol.ActionError.CHUNKLET_NOT_FOUND;
+    				errorCode=protocol.ActionError.ServerNotAvailable;
     				break;
     				case 80:
-    				errorCode=protocol.ActionError.CHUNK_MIGRATION_FAILED;
+    				errorCode=protocol.ActionError.InternalServerOperationFailure;
     				break;
     				case 81:
-    				errorCode=protocol.ActionError.CHUNK_ALREADY_RENTED;
+    				errorCode=protocol.ActionError.Terver1bpLastMonthRequired;
     				break;
     				case 82:
-    				errorCode=protocol.ActionError.SECTION_MIGRATION_FAILED;
+    				errorCode=protocol.ActionError.Terver1bpTiersPurchased;
     				break;
     				case 83:
-    				errorCode=protocol.ActionError.NO_SPACE_FOR_ENTITY;
+    				errorCode=protocol.ActionError.Terver1bpTiersRequired;
     				break;
     				case 84:
-    				errorCode=protocol.ActionError.COMPONENT_TOO_LARGE_TO_JOIN;
+    				errorCode=protocol.ActionError.FriendLimit;
     				break;
     				case 85:
-    				errorCode=protocol.ActionError.NO_CUBE_ROOM_AVAILABLE;
+    				errorCode=protocol.ActionError.ReceivedFriendRequestLimit;
     				break;
     				case 86:
-    				errorCode=protocol.ActionError.CUBE_POWEROFTWO_ALIGNMENT_REQUIRED;
+    				errorCode=protocol.ActionError.FriendNotFound;
     				break;
     				case 87:
-    				errorCode=protocol.ActionError.NO_CHUNK_ROOM_AVAILABLE;
+    				errorCode=protocol.ActionError.BlockedByMatchmaking;
     				break;
     				case 88:
-    				errorCode=protocol.ActionError.WORLD_MAX_SIZE_EXCEEDED;
+    				errorCode=protocol.ActionError.MaxPartySize;
     				break;
     				case 89:
-    				errorCode=protocol.ActionError.CUBE_SNAPPED_TO_OTHER_CUBE;
+    				errorCode=protocol.ActionError.KickMemberNoPermission;
     				break;
     				case 90:
-    				errorCode=protocol.ActionError.CUBE_PLACED_OUTSIDE_OF_WORLD;
+    				errorCode=protocol.ActionError.KickMemberTargetNotFound;
     				break;
     				case 91:
-    				errorCode=protocol.ActionError.COMPONENT_CLEANUP_REF_NOT_FOUND;
+    				errorCode=protocol.ActionError.LossOfPresence;
     				break;
     				case 92:
-    				errorCode=protocol.ActionError.COMPONENT_CLEANUP_ERROR;
+    				errorCode=protocol.ActionError.SentFriendRequestLimit;
     				break;
     				case 93:
-    				errorCode=protocol.ActionError.COMPONENT_CLEANUP_COMPONENT_NOT_FOUND;
+    				errorCode=protocol.ActionError.NoFriendshipIntent;
     				break;
     				case 94:
-    				errorCode=protocol.ActionError.COMPONENT_WRONG_SCHEMA_VERSION;
+    				errorCode=protocol.ActionError.NoPresence;
     				break;
     				case 95:
-    				errorCode=protocol.ActionError.ENTITY_NOT_FOUND;
+    				errorCode=protocol.ActionError.TooManyGifts;
     				break;
     				case 96:
-    				errorCode=protocol.ActionError.ENTITY_NOT_CONTAINER;
+    				errorCode=protocol.ActionError.NotEnoughItems;
     				break;
     				case 97:
-    				errorCode=protocol.ActionError.CSP_ATTEMPTING_TO_RENT_CHUNK_REMOVED_FROM_LA;
+    				errorCode=protocol.ActionError.InvalidGift;
     				break;
     				case 98:
-    				errorCode=protocol.ActionError.INVENTORY_FULL;
+    				errorCode=protocol.ActionError.GiftGracePeriod;
     				break;
     				case 99:
-    				errorCode=protocol.ActionError.NO_SURFACE_VECTOR;
+    				errorCode=protocol.ActionError.PlayersNotFriends;
     				break;
     				case 100:
-    				errorCode=protocol.ActionError.NO_SURFACE_VECTOR_SAMPLES;
+    				errorCode=protocol.ActionError.ProspectClosed;
     				break;
     				case 101:
-    				errorCode=protocol.ActionError.ENTITY_NOT_OWNED_BY_ACTOR;
+    				errorCode=protocol.ActionError.NotFriend;
     				break;
     				case 102:
-    				errorCode=protocol.ActionError.ENTITIES_NOT_ADJACENT;
+    				errorCode=protocol.ActionError.AlreadySubscribedToV2Battlepass;
     				break;
     				case 103:
-    				errorCode=protocol.ActionError.RAY_CAST_FAILED;
+    				errorCode=protocol.ActionError.GateMissing;
     				break;
     				// A number with no case throws instead of being stored. A sender that uses a
     				// code missing from this table therefore makes the whole message fail to read,

@@ -174,7 +174,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         global::protocol.ActionError tmp = obj.error_code;
         // The header goes out before the value: tag 1 with the varint wire type, which encodes as
         // the single byte 0x08. No condition guards it, so every written message contains field 1.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each case writes the number its member already holds, so for listed members the bytes
         // match writing (int)tmp directly. The switch's effect is to let only listed members
         // through. For example, a member whose number is 3 produces 0x08 0x03.
@@ -182,308 +182,308 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             // There is one case per ActionError member. A member added to the enum without a case
             // here falls to the default branch and makes the write throw, so this list and the one
             // in Read must grow together.
-            case global::protocol.ActionError.UNKNOWN_ID:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_ID), writer);
+            case global::protocol.ActionError.None:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.None), writer);
                 break;
-            case global::protocol.ActionError.ID_ALREADY_OCCUPIED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ID_ALREADY_OCCUPIED), writer);
+            case global::protocol.ActionError.UsernameTaken:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameTaken), writer);
                 break;
-            case global::protocol.ActionError.INVALID_PLACEMENT_POSITION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_PLACEMENT_POSITION), writer);
+            case global::protocol.ActionError.UsernameRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameRequired), writer);
                 break;
-            case global::protocol.ActionError.COLLIDES_WITH_PLAYER:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.COLLIDES_WITH_PLAYER), writer);
+            case global::protocol.ActionError.UsernameTooLong:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameTooLong), writer);
                 break;
-            case global::protocol.ActionError.NO_HIT_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_HIT_OBJECT), writer);
+            case global::protocol.ActionError.UsernameNotAlphaNumeric:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameNotAlphaNumeric), writer);
                 break;
-            case global::protocol.ActionError.NO_APPLICABLE_ACTION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_APPLICABLE_ACTION), writer);
+            case global::protocol.ActionError.UsernameTooShort:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameTooShort), writer);
                 break;
-            case global::protocol.ActionError.INVALID_TAKE_AMOUNT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_TAKE_AMOUNT), writer);
+            case global::protocol.ActionError.PasswordRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordRequired), writer);
                 break;
-            case global::protocol.ActionError.INVALID_FORMAT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_FORMAT), writer);
+            case global::protocol.ActionError.PasswordTooLong:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordTooLong), writer);
                 break;
-            case global::protocol.ActionError.IN_COOLDOWN:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IN_COOLDOWN), writer);
+            case global::protocol.ActionError.PasswordNoLowercase:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordNoLowercase), writer);
                 break;
-            case global::protocol.ActionError.UNIMPLEMENTED_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNIMPLEMENTED_ERROR), writer);
+            case global::protocol.ActionError.PasswordNoUppercase:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordNoUppercase), writer);
                 break;
-            case global::protocol.ActionError.INVENTORY_FULL:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVENTORY_FULL), writer);
+            case global::protocol.ActionError.PasswordNoDigit:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordNoDigit), writer);
                 break;
-            case global::protocol.ActionError.INVALID_INVENTORY_INDEX:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_INVENTORY_INDEX), writer);
+            case global::protocol.ActionError.PasswordNoSpecialChar:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordNoSpecialChar), writer);
                 break;
-            case global::protocol.ActionError.CLIPPING_SPACE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CLIPPING_SPACE), writer);
+            case global::protocol.ActionError.PasswordTooShort:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PasswordTooShort), writer);
                 break;
-            case global::protocol.ActionError.OUT_OF_BOUNDARY_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OUT_OF_BOUNDARY_ERROR), writer);
+            case global::protocol.ActionError.EmailRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailRequired), writer);
                 break;
-            case global::protocol.ActionError.PLAYER_HAS_CRAFT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PLAYER_HAS_CRAFT), writer);
+            case global::protocol.ActionError.EmailInvalid:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailInvalid), writer);
                 break;
-            case global::protocol.ActionError.WALL_SLIDE_COOLDOWN:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.WALL_SLIDE_COOLDOWN), writer);
+            case global::protocol.ActionError.EmailTooLong:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailTooLong), writer);
                 break;
-            case global::protocol.ActionError.ALREADY_WALL_SLIDING:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ALREADY_WALL_SLIDING), writer);
+            case global::protocol.ActionError.EmailTaken:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailTaken), writer);
                 break;
-            case global::protocol.ActionError.NO_WALL_SLIDE_CONTACT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_WALL_SLIDE_CONTACT), writer);
+            case global::protocol.ActionError.VerificationCodeRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.VerificationCodeRequired), writer);
                 break;
-            case global::protocol.ActionError.ALREADY_IN_SWIM_MODE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ALREADY_IN_SWIM_MODE), writer);
+            case global::protocol.ActionError.Invalid:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.Invalid), writer);
                 break;
-            case global::protocol.ActionError.INVALID_SWIM_ACTION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_SWIM_ACTION), writer);
+            case global::protocol.ActionError.InvalidRequest:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidRequest), writer);
                 break;
-            case global::protocol.ActionError.PLANT_GROWTH_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PLANT_GROWTH_ERROR), writer);
+            case global::protocol.ActionError.Mismatch:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.Mismatch), writer);
                 break;
-            case global::protocol.ActionError.BLOCK_DURABILITY_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.BLOCK_DURABILITY_ERROR), writer);
+            case global::protocol.ActionError.LoginFailed:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.LoginFailed), writer);
                 break;
-            case global::protocol.ActionError.CONTAINERS_MUST_BE_EMPTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CONTAINERS_MUST_BE_EMPTY), writer);
+            case global::protocol.ActionError.NotFound:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotFound), writer);
                 break;
-            case global::protocol.ActionError.INVALID_FARMER_RESET_LOCATION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_FARMER_RESET_LOCATION), writer);
+            case global::protocol.ActionError.TokenRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TokenRequired), writer);
                 break;
-            case global::protocol.ActionError.STRUCTURE_BLOCK_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.STRUCTURE_BLOCK_ERROR), writer);
+            case global::protocol.ActionError.TooManyRoles:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TooManyRoles), writer);
                 break;
-            case global::protocol.ActionError.INVALID_FARMER_POSITION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_FARMER_POSITION), writer);
+            case global::protocol.ActionError.InvalidCategory:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidCategory), writer);
                 break;
-            case global::protocol.ActionError.DESTROY_TOOL_FAILURE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.DESTROY_TOOL_FAILURE), writer);
+            case global::protocol.ActionError.InvalidDTGRegion:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidDTGRegion), writer);
                 break;
-            case global::protocol.ActionError.INVALID_TOOL_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_TOOL_TYPE), writer);
+            case global::protocol.ActionError.InvalidSubRegion:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidSubRegion), writer);
                 break;
-            case global::protocol.ActionError.SAVER_MUST_USE_HOE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SAVER_MUST_USE_HOE), writer);
+            case global::protocol.ActionError.IncorrectVerificationCode:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IncorrectVerificationCode), writer);
                 break;
-            case global::protocol.ActionError.FERTILIZER_ON_WATERED_SOIL:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.FERTILIZER_ON_WATERED_SOIL), writer);
+            case global::protocol.ActionError.DTGRegionRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.DTGRegionRequired), writer);
                 break;
-            case global::protocol.ActionError.INVALID_STRUCTURE_CODE_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_STRUCTURE_CODE_ERROR), writer);
+            case global::protocol.ActionError.EmailLinkRetryLimit:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailLinkRetryLimit), writer);
                 break;
-            case global::protocol.ActionError.STRUCTURE_ALREADY_EXISTS_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.STRUCTURE_ALREADY_EXISTS_ERROR), writer);
+            case global::protocol.ActionError.EmailAlreadyVerified:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailAlreadyVerified), writer);
                 break;
-            case global::protocol.ActionError.NO_PLACEABLE_BLOCKS:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_PLACEABLE_BLOCKS), writer);
+            case global::protocol.ActionError.IncorrectSecureVerificationCode:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IncorrectSecureVerificationCode), writer);
                 break;
-            case global::protocol.ActionError.CHEST_PLACE_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CHEST_PLACE_ERROR), writer);
+            case global::protocol.ActionError.NotLoggedInToFirebase:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotLoggedInToFirebase), writer);
                 break;
-            case global::protocol.ActionError.OPEN_SHOP_FAILED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OPEN_SHOP_FAILED), writer);
+            case global::protocol.ActionError.MissingTeamRole:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.MissingTeamRole), writer);
                 break;
-            case global::protocol.ActionError.BUY_FROM_SHOP_FAILED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.BUY_FROM_SHOP_FAILED), writer);
+            case global::protocol.ActionError.AlreadyHasTeamRole:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.AlreadyHasTeamRole), writer);
                 break;
-            case global::protocol.ActionError.SELL_FROM_SHOP_FAILED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SELL_FROM_SHOP_FAILED), writer);
+            case global::protocol.ActionError.NotTeamManager:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotTeamManager), writer);
                 break;
-            case global::protocol.ActionError.SHOP_TYPE_NOT_FOUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SHOP_TYPE_NOT_FOUND), writer);
+            case global::protocol.ActionError.DuplicateTeamName:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.DuplicateTeamName), writer);
                 break;
-            case global::protocol.ActionError.ITEM_NOT_FOUND_IN_SHOP:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_SHOP), writer);
+            case global::protocol.ActionError.TooManyTeams:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TooManyTeams), writer);
                 break;
-            case global::protocol.ActionError.ITEM_NOT_FOUND_IN_INVENTORY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_INVENTORY), writer);
+            case global::protocol.ActionError.NotTeamLeader:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotTeamLeader), writer);
                 break;
-            case global::protocol.ActionError.CANNOT_HOLD_SEED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CANNOT_HOLD_SEED), writer);
+            case global::protocol.ActionError.UserAlreadyInTeam:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UserAlreadyInTeam), writer);
                 break;
-            case global::protocol.ActionError.INVALID_PLANT_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_PLANT_TYPE), writer);
+            case global::protocol.ActionError.NotTeamMember:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotTeamMember), writer);
                 break;
-            case global::protocol.ActionError.PLANT_BLOCK_IS_TAKEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PLANT_BLOCK_IS_TAKEN), writer);
+            case global::protocol.ActionError.TeamNotFound:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TeamNotFound), writer);
                 break;
-            case global::protocol.ActionError.INVALID_POPULATION_CONE_ID:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_POPULATION_CONE_ID), writer);
+            case global::protocol.ActionError.InvalidTeamRequest:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidTeamRequest), writer);
                 break;
-            case global::protocol.ActionError.POPULATION_CONE_ADD_BLOCK_FAILED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.POPULATION_CONE_ADD_BLOCK_FAILED), writer);
+            case global::protocol.ActionError.OutstandingTeamJoinRequest:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutstandingTeamJoinRequest), writer);
                 break;
-            case global::protocol.ActionError.INVALID_BLOCK_POPULATION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_BLOCK_POPULATION), writer);
+            case global::protocol.ActionError.OutstandingTeamInvite:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutstandingTeamInvite), writer);
                 break;
-            case global::protocol.ActionError.NO_BLOCK_POPULATION_TO_ADD:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_BLOCK_POPULATION_TO_ADD), writer);
+            case global::protocol.ActionError.OutstandingTeamCreateRequest:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutstandingTeamCreateRequest), writer);
                 break;
-            case global::protocol.ActionError.POPULATION_CONE_ALREADY_IN_SHAPE_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.POPULATION_CONE_ALREADY_IN_SHAPE_OBJECT), writer);
+            case global::protocol.ActionError.CouldNotVerifyReceipt:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CouldNotVerifyReceipt), writer);
                 break;
-            case global::protocol.ActionError.SHAPE_OBJECT_INVALID_CLONE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SHAPE_OBJECT_INVALID_CLONE), writer);
+            case global::protocol.ActionError.InvalidDeviceId:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidDeviceId), writer);
                 break;
-            case global::protocol.ActionError.INVALID_SHAPE_OBJECT_ID:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_SHAPE_OBJECT_ID), writer);
+            case global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems), writer);
                 break;
-            case global::protocol.ActionError.NO_CHANGE_IN_BLOCK_POPULATION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_CHANGE_IN_BLOCK_POPULATION), writer);
+            case global::protocol.ActionError.SystemSoftLocked:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SystemSoftLocked), writer);
                 break;
-            case global::protocol.ActionError.SHAPE_OBJECT_ALREADY_IN_GROUP:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SHAPE_OBJECT_ALREADY_IN_GROUP), writer);
+            case global::protocol.ActionError.CannotAffordPurchase:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CannotAffordPurchase), writer);
                 break;
-            case global::protocol.ActionError.SHAPE_OBJECT_NOT_IN_GROUP_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SHAPE_OBJECT_NOT_IN_GROUP_OBJECT), writer);
+            case global::protocol.ActionError.CapeCollection:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CapeCollection), writer);
                 break;
-            case global::protocol.ActionError.NOT_GROUP_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NOT_GROUP_OBJECT), writer);
+            case global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems), writer);
                 break;
-            case global::protocol.ActionError.INVALID_GROUP_ID:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_GROUP_ID), writer);
+            case global::protocol.ActionError.LootBoxOutOfScope:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.LootBoxOutOfScope), writer);
                 break;
-            case global::protocol.ActionError.INVALID_CONNECTION_ID:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_CONNECTION_ID), writer);
+            case global::protocol.ActionError.GameVersionMissmatch:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.GameVersionMissmatch), writer);
                 break;
-            case global::protocol.ActionError.TOO_MANY_CONNECTIONS:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TOO_MANY_CONNECTIONS), writer);
+            case global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta), writer);
                 break;
-            case global::protocol.ActionError.INVALID_CONNECTION_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_CONNECTION_TYPE), writer);
+            case global::protocol.ActionError.IncorrectPasswordToken:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IncorrectPasswordToken), writer);
                 break;
-            case global::protocol.ActionError.CONNECTION_ID_ALREADY_TAKEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CONNECTION_ID_ALREADY_TAKEN), writer);
+            case global::protocol.ActionError.AttemptLimitReached:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.AttemptLimitReached), writer);
                 break;
-            case global::protocol.ActionError.INVALID_ATTRIBUTE_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_ATTRIBUTE_TYPE), writer);
+            case global::protocol.ActionError.OfferNotAvailable:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OfferNotAvailable), writer);
                 break;
-            case global::protocol.ActionError.INVALID_BLOCK_PLACEMENT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_BLOCK_PLACEMENT), writer);
+            case global::protocol.ActionError.PlayerHasNoCrafts:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PlayerHasNoCrafts), writer);
                 break;
-            case global::protocol.ActionError.REMOVING_PARTIALLY_UNREMOVABLE_BLOCKS:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.REMOVING_PARTIALLY_UNREMOVABLE_BLOCKS), writer);
+            case global::protocol.ActionError.InvalidOrMissingCraftId:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidOrMissingCraftId), writer);
                 break;
-            case global::protocol.ActionError.INVALID_EQUIPMENT_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_EQUIPMENT_TYPE), writer);
+            case global::protocol.ActionError.EmailInvalidHost:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EmailInvalidHost), writer);
                 break;
-            case global::protocol.ActionError.EMPOWER_GAUGE_NOT_FILLED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.EMPOWER_GAUGE_NOT_FILLED), writer);
+            case global::protocol.ActionError.GameVersionRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.GameVersionRequired), writer);
                 break;
-            case global::protocol.ActionError.COORDINATE_BLOCK_POPULATION_FAILED_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.COORDINATE_BLOCK_POPULATION_FAILED_ERROR), writer);
+            case global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite), writer);
                 break;
-            case global::protocol.ActionError.INVALID_CRAFTING_MACHINE_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_CRAFTING_MACHINE_TYPE), writer);
+            case global::protocol.ActionError.IpNotAllowed:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IpNotAllowed), writer);
                 break;
-            case global::protocol.ActionError.INVALID_DESTRUCTION_ACTION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_DESTRUCTION_ACTION), writer);
+            case global::protocol.ActionError.ServerInMaintenance:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ServerInMaintenance), writer);
                 break;
-            case global::protocol.ActionError.NOT_STACKED:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NOT_STACKED), writer);
+            case global::protocol.ActionError.VerificationCodeNotMatched:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.VerificationCodeNotMatched), writer);
                 break;
-            case global::protocol.ActionError.CRAFTING_MACHINE_AT_CAPACITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CRAFTING_MACHINE_AT_CAPACITY), writer);
+            case global::protocol.ActionError.OutOfDailyOrWeeklyEvent:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutOfDailyOrWeeklyEvent), writer);
                 break;
-            case global::protocol.ActionError.INVALID_QUALITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_QUALITY), writer);
+            case global::protocol.ActionError.OutOfAchievementScope:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutOfAchievementScope), writer);
                 break;
-            case global::protocol.ActionError.CONTAINER_CANNOT_BE_IDENTICAL_TO_RECIPE_INSTANCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CONTAINER_CANNOT_BE_IDENTICAL_TO_RECIPE_INSTANCE), writer);
+            case global::protocol.ActionError.ItemRecordNotFound:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ItemRecordNotFound), writer);
                 break;
-            case global::protocol.ActionError.ITEM_NOT_FOUND_IN_RECIPE_INSTANCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_RECIPE_INSTANCE), writer);
+            case global::protocol.ActionError.ClientVerificationCodeMismatch:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ClientVerificationCodeMismatch), writer);
                 break;
-            case global::protocol.ActionError.ITEM_ALREADY_IN_RECIPE_INSTANCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ITEM_ALREADY_IN_RECIPE_INSTANCE), writer);
+            case global::protocol.ActionError.GracePeriod:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.GracePeriod), writer);
                 break;
-            case global::protocol.ActionError.INVALID_RECIPE_FOR_CONTAINERS:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_RECIPE_FOR_CONTAINERS), writer);
+            case global::protocol.ActionError.IllegalCharacter:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.IllegalCharacter), writer);
                 break;
-            case global::protocol.ActionError.CONTAINER_NOT_FOUND_IN_RECIPE_INSTANCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CONTAINER_NOT_FOUND_IN_RECIPE_INSTANCE), writer);
+            case global::protocol.ActionError.OutOfSeasonalEvent:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.OutOfSeasonalEvent), writer);
                 break;
-            case global::protocol.ActionError.CONTAINER_ALREADY_IN_RECIPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CONTAINER_ALREADY_IN_RECIPE), writer);
+            case global::protocol.ActionError.ServerTimeOut:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ServerTimeOut), writer);
                 break;
-            case global::protocol.ActionError.INVALID_DISPENSER_ACTION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_DISPENSER_ACTION), writer);
+            case global::protocol.ActionError.ServerNotAvailable:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ServerNotAvailable), writer);
                 break;
-            case global::protocol.ActionError.NO_PARENT_DIRECTORY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_PARENT_DIRECTORY), writer);
+            case global::protocol.ActionError.InternalServerOperationFailure:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InternalServerOperationFailure), writer);
                 break;
-            case global::protocol.ActionError.INVALID_PLAYER_TYPE_FOR_COMMAND:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_PLAYER_TYPE_FOR_COMMAND), writer);
+            case global::protocol.ActionError.Terver1bpLastMonthRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.Terver1bpLastMonthRequired), writer);
                 break;
-            case global::protocol.ActionError.CANNOT_PLACE_FARMER_MACHINE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CANNOT_PLACE_FARMER_MACHINE), writer);
+            case global::protocol.ActionError.Terver1bpTiersPurchased:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.Terver1bpTiersPurchased), writer);
                 break;
-            case global::protocol.ActionError.CANNOT_HOLD_PLANT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CANNOT_HOLD_PLANT), writer);
+            case global::protocol.ActionError.Terver1bpTiersRequired:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.Terver1bpTiersRequired), writer);
                 break;
-            case global::protocol.ActionError.PRICE_NOT_FOUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PRICE_NOT_FOUND), writer);
+            case global::protocol.ActionError.FriendLimit:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.FriendLimit), writer);
                 break;
-            case global::protocol.ActionError.UNDEFINED_RESPONSIBILITY:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNDEFINED_RESPONSIBILITY), writer);
+            case global::protocol.ActionError.ReceivedFriendRequestLimit:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ReceivedFriendRequestLimit), writer);
                 break;
-            case global::protocol.ActionError.KINETIC_MACHINE_WITHOUT_OUTPUT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.KINETIC_MACHINE_WITHOUT_OUTPUT), writer);
+            case global::protocol.ActionError.FriendNotFound:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.FriendNotFound), writer);
                 break;
-            case global::protocol.ActionError.CATEGORY_CANNOT_BE_IN_SHAPE_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CATEGORY_CANNOT_BE_IN_SHAPE_OBJECT), writer);
+            case global::protocol.ActionError.BlockedByMatchmaking:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.BlockedByMatchmaking), writer);
                 break;
-            case global::protocol.ActionError.QUEST_TOOL_ITEM_MODIFICATION_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.QUEST_TOOL_ITEM_MODIFICATION_ERROR), writer);
+            case global::protocol.ActionError.MaxPartySize:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.MaxPartySize), writer);
                 break;
-            case global::protocol.ActionError.NO_CHANGE_IN_RECIPE_INSTANCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NO_CHANGE_IN_RECIPE_INSTANCE), writer);
+            case global::protocol.ActionError.KickMemberNoPermission:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.KickMemberNoPermission), writer);
                 break;
-            case global::protocol.ActionError.CHEST_ADJACENT_TO_CHEST:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CHEST_ADJACENT_TO_CHEST), writer);
+            case global::protocol.ActionError.KickMemberTargetNotFound:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.KickMemberTargetNotFound), writer);
                 break;
-            case global::protocol.ActionError.CHEST_WITH_ITEMS_REMAINING:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CHEST_WITH_ITEMS_REMAINING), writer);
+            case global::protocol.ActionError.LossOfPresence:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.LossOfPresence), writer);
                 break;
-            case global::protocol.ActionError.UNKNOWN_NOOR_IN_QUEST_TEMPLATE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_NOOR_IN_QUEST_TEMPLATE), writer);
+            case global::protocol.ActionError.SentFriendRequestLimit:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SentFriendRequestLimit), writer);
                 break;
-            case global::protocol.ActionError.UNKNOWN_QUEST_CATEGORY_IN_TEMPLATE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_QUEST_CATEGORY_IN_TEMPLATE), writer);
+            case global::protocol.ActionError.NoFriendshipIntent:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NoFriendshipIntent), writer);
                 break;
-            case global::protocol.ActionError.UNKNOWN_QUEST_STATUS_IN_TEMPLATE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_QUEST_STATUS_IN_TEMPLATE), writer);
+            case global::protocol.ActionError.NoPresence:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NoPresence), writer);
                 break;
-            case global::protocol.ActionError.UNKNOWN_QUEST_TYPE_IN_TEMPLATE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_QUEST_TYPE_IN_TEMPLATE), writer);
+            case global::protocol.ActionError.TooManyGifts:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.TooManyGifts), writer);
                 break;
-            case global::protocol.ActionError.MISSING_QUEST_TEMPLATE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.MISSING_QUEST_TEMPLATE), writer);
+            case global::protocol.ActionError.NotEnoughItems:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotEnoughItems), writer);
                 break;
-            case global::protocol.ActionError.UNKNOWN_TYPE_OF_QUEST_TEMPLATE_VIEW_INFO:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.UNKNOWN_TYPE_OF_QUEST_TEMPLATE_VIEW_INFO), writer);
+            case global::protocol.ActionError.InvalidGift:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.InvalidGift), writer);
                 break;
-            case global::protocol.ActionError.INVALID_REPAIR_VALUE:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_REPAIR_VALUE), writer);
+            case global::protocol.ActionError.GiftGracePeriod:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.GiftGracePeriod), writer);
                 break;
-            case global::protocol.ActionError.INSIDE_SHAPE_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INSIDE_SHAPE_OBJECT), writer);
+            case global::protocol.ActionError.PlayersNotFriends:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.PlayersNotFriends), writer);
                 break;
-            case global::protocol.ActionError.INVALID_GROUP_POSITION:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_GROUP_POSITION), writer);
+            case global::protocol.ActionError.ProspectClosed:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.ProspectClosed), writer);
                 break;
-            case global::protocol.ActionError.INVALID_BUILD_LABEL:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.INVALID_BUILD_LABEL), writer);
+            case global::protocol.ActionError.NotFriend:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.NotFriend), writer);
                 break;
-            case global::protocol.ActionError.SHAPE_OBJECT_CANNOT_BE_PART_OF_CONTAINER:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.SHAPE_OBJECT_CANNOT_BE_PART_OF_CONTAINER), writer);
+            case global::protocol.ActionError.AlreadySubscribedToV2Battlepass:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.AlreadySubscribedToV2Battlepass), writer);
                 break;
-            case global::protocol.ActionError.CHEST_CANNOT_BE_IN_SHAPE_OBJECT:
-                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.CHEST_CANNOT_BE_IN_SHAPE_OBJECT), writer);
+            case global::protocol.ActionError.GateMissing:
+                global::ProtoBuf.ProtoWriter.WriteInt32(((int)global::protocol.ActionError.GateMissing), writer);
                 break;
             // Reached by any value that is not a listed member, such as an integer cast to
             // ActionError outside its members.
@@ -529,308 +529,308 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         // Case order does not affect the result. The language forbids duplicate
                         // case labels, so two ActionError members sharing one number could not
                         // both be listed in this switch.
-                        case ((int)global::protocol.ActionError.UNKNOWN_ID):
-                            ctmp = global::protocol.ActionError.UNKNOWN_ID;
+                        case ((int)global::protocol.ActionError.None):
+                            ctmp = global::protocol.ActionError.None;
                             break;
-                        case ((int)global::protocol.ActionError.ID_ALREADY_OCCUPIED):
-                            ctmp = global::protocol.ActionError.ID_ALREADY_OCCUPIED;
+                        case ((int)global::protocol.ActionError.UsernameTaken):
+                            ctmp = global::protocol.ActionError.UsernameTaken;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_PLACEMENT_POSITION):
-                            ctmp = global::protocol.ActionError.INVALID_PLACEMENT_POSITION;
+                        case ((int)global::protocol.ActionError.UsernameRequired):
+                            ctmp = global::protocol.ActionError.UsernameRequired;
                             break;
-                        case ((int)global::protocol.ActionError.COLLIDES_WITH_PLAYER):
-                            ctmp = global::protocol.ActionError.COLLIDES_WITH_PLAYER;
+                        case ((int)global::protocol.ActionError.UsernameTooLong):
+                            ctmp = global::protocol.ActionError.UsernameTooLong;
                             break;
-                        case ((int)global::protocol.ActionError.NO_HIT_OBJECT):
-                            ctmp = global::protocol.ActionError.NO_HIT_OBJECT;
+                        case ((int)global::protocol.ActionError.UsernameNotAlphaNumeric):
+                            ctmp = global::protocol.ActionError.UsernameNotAlphaNumeric;
                             break;
-                        case ((int)global::protocol.ActionError.NO_APPLICABLE_ACTION):
-                            ctmp = global::protocol.ActionError.NO_APPLICABLE_ACTION;
+                        case ((int)global::protocol.ActionError.UsernameTooShort):
+                            ctmp = global::protocol.ActionError.UsernameTooShort;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_TAKE_AMOUNT):
-                            ctmp = global::protocol.ActionError.INVALID_TAKE_AMOUNT;
+                        case ((int)global::protocol.ActionError.PasswordRequired):
+                            ctmp = global::protocol.ActionError.PasswordRequired;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_FORMAT):
-                            ctmp = global::protocol.ActionError.INVALID_FORMAT;
+                        case ((int)global::protocol.ActionError.PasswordTooLong):
+                            ctmp = global::protocol.ActionError.PasswordTooLong;
                             break;
-                        case ((int)global::protocol.ActionError.IN_COOLDOWN):
-                            ctmp = global::protocol.ActionError.IN_COOLDOWN;
+                        case ((int)global::protocol.ActionError.PasswordNoLowercase):
+                            ctmp = global::protocol.ActionError.PasswordNoLowercase;
                             break;
-                        case ((int)global::protocol.ActionError.UNIMPLEMENTED_ERROR):
-                            ctmp = global::protocol.ActionError.UNIMPLEMENTED_ERROR;
+                        case ((int)global::protocol.ActionError.PasswordNoUppercase):
+                            ctmp = global::protocol.ActionError.PasswordNoUppercase;
                             break;
-                        case ((int)global::protocol.ActionError.INVENTORY_FULL):
-                            ctmp = global::protocol.ActionError.INVENTORY_FULL;
+                        case ((int)global::protocol.ActionError.PasswordNoDigit):
+                            ctmp = global::protocol.ActionError.PasswordNoDigit;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_INVENTORY_INDEX):
-                            ctmp = global::protocol.ActionError.INVALID_INVENTORY_INDEX;
+                        case ((int)global::protocol.ActionError.PasswordNoSpecialChar):
+                            ctmp = global::protocol.ActionError.PasswordNoSpecialChar;
                             break;
-                        case ((int)global::protocol.ActionError.CLIPPING_SPACE):
-                            ctmp = global::protocol.ActionError.CLIPPING_SPACE;
+                        case ((int)global::protocol.ActionError.PasswordTooShort):
+                            ctmp = global::protocol.ActionError.PasswordTooShort;
                             break;
-                        case ((int)global::protocol.ActionError.OUT_OF_BOUNDARY_ERROR):
-                            ctmp = global::protocol.ActionError.OUT_OF_BOUNDARY_ERROR;
+                        case ((int)global::protocol.ActionError.EmailRequired):
+                            ctmp = global::protocol.ActionError.EmailRequired;
                             break;
-                        case ((int)global::protocol.ActionError.PLAYER_HAS_CRAFT):
-                            ctmp = global::protocol.ActionError.PLAYER_HAS_CRAFT;
+                        case ((int)global::protocol.ActionError.EmailInvalid):
+                            ctmp = global::protocol.ActionError.EmailInvalid;
                             break;
-                        case ((int)global::protocol.ActionError.WALL_SLIDE_COOLDOWN):
-                            ctmp = global::protocol.ActionError.WALL_SLIDE_COOLDOWN;
+                        case ((int)global::protocol.ActionError.EmailTooLong):
+                            ctmp = global::protocol.ActionError.EmailTooLong;
                             break;
-                        case ((int)global::protocol.ActionError.ALREADY_WALL_SLIDING):
-                            ctmp = global::protocol.ActionError.ALREADY_WALL_SLIDING;
+                        case ((int)global::protocol.ActionError.EmailTaken):
+                            ctmp = global::protocol.ActionError.EmailTaken;
                             break;
-                        case ((int)global::protocol.ActionError.NO_WALL_SLIDE_CONTACT):
-                            ctmp = global::protocol.ActionError.NO_WALL_SLIDE_CONTACT;
+                        case ((int)global::protocol.ActionError.VerificationCodeRequired):
+                            ctmp = global::protocol.ActionError.VerificationCodeRequired;
                             break;
-                        case ((int)global::protocol.ActionError.ALREADY_IN_SWIM_MODE):
-                            ctmp = global::protocol.ActionError.ALREADY_IN_SWIM_MODE;
+                        case ((int)global::protocol.ActionError.Invalid):
+                            ctmp = global::protocol.ActionError.Invalid;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_SWIM_ACTION):
-                            ctmp = global::protocol.ActionError.INVALID_SWIM_ACTION;
+                        case ((int)global::protocol.ActionError.InvalidRequest):
+                            ctmp = global::protocol.ActionError.InvalidRequest;
                             break;
-                        case ((int)global::protocol.ActionError.PLANT_GROWTH_ERROR):
-                            ctmp = global::protocol.ActionError.PLANT_GROWTH_ERROR;
+                        case ((int)global::protocol.ActionError.Mismatch):
+                            ctmp = global::protocol.ActionError.Mismatch;
                             break;
-                        case ((int)global::protocol.ActionError.BLOCK_DURABILITY_ERROR):
-                            ctmp = global::protocol.ActionError.BLOCK_DURABILITY_ERROR;
+                        case ((int)global::protocol.ActionError.LoginFailed):
+                            ctmp = global::protocol.ActionError.LoginFailed;
                             break;
-                        case ((int)global::protocol.ActionError.CONTAINERS_MUST_BE_EMPTY):
-                            ctmp = global::protocol.ActionError.CONTAINERS_MUST_BE_EMPTY;
+                        case ((int)global::protocol.ActionError.NotFound):
+                            ctmp = global::protocol.ActionError.NotFound;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_FARMER_RESET_LOCATION):
-                            ctmp = global::protocol.ActionError.INVALID_FARMER_RESET_LOCATION;
+                        case ((int)global::protocol.ActionError.TokenRequired):
+                            ctmp = global::protocol.ActionError.TokenRequired;
                             break;
-                        case ((int)global::protocol.ActionError.STRUCTURE_BLOCK_ERROR):
-                            ctmp = global::protocol.ActionError.STRUCTURE_BLOCK_ERROR;
+                        case ((int)global::protocol.ActionError.TooManyRoles):
+                            ctmp = global::protocol.ActionError.TooManyRoles;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_FARMER_POSITION):
-                            ctmp = global::protocol.ActionError.INVALID_FARMER_POSITION;
+                        case ((int)global::protocol.ActionError.InvalidCategory):
+                            ctmp = global::protocol.ActionError.InvalidCategory;
                             break;
-                        case ((int)global::protocol.ActionError.DESTROY_TOOL_FAILURE):
-                            ctmp = global::protocol.ActionError.DESTROY_TOOL_FAILURE;
+                        case ((int)global::protocol.ActionError.InvalidDTGRegion):
+                            ctmp = global::protocol.ActionError.InvalidDTGRegion;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_TOOL_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_TOOL_TYPE;
+                        case ((int)global::protocol.ActionError.InvalidSubRegion):
+                            ctmp = global::protocol.ActionError.InvalidSubRegion;
                             break;
-                        case ((int)global::protocol.ActionError.SAVER_MUST_USE_HOE):
-                            ctmp = global::protocol.ActionError.SAVER_MUST_USE_HOE;
+                        case ((int)global::protocol.ActionError.IncorrectVerificationCode):
+                            ctmp = global::protocol.ActionError.IncorrectVerificationCode;
                             break;
-                        case ((int)global::protocol.ActionError.FERTILIZER_ON_WATERED_SOIL):
-                            ctmp = global::protocol.ActionError.FERTILIZER_ON_WATERED_SOIL;
+                        case ((int)global::protocol.ActionError.DTGRegionRequired):
+                            ctmp = global::protocol.ActionError.DTGRegionRequired;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_STRUCTURE_CODE_ERROR):
-                            ctmp = global::protocol.ActionError.INVALID_STRUCTURE_CODE_ERROR;
+                        case ((int)global::protocol.ActionError.EmailLinkRetryLimit):
+                            ctmp = global::protocol.ActionError.EmailLinkRetryLimit;
                             break;
-                        case ((int)global::protocol.ActionError.STRUCTURE_ALREADY_EXISTS_ERROR):
-                            ctmp = global::protocol.ActionError.STRUCTURE_ALREADY_EXISTS_ERROR;
+                        case ((int)global::protocol.ActionError.EmailAlreadyVerified):
+                            ctmp = global::protocol.ActionError.EmailAlreadyVerified;
                             break;
-                        case ((int)global::protocol.ActionError.NO_PLACEABLE_BLOCKS):
-                            ctmp = global::protocol.ActionError.NO_PLACEABLE_BLOCKS;
+                        case ((int)global::protocol.ActionError.IncorrectSecureVerificationCode):
+                            ctmp = global::protocol.ActionError.IncorrectSecureVerificationCode;
                             break;
-                        case ((int)global::protocol.ActionError.CHEST_PLACE_ERROR):
-                            ctmp = global::protocol.ActionError.CHEST_PLACE_ERROR;
+                        case ((int)global::protocol.ActionError.NotLoggedInToFirebase):
+                            ctmp = global::protocol.ActionError.NotLoggedInToFirebase;
                             break;
-                        case ((int)global::protocol.ActionError.OPEN_SHOP_FAILED):
-                            ctmp = global::protocol.ActionError.OPEN_SHOP_FAILED;
+                        case ((int)global::protocol.ActionError.MissingTeamRole):
+                            ctmp = global::protocol.ActionError.MissingTeamRole;
                             break;
-                        case ((int)global::protocol.ActionError.BUY_FROM_SHOP_FAILED):
-                            ctmp = global::protocol.ActionError.BUY_FROM_SHOP_FAILED;
+                        case ((int)global::protocol.ActionError.AlreadyHasTeamRole):
+                            ctmp = global::protocol.ActionError.AlreadyHasTeamRole;
                             break;
-                        case ((int)global::protocol.ActionError.SELL_FROM_SHOP_FAILED):
-                            ctmp = global::protocol.ActionError.SELL_FROM_SHOP_FAILED;
+                        case ((int)global::protocol.ActionError.NotTeamManager):
+                            ctmp = global::protocol.ActionError.NotTeamManager;
                             break;
-                        case ((int)global::protocol.ActionError.SHOP_TYPE_NOT_FOUND):
-                            ctmp = global::protocol.ActionError.SHOP_TYPE_NOT_FOUND;
+                        case ((int)global::protocol.ActionError.DuplicateTeamName):
+                            ctmp = global::protocol.ActionError.DuplicateTeamName;
                             break;
-                        case ((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_SHOP):
-                            ctmp = global::protocol.ActionError.ITEM_NOT_FOUND_IN_SHOP;
+                        case ((int)global::protocol.ActionError.TooManyTeams):
+                            ctmp = global::protocol.ActionError.TooManyTeams;
                             break;
-                        case ((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_INVENTORY):
-                            ctmp = global::protocol.ActionError.ITEM_NOT_FOUND_IN_INVENTORY;
+                        case ((int)global::protocol.ActionError.NotTeamLeader):
+                            ctmp = global::protocol.ActionError.NotTeamLeader;
                             break;
-                        case ((int)global::protocol.ActionError.CANNOT_HOLD_SEED):
-                            ctmp = global::protocol.ActionError.CANNOT_HOLD_SEED;
+                        case ((int)global::protocol.ActionError.UserAlreadyInTeam):
+                            ctmp = global::protocol.ActionError.UserAlreadyInTeam;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_PLANT_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_PLANT_TYPE;
+                        case ((int)global::protocol.ActionError.NotTeamMember):
+                            ctmp = global::protocol.ActionError.NotTeamMember;
                             break;
-                        case ((int)global::protocol.ActionError.PLANT_BLOCK_IS_TAKEN):
-                            ctmp = global::protocol.ActionError.PLANT_BLOCK_IS_TAKEN;
+                        case ((int)global::protocol.ActionError.TeamNotFound):
+                            ctmp = global::protocol.ActionError.TeamNotFound;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_POPULATION_CONE_ID):
-                            ctmp = global::protocol.ActionError.INVALID_POPULATION_CONE_ID;
+                        case ((int)global::protocol.ActionError.InvalidTeamRequest):
+                            ctmp = global::protocol.ActionError.InvalidTeamRequest;
                             break;
-                        case ((int)global::protocol.ActionError.POPULATION_CONE_ADD_BLOCK_FAILED):
-                            ctmp = global::protocol.ActionError.POPULATION_CONE_ADD_BLOCK_FAILED;
+                        case ((int)global::protocol.ActionError.OutstandingTeamJoinRequest):
+                            ctmp = global::protocol.ActionError.OutstandingTeamJoinRequest;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_BLOCK_POPULATION):
-                            ctmp = global::protocol.ActionError.INVALID_BLOCK_POPULATION;
+                        case ((int)global::protocol.ActionError.OutstandingTeamInvite):
+                            ctmp = global::protocol.ActionError.OutstandingTeamInvite;
                             break;
-                        case ((int)global::protocol.ActionError.NO_BLOCK_POPULATION_TO_ADD):
-                            ctmp = global::protocol.ActionError.NO_BLOCK_POPULATION_TO_ADD;
+                        case ((int)global::protocol.ActionError.OutstandingTeamCreateRequest):
+                            ctmp = global::protocol.ActionError.OutstandingTeamCreateRequest;
                             break;
-                        case ((int)global::protocol.ActionError.POPULATION_CONE_ALREADY_IN_SHAPE_OBJECT):
-                            ctmp = global::protocol.ActionError.POPULATION_CONE_ALREADY_IN_SHAPE_OBJECT;
+                        case ((int)global::protocol.ActionError.CouldNotVerifyReceipt):
+                            ctmp = global::protocol.ActionError.CouldNotVerifyReceipt;
                             break;
-                        case ((int)global::protocol.ActionError.SHAPE_OBJECT_INVALID_CLONE):
-                            ctmp = global::protocol.ActionError.SHAPE_OBJECT_INVALID_CLONE;
+                        case ((int)global::protocol.ActionError.InvalidDeviceId):
+                            ctmp = global::protocol.ActionError.InvalidDeviceId;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_SHAPE_OBJECT_ID):
-                            ctmp = global::protocol.ActionError.INVALID_SHAPE_OBJECT_ID;
+                        case ((int)global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems):
+                            ctmp = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                             break;
-                        case ((int)global::protocol.ActionError.NO_CHANGE_IN_BLOCK_POPULATION):
-                            ctmp = global::protocol.ActionError.NO_CHANGE_IN_BLOCK_POPULATION;
+                        case ((int)global::protocol.ActionError.SystemSoftLocked):
+                            ctmp = global::protocol.ActionError.SystemSoftLocked;
                             break;
-                        case ((int)global::protocol.ActionError.SHAPE_OBJECT_ALREADY_IN_GROUP):
-                            ctmp = global::protocol.ActionError.SHAPE_OBJECT_ALREADY_IN_GROUP;
+                        case ((int)global::protocol.ActionError.CannotAffordPurchase):
+                            ctmp = global::protocol.ActionError.CannotAffordPurchase;
                             break;
-                        case ((int)global::protocol.ActionError.SHAPE_OBJECT_NOT_IN_GROUP_OBJECT):
-                            ctmp = global::protocol.ActionError.SHAPE_OBJECT_NOT_IN_GROUP_OBJECT;
+                        case ((int)global::protocol.ActionError.CapeCollection):
+                            ctmp = global::protocol.ActionError.CapeCollection;
                             break;
-                        case ((int)global::protocol.ActionError.NOT_GROUP_OBJECT):
-                            ctmp = global::protocol.ActionError.NOT_GROUP_OBJECT;
+                        case ((int)global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems):
+                            ctmp = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_GROUP_ID):
-                            ctmp = global::protocol.ActionError.INVALID_GROUP_ID;
+                        case ((int)global::protocol.ActionError.LootBoxOutOfScope):
+                            ctmp = global::protocol.ActionError.LootBoxOutOfScope;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_CONNECTION_ID):
-                            ctmp = global::protocol.ActionError.INVALID_CONNECTION_ID;
+                        case ((int)global::protocol.ActionError.GameVersionMissmatch):
+                            ctmp = global::protocol.ActionError.GameVersionMissmatch;
                             break;
-                        case ((int)global::protocol.ActionError.TOO_MANY_CONNECTIONS):
-                            ctmp = global::protocol.ActionError.TOO_MANY_CONNECTIONS;
+                        case ((int)global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta):
+                            ctmp = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_CONNECTION_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_CONNECTION_TYPE;
+                        case ((int)global::protocol.ActionError.IncorrectPasswordToken):
+                            ctmp = global::protocol.ActionError.IncorrectPasswordToken;
                             break;
-                        case ((int)global::protocol.ActionError.CONNECTION_ID_ALREADY_TAKEN):
-                            ctmp = global::protocol.ActionError.CONNECTION_ID_ALREADY_TAKEN;
+                        case ((int)global::protocol.ActionError.AttemptLimitReached):
+                            ctmp = global::protocol.ActionError.AttemptLimitReached;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_ATTRIBUTE_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_ATTRIBUTE_TYPE;
+                        case ((int)global::protocol.ActionError.OfferNotAvailable):
+                            ctmp = global::protocol.ActionError.OfferNotAvailable;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_BLOCK_PLACEMENT):
-                            ctmp = global::protocol.ActionError.INVALID_BLOCK_PLACEMENT;
+                        case ((int)global::protocol.ActionError.PlayerHasNoCrafts):
+                            ctmp = global::protocol.ActionError.PlayerHasNoCrafts;
                             break;
-                        case ((int)global::protocol.ActionError.REMOVING_PARTIALLY_UNREMOVABLE_BLOCKS):
-                            ctmp = global::protocol.ActionError.REMOVING_PARTIALLY_UNREMOVABLE_BLOCKS;
+                        case ((int)global::protocol.ActionError.InvalidOrMissingCraftId):
+                            ctmp = global::protocol.ActionError.InvalidOrMissingCraftId;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_EQUIPMENT_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_EQUIPMENT_TYPE;
+                        case ((int)global::protocol.ActionError.EmailInvalidHost):
+                            ctmp = global::protocol.ActionError.EmailInvalidHost;
                             break;
-                        case ((int)global::protocol.ActionError.EMPOWER_GAUGE_NOT_FILLED):
-                            ctmp = global::protocol.ActionError.EMPOWER_GAUGE_NOT_FILLED;
+                        case ((int)global::protocol.ActionError.GameVersionRequired):
+                            ctmp = global::protocol.ActionError.GameVersionRequired;
                             break;
-                        case ((int)global::protocol.ActionError.COORDINATE_BLOCK_POPULATION_FAILED_ERROR):
-                            ctmp = global::protocol.ActionError.COORDINATE_BLOCK_POPULATION_FAILED_ERROR;
+                        case ((int)global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite):
+                            ctmp = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_CRAFTING_MACHINE_TYPE):
-                            ctmp = global::protocol.ActionError.INVALID_CRAFTING_MACHINE_TYPE;
+                        case ((int)global::protocol.ActionError.IpNotAllowed):
+                            ctmp = global::protocol.ActionError.IpNotAllowed;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_DESTRUCTION_ACTION):
-                            ctmp = global::protocol.ActionError.INVALID_DESTRUCTION_ACTION;
+                        case ((int)global::protocol.ActionError.ServerInMaintenance):
+                            ctmp = global::protocol.ActionError.ServerInMaintenance;
                             break;
-                        case ((int)global::protocol.ActionError.NOT_STACKED):
-                            ctmp = global::protocol.ActionError.NOT_STACKED;
+                        case ((int)global::protocol.ActionError.VerificationCodeNotMatched):
+                            ctmp = global::protocol.ActionError.VerificationCodeNotMatched;
                             break;
-                        case ((int)global::protocol.ActionError.CRAFTING_MACHINE_AT_CAPACITY):
-                            ctmp = global::protocol.ActionError.CRAFTING_MACHINE_AT_CAPACITY;
+                        case ((int)global::protocol.ActionError.OutOfDailyOrWeeklyEvent):
+                            ctmp = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_QUALITY):
-                            ctmp = global::protocol.ActionError.INVALID_QUALITY;
+                        case ((int)global::protocol.ActionError.OutOfAchievementScope):
+                            ctmp = global::protocol.ActionError.OutOfAchievementScope;
                             break;
-                        case ((int)global::protocol.ActionError.CONTAINER_CANNOT_BE_IDENTICAL_TO_RECIPE_INSTANCE):
-                            ctmp = global::protocol.ActionError.CONTAINER_CANNOT_BE_IDENTICAL_TO_RECIPE_INSTANCE;
+                        case ((int)global::protocol.ActionError.ItemRecordNotFound):
+                            ctmp = global::protocol.ActionError.ItemRecordNotFound;
                             break;
-                        case ((int)global::protocol.ActionError.ITEM_NOT_FOUND_IN_RECIPE_INSTANCE):
-                            ctmp = global::protocol.ActionError.ITEM_NOT_FOUND_IN_RECIPE_INSTANCE;
+                        case ((int)global::protocol.ActionError.ClientVerificationCodeMismatch):
+                            ctmp = global::protocol.ActionError.ClientVerificationCodeMismatch;
                             break;
-                        case ((int)global::protocol.ActionError.ITEM_ALREADY_IN_RECIPE_INSTANCE):
-                            ctmp = global::protocol.ActionError.ITEM_ALREADY_IN_RECIPE_INSTANCE;
+                        case ((int)global::protocol.ActionError.GracePeriod):
+                            ctmp = global::protocol.ActionError.GracePeriod;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_RECIPE_FOR_CONTAINERS):
-                            ctmp = global::protocol.ActionError.INVALID_RECIPE_FOR_CONTAINERS;
+                        case ((int)global::protocol.ActionError.IllegalCharacter):
+                            ctmp = global::protocol.ActionError.IllegalCharacter;
                             break;
-                        case ((int)global::protocol.ActionError.CONTAINER_NOT_FOUND_IN_RECIPE_INSTANCE):
-                            ctmp = global::protocol.ActionError.CONTAINER_NOT_FOUND_IN_RECIPE_INSTANCE;
+                        case ((int)global::protocol.ActionError.OutOfSeasonalEvent):
+                            ctmp = global::protocol.ActionError.OutOfSeasonalEvent;
                             break;
-                        case ((int)global::protocol.ActionError.CONTAINER_ALREADY_IN_RECIPE):
-                            ctmp = global::protocol.ActionError.CONTAINER_ALREADY_IN_RECIPE;
+                        case ((int)global::protocol.ActionError.ServerTimeOut):
+                            ctmp = global::protocol.ActionError.ServerTimeOut;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_DISPENSER_ACTION):
-                            ctmp = global::protocol.ActionError.INVALID_DISPENSER_ACTION;
+                        case ((int)global::protocol.ActionError.ServerNotAvailable):
+                            ctmp = global::protocol.ActionError.ServerNotAvailable;
                             break;
-                        case ((int)global::protocol.ActionError.NO_PARENT_DIRECTORY):
-                            ctmp = global::protocol.ActionError.NO_PARENT_DIRECTORY;
+                        case ((int)global::protocol.ActionError.InternalServerOperationFailure):
+                            ctmp = global::protocol.ActionError.InternalServerOperationFailure;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_PLAYER_TYPE_FOR_COMMAND):
-                            ctmp = global::protocol.ActionError.INVALID_PLAYER_TYPE_FOR_COMMAND;
+                        case ((int)global::protocol.ActionError.Terver1bpLastMonthRequired):
+                            ctmp = global::protocol.ActionError.Terver1bpLastMonthRequired;
                             break;
-                        case ((int)global::protocol.ActionError.CANNOT_PLACE_FARMER_MACHINE):
-                            ctmp = global::protocol.ActionError.CANNOT_PLACE_FARMER_MACHINE;
+                        case ((int)global::protocol.ActionError.Terver1bpTiersPurchased):
+                            ctmp = global::protocol.ActionError.Terver1bpTiersPurchased;
                             break;
-                        case ((int)global::protocol.ActionError.CANNOT_HOLD_PLANT):
-                            ctmp = global::protocol.ActionError.CANNOT_HOLD_PLANT;
+                        case ((int)global::protocol.ActionError.Terver1bpTiersRequired):
+                            ctmp = global::protocol.ActionError.Terver1bpTiersRequired;
                             break;
-                        case ((int)global::protocol.ActionError.PRICE_NOT_FOUND):
-                            ctmp = global::protocol.ActionError.PRICE_NOT_FOUND;
+                        case ((int)global::protocol.ActionError.FriendLimit):
+                            ctmp = global::protocol.ActionError.FriendLimit;
                             break;
-                        case ((int)global::protocol.ActionError.UNDEFINED_RESPONSIBILITY):
-                            ctmp = global::protocol.ActionError.UNDEFINED_RESPONSIBILITY;
+                        case ((int)global::protocol.ActionError.ReceivedFriendRequestLimit):
+                            ctmp = global::protocol.ActionError.ReceivedFriendRequestLimit;
                             break;
-                        case ((int)global::protocol.ActionError.KINETIC_MACHINE_WITHOUT_OUTPUT):
-                            ctmp = global::protocol.ActionError.KINETIC_MACHINE_WITHOUT_OUTPUT;
+                        case ((int)global::protocol.ActionError.FriendNotFound):
+                            ctmp = global::protocol.ActionError.FriendNotFound;
                             break;
-                        case ((int)global::protocol.ActionError.CATEGORY_CANNOT_BE_IN_SHAPE_OBJECT):
-                            ctmp = global::protocol.ActionError.CATEGORY_CANNOT_BE_IN_SHAPE_OBJECT;
+                        case ((int)global::protocol.ActionError.BlockedByMatchmaking):
+                            ctmp = global::protocol.ActionError.BlockedByMatchmaking;
                             break;
-                        case ((int)global::protocol.ActionError.QUEST_TOOL_ITEM_MODIFICATION_ERROR):
-                            ctmp = global::protocol.ActionError.QUEST_TOOL_ITEM_MODIFICATION_ERROR;
+                        case ((int)global::protocol.ActionError.MaxPartySize):
+                            ctmp = global::protocol.ActionError.MaxPartySize;
                             break;
-                        case ((int)global::protocol.ActionError.NO_CHANGE_IN_RECIPE_INSTANCE):
-                            ctmp = global::protocol.ActionError.NO_CHANGE_IN_RECIPE_INSTANCE;
+                        case ((int)global::protocol.ActionError.KickMemberNoPermission):
+                            ctmp = global::protocol.ActionError.KickMemberNoPermission;
                             break;
-                        case ((int)global::protocol.ActionError.CHEST_ADJACENT_TO_CHEST):
-                            ctmp = global::protocol.ActionError.CHEST_ADJACENT_TO_CHEST;
+                        case ((int)global::protocol.ActionError.KickMemberTargetNotFound):
+                            ctmp = global::protocol.ActionError.KickMemberTargetNotFound;
                             break;
-                        case ((int)global::protocol.ActionError.CHEST_WITH_ITEMS_REMAINING):
-                            ctmp = global::protocol.ActionError.CHEST_WITH_ITEMS_REMAINING;
+                        case ((int)global::protocol.ActionError.LossOfPresence):
+                            ctmp = global::protocol.ActionError.LossOfPresence;
                             break;
-                        case ((int)global::protocol.ActionError.UNKNOWN_NOOR_IN_QUEST_TEMPLATE):
-                            ctmp = global::protocol.ActionError.UNKNOWN_NOOR_IN_QUEST_TEMPLATE;
+                        case ((int)global::protocol.ActionError.SentFriendRequestLimit):
+                            ctmp = global::protocol.ActionError.SentFriendRequestLimit;
                             break;
-                        case ((int)global::protocol.ActionError.UNKNOWN_QUEST_CATEGORY_IN_TEMPLATE):
-                            ctmp = global::protocol.ActionError.UNKNOWN_QUEST_CATEGORY_IN_TEMPLATE;
+                        case ((int)global::protocol.ActionError.NoFriendshipIntent):
+                            ctmp = global::protocol.ActionError.NoFriendshipIntent;
                             break;
-                        case ((int)global::protocol.ActionError.UNKNOWN_QUEST_STATUS_IN_TEMPLATE):
-                            ctmp = global::protocol.ActionError.UNKNOWN_QUEST_STATUS_IN_TEMPLATE;
+                        case ((int)global::protocol.ActionError.NoPresence):
+                            ctmp = global::protocol.ActionError.NoPresence;
                             break;
-                        case ((int)global::protocol.ActionError.UNKNOWN_QUEST_TYPE_IN_TEMPLATE):
-                            ctmp = global::protocol.ActionError.UNKNOWN_QUEST_TYPE_IN_TEMPLATE;
+                        case ((int)global::protocol.ActionError.TooManyGifts):
+                            ctmp = global::protocol.ActionError.TooManyGifts;
                             break;
-                        case ((int)global::protocol.ActionError.MISSING_QUEST_TEMPLATE):
-                            ctmp = global::protocol.ActionError.MISSING_QUEST_TEMPLATE;
+                        case ((int)global::protocol.ActionError.NotEnoughItems):
+                            ctmp = global::protocol.ActionError.NotEnoughItems;
                             break;
-                        case ((int)global::protocol.ActionError.UNKNOWN_TYPE_OF_QUEST_TEMPLATE_VIEW_INFO):
-                            ctmp = global::protocol.ActionError.UNKNOWN_TYPE_OF_QUEST_TEMPLATE_VIEW_INFO;
+                        case ((int)global::protocol.ActionError.InvalidGift):
+                            ctmp = global::protocol.ActionError.InvalidGift;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_REPAIR_VALUE):
-                            ctmp = global::protocol.ActionError.INVALID_REPAIR_VALUE;
+                        case ((int)global::protocol.ActionError.GiftGracePeriod):
+                            ctmp = global::protocol.ActionError.GiftGracePeriod;
                             break;
-                        case ((int)global::protocol.ActionError.INSIDE_SHAPE_OBJECT):
-                            ctmp = global::protocol.ActionError.INSIDE_SHAPE_OBJECT;
+                        case ((int)global::protocol.ActionError.PlayersNotFriends):
+                            ctmp = global::protocol.ActionError.PlayersNotFriends;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_GROUP_POSITION):
-                            ctmp = global::protocol.ActionError.INVALID_GROUP_POSITION;
+                        case ((int)global::protocol.ActionError.ProspectClosed):
+                            ctmp = global::protocol.ActionError.ProspectClosed;
                             break;
-                        case ((int)global::protocol.ActionError.INVALID_BUILD_LABEL):
-                            ctmp = global::protocol.ActionError.INVALID_BUILD_LABEL;
+                        case ((int)global::protocol.ActionError.NotFriend):
+                            ctmp = global::protocol.ActionError.NotFriend;
                             break;
-                        case ((int)global::protocol.ActionError.SHAPE_OBJECT_CANNOT_BE_PART_OF_CONTAINER):
-                            ctmp = global::protocol.ActionError.SHAPE_OBJECT_CANNOT_BE_PART_OF_CONTAINER;
+                        case ((int)global::protocol.ActionError.AlreadySubscribedToV2Battlepass):
+                            ctmp = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
                             break;
-                        case ((int)global::protocol.ActionError.CHEST_CANNOT_BE_IN_SHAPE_OBJECT):
-                            ctmp = global::protocol.ActionError.CHEST_CANNOT_BE_IN_SHAPE_OBJECT;
+                        case ((int)global::protocol.ActionError.GateMissing):
+                            ctmp = global::protocol.ActionError.GateMissing;
                             break;
                         // Takes every number that matches no listed member, including negative
                         // values and numbers no member uses.

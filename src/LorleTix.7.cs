@@ -26,10 +26,10 @@ public sealed partial class LorleTix : TypeModel
         int writeField_id = obj.id;
         // An Int32 varint: ids from 0 to 127 take one byte, while a negative id is sign-extended
         // and takes ten bytes on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(writeField_id, writer);
         protocol.pCraftingRecipeCategory writeField_category = obj.category;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // The category is mapped through a fixed table rather than cast, so Health is written as 3
         // and Modules as 9 whatever numeric values the enum has in memory. Any other value reaches
         // ThrowEnumException after the field-2 header has already been written.
@@ -69,7 +69,7 @@ public sealed partial class LorleTix : TypeModel
         // Booleans are written as a varint 0 or 1 and are always sent, so false takes the same two
         // bytes as true.
         bool writeField_requires_workbench = obj.requires_workbench;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(writeField_requires_workbench, writer);
         protocol.pItemStack writeField_result = obj.result;
         // A null result leaves field 4 out entirely, and reading then keeps whatever result the
@@ -108,7 +108,7 @@ public sealed partial class LorleTix : TypeModel
         if (obj.check_metadataSpecified)
         {
             bool writeField_check_metadata = obj.check_metadata;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(writeField_check_metadata, writer);
         }
         // Unknown fields captured by an earlier Read are appended after the known ones, so fields
@@ -258,7 +258,7 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static void Write(protocol.pCraftingRecipeCategory obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case protocol.pCraftingRecipeCategory.Weapons:
@@ -356,7 +356,7 @@ public sealed partial class LorleTix : TypeModel
         if (obj.GetType() != typeof(protocol.pCraftItemAction)) ThrowUnexpectedSubtype(typeof(protocol.pCraftItemAction), obj.GetType());
         
         int writeField_recipe_id = obj.recipe_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(writeField_recipe_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -451,21 +451,21 @@ public sealed partial class LorleTix : TypeModel
         return obj;
     }
     /// <summary>
-    /// Dictionary, Parser and Graph map to 1, 2 and 3 after field header 1 is written. Any other
+    /// GUEST_LOGIN, FACEBOOK_LOGIN and CREDENTIALS_LOGIN map to 1, 2 and 3 after field header 1 is written. Any other
     /// value throws once that header is already on the writer.
     /// </summary>
     private static void Write(protocol.pCredentialsType obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case protocol.pCredentialsType.Dictionary:
+            case protocol.pCredentialsType.GUEST_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case protocol.pCredentialsType.Parser:
+            case protocol.pCredentialsType.FACEBOOK_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case protocol.pCredentialsType.Graph:
+            case protocol.pCredentialsType.CREDENTIALS_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -482,9 +482,9 @@ public sealed partial class LorleTix : TypeModel
         int tmp = reader.ReadInt32();
         switch (tmp)
         {
-            case 1: return protocol.pCredentialsType.Dictionary;
-            case 2: return protocol.pCredentialsType.Parser;
-            case 3: return protocol.pCredentialsType.Graph;
+            case 1: return protocol.pCredentialsType.GUEST_LOGIN;
+            case 2: return protocol.pCredentialsType.FACEBOOK_LOGIN;
+            case 3: return protocol.pCredentialsType.CREDENTIALS_LOGIN;
             default:
                 reader.ThrowEnumException(typeof(protocol.pCredentialsType), tmp);
                 return default;
@@ -496,7 +496,7 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static void Write(protocol.pDamageType obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case protocol.pDamageType.Blunt:
@@ -626,7 +626,7 @@ public sealed partial class LorleTix : TypeModel
         // room_id is a 64-bit varint, so ids beyond the Int32 range are carried whole. A negative
         // id costs ten bytes.
         long writeField_room_id = obj.room_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(writeField_room_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -671,7 +671,7 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static void Write(protocol.pDirection obj, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case protocol.pDirection.Forward:
@@ -743,10 +743,10 @@ public sealed partial class LorleTix : TypeModel
         if (obj.GetType() != typeof(protocol.pDropItemAction)) ThrowUnexpectedSubtype(typeof(protocol.pDropItemAction), obj.GetType());
         
         int writeField_slot = obj.slot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(writeField_slot, writer);
         int writeField_count = obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(writeField_count, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

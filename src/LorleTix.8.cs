@@ -611,13 +611,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         protocol.pDirection tmp0 = instance.direction;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         protocol.pDirection tmp1 = tmp0;
-        if (tmp1 == protocol.pDirection.XPOS) {
+        if (tmp1 == protocol.pDirection.Forward) {
         ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.XNEG) {
+        } else if (tmp1 == protocol.pDirection.Backward) {
         ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.ZPOS) {
+        } else if (tmp1 == protocol.pDirection.Left) {
         ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.ZNEG) {
+        } else if (tmp1 == protocol.pDirection.Right) {
         ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
         } else {
         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1);
@@ -635,10 +635,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                     instance = tmp1;
                 }
                 int val = source.ReadInt32();
-                if (val == ((int) protocol.pDirection.XPOS)) tmp = protocol.pDirection.XPOS;
-                else if (val == ((int) protocol.pDirection.XNEG)) tmp = protocol.pDirection.XNEG;
-                else if (val == ((int) protocol.pDirection.ZPOS)) tmp = protocol.pDirection.ZPOS;
-                else if (val == ((int) protocol.pDirection.ZNEG)) tmp = protocol.pDirection.ZNEG;
+                if (val == ((int) protocol.pDirection.Forward)) tmp = protocol.pDirection.Forward;
+                else if (val == ((int) protocol.pDirection.Backward)) tmp = protocol.pDirection.Backward;
+                else if (val == ((int) protocol.pDirection.Left)) tmp = protocol.pDirection.Left;
+                else if (val == ((int) protocol.pDirection.Right)) tmp = protocol.pDirection.Right;
                 else
                 source.ThrowEnumException(typeof (protocol.pDirection), val);
                 instance.direction = tmp;

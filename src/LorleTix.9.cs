@@ -251,7 +251,7 @@ public sealed partial class LorleTix : TypeModel {
 		long id = instance.id;
 		// The id is written without a presence check, so an id of zero still appears on the wire
 		// as field 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(id, dest);
 		string auth_key = instance.auth_key;
 		if (auth_key != null) {
@@ -303,7 +303,7 @@ public sealed partial class LorleTix : TypeModel {
 			protocol.HandGesture gesture = instance.gesture;
 			// The header is written before the range check, so a gesture outside 0 to 9 throws
 			// after field 1's header is already in dest.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			int gestureValue = (int)gesture;
 			if (gestureValue >= 0 && gestureValue <= 9) {
 				ProtoWriter.WriteInt32(gestureValue, dest);
@@ -315,7 +315,7 @@ public sealed partial class LorleTix : TypeModel {
 		// flag is set.
 		if (instance.item_slotSpecified) {
 			int item_slot = instance.item_slot;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(item_slot, dest);
 		}
 		protocol.pItem item = instance.item;
@@ -339,7 +339,7 @@ public sealed partial class LorleTix : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pHandActionFailedEvent), instance.GetType());
 		}
 		protocol.ActionError error_code = instance.error_code;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		int errorValue = (int)error_code;
 		// Accepts codes 1 through 103 except 6 and 50. For example, 5 and 51 are written, while 0,
 		// 6, 50 and 104 throw after the header has already been emitted.

@@ -378,310 +378,310 @@ public sealed partial class LorleTix : TypeModel {
 		protocol.ActionError errorCode = obj.error_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Wire numbers are listed explicitly rather than taken from the enum's numeric values.
-		// They are not contiguous: ItemCountMismatch is written as 7 and
-		// ReproduceComponentNotFound as 51, and no member is written as 6 or 50.
+		// They are not contiguous: UsernameTooShort is written as 7 and
+		// InvalidDeviceId as 51, and no member is written as 6 or 50.
 		switch (errorCode) {
-		case protocol.ActionError.NotFound:
+		case protocol.ActionError.None:
 			ProtoWriter.WriteInt32((int)1, writer);
 			break;
-		case protocol.ActionError.Unknown:
+		case protocol.ActionError.UsernameTaken:
 			ProtoWriter.WriteInt32((int)2, writer);
 			break;
-		case protocol.ActionError.PitemNotFound:
+		case protocol.ActionError.UsernameRequired:
 			ProtoWriter.WriteInt32((int)3, writer);
 			break;
-		case protocol.ActionError.RecipeNotFound:
+		case protocol.ActionError.UsernameTooLong:
 			ProtoWriter.WriteInt32((int)4, writer);
 			break;
-		case protocol.ActionError.SlotsUnavailable:
+		case protocol.ActionError.UsernameNotAlphaNumeric:
 			ProtoWriter.WriteInt32((int)5, writer);
 			break;
-		case protocol.ActionError.ItemCountMismatch:
+		case protocol.ActionError.UsernameTooShort:
 			ProtoWriter.WriteInt32((int)7, writer);
 			break;
-		case protocol.ActionError.ItemNotMatched:
+		case protocol.ActionError.PasswordRequired:
 			ProtoWriter.WriteInt32((int)8, writer);
 			break;
-		case protocol.ActionError.ComponentNotFound:
+		case protocol.ActionError.PasswordTooLong:
 			ProtoWriter.WriteInt32((int)9, writer);
 			break;
-		case protocol.ActionError.NotEnoughSpace:
+		case protocol.ActionError.PasswordNoLowercase:
 			ProtoWriter.WriteInt32((int)10, writer);
 			break;
-		case protocol.ActionError.ActionAlreadyQueued:
+		case protocol.ActionError.PasswordNoUppercase:
 			ProtoWriter.WriteInt32((int)11, writer);
 			break;
-		case protocol.ActionError.ActionStartFailed:
+		case protocol.ActionError.PasswordNoDigit:
 			ProtoWriter.WriteInt32((int)12, writer);
 			break;
-		case protocol.ActionError.PitemMoveFailed:
+		case protocol.ActionError.PasswordNoSpecialChar:
 			ProtoWriter.WriteInt32((int)13, writer);
 			break;
-		case protocol.ActionError.PitemTypeMismatch:
+		case protocol.ActionError.PasswordTooShort:
 			ProtoWriter.WriteInt32((int)14, writer);
 			break;
-		case protocol.ActionError.ItemStackNotFound:
+		case protocol.ActionError.EmailRequired:
 			ProtoWriter.WriteInt32((int)15, writer);
 			break;
-		case protocol.ActionError.RtreeLoadError:
+		case protocol.ActionError.EmailInvalid:
 			ProtoWriter.WriteInt32((int)16, writer);
 			break;
-		case protocol.ActionError.PlayerAlreadyJoined:
+		case protocol.ActionError.EmailTooLong:
 			ProtoWriter.WriteInt32((int)17, writer);
 			break;
-		case protocol.ActionError.BlockSelectionRequired:
+		case protocol.ActionError.EmailTaken:
 			ProtoWriter.WriteInt32((int)18, writer);
 			break;
-		case protocol.ActionError.InventoryFull:
+		case protocol.ActionError.VerificationCodeRequired:
 			ProtoWriter.WriteInt32((int)19, writer);
 			break;
-		case protocol.ActionError.PitemCloneNotFound:
+		case protocol.ActionError.Invalid:
 			ProtoWriter.WriteInt32((int)20, writer);
 			break;
-		case protocol.ActionError.InvalidPitemAddress:
+		case protocol.ActionError.InvalidRequest:
 			ProtoWriter.WriteInt32((int)21, writer);
 			break;
-		case protocol.ActionError.PitemCreationError:
+		case protocol.ActionError.Mismatch:
 			ProtoWriter.WriteInt32((int)22, writer);
 			break;
-		case protocol.ActionError.UnitActionSegfault:
+		case protocol.ActionError.LoginFailed:
 			ProtoWriter.WriteInt32((int)23, writer);
 			break;
-		case protocol.ActionError.UnitSpawnActionSegfault:
+		case protocol.ActionError.NotFound:
 			ProtoWriter.WriteInt32((int)24, writer);
 			break;
-		case protocol.ActionError.UnknownException:
+		case protocol.ActionError.TokenRequired:
 			ProtoWriter.WriteInt32((int)25, writer);
 			break;
-		case protocol.ActionError.FileWriteError:
+		case protocol.ActionError.TooManyRoles:
 			ProtoWriter.WriteInt32((int)26, writer);
 			break;
-		case protocol.ActionError.DatabaseError:
+		case protocol.ActionError.InvalidCategory:
 			ProtoWriter.WriteInt32((int)27, writer);
 			break;
-		case protocol.ActionError.CompressionError:
+		case protocol.ActionError.InvalidDTGRegion:
 			ProtoWriter.WriteInt32((int)28, writer);
 			break;
-		case protocol.ActionError.InvalidInventoryIndex:
+		case protocol.ActionError.InvalidSubRegion:
 			ProtoWriter.WriteInt32((int)29, writer);
 			break;
-		case protocol.ActionError.AccessDenied:
+		case protocol.ActionError.IncorrectVerificationCode:
 			ProtoWriter.WriteInt32((int)30, writer);
 			break;
-		case protocol.ActionError.InvalidPos:
+		case protocol.ActionError.DTGRegionRequired:
 			ProtoWriter.WriteInt32((int)31, writer);
 			break;
-		case protocol.ActionError.InvalidEntityId:
+		case protocol.ActionError.EmailLinkRetryLimit:
 			ProtoWriter.WriteInt32((int)32, writer);
 			break;
-		case protocol.ActionError.InvalidBlockPos:
+		case protocol.ActionError.EmailAlreadyVerified:
 			ProtoWriter.WriteInt32((int)33, writer);
 			break;
-		case protocol.ActionError.InvalidBlockType:
+		case protocol.ActionError.IncorrectSecureVerificationCode:
 			ProtoWriter.WriteInt32((int)34, writer);
 			break;
-		case protocol.ActionError.InvalidBlockAddress:
+		case protocol.ActionError.NotLoggedInToFirebase:
 			ProtoWriter.WriteInt32((int)35, writer);
 			break;
-		case protocol.ActionError.InvalidRegion:
+		case protocol.ActionError.MissingTeamRole:
 			ProtoWriter.WriteInt32((int)36, writer);
 			break;
-		case protocol.ActionError.InvalidTask:
+		case protocol.ActionError.AlreadyHasTeamRole:
 			ProtoWriter.WriteInt32((int)37, writer);
 			break;
-		case protocol.ActionError.TaskAlreadyComplete:
+		case protocol.ActionError.NotTeamManager:
 			ProtoWriter.WriteInt32((int)38, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementCountMismatch:
+		case protocol.ActionError.DuplicateTeamName:
 			ProtoWriter.WriteInt32((int)39, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementFromPitemTypeMismatch:
+		case protocol.ActionError.TooManyTeams:
 			ProtoWriter.WriteInt32((int)40, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementFromPitemCountMismatch:
+		case protocol.ActionError.NotTeamLeader:
 			ProtoWriter.WriteInt32((int)41, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementSkillLevelMismatch:
+		case protocol.ActionError.UserAlreadyInTeam:
 			ProtoWriter.WriteInt32((int)42, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementPowerCountMismatch:
+		case protocol.ActionError.NotTeamMember:
 			ProtoWriter.WriteInt32((int)43, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementCategoryMismatch:
+		case protocol.ActionError.TeamNotFound:
 			ProtoWriter.WriteInt32((int)44, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementComponentMismatch:
+		case protocol.ActionError.InvalidTeamRequest:
 			ProtoWriter.WriteInt32((int)45, writer);
 			break;
-		case protocol.ActionError.InvalidInventory:
+		case protocol.ActionError.OutstandingTeamJoinRequest:
 			ProtoWriter.WriteInt32((int)46, writer);
 			break;
-		case protocol.ActionError.RecipeExecutionFailed:
+		case protocol.ActionError.OutstandingTeamInvite:
 			ProtoWriter.WriteInt32((int)47, writer);
 			break;
-		case protocol.ActionError.HealthComponentNotFound:
+		case protocol.ActionError.OutstandingTeamCreateRequest:
 			ProtoWriter.WriteInt32((int)48, writer);
 			break;
-		case protocol.ActionError.GrowComponentNotFound:
+		case protocol.ActionError.CouldNotVerifyReceipt:
 			ProtoWriter.WriteInt32((int)49, writer);
 			break;
-		case protocol.ActionError.ReproduceComponentNotFound:
+		case protocol.ActionError.InvalidDeviceId:
 			ProtoWriter.WriteInt32((int)51, writer);
 			break;
-		case protocol.ActionError.EatComponentNotFound:
+		case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
 			ProtoWriter.WriteInt32((int)52, writer);
 			break;
-		case protocol.ActionError.TransientComponentNotFound:
+		case protocol.ActionError.SystemSoftLocked:
 			ProtoWriter.WriteInt32((int)53, writer);
 			break;
-		case protocol.ActionError.CraftableComponentNotFound:
+		case protocol.ActionError.CannotAffordPurchase:
 			ProtoWriter.WriteInt32((int)54, writer);
 			break;
-		case protocol.ActionError.UseableComponentNotFound:
+		case protocol.ActionError.CapeCollection:
 			ProtoWriter.WriteInt32((int)55, writer);
 			break;
-		case protocol.ActionError.PsionicComponentNotFound:
+		case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
 			ProtoWriter.WriteInt32((int)56, writer);
 			break;
-		case protocol.ActionError.ManaAptitudeComponentNotFound:
+		case protocol.ActionError.LootBoxOutOfScope:
 			ProtoWriter.WriteInt32((int)57, writer);
 			break;
-		case protocol.ActionError.BodyComponentNotFound:
+		case protocol.ActionError.GameVersionMissmatch:
 			ProtoWriter.WriteInt32((int)58, writer);
 			break;
-		case protocol.ActionError.BrainComponentNotFound:
+		case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
 			ProtoWriter.WriteInt32((int)59, writer);
 			break;
-		case protocol.ActionError.MeleeAttackComponentNotFound:
+		case protocol.ActionError.IncorrectPasswordToken:
 			ProtoWriter.WriteInt32((int)60, writer);
 			break;
-		case protocol.ActionError.RangedAttackComponentNotFound:
+		case protocol.ActionError.AttemptLimitReached:
 			ProtoWriter.WriteInt32((int)61, writer);
 			break;
-		case protocol.ActionError.RespawnComponentNotFound:
+		case protocol.ActionError.OfferNotAvailable:
 			ProtoWriter.WriteInt32((int)62, writer);
 			break;
-		case protocol.ActionError.RoleStackContainerComponentNotFound:
+		case protocol.ActionError.PlayerHasNoCrafts:
 			ProtoWriter.WriteInt32((int)63, writer);
 			break;
-		case protocol.ActionError.RoleItemTypeComponentNotFound:
+		case protocol.ActionError.InvalidOrMissingCraftId:
 			ProtoWriter.WriteInt32((int)64, writer);
 			break;
-		case protocol.ActionError.SlotStackContainerComponentNotFound:
+		case protocol.ActionError.EmailInvalidHost:
 			ProtoWriter.WriteInt32((int)65, writer);
 			break;
-		case protocol.ActionError.SlotItemTypeComponentNotFound:
+		case protocol.ActionError.GameVersionRequired:
 			ProtoWriter.WriteInt32((int)66, writer);
 			break;
-		case protocol.ActionError.SlotComponentNotFound:
+		case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
 			ProtoWriter.WriteInt32((int)67, writer);
 			break;
-		case protocol.ActionError.SkinStackContainerComponentNotFound:
+		case protocol.ActionError.IpNotAllowed:
 			ProtoWriter.WriteInt32((int)68, writer);
 			break;
-		case protocol.ActionError.SkinItemTypeComponentNotFound:
+		case protocol.ActionError.ServerInMaintenance:
 			ProtoWriter.WriteInt32((int)69, writer);
 			break;
-		case protocol.ActionError.SkinComponentNotFound:
+		case protocol.ActionError.VerificationCodeNotMatched:
 			ProtoWriter.WriteInt32((int)70, writer);
 			break;
-		case protocol.ActionError.WeaponStackContainerComponentNotFound:
+		case protocol.ActionError.OutOfDailyOrWeeklyEvent:
 			ProtoWriter.WriteInt32((int)71, writer);
 			break;
-		case protocol.ActionError.WeaponItemTypeComponentNotFound:
+		case protocol.ActionError.OutOfAchievementScope:
 			ProtoWriter.WriteInt32((int)72, writer);
 			break;
-		case protocol.ActionError.WeaponComponentNotFound:
+		case protocol.ActionError.ItemRecordNotFound:
 			ProtoWriter.WriteInt32((int)73, writer);
 			break;
-		case protocol.ActionError.BuildableComponentNotFound:
+		case protocol.ActionError.ClientVerificationCodeMismatch:
 			ProtoWriter.WriteInt32((int)74, writer);
 			break;
-		case protocol.ActionError.BuilderComponentNotFound:
+		case protocol.ActionError.GracePeriod:
 			ProtoWriter.WriteInt32((int)75, writer);
 			break;
-		case protocol.ActionError.DigComponentNotFound:
+		case protocol.ActionError.IllegalCharacter:
 			ProtoWriter.WriteInt32((int)76, writer);
 			break;
-		case protocol.ActionError.AlertComponentNotFound:
+		case protocol.ActionError.OutOfSeasonalEvent:
 			ProtoWriter.WriteInt32((int)77, writer);
 			break;
-		case protocol.ActionError.ArmyComponentNotFound:
+		case protocol.ActionError.ServerTimeOut:
 			ProtoWriter.WriteInt32((int)78, writer);
 			break;
-		case protocol.ActionError.SquadComponentNotFound:
+		case protocol.ActionError.ServerNotAvailable:
 			ProtoWriter.WriteInt32((int)79, writer);
 			break;
-		case protocol.ActionError.TaskComponentNotFound:
+		case protocol.ActionError.InternalServerOperationFailure:
 			ProtoWriter.WriteInt32((int)80, writer);
 			break;
-		case protocol.ActionError.SkillsComponentNotFound:
+		case protocol.ActionError.Terver1bpLastMonthRequired:
 			ProtoWriter.WriteInt32((int)81, writer);
 			break;
-		case protocol.ActionError.PortalBeaconComponentNotFound:
+		case protocol.ActionError.Terver1bpTiersPurchased:
 			ProtoWriter.WriteInt32((int)82, writer);
 			break;
-		case protocol.ActionError.PortalComponentNotFound:
+		case protocol.ActionError.Terver1bpTiersRequired:
 			ProtoWriter.WriteInt32((int)83, writer);
 			break;
-		case protocol.ActionError.PortalArrivalComponentNotFound:
+		case protocol.ActionError.FriendLimit:
 			ProtoWriter.WriteInt32((int)84, writer);
 			break;
-		case protocol.ActionError.FactionComponentNotFound:
+		case protocol.ActionError.ReceivedFriendRequestLimit:
 			ProtoWriter.WriteInt32((int)85, writer);
 			break;
-		case protocol.ActionError.TaskProgressDetailsComponentNotFound:
+		case protocol.ActionError.FriendNotFound:
 			ProtoWriter.WriteInt32((int)86, writer);
 			break;
-		case protocol.ActionError.BlockContainerComponentNotFound:
+		case protocol.ActionError.BlockedByMatchmaking:
 			ProtoWriter.WriteInt32((int)87, writer);
 			break;
-		case protocol.ActionError.BlockTypeComponentNotFound:
+		case protocol.ActionError.MaxPartySize:
 			ProtoWriter.WriteInt32((int)88, writer);
 			break;
-		case protocol.ActionError.BlockTypeNotFound:
+		case protocol.ActionError.KickMemberNoPermission:
 			ProtoWriter.WriteInt32((int)89, writer);
 			break;
-		case protocol.ActionError.NormalzationComponentNotFound:
+		case protocol.ActionError.KickMemberTargetNotFound:
 			ProtoWriter.WriteInt32((int)90, writer);
 			break;
-		case protocol.ActionError.ActivatedComponentNotFound:
+		case protocol.ActionError.LossOfPresence:
 			ProtoWriter.WriteInt32((int)91, writer);
 			break;
-		case protocol.ActionError.AccessControlComponentNotFound:
+		case protocol.ActionError.SentFriendRequestLimit:
 			ProtoWriter.WriteInt32((int)92, writer);
 			break;
-		case protocol.ActionError.TerraformerComponentNotFound:
+		case protocol.ActionError.NoFriendshipIntent:
 			ProtoWriter.WriteInt32((int)93, writer);
 			break;
-		case protocol.ActionError.ClaimBlockComponentNotFound:
+		case protocol.ActionError.NoPresence:
 			ProtoWriter.WriteInt32((int)94, writer);
 			break;
-		case protocol.ActionError.BattleGadgetComponentNotFound:
+		case protocol.ActionError.TooManyGifts:
 			ProtoWriter.WriteInt32((int)95, writer);
 			break;
-		case protocol.ActionError.DoorComponentNotFound:
+		case protocol.ActionError.NotEnoughItems:
 			ProtoWriter.WriteInt32((int)96, writer);
 			break;
-		case protocol.ActionError.StatsComponentNotFound:
+		case protocol.ActionError.InvalidGift:
 			ProtoWriter.WriteInt32((int)97, writer);
 			break;
-		case protocol.ActionError.ActionSystemNotFound:
+		case protocol.ActionError.GiftGracePeriod:
 			ProtoWriter.WriteInt32((int)98, writer);
 			break;
-		case protocol.ActionError.AccountNotFound:
+		case protocol.ActionError.PlayersNotFriends:
 			ProtoWriter.WriteInt32((int)99, writer);
 			break;
-		case protocol.ActionError.UserFacingActionCooldown:
+		case protocol.ActionError.ProspectClosed:
 			ProtoWriter.WriteInt32((int)100, writer);
 			break;
-		case protocol.ActionError.RecipeRequirementInEvolutionNotFound:
+		case protocol.ActionError.NotFriend:
 			ProtoWriter.WriteInt32((int)101, writer);
 			break;
-		case protocol.ActionError.ActionCountExceeded:
+		case protocol.ActionError.AlreadySubscribedToV2Battlepass:
 			ProtoWriter.WriteInt32((int)102, writer);
 			break;
-		case protocol.ActionError.PortalArrivalProcessed:
+		case protocol.ActionError.GateMissing:
 			ProtoWriter.WriteInt32((int)103, writer);
 			break;
 		// Any value without a case, such as an integer cast to ActionError, reaches

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System;
-namespace protocol
-{
+using ProtoBuf.Meta;
+using protocol;
     public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
         private static protocol.pOldChangeSkinFailedEvent Read(protocol.pOldChangeSkinFailedEvent a__, ProtoBuf.ProtoReader reader__)
@@ -25,507 +25,507 @@ namespace protocol
                             {
                                 case 1:
                                     {
-                                        val__ = global::protocol.ActionError.NO_ERROR;
+                                        val__ = global::protocol.ActionError.None;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        val__ = global::protocol.ActionError.COOLDOWN;
+                                        val__ = global::protocol.ActionError.UsernameTaken;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        val__ = global::protocol.ActionError.DAILY_COOLDOWN;
+                                        val__ = global::protocol.ActionError.UsernameRequired;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        val__ = global::protocol.ActionError.WEEKLY_COOLDOWN;
+                                        val__ = global::protocol.ActionError.UsernameTooLong;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        val__ = global::protocol.ActionError.MONTHLY_COOLDOWN;
+                                        val__ = global::protocol.ActionError.UsernameNotAlphaNumeric;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_LOGGED_IN;
+                                        val__ = global::protocol.ActionError.UsernameTooShort;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        val__ = global::protocol.ActionError.VERSION_MISMATCH;
+                                        val__ = global::protocol.ActionError.PasswordRequired;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        val__ = global::protocol.ActionError.GENERIC;
+                                        val__ = global::protocol.ActionError.PasswordTooLong;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        val__ = global::protocol.ActionError.INVALID_REQUEST;
+                                        val__ = global::protocol.ActionError.PasswordNoLowercase;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        val__ = global::protocol.ActionError.TOO_FAR_FROM_ITEM;
+                                        val__ = global::protocol.ActionError.PasswordNoUppercase;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        val__ = global::protocol.ActionError.OCCUPIED;
+                                        val__ = global::protocol.ActionError.PasswordNoDigit;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        val__ = global::protocol.ActionError.NO_BUILDING_RIGHTS;
+                                        val__ = global::protocol.ActionError.PasswordNoSpecialChar;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_CURRENCY;
+                                        val__ = global::protocol.ActionError.PasswordTooShort;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_SPACE;
+                                        val__ = global::protocol.ActionError.EmailRequired;
                                         break;
                                     }
                                 case 16:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_XP;
+                                        val__ = global::protocol.ActionError.EmailInvalid;
                                         break;
                                     }
                                 case 17:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_ENERGY;
+                                        val__ = global::protocol.ActionError.EmailTooLong;
                                         break;
                                     }
                                 case 18:
                                     {
-                                        val__ = global::protocol.ActionError.LOCKED_PUZZLE;
+                                        val__ = global::protocol.ActionError.EmailTaken;
                                         break;
                                     }
                                 case 19:
                                     {
-                                        val__ = global::protocol.ActionError.NO_SUCH_PRODUCT;
+                                        val__ = global::protocol.ActionError.VerificationCodeRequired;
                                         break;
                                     }
                                 case 20:
                                     {
-                                        val__ = global::protocol.ActionError.PUZZLE_FAILED;
+                                        val__ = global::protocol.ActionError.Invalid;
                                         break;
                                     }
                                 case 21:
                                     {
-                                        val__ = global::protocol.ActionError.CANT_BUY_FROM_SELF;
+                                        val__ = global::protocol.ActionError.InvalidRequest;
                                         break;
                                     }
                                 case 22:
                                     {
-                                        val__ = global::protocol.ActionError.SELF_LEVEL_LOCK_FAIL;
+                                        val__ = global::protocol.ActionError.Mismatch;
                                         break;
                                     }
                                 case 23:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_LEVEL_LOCK_FAIL;
+                                        val__ = global::protocol.ActionError.LoginFailed;
                                         break;
                                     }
                                 case 24:
                                     {
-                                        val__ = global::protocol.ActionError.NEIGHBORHOOD_TOO_FULL;
+                                        val__ = global::protocol.ActionError.NotFound;
                                         break;
                                     }
                                 case 25:
                                     {
-                                        val__ = global::protocol.ActionError.CANNOT_DOWNSIZE_ITEM;
+                                        val__ = global::protocol.ActionError.TokenRequired;
                                         break;
                                     }
                                 case 26:
                                     {
-                                        val__ = global::protocol.ActionError.CANNOT_DOWNSIZE_ITEM_SIZE;
+                                        val__ = global::protocol.ActionError.TooManyRoles;
                                         break;
                                     }
                                 case 27:
                                     {
-                                        val__ = global::protocol.ActionError.PUZZLE_MISS;
+                                        val__ = global::protocol.ActionError.InvalidCategory;
                                         break;
                                     }
                                 case 28:
                                     {
-                                        val__ = global::protocol.ActionError.PUZZLE_WIN;
+                                        val__ = global::protocol.ActionError.InvalidDTGRegion;
                                         break;
                                     }
                                 case 29:
                                     {
-                                        val__ = global::protocol.ActionError.PUZZLE_TOO_FAR;
+                                        val__ = global::protocol.ActionError.InvalidSubRegion;
                                         break;
                                     }
                                 case 30:
                                     {
-                                        val__ = global::protocol.ActionError.CANT_RECYCLE;
+                                        val__ = global::protocol.ActionError.IncorrectVerificationCode;
                                         break;
                                     }
                                 case 31:
                                     {
-                                        val__ = global::protocol.ActionError.LEVEL_UNLOCK_FAIL;
+                                        val__ = global::protocol.ActionError.DTGRegionRequired;
                                         break;
                                     }
                                 case 32:
                                     {
-                                        val__ = global::protocol.ActionError.STORAGE_LIMIT;
+                                        val__ = global::protocol.ActionError.EmailLinkRetryLimit;
                                         break;
                                     }
                                 case 33:
                                     {
-                                        val__ = global::protocol.ActionError.TARGET_NOT_ON_ISLAND;
+                                        val__ = global::protocol.ActionError.EmailAlreadyVerified;
                                         break;
                                     }
                                 case 34:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_YOUR_GENERATOR;
+                                        val__ = global::protocol.ActionError.IncorrectSecureVerificationCode;
                                         break;
                                     }
                                 case 35:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_SOCIAL_SNIPPETS;
+                                        val__ = global::protocol.ActionError.NotLoggedInToFirebase;
                                         break;
                                     }
                                 case 36:
                                     {
-                                        val__ = global::protocol.ActionError.ALREADY_ON_FRIENDLIST;
+                                        val__ = global::protocol.ActionError.MissingTeamRole;
                                         break;
                                     }
                                 case 37:
                                     {
-                                        val__ = global::protocol.ActionError.FRIENDLIST_IS_FULL;
+                                        val__ = global::protocol.ActionError.AlreadyHasTeamRole;
                                         break;
                                     }
                                 case 38:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_READY_TO_CRAFT;
+                                        val__ = global::protocol.ActionError.NotTeamManager;
                                         break;
                                     }
                                 case 39:
                                     {
-                                        val__ = global::protocol.ActionError.NEIGHBORHOOD_TOO_FULL_PACK;
+                                        val__ = global::protocol.ActionError.DuplicateTeamName;
                                         break;
                                     }
                                 case 40:
                                     {
-                                        val__ = global::protocol.ActionError.ITEM_LOCKED_BY_BITSTRIKE_SCORE;
+                                        val__ = global::protocol.ActionError.TooManyTeams;
                                         break;
                                     }
                                 case 41:
                                     {
-                                        val__ = global::protocol.ActionError.MISSING_PARENT;
+                                        val__ = global::protocol.ActionError.NotTeamLeader;
                                         break;
                                     }
                                 case 42:
                                     {
-                                        val__ = global::protocol.ActionError.CANNOT_ADD_TO_NON_STORAGE_ITEM;
+                                        val__ = global::protocol.ActionError.UserAlreadyInTeam;
                                         break;
                                     }
                                 case 43:
                                     {
-                                        val__ = global::protocol.ActionError.CANNOT_MOVE_USED_INGREDIENT;
+                                        val__ = global::protocol.ActionError.NotTeamMember;
                                         break;
                                     }
                                 case 44:
                                     {
-                                        val__ = global::protocol.ActionError.STORAGE_IS_FULL;
+                                        val__ = global::protocol.ActionError.TeamNotFound;
                                         break;
                                     }
                                 case 45:
                                     {
-                                        val__ = global::protocol.ActionError.STORAGE_DOES_NOT_ACCEPT_ITEM;
+                                        val__ = global::protocol.ActionError.InvalidTeamRequest;
                                         break;
                                     }
                                 case 46:
                                     {
-                                        val__ = global::protocol.ActionError.TRONAPPROKS;
+                                        val__ = global::protocol.ActionError.OutstandingTeamJoinRequest;
                                         break;
                                     }
                                 case 47:
                                     {
-                                        val__ = global::protocol.ActionError.ALREADY_INVITED;
+                                        val__ = global::protocol.ActionError.OutstandingTeamInvite;
                                         break;
                                     }
                                 case 48:
                                     {
-                                        val__ = global::protocol.ActionError.KNEE_FATALITY;
+                                        val__ = global::protocol.ActionError.OutstandingTeamCreateRequest;
                                         break;
                                     }
                                 case 49:
                                     {
-                                        val__ = global::protocol.ActionError.EXP_OVERCAPPED;
+                                        val__ = global::protocol.ActionError.CouldNotVerifyReceipt;
                                         break;
                                     }
                                 case 51:
                                     {
-                                        val__ = global::protocol.ActionError.INBOX_LIMIT_REACHED;
+                                        val__ = global::protocol.ActionError.InvalidDeviceId;
                                         break;
                                     }
                                 case 52:
                                     {
-                                        val__ = global::protocol.ActionError.INBOX_MESSAGE_LOCKED;
+                                        val__ = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                                         break;
                                     }
                                 case 53:
                                     {
-                                        val__ = global::protocol.ActionError.INBOX_MESSAGE_NOT_UNLOCKED;
+                                        val__ = global::protocol.ActionError.SystemSoftLocked;
                                         break;
                                     }
                                 case 54:
                                     {
-                                        val__ = global::protocol.ActionError.SOFT_CURRENCY_ARTIFICAL_CAP;
+                                        val__ = global::protocol.ActionError.CannotAffordPurchase;
                                         break;
                                     }
                                 case 55:
                                     {
-                                        val__ = global::protocol.ActionError.ALREADY_FRIENDS;
+                                        val__ = global::protocol.ActionError.CapeCollection;
                                         break;
                                     }
                                 case 56:
                                     {
-                                        val__ = global::protocol.ActionError.COLLECTIBLECARD_FAIL;
+                                        val__ = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                                         break;
                                     }
                                 case 57:
                                     {
-                                        val__ = global::protocol.ActionError.APP_STATE_CHANGED_SINCE_LAST_WELCOME;
+                                        val__ = global::protocol.ActionError.LootBoxOutOfScope;
                                         break;
                                     }
                                 case 58:
                                     {
-                                        val__ = global::protocol.ActionError.INVALID_CHOICE;
+                                        val__ = global::protocol.ActionError.GameVersionMissmatch;
                                         break;
                                     }
                                 case 59:
                                     {
-                                        val__ = global::protocol.ActionError.ITEM_IS_LOCKED;
+                                        val__ = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                                         break;
                                     }
                                 case 60:
                                     {
-                                        val__ = global::protocol.ActionError.MAX_INBOX_ORDERS;
+                                        val__ = global::protocol.ActionError.IncorrectPasswordToken;
                                         break;
                                     }
                                 case 61:
                                     {
-                                        val__ = global::protocol.ActionError.VIDDY_UNFINISHED_TASK;
+                                        val__ = global::protocol.ActionError.AttemptLimitReached;
                                         break;
                                     }
                                 case 62:
                                     {
-                                        val__ = global::protocol.ActionError.LAND_QUALITY_SCORE_TOO_LOW;
+                                        val__ = global::protocol.ActionError.OfferNotAvailable;
                                         break;
                                     }
                                 case 63:
                                     {
-                                        val__ = global::protocol.ActionError.UNLOCKED_LEARNING_MAP;
+                                        val__ = global::protocol.ActionError.PlayerHasNoCrafts;
                                         break;
                                     }
                                 case 64:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_PRESTIGE;
+                                        val__ = global::protocol.ActionError.InvalidOrMissingCraftId;
                                         break;
                                     }
                                 case 65:
                                     {
-                                        val__ = global::protocol.ActionError.FRIENDLIST_PENDING_REQUESTS_FULL;
+                                        val__ = global::protocol.ActionError.EmailInvalidHost;
                                         break;
                                     }
                                 case 66:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_SYNC_COOLDOWN;
+                                        val__ = global::protocol.ActionError.GameVersionRequired;
                                         break;
                                     }
                                 case 67:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_SYNC_SELF_COOLDOWN;
+                                        val__ = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                                         break;
                                     }
                                 case 68:
                                     {
-                                        val__ = global::protocol.ActionError.TOO_MANY_EVENTS;
+                                        val__ = global::protocol.ActionError.IpNotAllowed;
                                         break;
                                     }
                                 case 69:
                                     {
-                                        val__ = global::protocol.ActionError.MEGA_RING_QUANTITY;
+                                        val__ = global::protocol.ActionError.ServerInMaintenance;
                                         break;
                                     }
                                 case 70:
                                     {
-                                        val__ = global::protocol.ActionError.MEMORY_ALREADY_VIEWED;
+                                        val__ = global::protocol.ActionError.VerificationCodeNotMatched;
                                         break;
                                     }
                                 case 71:
                                     {
-                                        val__ = global::protocol.ActionError.NO_SELECT_FOR_MEMORY;
+                                        val__ = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
                                         break;
                                     }
                                 case 72:
                                     {
-                                        val__ = global::protocol.ActionError.AI_CHAT_SELF_SWITCH;
+                                        val__ = global::protocol.ActionError.OutOfAchievementScope;
                                         break;
                                     }
                                 case 73:
                                     {
-                                        val__ = global::protocol.ActionError.TOO_MANY_SNOOPS;
+                                        val__ = global::protocol.ActionError.ItemRecordNotFound;
                                         break;
                                     }
                                 case 74:
                                     {
-                                        val__ = global::protocol.ActionError.USER_IN_PRIVACY_MODE;
+                                        val__ = global::protocol.ActionError.ClientVerificationCodeMismatch;
                                         break;
                                     }
                                 case 75:
                                     {
-                                        val__ = global::protocol.ActionError.EXCEED_REVENUE_FOR_ACCOUNT_AGE;
+                                        val__ = global::protocol.ActionError.GracePeriod;
                                         break;
                                     }
                                 case 76:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_HAS_INVITABLE;
+                                        val__ = global::protocol.ActionError.IllegalCharacter;
                                         break;
                                     }
                                 case 77:
                                     {
-                                        val__ = global::protocol.ActionError.STALE_FRIEND_REQUEST;
+                                        val__ = global::protocol.ActionError.OutOfSeasonalEvent;
                                         break;
                                     }
                                 case 78:
                                     {
-                                        val__ = global::protocol.ActionError.USER_HAS_PENDING_INVITABLE;
+                                        val__ = global::protocol.ActionError.ServerTimeOut;
                                         break;
                                     }
                                 case 79:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_SYNC_COOLDOWN_GIFTING;
+                                        val__ = global::protocol.ActionError.ServerNotAvailable;
                                         break;
                                     }
                                 case 80:
                                     {
-                                        val__ = global::protocol.ActionError.DURABLE_CUSTOMER_CAP_HIT;
+                                        val__ = global::protocol.ActionError.InternalServerOperationFailure;
                                         break;
                                     }
                                 case 81:
                                     {
-                                        val__ = global::protocol.ActionError.NEIGHBORHOOD_IS_VISITOR_ONLY;
+                                        val__ = global::protocol.ActionError.Terver1bpLastMonthRequired;
                                         break;
                                     }
                                 case 82:
                                     {
-                                        val__ = global::protocol.ActionError.GIVE_PRESTIGE_GUESTLIST_FULL;
+                                        val__ = global::protocol.ActionError.Terver1bpTiersPurchased;
                                         break;
                                     }
                                 case 83:
                                     {
-                                        val__ = global::protocol.ActionError.INVALID_DISPLAY_NAME;
+                                        val__ = global::protocol.ActionError.Terver1bpTiersRequired;
                                         break;
                                     }
                                 case 84:
                                     {
-                                        val__ = global::protocol.ActionError.IGNORED_ACTION;
+                                        val__ = global::protocol.ActionError.FriendLimit;
                                         break;
                                     }
                                 case 85:
                                     {
-                                        val__ = global::protocol.ActionError.STARTER_INBOX_DEBT_REQUIRED;
+                                        val__ = global::protocol.ActionError.ReceivedFriendRequestLimit;
                                         break;
                                     }
                                 case 86:
                                     {
-                                        val__ = global::protocol.ActionError.LEARNING_MAP_IS_INVALID;
+                                        val__ = global::protocol.ActionError.FriendNotFound;
                                         break;
                                     }
                                 case 87:
                                     {
-                                        val__ = global::protocol.ActionError.FRIEND_HAS_STICKER;
+                                        val__ = global::protocol.ActionError.BlockedByMatchmaking;
                                         break;
                                     }
                                 case 88:
                                     {
-                                        val__ = global::protocol.ActionError.CUSTOM_INBOX_TEMPLATE_IS_INVALID;
+                                        val__ = global::protocol.ActionError.MaxPartySize;
                                         break;
                                     }
                                 case 89:
                                     {
-                                        val__ = global::protocol.ActionError.CONFIG_ASSET_BUNDLE_NOT_LOADED;
+                                        val__ = global::protocol.ActionError.KickMemberNoPermission;
                                         break;
                                     }
                                 case 90:
                                     {
-                                        val__ = global::protocol.ActionError.BLUEPRINT_NOT_INSTALLED;
+                                        val__ = global::protocol.ActionError.KickMemberTargetNotFound;
                                         break;
                                     }
                                 case 91:
                                     {
-                                        val__ = global::protocol.ActionError.INBOX_MESSAGE_ALREADY_COLLECTED;
+                                        val__ = global::protocol.ActionError.LossOfPresence;
                                         break;
                                     }
                                 case 92:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_QUEST_TOKENS;
+                                        val__ = global::protocol.ActionError.SentFriendRequestLimit;
                                         break;
                                     }
                                 case 93:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_EMERALD;
+                                        val__ = global::protocol.ActionError.NoFriendshipIntent;
                                         break;
                                     }
                                 case 94:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_OXYGEN_HIGH;
+                                        val__ = global::protocol.ActionError.NoPresence;
                                         break;
                                     }
                                 case 95:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_OXYGEN_LOW;
+                                        val__ = global::protocol.ActionError.TooManyGifts;
                                         break;
                                     }
                                 case 96:
                                     {
-                                        val__ = global::protocol.ActionError.TARGET_NOT_INTERACTABLE;
+                                        val__ = global::protocol.ActionError.NotEnoughItems;
                                         break;
                                     }
                                 case 97:
                                     {
-                                        val__ = global::protocol.ActionError.NOT_ENOUGH_CHOICE_TOKENS;
+                                        val__ = global::protocol.ActionError.InvalidGift;
                                         break;
                                     }
                                 case 98:
                                     {
-                                        val__ = global::protocol.ActionError.DISPLAY_NAME_CHANGE_COOLDOWN;
+                                        val__ = global::protocol.ActionError.GiftGracePeriod;
                                         break;
                                     }
                                 case 99:
                                     {
-                                        val__ = global::protocol.ActionError.UNLOCK_BLUEPRINT_NOT_FOUND;
+                                        val__ = global::protocol.ActionError.PlayersNotFriends;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        val__ = global::protocol.ActionError.RECIPE_NOT_UNLOCKED;
+                                        val__ = global::protocol.ActionError.ProspectClosed;
                                         break;
                                     }
                                 case 101:
                                     {
-                                        val__ = global::protocol.ActionError.NO_ROOM_FOR_RESULTS;
+                                        val__ = global::protocol.ActionError.NotFriend;
                                         break;
                                     }
                                 case 102:
                                     {
-                                        val__ = global::protocol.ActionError.WOG_BETA_KEY_REQUIRED;
+                                        val__ = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
                                         break;
                                     }
                                 case 103:
                                     {
-                                        val__ = global::protocol.ActionError.DEITY_BETA_KEY_REQUIRED;
+                                        val__ = global::protocol.ActionError.GateMissing;
                                         break;
                                     }
                                 default:
@@ -1005,4 +1005,3 @@ namespace protocol
         }
     }
 
-}

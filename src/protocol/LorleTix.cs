@@ -11,12 +11,10 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using protocol;
 
-namespace protocol
-{
     public sealed partial class LorleTix : TypeModel
     {
-        private static readonly Dictionary<Type, int> knownTypes;
 
         /// <summary>
         /// Encodes one ActionError as a field header plus a varint, testing the codes one after
@@ -29,7 +27,7 @@ namespace protocol
         {
             // The header goes out before the code is matched, so it is emitted even when the value
             // later reaches ThrowEnumException.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Numbering starts at 1 with None, so this method never writes zero; Read also sends
             // zero to its default branch.
             if (obj == ActionError.None)
@@ -1069,4 +1067,3 @@ namespace protocol
             return obj;
         }
     }
-}

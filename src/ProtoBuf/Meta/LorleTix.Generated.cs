@@ -8,9 +8,11 @@
  * Nested messages are handled by calling the overload for the nested type between StartSubItem and
  * EndSubItem, so the parent and child share one writer or reader.
  */
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using protocol;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -102,11 +104,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -120,7 +119,7 @@ namespace ProtoBuf.Meta
             if(obj.GetType() != typeof(protocol.pEntityCommandAction)) ThrowUnexpectedSubtype(typeof(protocol.pEntityCommandAction), obj.GetType());
             // Field 1 uses the varint wire type (tag byte 0x08); as a varint, a value of 5 takes
             // one byte, but a negative long takes ten.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64((long)obj.entity_id, dest);
             // A null chunk position writes nothing, so the receiver keeps its existing position
             // for that field.
@@ -187,11 +186,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -203,83 +199,83 @@ namespace ProtoBuf.Meta
         private static void Write(protocol.pEntityDamagedEvent obj, ProtoWriter dest)
         {
             if(obj.GetType() != typeof(protocol.pEntityDamagedEvent)) ThrowUnexpectedSubtype(typeof(protocol.pEntityDamagedEvent), obj.GetType());
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64((long)obj.entity_id, dest);
             // attacker_id is gated by attacker_idSpecified instead of by its value, so an attacker
             // id of 0 is still sent when the flag is set.
             if(obj.attacker_idSpecified)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)obj.attacker_id, dest);
             }
             if(obj.isFatalSpecified)
             {
                 // A bool travels as a varint of 0 or 1 under tag byte 0x18 (field 3).
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(obj.isFatal, dest);
             }
             if(obj.damage_typeSpecified)
             {
                 // The damage type is field 4 with the varint wire type, giving tag byte 0x20 (4<<3
                 // | 0).
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 // Each enum member is mapped explicitly to a fixed wire number, not cast, so
-                // reordering the enum in code does not change the bytes. For example, Tank writes
+                // reordering the enum in code does not change the bytes. For example, Ice writes
                 // 7, so field 4 becomes the bytes 0x20 0x07.
                 switch(obj.damage_type)
                 {
-                    case protocol.pDamageType.Falling:
+                    case protocol.pDamageType.Blunt:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case protocol.pDamageType.Hypothermia:
+                    case protocol.pDamageType.Sweeping:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case protocol.pDamageType.Suffocation:
+                    case protocol.pDamageType.Buckshot:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case protocol.pDamageType.SelfInflicted:
+                    case protocol.pDamageType.Rifle:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case protocol.pDamageType.DrillAI:
+                    case protocol.pDamageType.Burn:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case protocol.pDamageType.BoidSoldier:
+                    case protocol.pDamageType.Electric:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case protocol.pDamageType.Spider:
+                    case protocol.pDamageType.Acid:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case protocol.pDamageType.Tank:
+                    case protocol.pDamageType.Ice:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case protocol.pDamageType.ZombieMelee:
+                    case protocol.pDamageType.Guillotine:
                         ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case protocol.pDamageType.ZombieThrower:
+                    case protocol.pDamageType.Fire:
                         ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case protocol.pDamageType.ZombieRanged:
+                    case protocol.pDamageType.Create:
                         ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case protocol.pDamageType.ZombieSuicide:
+                    case protocol.pDamageType.Crush:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case protocol.pDamageType.AutoTurret:
+                    case protocol.pDamageType.Slam:
                         ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case protocol.pDamageType.Person:
+                    case protocol.pDamageType.Rotary:
                         ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case protocol.pDamageType.Mech:
+                    case protocol.pDamageType.Cannon:
                         ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case protocol.pDamageType.Barbarian:
+                    case protocol.pDamageType.Slice:
                         ProtoWriter.WriteInt32(15, dest);
                         break;
-                    case protocol.pDamageType.Brute:
+                    case protocol.pDamageType.Force:
                         ProtoWriter.WriteInt32(16, dest);
                         break;
-                    case protocol.pDamageType.Suicide:
+                    case protocol.pDamageType.Impact:
                         ProtoWriter.WriteInt32(17, dest);
                         break;
                     // An enum value outside the listed members, such as a number forced in by a
@@ -343,64 +339,64 @@ namespace ProtoBuf.Meta
                                 ProtoReader.NoteObject(obj = new protocol.pEntityDamagedEvent(), source);
                             }
                             // The damage type arrives as a plain int32 and is translated back
-                            // through the same table Write uses. For example, 16 becomes Brute,
-                            // and 0 becomes Falling.
+                            // through the same table Write uses. For example, 16 becomes Force,
+                            // and 0 becomes Blunt.
                             int tmp9 = source.ReadInt32();
                             switch (tmp9)
                             {
                                 case 0:
-                                    tmp8 = protocol.pDamageType.Falling;
+                                    tmp8 = protocol.pDamageType.Blunt;
                                     break;
                                 case 1:
-                                    tmp8 = protocol.pDamageType.Hypothermia;
+                                    tmp8 = protocol.pDamageType.Sweeping;
                                     break;
                                 case 2:
-                                    tmp8 = protocol.pDamageType.Suffocation;
+                                    tmp8 = protocol.pDamageType.Buckshot;
                                     break;
                                 case 3:
-                                    tmp8 = protocol.pDamageType.SelfInflicted;
+                                    tmp8 = protocol.pDamageType.Rifle;
                                     break;
                                 case 4:
-                                    tmp8 = protocol.pDamageType.DrillAI;
+                                    tmp8 = protocol.pDamageType.Burn;
                                     break;
                                 case 5:
-                                    tmp8 = protocol.pDamageType.BoidSoldier;
+                                    tmp8 = protocol.pDamageType.Electric;
                                     break;
                                 case 6:
-                                    tmp8 = protocol.pDamageType.Spider;
+                                    tmp8 = protocol.pDamageType.Acid;
                                     break;
                                 case 7:
-                                    tmp8 = protocol.pDamageType.Tank;
+                                    tmp8 = protocol.pDamageType.Ice;
                                     break;
                                 case 8:
-                                    tmp8 = protocol.pDamageType.ZombieMelee;
+                                    tmp8 = protocol.pDamageType.Guillotine;
                                     break;
                                 case 9:
-                                    tmp8 = protocol.pDamageType.ZombieThrower;
+                                    tmp8 = protocol.pDamageType.Fire;
                                     break;
                                 case 10:
-                                    tmp8 = protocol.pDamageType.ZombieRanged;
+                                    tmp8 = protocol.pDamageType.Create;
                                     break;
                                 case 11:
-                                    tmp8 = protocol.pDamageType.ZombieSuicide;
+                                    tmp8 = protocol.pDamageType.Crush;
                                     break;
                                 case 12:
-                                    tmp8 = protocol.pDamageType.AutoTurret;
+                                    tmp8 = protocol.pDamageType.Slam;
                                     break;
                                 case 13:
-                                    tmp8 = protocol.pDamageType.Person;
+                                    tmp8 = protocol.pDamageType.Rotary;
                                     break;
                                 case 14:
-                                    tmp8 = protocol.pDamageType.Mech;
+                                    tmp8 = protocol.pDamageType.Cannon;
                                     break;
                                 case 15:
-                                    tmp8 = protocol.pDamageType.Barbarian;
+                                    tmp8 = protocol.pDamageType.Slice;
                                     break;
                                 case 16:
-                                    tmp8 = protocol.pDamageType.Brute;
+                                    tmp8 = protocol.pDamageType.Force;
                                     break;
                                 case 17:
-                                    tmp8 = protocol.pDamageType.Suicide;
+                                    tmp8 = protocol.pDamageType.Impact;
                                     break;
                                 // A number with no enum member, such as 18 or -1, throws instead
                                 // of storing an undefined value, so a peer using a larger
@@ -410,7 +406,7 @@ namespace ProtoBuf.Meta
                                     break;
                             }
                             // The assignment and the Specified flag are set together, so after
-                            // this case a damage type of Falling (0) is still seen as present.
+                            // this case a damage type of Blunt (0) is still seen as present.
                             obj.damage_type = tmp8;
                             obj.damage_typeSpecified = true;
                         }
@@ -434,11 +430,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -524,11 +517,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -539,7 +529,7 @@ namespace ProtoBuf.Meta
         private static void Write(protocol.pFacebookLoginCredentials obj, ProtoWriter dest)
         {
             if(obj.GetType() != typeof(protocol.pFacebookLoginCredentials)) ThrowUnexpectedSubtype(typeof(protocol.pFacebookLoginCredentials), obj.GetType());
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64((long)obj.id, dest);
             // Only a null auth key is skipped; an empty string is still written, as a header
             // followed by a length byte of 0.
@@ -655,11 +645,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -782,11 +769,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -868,11 +852,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -938,11 +919,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -1003,11 +981,8 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class LorleTix  : TypeModel
     {
 
@@ -1040,5 +1015,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -9,9 +9,7 @@ using System;
 using ProtoBuf;
 using System.Collections.Generic;
 using protocol;
-using protocol.voiture;
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class LorleTix : TypeModel
     {
         static void Write(protocol.pRegisterFailedEvent obj, ProtoWriter writer)
@@ -100,21 +98,21 @@ namespace ProtoBuf.Meta
 
             protocol.pCredentialsType val;
             // old_type is written only when its Specified flag is set; the switch lets through
-            // only NONE, GUEST and FACEBOOK and throws on any other value.
+            // only GUEST_LOGIN, FACEBOOK_LOGIN and CREDENTIALS_LOGIN and throws on any other value.
             if (obj.old_typeSpecified)
             {
                 val = obj.old_type;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (val)
                 {
-                    case protocol.pCredentialsType.NONE:
-                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.NONE, writer);
+                    case protocol.pCredentialsType.GUEST_LOGIN:
+                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.GUEST_LOGIN, writer);
                         break;
-                    case protocol.pCredentialsType.GUEST:
-                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.GUEST, writer);
+                    case protocol.pCredentialsType.FACEBOOK_LOGIN:
+                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.FACEBOOK_LOGIN, writer);
                         break;
-                    case protocol.pCredentialsType.FACEBOOK:
-                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.FACEBOOK, writer);
+                    case protocol.pCredentialsType.CREDENTIALS_LOGIN:
+                        ProtoWriter.WriteInt32((int)protocol.pCredentialsType.CREDENTIALS_LOGIN, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, val);
@@ -150,4 +148,3 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

@@ -11,9 +11,8 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using WRLD_DTO;
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
+using protocol;
   public sealed partial class LorleTix : TypeModel
   {
     /// <summary>
@@ -778,4 +777,3 @@ namespace ProtoBuf.Serializers
       return instance;
     }
   }
-}
