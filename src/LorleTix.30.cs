@@ -407,4 +407,528 @@ public sealed partial class LorleTix : TypeModel
         }
         ProtoWriter.AppendExtensionData((IExtensible) settings, writer);
     }
+
+    /// <summary>
+    /// Decodes a pProtocolSettings, mirroring the Write overload field by field. Unknown field
+    /// numbers are kept as extension data; an empty message yields a new default instance.
+    /// </summary>
+    private static pProtocolSettings Read(pProtocolSettings settings, ProtoReader reader)
+    {
+        int type;
+        while ((type = reader.ReadFieldHeader()) > 0)
+            switch (type)
+            {
+                case 1:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int pingIntervalSec = reader.ReadInt32();
+                    settings.ping_interval_sec = pingIntervalSec;
+                    continue;
+                case 2:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    bool isUpdateNeeded = reader.ReadBoolean();
+                    settings.is_update_needed = isUpdateNeeded;
+                    continue;
+                case 3:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int messageLength = reader.ReadInt32();
+                    settings.max_chat_message_length = messageLength;
+                    continue;
+                case 4:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int minNicknameLength = reader.ReadInt32();
+                    settings.min_nickname_length = minNicknameLength;
+                    continue;
+                case 5:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int maxNicknameLength = reader.ReadInt32();
+                    settings.max_nickname_length = maxNicknameLength;
+                    continue;
+                case 6:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int actionsIntervalMs = reader.ReadInt32();
+                    settings.move_actions_interval_ms = actionsIntervalMs;
+                    continue;
+                case 8:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int subscribedChunks = reader.ReadInt32();
+                    settings.max_subscribed_chunks = subscribedChunks;
+                    continue;
+                case 9:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int idleTimeoutSec = reader.ReadInt32();
+                    settings.idle_timeout_sec = idleTimeoutSec;
+                    continue;
+                case 10:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int timeoutSec = reader.ReadInt32();
+                    settings.keep_alive_timeout_sec = timeoutSec;
+                    continue;
+                case 11:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    long facebookBonus = reader.ReadInt64();
+                    settings.connect_to_facebook_bonus = facebookBonus;
+                    settings.connect_to_facebook_bonusSpecified = true;
+                    continue;
+                case 12:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    // A null string leaves the current value untouched.
+                    string marketUrl = reader.ReadString();
+                    if (marketUrl == null)
+                        continue;
+                    settings.market_url = marketUrl;
+                    settings.market_urlSpecified = true;
+                    continue;
+                case 13:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    string facebookAppId = reader.ReadString();
+                    if (facebookAppId == null)
+                        continue;
+                    settings.facebook_app_id = facebookAppId;
+                    continue;
+                case 14:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    float maxPutBlockDistance = reader.ReadSingle();
+                    settings.max_put_block_distance = maxPutBlockDistance;
+                    settings.max_put_block_distanceSpecified = true;
+                    continue;
+                case 15:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    float maxHitDistance = reader.ReadSingle();
+                    settings.max_hit_distance = maxHitDistance;
+                    settings.max_hit_distanceSpecified = true;
+                    continue;
+                case 16:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    float safeHeightToFall = reader.ReadSingle();
+                    settings.safe_height_to_fall = safeHeightToFall;
+                    settings.safe_height_to_fallSpecified = true;
+                    continue;
+                case 17:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    float pickUpRadius = reader.ReadSingle();
+                    settings.pick_up_radius = pickUpRadius;
+                    settings.pick_up_radiusSpecified = true;
+                    continue;
+                case 18:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    bool minimizeGestures = reader.ReadBoolean();
+                    settings.minimize_gestures = minimizeGestures;
+                    settings.minimize_gesturesSpecified = true;
+                    continue;
+                case 19:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    long retryInterval = reader.ReadInt64();
+                    settings.inapp_retry_interval = retryInterval;
+                    continue;
+                case 20:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<pInapp> inappsList = settings.inapps;
+                    if (inappsList == null)
+                        inappsList = new List<pInapp>();
+                    // Each element is read from null, so list entries never merge into one another.
+                    int inappsField = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken inappsToken = ProtoReader.StartSubItem(reader);
+                        pInapp inappsItem = Read((pInapp) null, reader);
+                        ProtoReader.EndSubItem(inappsToken, reader);
+                        inappsList.Add(inappsItem);
+                    }
+                    while (reader.TryReadFieldHeader(inappsField));
+                    continue;
+                case 21:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<pOldProduct> oldProductsList = settings.old_products;
+                    if (oldProductsList == null)
+                        oldProductsList = new List<pOldProduct>();
+                    int oldProductsField = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken oldProductsToken = ProtoReader.StartSubItem(reader);
+                        pOldProduct oldProductsItem = Read((pOldProduct) null, reader);
+                        ProtoReader.EndSubItem(oldProductsToken, reader);
+                        oldProductsList.Add(oldProductsItem);
+                    }
+                    while (reader.TryReadFieldHeader(oldProductsField));
+                    continue;
+                case 22:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    bool inappRemovesAds = reader.ReadBoolean();
+                    settings.inapp_removes_ads = inappRemovesAds;
+                    settings.inapp_removes_adsSpecified = true;
+                    continue;
+                case 23:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int maxChunkRentDays = reader.ReadInt32();
+                    settings.max_chunk_rent_days = maxChunkRentDays;
+                    settings.max_chunk_rent_daysSpecified = true;
+                    continue;
+                case 24:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int chunksPerRentAction = reader.ReadInt32();
+                    settings.max_chunks_per_rent_action = chunksPerRentAction;
+                    settings.max_chunks_per_rent_actionSpecified = true;
+                    continue;
+                case 25:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<int> validBlockTypesList = settings.valid_block_types;
+                    if (validBlockTypesList == null)
+                        validBlockTypesList = new List<int>();
+                    // Accept both the packed (length-delimited) and the unpacked layout.
+                    if (reader.WireType == WireType.String)
+                    {
+                        SubItemToken validBlockTypesToken = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            validBlockTypesList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(validBlockTypesToken, reader);
+                    }
+                    else
+                    {
+                        int validBlockTypesField = reader.FieldNumber;
+                        do
+                        {
+                            validBlockTypesList.Add(reader.ReadInt32());
+                        }
+                        while (reader.TryReadFieldHeader(validBlockTypesField));
+                    }
+                    continue;
+                case 26:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    bool spawnZoneBorder = reader.ReadBoolean();
+                    settings.show_spawn_zone_border = spawnZoneBorder;
+                    settings.show_spawn_zone_borderSpecified = true;
+                    continue;
+                case 27:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int chunkHeight = reader.ReadInt32();
+                    settings.deprecated_chunk_height = chunkHeight;
+                    settings.deprecated_chunk_heightSpecified = true;
+                    continue;
+                case 28:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<int> validItemTypesList = settings.valid_item_types;
+                    if (validItemTypesList == null)
+                        validItemTypesList = new List<int>();
+                    if (reader.WireType == WireType.String)
+                    {
+                        SubItemToken validItemTypesToken = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            validItemTypesList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(validItemTypesToken, reader);
+                    }
+                    else
+                    {
+                        int validItemTypesField = reader.FieldNumber;
+                        do
+                        {
+                            validItemTypesList.Add(reader.ReadInt32());
+                        }
+                        while (reader.TryReadFieldHeader(validItemTypesField));
+                    }
+                    continue;
+                case 29:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<pCraftingRecipe> craftRecipesList = settings.craft_recipes;
+                    if (craftRecipesList == null)
+                        craftRecipesList = new List<pCraftingRecipe>();
+                    int craftRecipesField = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken craftRecipesToken = ProtoReader.StartSubItem(reader);
+                        pCraftingRecipe craftRecipesItem = Read((pCraftingRecipe) null, reader);
+                        ProtoReader.EndSubItem(craftRecipesToken, reader);
+                        craftRecipesList.Add(craftRecipesItem);
+                    }
+                    while (reader.TryReadFieldHeader(craftRecipesField));
+                    continue;
+                case 30:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<pFurnaceRecipe> furnaceRecipesList = settings.furnace_recipes;
+                    if (furnaceRecipesList == null)
+                        furnaceRecipesList = new List<pFurnaceRecipe>();
+                    int furnaceRecipesField = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken furnaceRecipesToken = ProtoReader.StartSubItem(reader);
+                        pFurnaceRecipe furnaceRecipesItem = Read((pFurnaceRecipe) null, reader);
+                        ProtoReader.EndSubItem(furnaceRecipesToken, reader);
+                        furnaceRecipesList.Add(furnaceRecipesItem);
+                    }
+                    while (reader.TryReadFieldHeader(furnaceRecipesField));
+                    continue;
+                case 31:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int movesIntervalMs = reader.ReadInt32();
+                    settings.entity_moves_interval_ms = movesIntervalMs;
+                    continue;
+                case 32:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    long coinsPerDay = reader.ReadInt64();
+                    settings.max_inapp_coins_per_day = coinsPerDay;
+                    settings.max_inapp_coins_per_daySpecified = true;
+                    continue;
+                case 33:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    float gravityAcceleration = reader.ReadSingle();
+                    settings.gravity_acceleration = gravityAcceleration;
+                    settings.gravity_accelerationSpecified = true;
+                    continue;
+                case 34:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<pSpawnZone> deprecatedSpawnZonesList = settings.deprecated_spawnZones;
+                    if (deprecatedSpawnZonesList == null)
+                        deprecatedSpawnZonesList = new List<pSpawnZone>();
+                    int deprecatedSpawnZonesField = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken deprecatedSpawnZonesToken = ProtoReader.StartSubItem(reader);
+                        pSpawnZone deprecatedSpawnZonesItem = Read((pSpawnZone) null, reader);
+                        ProtoReader.EndSubItem(deprecatedSpawnZonesToken, reader);
+                        deprecatedSpawnZonesList.Add(deprecatedSpawnZonesItem);
+                    }
+                    while (reader.TryReadFieldHeader(deprecatedSpawnZonesField));
+                    continue;
+                case 35:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    bool isMapRentable = reader.ReadBoolean();
+                    settings.deprecated_isMapRentable = isMapRentable;
+                    settings.deprecated_isMapRentableSpecified = true;
+                    continue;
+                case 36:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int betweenHits = reader.ReadInt32();
+                    settings.minTicksBetweenHits = betweenHits;
+                    settings.minTicksBetweenHitsSpecified = true;
+                    continue;
+                case 37:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    int bonusShopId = reader.ReadInt32();
+                    settings.dailyBonusShopId = bonusShopId;
+                    settings.dailyBonusShopIdSpecified = true;
+                    continue;
+                case 38:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    List<int> supportedMapTemplatesList = settings.supported_map_templates;
+                    if (supportedMapTemplatesList == null)
+                        supportedMapTemplatesList = new List<int>();
+                    if (reader.WireType == WireType.String)
+                    {
+                        SubItemToken supportedMapTemplatesToken = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            supportedMapTemplatesList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(supportedMapTemplatesToken, reader);
+                    }
+                    else
+                    {
+                        int supportedMapTemplatesField = reader.FieldNumber;
+                        do
+                        {
+                            supportedMapTemplatesList.Add(reader.ReadInt32());
+                        }
+                        while (reader.TryReadFieldHeader(supportedMapTemplatesField));
+                    }
+                    continue;
+                default:
+                    if (settings == null)
+                    {
+                        pProtocolSettings protocolSettings = new pProtocolSettings();
+                        ProtoReader.NoteObject((object) protocolSettings, reader);
+                        settings = protocolSettings;
+                    }
+                    reader.AppendExtensionData((IExtensible) settings);
+                    continue;
+            }
+        if (settings == null)
+        {
+            pProtocolSettings protocolSettings = new pProtocolSettings();
+            ProtoReader.NoteObject((object) protocolSettings, reader);
+            settings = protocolSettings;
+        }
+        return settings;
+    }
 }

@@ -4,6 +4,33 @@ using ProtoBuf.Meta;
 using protocol;
 
 public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
+    private static void Write(protocol.pFriendshipReplyEvent instance, ProtoBuf.ProtoWriter dest) {
+        if (((object)instance).GetType() != typeof(protocol.pFriendshipReplyEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipReplyEvent), ((object)instance).GetType());
+        }
+        protocol.pUserInfo tmp0 = instance.source;
+        if (((object)tmp0) == null) {
+        } else {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken tmp1 = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
+            Write(tmp0, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(tmp1, dest);
+        }
+        bool tmp3 = instance.is_accepted;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);
+        if (instance.target_idSpecified) {
+            long tmp5 = instance.target_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);
+        }
+        if (instance.permissionsSpecified) {
+            int tmp8 = instance.permissions;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
     private static protocol.pFriendshipReplyEvent Read(protocol.pFriendshipReplyEvent instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {

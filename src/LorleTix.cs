@@ -15,6 +15,80 @@ using System.Collections.Generic;
 
 public sealed partial class LorleTix : TypeModel {
 	/// <summary>
+	/// Writes a pAchievement. The id and state are always written as fields 1 and 2, fields 3 to 7
+	/// only when their Specified flags are set, and each detailed_progress entry as its own field 8.
+	/// </summary>
+	private static void Write(protocol.pAchievement obj, ProtoWriter writer) {
+		if ((object)obj.GetType() != typeof(protocol.pAchievement)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievement), obj.GetType());
+		}
+		string id = obj.id;
+		// A null id is skipped, while an empty one is still written with length 0.
+		if (id != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(id, writer);
+		}
+		protocol.pAchievementState state = obj.state;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		// Each state maps to a fixed wire number. For example, Claimed is written as 3, and a value
+		// outside the three named members throws after the header has been written.
+		switch (state) {
+		case protocol.pAchievementState.Available:
+			ProtoWriter.WriteInt32((int)1, writer);
+			break;
+		case protocol.pAchievementState.InProgress:
+			ProtoWriter.WriteInt32((int)2, writer);
+			break;
+		case protocol.pAchievementState.Claimed:
+			ProtoWriter.WriteInt32((int)3, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, (object)state);
+			break;
+		}
+		// The optional fields are gated by their Specified flags, so a flagged false or 0 is still
+		// written.
+		if (obj.parent_idSpecified)  {
+			string parentId = obj.parent_id;
+			if (parentId != null) {
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				ProtoWriter.WriteString(parentId, writer);
+			}
+		}
+		if (obj.is_categorySpecified)  {
+			bool isCategory = obj.is_category;
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(isCategory, writer);
+		}
+		if (obj.coins_rewardSpecified)  {
+			int coinsReward = obj.coins_reward;
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(coinsReward, writer);
+		}
+		if (obj.progressSpecified)  {
+			int progress = obj.progress;
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(progress, writer);
+		}
+		if (obj.required_progressSpecified)  {
+			int requiredProgress = obj.required_progress;
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(requiredProgress, writer);
+		}
+		List<protocol.pItemStack> list = obj.detailed_progress;
+		if (list != null) {
+			List<protocol.pItemStack> collection = list;
+			// Each entry gets its own field 8 header and length-prefixed sub-item, in list order.
+			foreach (protocol.pItemStack item in collection) {
+				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
 	/// Merges one pAchievement from the reader into obj, or into a new instance when obj is null.
 	/// Fields present in the data overwrite the existing values, and absent fields leave them as
 	/// they were. The reader must be positioned at the start of the message body, which is either a

@@ -1003,7 +1003,7 @@ using protocol;
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 // Passing null makes the pBlockEntity overload build a fresh
                                 // element for each entry instead of merging into an existing one.
-                                pBlockEntity item = Read(null, source);
+                                pBlockEntity item = Read((pBlockEntity)null, source);
                                 ProtoReader.EndSubItem(token, source);
                                 list2.Add(item);
                             }
@@ -1036,7 +1036,7 @@ using protocol;
                                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                                 // Each map entity is read into a fresh pMapEntity through its own
                                 // Read overload.
-                                pMapEntity item2 = Read(null, source);
+                                pMapEntity item2 = Read((pMapEntity)null, source);
                                 ProtoReader.EndSubItem(token2, source);
                                 list4.Add(item2);
                             }

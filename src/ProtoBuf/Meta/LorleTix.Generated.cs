@@ -1014,5 +1014,55 @@ using protocol;
             // Unknown fields stored on the result object follow all the user entries.
             ProtoWriter.AppendExtensionData(obj, dest);
         }
+        /// <summary>
+        /// Reads a successful user-search result into obj or a new instance, appending one new
+        /// user-info entry to the result list for each field-1 occurrence.
+        /// </summary>
+        private static protocol.pFindUserSucceededEvent Read(protocol.pFindUserSucceededEvent obj, ProtoReader source)
+        {
+            int field;
+            while((field = source.ReadFieldHeader()) > 0)
+            {
+                switch (field)
+                {
+                    case 1:
+                        {
+                            if(obj == null)
+                            {
+                                ProtoReader.NoteObject(obj = new protocol.pFindUserSucceededEvent(), source);
+                            }
+                            // The list is get-only, so entries are added to the one already on
+                            // obj, after any users it holds.
+                            var tmp2 = obj.result;
+                            // Adjacent field-1 entries are read in one pass: TryReadFieldHeader
+                            // consumes the next header only when it is field 1 again.
+                            do
+                            {
+                                // Each entry is read from null, so every user becomes a new
+                                // object rather than merging into the previous one.
+                                var token = ProtoReader.StartSubItem(source);
+                                var tmp3 = Read((protocol.pUserInfo)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                tmp2.Add(tmp3);
+                            } while(source.TryReadFieldHeader(field));
+                        }
+                        break;
+                    default:
+                        {
+                            if(obj == null)
+                            {
+                                ProtoReader.NoteObject(obj = new protocol.pFindUserSucceededEvent(), source);
+                            }
+                            source.AppendExtensionData(obj);
+                        }
+                        break;
+                }
+            }
+            if(obj == null)
+            {
+                ProtoReader.NoteObject(obj = new protocol.pFindUserSucceededEvent(), source);
+            }
+            return obj;
+        }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
