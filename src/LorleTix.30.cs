@@ -526,11 +526,10 @@ public sealed partial class LorleTix : TypeModel
                         ProtoReader.NoteObject((object) protocolSettings, reader);
                         settings = protocolSettings;
                     }
-                    // A null string leaves the current value untouched.
+                    // A null string leaves the current value untouched; the field still counts as present.
                     string marketUrl = reader.ReadString();
-                    if (marketUrl == null)
-                        continue;
-                    settings.market_url = marketUrl;
+                    if (marketUrl != null)
+                        settings.market_url = marketUrl;
                     settings.market_urlSpecified = true;
                     continue;
                 case 13:

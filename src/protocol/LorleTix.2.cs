@@ -1,7 +1,5 @@
 using ProtoBuf;
 using System;
-using ProtoBuf.Meta;
-using protocol;
     public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
         private static protocol.pOldChangeSkinFailedEvent Read(protocol.pOldChangeSkinFailedEvent a__, ProtoBuf.ProtoReader reader__)

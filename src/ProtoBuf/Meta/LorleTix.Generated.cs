@@ -8,10 +8,8 @@
  * Nested messages are handled by calling the overload for the nested type between StartSubItem and
  * EndSubItem, so the parent and child share one writer or reader.
  */
-using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using protocol;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     public sealed partial class LorleTix  : TypeModel
     {

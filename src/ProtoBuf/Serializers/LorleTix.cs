@@ -11,8 +11,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using ProtoBuf;
-using protocol;
   public sealed partial class LorleTix : TypeModel
   {
     /// <summary>
