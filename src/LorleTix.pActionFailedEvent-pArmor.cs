@@ -17,20 +17,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 {
     private static protocol.pActionFailedEvent Read(protocol.pActionFailedEvent @object, ProtoBuf.ProtoReader source)
     {
-        // @enum lives outside the loop, so if field 1 appears twice, the later value replaces the
-        // earlier one. It is initialised to the enum default only so that it is definitely
-        // assigned before use.
-        protocol.ActionError @enum = default(protocol.ActionError);
-        int num;
+        // @errorCode lives outside the loop, so if field 1 appears twice, the later value
+        // replaces the earlier one. It is initialised to the enum default only so that it is
+        // definitely assigned before use.
+        protocol.ActionError @errorCode = default(protocol.ActionError);
+        int field;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
         // sub-item's length, and that ends the loop. A positive result is the field number, and
         // the reader remembers its wire type for the ReadInt32, ReadString or AppendExtensionData
         // call that follows.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
                     // The object is built only once a field has actually arrived. NoteObject
                     // registers the new instance with the reader straight after construction,
@@ -54,8 +54,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     // The action type is a plain int. It is stored together with
                     // action_typeSpecified = true, so a received 0 can be told apart from a
                     // message that never carried field 2.
-                    int enum2 = source.ReadInt32();
-                    @object.action_type = enum2;
+                    @object.action_type = source.ReadInt32();
                     @object.action_typeSpecified = true;
                 }
             }
@@ -70,322 +69,322 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 // numbers become ActionError members. For example, wire 5 becomes UsernameNotAlphaNumeric
                 // and wire 7 becomes UsernameTooShort. The listed numbers skip 6 and 50, and any
                 // number without a case, including 0 and negatives, falls to the default branch.
-                int enum2 = source.ReadInt32();
-                switch (enum2)
+                int rawValue = source.ReadInt32();
+                switch (rawValue)
                 {
                     case 1:
-                        @enum = protocol.ActionError.None;
+                        @errorCode = protocol.ActionError.None;
                         break;
                     case 2:
-                        @enum = protocol.ActionError.UsernameTaken;
+                        @errorCode = protocol.ActionError.UsernameTaken;
                         break;
                     case 3:
-                        @enum = protocol.ActionError.UsernameRequired;
+                        @errorCode = protocol.ActionError.UsernameRequired;
                         break;
                     case 4:
-                        @enum = protocol.ActionError.UsernameTooLong;
+                        @errorCode = protocol.ActionError.UsernameTooLong;
                         break;
                     case 5:
-                        @enum = protocol.ActionError.UsernameNotAlphaNumeric;
+                        @errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
                         break;
                     case 7:
-                        @enum = protocol.ActionError.UsernameTooShort;
+                        @errorCode = protocol.ActionError.UsernameTooShort;
                         break;
                     case 8:
-                        @enum = protocol.ActionError.PasswordRequired;
+                        @errorCode = protocol.ActionError.PasswordRequired;
                         break;
                     case 9:
-                        @enum = protocol.ActionError.PasswordTooLong;
+                        @errorCode = protocol.ActionError.PasswordTooLong;
                         break;
                     case 10:
-                        @enum = protocol.ActionError.PasswordNoLowercase;
+                        @errorCode = protocol.ActionError.PasswordNoLowercase;
                         break;
                     case 11:
-                        @enum = protocol.ActionError.PasswordNoUppercase;
+                        @errorCode = protocol.ActionError.PasswordNoUppercase;
                         break;
                     case 12:
-                        @enum = protocol.ActionError.PasswordNoDigit;
+                        @errorCode = protocol.ActionError.PasswordNoDigit;
                         break;
                     case 13:
-                        @enum = protocol.ActionError.PasswordNoSpecialChar;
+                        @errorCode = protocol.ActionError.PasswordNoSpecialChar;
                         break;
                     case 14:
-                        @enum = protocol.ActionError.PasswordTooShort;
+                        @errorCode = protocol.ActionError.PasswordTooShort;
                         break;
                     case 15:
-                        @enum = protocol.ActionError.EmailRequired;
+                        @errorCode = protocol.ActionError.EmailRequired;
                         break;
                     case 16:
-                        @enum = protocol.ActionError.EmailInvalid;
+                        @errorCode = protocol.ActionError.EmailInvalid;
                         break;
                     case 17:
-                        @enum = protocol.ActionError.EmailTooLong;
+                        @errorCode = protocol.ActionError.EmailTooLong;
                         break;
                     case 18:
-                        @enum = protocol.ActionError.EmailTaken;
+                        @errorCode = protocol.ActionError.EmailTaken;
                         break;
                     case 19:
-                        @enum = protocol.ActionError.VerificationCodeRequired;
+                        @errorCode = protocol.ActionError.VerificationCodeRequired;
                         break;
                     case 20:
-                        @enum = protocol.ActionError.Invalid;
+                        @errorCode = protocol.ActionError.Invalid;
                         break;
                     case 21:
-                        @enum = protocol.ActionError.InvalidRequest;
+                        @errorCode = protocol.ActionError.InvalidRequest;
                         break;
                     case 22:
-                        @enum = protocol.ActionError.Mismatch;
+                        @errorCode = protocol.ActionError.Mismatch;
                         break;
                     case 23:
-                        @enum = protocol.ActionError.LoginFailed;
+                        @errorCode = protocol.ActionError.LoginFailed;
                         break;
                     case 24:
-                        @enum = protocol.ActionError.NotFound;
+                        @errorCode = protocol.ActionError.NotFound;
                         break;
                     case 25:
-                        @enum = protocol.ActionError.TokenRequired;
+                        @errorCode = protocol.ActionError.TokenRequired;
                         break;
                     case 26:
-                        @enum = protocol.ActionError.TooManyRoles;
+                        @errorCode = protocol.ActionError.TooManyRoles;
                         break;
                     case 27:
-                        @enum = protocol.ActionError.InvalidCategory;
+                        @errorCode = protocol.ActionError.InvalidCategory;
                         break;
                     case 28:
-                        @enum = protocol.ActionError.InvalidDTGRegion;
+                        @errorCode = protocol.ActionError.InvalidDTGRegion;
                         break;
                     case 29:
-                        @enum = protocol.ActionError.InvalidSubRegion;
+                        @errorCode = protocol.ActionError.InvalidSubRegion;
                         break;
                     case 30:
-                        @enum = protocol.ActionError.IncorrectVerificationCode;
+                        @errorCode = protocol.ActionError.IncorrectVerificationCode;
                         break;
                     case 31:
-                        @enum = protocol.ActionError.DTGRegionRequired;
+                        @errorCode = protocol.ActionError.DTGRegionRequired;
                         break;
                     case 32:
-                        @enum = protocol.ActionError.EmailLinkRetryLimit;
+                        @errorCode = protocol.ActionError.EmailLinkRetryLimit;
                         break;
                     case 33:
-                        @enum = protocol.ActionError.EmailAlreadyVerified;
+                        @errorCode = protocol.ActionError.EmailAlreadyVerified;
                         break;
                     case 34:
-                        @enum = protocol.ActionError.IncorrectSecureVerificationCode;
+                        @errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
                         break;
                     case 35:
-                        @enum = protocol.ActionError.NotLoggedInToFirebase;
+                        @errorCode = protocol.ActionError.NotLoggedInToFirebase;
                         break;
                     case 36:
-                        @enum = protocol.ActionError.MissingTeamRole;
+                        @errorCode = protocol.ActionError.MissingTeamRole;
                         break;
                     case 37:
-                        @enum = protocol.ActionError.AlreadyHasTeamRole;
+                        @errorCode = protocol.ActionError.AlreadyHasTeamRole;
                         break;
                     case 38:
-                        @enum = protocol.ActionError.NotTeamManager;
+                        @errorCode = protocol.ActionError.NotTeamManager;
                         break;
                     case 39:
-                        @enum = protocol.ActionError.DuplicateTeamName;
+                        @errorCode = protocol.ActionError.DuplicateTeamName;
                         break;
                     case 40:
-                        @enum = protocol.ActionError.TooManyTeams;
+                        @errorCode = protocol.ActionError.TooManyTeams;
                         break;
                     case 41:
-                        @enum = protocol.ActionError.NotTeamLeader;
+                        @errorCode = protocol.ActionError.NotTeamLeader;
                         break;
                     case 42:
-                        @enum = protocol.ActionError.UserAlreadyInTeam;
+                        @errorCode = protocol.ActionError.UserAlreadyInTeam;
                         break;
                     case 43:
-                        @enum = protocol.ActionError.NotTeamMember;
+                        @errorCode = protocol.ActionError.NotTeamMember;
                         break;
                     case 44:
-                        @enum = protocol.ActionError.TeamNotFound;
+                        @errorCode = protocol.ActionError.TeamNotFound;
                         break;
                     case 45:
-                        @enum = protocol.ActionError.InvalidTeamRequest;
+                        @errorCode = protocol.ActionError.InvalidTeamRequest;
                         break;
                     case 46:
-                        @enum = protocol.ActionError.OutstandingTeamJoinRequest;
+                        @errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
                         break;
                     case 47:
-                        @enum = protocol.ActionError.OutstandingTeamInvite;
+                        @errorCode = protocol.ActionError.OutstandingTeamInvite;
                         break;
                     case 48:
-                        @enum = protocol.ActionError.OutstandingTeamCreateRequest;
+                        @errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
                         break;
                     case 49:
-                        @enum = protocol.ActionError.CouldNotVerifyReceipt;
+                        @errorCode = protocol.ActionError.CouldNotVerifyReceipt;
                         break;
                     case 51:
-                        @enum = protocol.ActionError.InvalidDeviceId;
+                        @errorCode = protocol.ActionError.InvalidDeviceId;
                         break;
                     case 52:
-                        @enum = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+                        @errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 53:
-                        @enum = protocol.ActionError.SystemSoftLocked;
+                        @errorCode = protocol.ActionError.SystemSoftLocked;
                         break;
                     case 54:
-                        @enum = protocol.ActionError.CannotAffordPurchase;
+                        @errorCode = protocol.ActionError.CannotAffordPurchase;
                         break;
                     case 55:
-                        @enum = protocol.ActionError.CapeCollection;
+                        @errorCode = protocol.ActionError.CapeCollection;
                         break;
                     case 56:
-                        @enum = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+                        @errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 57:
-                        @enum = protocol.ActionError.LootBoxOutOfScope;
+                        @errorCode = protocol.ActionError.LootBoxOutOfScope;
                         break;
                     case 58:
-                        @enum = protocol.ActionError.GameVersionMissmatch;
+                        @errorCode = protocol.ActionError.GameVersionMissmatch;
                         break;
                     case 59:
-                        @enum = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+                        @errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                         break;
                     case 60:
-                        @enum = protocol.ActionError.IncorrectPasswordToken;
+                        @errorCode = protocol.ActionError.IncorrectPasswordToken;
                         break;
                     case 61:
-                        @enum = protocol.ActionError.AttemptLimitReached;
+                        @errorCode = protocol.ActionError.AttemptLimitReached;
                         break;
                     case 62:
-                        @enum = protocol.ActionError.OfferNotAvailable;
+                        @errorCode = protocol.ActionError.OfferNotAvailable;
                         break;
                     case 63:
-                        @enum = protocol.ActionError.PlayerHasNoCrafts;
+                        @errorCode = protocol.ActionError.PlayerHasNoCrafts;
                         break;
                     case 64:
-                        @enum = protocol.ActionError.InvalidOrMissingCraftId;
+                        @errorCode = protocol.ActionError.InvalidOrMissingCraftId;
                         break;
                     case 65:
-                        @enum = protocol.ActionError.EmailInvalidHost;
+                        @errorCode = protocol.ActionError.EmailInvalidHost;
                         break;
                     case 66:
-                        @enum = protocol.ActionError.GameVersionRequired;
+                        @errorCode = protocol.ActionError.GameVersionRequired;
                         break;
                     case 67:
-                        @enum = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+                        @errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                         break;
                     case 68:
-                        @enum = protocol.ActionError.IpNotAllowed;
+                        @errorCode = protocol.ActionError.IpNotAllowed;
                         break;
                     case 69:
-                        @enum = protocol.ActionError.ServerInMaintenance;
+                        @errorCode = protocol.ActionError.ServerInMaintenance;
                         break;
                     case 70:
-                        @enum = protocol.ActionError.VerificationCodeNotMatched;
+                        @errorCode = protocol.ActionError.VerificationCodeNotMatched;
                         break;
                     case 71:
-                        @enum = protocol.ActionError.OutOfDailyOrWeeklyEvent;
+                        @errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                         break;
                     case 72:
-                        @enum = protocol.ActionError.OutOfAchievementScope;
+                        @errorCode = protocol.ActionError.OutOfAchievementScope;
                         break;
                     case 73:
-                        @enum = protocol.ActionError.ItemRecordNotFound;
+                        @errorCode = protocol.ActionError.ItemRecordNotFound;
                         break;
                     case 74:
-                        @enum = protocol.ActionError.ClientVerificationCodeMismatch;
+                        @errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
                         break;
                     case 75:
-                        @enum = protocol.ActionError.GracePeriod;
+                        @errorCode = protocol.ActionError.GracePeriod;
                         break;
                     case 76:
-                        @enum = protocol.ActionError.IllegalCharacter;
+                        @errorCode = protocol.ActionError.IllegalCharacter;
                         break;
                     case 77:
-                        @enum = protocol.ActionError.OutOfSeasonalEvent;
+                        @errorCode = protocol.ActionError.OutOfSeasonalEvent;
                         break;
                     case 78:
-                        @enum = protocol.ActionError.ServerTimeOut;
+                        @errorCode = protocol.ActionError.ServerTimeOut;
                         break;
                     case 79:
-                        @enum = protocol.ActionError.ServerNotAvailable;
+                        @errorCode = protocol.ActionError.ServerNotAvailable;
                         break;
                     case 80:
-                        @enum = protocol.ActionError.InternalServerOperationFailure;
+                        @errorCode = protocol.ActionError.InternalServerOperationFailure;
                         break;
                     case 81:
-                        @enum = protocol.ActionError.Terver1bpLastMonthRequired;
+                        @errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
                         break;
                     case 82:
-                        @enum = protocol.ActionError.Terver1bpTiersPurchased;
+                        @errorCode = protocol.ActionError.Terver1bpTiersPurchased;
                         break;
                     case 83:
-                        @enum = protocol.ActionError.Terver1bpTiersRequired;
+                        @errorCode = protocol.ActionError.Terver1bpTiersRequired;
                         break;
                     case 84:
-                        @enum = protocol.ActionError.FriendLimit;
+                        @errorCode = protocol.ActionError.FriendLimit;
                         break;
                     case 85:
-                        @enum = protocol.ActionError.ReceivedFriendRequestLimit;
+                        @errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
                         break;
                     case 86:
-                        @enum = protocol.ActionError.FriendNotFound;
+                        @errorCode = protocol.ActionError.FriendNotFound;
                         break;
                     case 87:
-                        @enum = protocol.ActionError.BlockedByMatchmaking;
+                        @errorCode = protocol.ActionError.BlockedByMatchmaking;
                         break;
                     case 88:
-                        @enum = protocol.ActionError.MaxPartySize;
+                        @errorCode = protocol.ActionError.MaxPartySize;
                         break;
                     case 89:
-                        @enum = protocol.ActionError.KickMemberNoPermission;
+                        @errorCode = protocol.ActionError.KickMemberNoPermission;
                         break;
                     case 90:
-                        @enum = protocol.ActionError.KickMemberTargetNotFound;
+                        @errorCode = protocol.ActionError.KickMemberTargetNotFound;
                         break;
                     case 91:
-                        @enum = protocol.ActionError.LossOfPresence;
+                        @errorCode = protocol.ActionError.LossOfPresence;
                         break;
                     case 92:
-                        @enum = protocol.ActionError.SentFriendRequestLimit;
+                        @errorCode = protocol.ActionError.SentFriendRequestLimit;
                         break;
                     case 93:
-                        @enum = protocol.ActionError.NoFriendshipIntent;
+                        @errorCode = protocol.ActionError.NoFriendshipIntent;
                         break;
                     case 94:
-                        @enum = protocol.ActionError.NoPresence;
+                        @errorCode = protocol.ActionError.NoPresence;
                         break;
                     case 95:
-                        @enum = protocol.ActionError.TooManyGifts;
+                        @errorCode = protocol.ActionError.TooManyGifts;
                         break;
                     case 96:
-                        @enum = protocol.ActionError.NotEnoughItems;
+                        @errorCode = protocol.ActionError.NotEnoughItems;
                         break;
                     case 97:
-                        @enum = protocol.ActionError.InvalidGift;
+                        @errorCode = protocol.ActionError.InvalidGift;
                         break;
                     case 98:
-                        @enum = protocol.ActionError.GiftGracePeriod;
+                        @errorCode = protocol.ActionError.GiftGracePeriod;
                         break;
                     case 99:
-                        @enum = protocol.ActionError.PlayersNotFriends;
+                        @errorCode = protocol.ActionError.PlayersNotFriends;
                         break;
                     case 100:
-                        @enum = protocol.ActionError.ProspectClosed;
+                        @errorCode = protocol.ActionError.ProspectClosed;
                         break;
                     case 101:
-                        @enum = protocol.ActionError.NotFriend;
+                        @errorCode = protocol.ActionError.NotFriend;
                         break;
                     case 102:
-                        @enum = protocol.ActionError.AlreadySubscribedToV2Battlepass;
+                        @errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                         break;
                     case 103:
-                        @enum = protocol.ActionError.GateMissing;
+                        @errorCode = protocol.ActionError.GateMissing;
                         break;
                     default:
                         // ThrowEnumException is given both the ActionError type and the raw wire
                         // number, so the resulting error names exactly which value could not be
                         // mapped.
-                        source.ThrowEnumException(typeof(protocol.ActionError), enum2);
+                        source.ThrowEnumException(typeof(protocol.ActionError), rawValue);
                         break;
                 }
                 // The mapped value is stored only after the switch, once for each occurrence of
                 // field 1. Unlike field 2, no Specified flag is set here.
-                @object.error_code = @enum;
+                @object.error_code = @errorCode;
             }
         }
         // An empty message never enters the loop body, whether it is zero bytes at top level or a
@@ -393,9 +392,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // null from this Read.
         if (@object == null)
         {
-            protocol.pActionFailedEvent object2 = new protocol.pActionFailedEvent();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pActionFailedEvent();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -412,9 +410,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // action_type = 3 the bytes are 0x08 (field 1 shifted left by 3, with varint wire type 0)
         // followed by 0x03. A negative value is sign-extended by the varint encoding and takes ten
         // bytes.
-        int num = @object.action_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(@object.action_type, dest);
         // Extension data is appended after the known field. Bytes kept by Read for unrecognised
         // fields therefore always come out last, whatever position they had in the input.
         ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
@@ -427,16 +424,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pActionSucceededEvent Read(protocol.pActionSucceededEvent @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
                 if (@object == null)
                 {
-                    protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 // The same object receives every unknown field in turn, so several unrecognised
                 // fields accumulate rather than replace one another.
@@ -446,22 +442,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (@object == null)
                 {
-                    protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 // A repeated field 1 simply overwrites the earlier value, so the last occurrence
                 // wins.
-                int num2 = source.ReadInt32();
-                @object.action_type = num2;
+                @object.action_type = source.ReadInt32();
             }
         }
         // This guarantees a non-null result even when the message carried no fields at all.
         if (@object == null)
         {
-            protocol.pActionSucceededEvent object2 = new protocol.pActionSucceededEvent();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pActionSucceededEvent();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -485,14 +478,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pActivatePlayerAction Read(protocol.pActivatePlayerAction @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             if (@object == null)
             {
-                protocol.pActivatePlayerAction object2 = new protocol.pActivatePlayerAction();
-                ProtoBuf.ProtoReader.NoteObject(object2, source);
-                @object = object2;
+                @object = new protocol.pActivatePlayerAction();
+                ProtoBuf.ProtoReader.NoteObject(@object, source);
             }
             // Because nothing is decoded here, a later Write reproduces the fields of an
             // activation message received from a peer, in the order they were read.
@@ -500,9 +492,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         if (@object == null)
         {
-            protocol.pActivatePlayerAction object2 = new protocol.pActivatePlayerAction();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pActivatePlayerAction();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -517,13 +508,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAmazonInappAction), @object.GetType());
         }
-        string @string = @object.receipt;
-        if (@string != null)
+        string receipt = @object.receipt;
+        if (receipt != null)
         {
             // For receipt "abc" the output is 0x0A (field 1 with wire type 2), then the length
             // 0x03, then the three UTF-8 bytes of the text.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(@string, dest);
+            ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
     }
@@ -534,16 +525,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pAmazonInappAction Read(protocol.pAmazonInappAction @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
                 if (@object == null)
                 {
-                    protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 source.AppendExtensionData(@object);
             }
@@ -551,24 +541,22 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (@object == null)
                 {
-                    protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 // The null check before assignment means a read never clears a receipt already
                 // present on a passed-in object. A repeated field 1 replaces the earlier text.
-                string string2 = source.ReadString();
-                if (string2 != null)
+                string receipt = source.ReadString();
+                if (receipt != null)
                 {
-                    @object.receipt = string2;
+                    @object.receipt = receipt;
                 }
             }
         }
         if (@object == null)
         {
-            protocol.pAmazonInappAction object2 = new protocol.pAmazonInappAction();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pAmazonInappAction();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -584,22 +572,21 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToBlockAction), @object.GetType());
         }
-        protocol.pChunkPosition chunk_position = @object.chunk_position;
-        if (chunk_position != null)
+        protocol.pChunkPosition chunkPosition = @object.chunk_position;
+        if (chunkPosition != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem opens a length-prefixed frame and returns a token that EndSubItem needs
             // to close it. The nested Write must run between the two calls so that its bytes are
             // counted in the prefix; skipping EndSubItem would leave the frame unfinished.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunk_position, dest);
-            Write(chunk_position, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
+            Write(chunkPosition, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // block_index has no presence flag, so the receiver always sees field 2. A value of 0
         // still costs two bytes, 0x10 0x00.
-        int block_index = @object.block_index;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(block_index, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(@object.block_index, dest);
         protocol.pItem item = @object.item;
         if (item != null)
         {
@@ -612,9 +599,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // writes 0x20 0x00; with the flag clear, nothing is written.
         if (@object.block_tdlSpecified)
         {
-            int block_tdl = @object.block_tdl;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(block_tdl, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(@object.block_tdl, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
     }
@@ -626,16 +612,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pApplyItemToBlockAction Read(protocol.pApplyItemToBlockAction @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    if (num != 3)
+                    if (field != 3)
                     {
-                        if (num != 4)
+                        if (field != 4)
                         {
                             if (@object == null)
                             {
@@ -656,8 +642,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                             // Reading field 4 also sets block_tdlSpecified, which the Write method
                             // checks. A received block_tdl therefore survives a round trip even
                             // when its value is 0.
-                            int num2 = source.ReadInt32();
-                            @object.block_tdl = num2;
+                            @object.block_tdl = source.ReadInt32();
                             @object.block_tdlSpecified = true;
                         }
                     }
@@ -673,16 +658,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         // than replaced. StartSubItem limits that Read to the length prefix, and
                         // EndSubItem releases the limit so the outer loop resumes after the nested
                         // bytes.
-                        protocol.pItem item = @object.item;
+                        protocol.pItem oldItem = @object.item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item2 = Read(item, source);
+                        protocol.pItem item = Read(oldItem, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        protocol.pItem item3 = item2;
                         // The item is assigned only when the nested Read returns non-null, so
                         // reading never clears an item already set.
-                        if (item3 != null)
+                        if (item != null)
                         {
-                            @object.item = item3;
+                            @object.item = item;
                         }
                     }
                 }
@@ -695,8 +679,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     }
                     // block_index is read as a 32-bit varint to match WriteInt32 on the write
                     // side, and a repeated field 2 keeps only the last value.
-                    int num2 = source.ReadInt32();
-                    @object.block_index = num2;
+                    @object.block_index = source.ReadInt32();
                 }
             }
             else
@@ -708,14 +691,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // chunk_position follows the same merge rule as the item: the existing instance is
                 // handed to the pChunkPosition Read inside its own sub-item frame.
-                protocol.pChunkPosition chunk_position = @object.chunk_position;
+                protocol.pChunkPosition oldChunkPosition = @object.chunk_position;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(chunk_position, source);
+                protocol.pChunkPosition chunkPosition = Read(oldChunkPosition, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                protocol.pChunkPosition chunkPosition2 = chunkPosition;
-                if (chunkPosition2 != null)
+                if (chunkPosition != null)
                 {
-                    @object.chunk_position = chunkPosition2;
+                    @object.chunk_position = chunkPosition;
                 }
             }
         }
@@ -723,9 +705,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // as constructed.
         if (@object == null)
         {
-            protocol.pApplyItemToBlockAction object2 = new protocol.pApplyItemToBlockAction();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pApplyItemToBlockAction();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -741,20 +722,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToEntityAction), @object.GetType());
         }
-        protocol.pChunkPosition chunk_position = @object.chunk_position;
-        if (chunk_position != null)
+        protocol.pChunkPosition chunkPosition = @object.chunk_position;
+        if (chunkPosition != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // The pChunkPosition and pItem sub-messages use the same StartSubItem and EndSubItem
             // token pairing as in the block action. The two token variables are scoped to their
             // own if-blocks, so they cannot be confused.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunk_position, dest);
-            Write(chunk_position, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
+            Write(chunkPosition, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        long entity_id = @object.entity_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(entity_id, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(@object.entity_id, dest);
         protocol.pItem item = @object.item;
         if (item != null)
         {
@@ -773,14 +753,14 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pApplyItemToEntityAction Read(protocol.pApplyItemToEntityAction @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    if (num != 3)
+                    if (field != 3)
                     {
                         if (@object == null)
                         {
@@ -796,14 +776,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                             @object = new protocol.pApplyItemToEntityAction();
                             ProtoBuf.ProtoReader.NoteObject(@object, source);
                         }
-                        protocol.pItem item = @object.item;
+                        protocol.pItem oldItem = @object.item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item2 = Read(item, source);
+                        protocol.pItem item = Read(oldItem, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        protocol.pItem item3 = item2;
-                        if (item3 != null)
+                        if (item != null)
                         {
-                            @object.item = item3;
+                            @object.item = item;
                         }
                     }
                 }
@@ -816,8 +795,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     }
                     // Field 2 is read as a 64-bit varint to match WriteInt64. An identifier above
                     // int.MaxValue, such as 3000000000, is kept intact.
-                    long int64 = source.ReadInt64();
-                    @object.entity_id = int64;
+                    @object.entity_id = source.ReadInt64();
                 }
             }
             else
@@ -829,22 +807,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // An existing chunk_position is merged into rather than replaced, and it is
                 // assigned only when the nested Read returns non-null.
-                protocol.pChunkPosition chunk_position = @object.chunk_position;
+                protocol.pChunkPosition oldChunkPosition = @object.chunk_position;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(chunk_position, source);
+                protocol.pChunkPosition chunkPosition = Read(oldChunkPosition, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                protocol.pChunkPosition chunkPosition2 = chunkPosition;
-                if (chunkPosition2 != null)
+                if (chunkPosition != null)
                 {
-                    @object.chunk_position = chunkPosition2;
+                    @object.chunk_position = chunkPosition;
                 }
             }
         }
         if (@object == null)
         {
-            protocol.pApplyItemToEntityAction object2 = new protocol.pApplyItemToEntityAction();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pApplyItemToEntityAction();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -861,11 +837,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAppStoreInappAction), @object.GetType());
         }
-        string @string = @object.receipt;
-        if (@string != null)
+        string receipt = @object.receipt;
+        if (receipt != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(@string, dest);
+            ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
     }
@@ -876,16 +852,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pAppStoreInappAction Read(protocol.pAppStoreInappAction @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
                 if (@object == null)
                 {
-                    protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 source.AppendExtensionData(@object);
             }
@@ -893,22 +868,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (@object == null)
                 {
-                    protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    @object = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
-                string string2 = source.ReadString();
-                if (string2 != null)
+                string receipt = source.ReadString();
+                if (receipt != null)
                 {
-                    @object.receipt = string2;
+                    @object.receipt = receipt;
                 }
             }
         }
         if (@object == null)
         {
-            protocol.pAppStoreInappAction object2 = new protocol.pAppStoreInappAction();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            @object = new protocol.pAppStoreInappAction();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
@@ -926,27 +899,23 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         if (@object.helmetSpecified)
         {
-            int helmet = @object.helmet;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(helmet, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(@object.helmet, dest);
         }
         if (@object.chestSpecified)
         {
-            int chest = @object.chest;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(chest, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(@object.chest, dest);
         }
         if (@object.leggingSpecified)
         {
-            int legging = @object.legging;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(legging, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(@object.legging, dest);
         }
         if (@object.bootSpecified)
         {
-            int boot = @object.boot;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(boot, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(@object.boot, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
     }
@@ -958,22 +927,22 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pArmor Read(protocol.pArmor @object, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    if (num != 3)
+                    if (field != 3)
                     {
-                        if (num != 4)
+                        if (field != 4)
                         {
                             if (@object == null)
                             {
-                                protocol.pArmor object2 = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(object2, source);
-                                @object = object2;
+                                protocol.pArmor created = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                @object = created;
                             }
                             // A field number above 4, or 0-free numbering not listed above, is
                             // preserved here as extension data rather than being treated as an
@@ -984,12 +953,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         {
                             if (@object == null)
                             {
-                                protocol.pArmor object2 = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(object2, source);
-                                @object = object2;
+                                protocol.pArmor created = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                @object = created;
                             }
-                            int num2 = source.ReadInt32();
-                            @object.boot = num2;
+                            int boot = source.ReadInt32();
+                            @object.boot = boot;
                             @object.bootSpecified = true;
                         }
                     }
@@ -997,12 +966,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (@object == null)
                         {
-                            protocol.pArmor object2 = new protocol.pArmor();
-                            ProtoBuf.ProtoReader.NoteObject(object2, source);
-                            @object = object2;
+                            protocol.pArmor created = new protocol.pArmor();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            @object = created;
                         }
-                        int num2 = source.ReadInt32();
-                        @object.legging = num2;
+                        int legging = source.ReadInt32();
+                        @object.legging = legging;
                         @object.leggingSpecified = true;
                     }
                 }
@@ -1010,12 +979,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (@object == null)
                     {
-                        protocol.pArmor object2 = new protocol.pArmor();
-                        ProtoBuf.ProtoReader.NoteObject(object2, source);
-                        @object = object2;
+                        protocol.pArmor created = new protocol.pArmor();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        @object = created;
                     }
-                    int num2 = source.ReadInt32();
-                    @object.chest = num2;
+                    int chest = source.ReadInt32();
+                    @object.chest = chest;
                     @object.chestSpecified = true;
                 }
             }
@@ -1023,14 +992,14 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (@object == null)
                 {
-                    protocol.pArmor object2 = new protocol.pArmor();
-                    ProtoBuf.ProtoReader.NoteObject(object2, source);
-                    @object = object2;
+                    protocol.pArmor created = new protocol.pArmor();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    @object = created;
                 }
                 // A helmet received as 0 still sets helmetSpecified, so it is written back as 0x08
                 // 0x00 instead of being dropped.
-                int num2 = source.ReadInt32();
-                @object.helmet = num2;
+                int helmet = source.ReadInt32();
+                @object.helmet = helmet;
                 @object.helmetSpecified = true;
             }
         }
@@ -1038,9 +1007,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // the input.
         if (@object == null)
         {
-            protocol.pArmor object2 = new protocol.pArmor();
-            ProtoBuf.ProtoReader.NoteObject(object2, source);
-            @object = object2;
+            protocol.pArmor created = new protocol.pArmor();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            @object = created;
         }
         return @object;
     }
