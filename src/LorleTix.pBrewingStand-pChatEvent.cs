@@ -8,56 +8,54 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pBrewingStand)) { ThrowUnexpectedSubtype(typeof(protocol.pBrewingStand), type); }
-        protocol.pProcess value12 = obj.brewing_process;
-        if (value12 != null)
+        protocol.pProcess brewingProcess = obj.brewing_process;
+        if (brewingProcess != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken _12 = ProtoWriter.StartSubItem(value12, dest);
-            Write(value12, dest);
-            ProtoWriter.EndSubItem(_12, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(brewingProcess, dest);
+            Write(brewingProcess, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.fuelLevelSpecified)
         {
-            float value13 = obj.fuelLevel;
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(value13, dest);
+            ProtoWriter.WriteSingle(obj.fuelLevel, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pBrewingStand Read(protocol.pBrewingStand obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pBrewingStand voc = new protocol.pBrewingStand(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    protocol.pProcess oldValue11 = obj.brewing_process;
-                    SubItemToken _11 = ProtoReader.StartSubItem(source);
-                    var val11 = Read(oldValue11, source);
-                    ProtoReader.EndSubItem(_11, source);
-                    if (val11 != null) { obj.brewing_process = val11; }
+                    if (obj == null) { obj = new protocol.pBrewingStand(); ProtoReader.NoteObject(obj, source); }
+                    protocol.pProcess oldBrewingProcess = obj.brewing_process;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    var brewingProcess = Read(oldBrewingProcess, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (brewingProcess != null) { obj.brewing_process = brewingProcess; }
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pBrewingStand voc = new protocol.pBrewingStand(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    float val12 = source.ReadSingle();
-                    obj.fuelLevel = val12;
+                    if (obj == null) { obj = new protocol.pBrewingStand(); ProtoReader.NoteObject(obj, source); }
+                    obj.fuelLevel = source.ReadSingle();
                     obj.fuelLevelSpecified = true;
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pBrewingStand voc = new protocol.pBrewingStand(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { obj = new protocol.pBrewingStand(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pBrewingStand voc = new protocol.pBrewingStand(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { obj = new protocol.pBrewingStand(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -65,52 +63,50 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pBulkBlockUpdatesEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pBulkBlockUpdatesEvent), type); }
-        protocol.pChunkPosition value13 = obj.chunk_position;
-        if (value13 != null)
+        protocol.pChunkPosition chunkPosition = obj.chunk_position;
+        if (chunkPosition != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken _13 = ProtoWriter.StartSubItem(value13, dest);
-            Write(value13, dest);
-            ProtoWriter.EndSubItem(_13, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(chunkPosition, dest);
+            Write(chunkPosition, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        bool value14 = obj.is_stopped;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(value14, dest);
+        ProtoWriter.WriteBoolean(obj.is_stopped, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pBulkBlockUpdatesEvent Read(protocol.pBulkBlockUpdatesEvent obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pBulkBlockUpdatesEvent voc = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    protocol.pChunkPosition oldValue12 = obj.chunk_position;
-                    SubItemToken _12 = ProtoReader.StartSubItem(source);
-                    var val12 = Read(oldValue12, source);
-                    ProtoReader.EndSubItem(_12, source);
-                    if (val12 != null) { obj.chunk_position = val12; }
+                    if (obj == null) { obj = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(obj, source); }
+                    protocol.pChunkPosition oldChunkPosition = obj.chunk_position;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    var chunkPosition = Read(oldChunkPosition, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (chunkPosition != null) { obj.chunk_position = chunkPosition; }
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pBulkBlockUpdatesEvent voc = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    bool val13 = source.ReadBoolean();
-                    obj.is_stopped = val13;
+                    if (obj == null) { obj = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(obj, source); }
+                    obj.is_stopped = source.ReadBoolean();
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pBulkBlockUpdatesEvent voc = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { obj = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pBulkBlockUpdatesEvent voc = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { obj = new protocol.pBulkBlockUpdatesEvent(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -118,34 +114,32 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pCancelFriendshipAction)) { ThrowUnexpectedSubtype(typeof(protocol.pCancelFriendshipAction), type); }
-        long value1 = obj.friend_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(value1, dest);
+        ProtoWriter.WriteInt64(obj.friend_id, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pCancelFriendshipAction Read(protocol.pCancelFriendshipAction obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pCancelFriendshipAction voc = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    long val1 = source.ReadInt64();
-                    obj.friend_id = val1;
+                    if (obj == null) { obj = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(obj, source); }
+                    obj.friend_id = source.ReadInt64();
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pCancelFriendshipAction voc = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { obj = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pCancelFriendshipAction voc = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { obj = new protocol.pCancelFriendshipAction(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -153,42 +147,42 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pCauldron)) { ThrowUnexpectedSubtype(typeof(protocol.pCauldron), type); }
-        protocol.pItem value2 = obj.potion;
-        if (value2 != null)
+        protocol.pItem potion = obj.potion;
+        if (potion != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken _2 = ProtoWriter.StartSubItem(value2, dest);
-            Write(value2, dest);
-            ProtoWriter.EndSubItem(_2, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(potion, dest);
+            Write(potion, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pCauldron Read(protocol.pCauldron obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pCauldron voc = new protocol.pCauldron(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    protocol.pItem oldValue1 = obj.potion;
-                    SubItemToken _1 = ProtoReader.StartSubItem(source);
-                    var val1 = Read(oldValue1, source);
-                    ProtoReader.EndSubItem(_1, source);
-                    if (val1 != null) { obj.potion = val1; }
+                    if (obj == null) { obj = new protocol.pCauldron(); ProtoReader.NoteObject(obj, source); }
+                    protocol.pItem oldPotion = obj.potion;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    var potion = Read(oldPotion, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (potion != null) { obj.potion = potion; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pCauldron voc = new protocol.pCauldron(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { obj = new protocol.pCauldron(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pCauldron voc = new protocol.pCauldron(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { obj = new protocol.pCauldron(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -196,34 +190,32 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pChangeArmorAction)) { ThrowUnexpectedSubtype(typeof(protocol.pChangeArmorAction), type); }
-        int value3 = obj.source_slot;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(value3, dest);
+        ProtoWriter.WriteInt32(obj.source_slot, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pChangeArmorAction Read(protocol.pChangeArmorAction obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChangeArmorAction voc = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    int val2 = source.ReadInt32();
-                    obj.source_slot = val2;
+                    if (obj == null) { obj = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(obj, source); }
+                    obj.source_slot = source.ReadInt32();
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChangeArmorAction voc = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { obj = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChangeArmorAction voc = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { obj = new protocol.pChangeArmorAction(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -231,44 +223,42 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pChangeFriendPermissionsAction)) { ThrowUnexpectedSubtype(typeof(protocol.pChangeFriendPermissionsAction), type); }
-        long value4 = obj.friend_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(value4, dest);
-        int value5 = obj.permissions;
+        ProtoWriter.WriteInt64(obj.friend_id, dest);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(value5, dest);
+        ProtoWriter.WriteInt32(obj.permissions, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pChangeFriendPermissionsAction Read(protocol.pChangeFriendPermissionsAction obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction voc = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    long val3 = source.ReadInt64();
-                    obj.friend_id = val3;
+                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    long friendId = source.ReadInt64();
+                    obj.friend_id = friendId;
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction voc = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    int val4 = source.ReadInt32();
-                    obj.permissions = val4;
+                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    int permissions = source.ReadInt32();
+                    obj.permissions = permissions;
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction voc = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChangeFriendPermissionsAction voc = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
         return obj;
     }
 
@@ -276,50 +266,50 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pChangePasswordAction)) { ThrowUnexpectedSubtype(typeof(protocol.pChangePasswordAction), type); }
-        string value6 = obj.old_password;
-        if (value6 != null)
+        string oldPassword = obj.old_password;
+        if (oldPassword != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(value6, dest);
+            ProtoWriter.WriteString(oldPassword, dest);
         }
-        string value7 = obj.new_password;
-        if (value7 != null)
+        string newPassword = obj.new_password;
+        if (newPassword != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(value7, dest);
+            ProtoWriter.WriteString(newPassword, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pChangePasswordAction Read(protocol.pChangePasswordAction obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction voc = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    string val5 = source.ReadString();
-                    if (val5 != null) { obj.old_password = val5; }
+                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    string oldPassword = source.ReadString();
+                    if (oldPassword != null) { obj.old_password = oldPassword; }
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction voc = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    string val5 = source.ReadString();
-                    if (val5 != null) { obj.new_password = val5; }
+                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    string newPassword = source.ReadString();
+                    if (newPassword != null) { obj.new_password = newPassword; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction voc = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChangePasswordAction voc = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
         return obj;
     }
 
@@ -327,37 +317,37 @@ public sealed partial class LorleTix : TypeModel
     {
         Type type = obj.GetType();
         if (type != typeof(protocol.pChatAction)) { ThrowUnexpectedSubtype(typeof(protocol.pChatAction), type); }
-        string value8 = obj.message;
-        if (value8 != null)
+        string message = obj.message;
+        if (message != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(value8, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pChatAction Read(protocol.pChatAction obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChatAction voc = new protocol.pChatAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    string val6 = source.ReadString();
-                    if (val6 != null) { obj.message = val6; }
+                    if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    string message = source.ReadString();
+                    if (message != null) { obj.message = message; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChatAction voc = new protocol.pChatAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChatAction voc = new protocol.pChatAction(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
         return obj;
     }
 
@@ -367,84 +357,83 @@ public sealed partial class LorleTix : TypeModel
         if (type != typeof(protocol.pChatEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pChatEvent), type); }
         if (obj.old_user_idSpecified)
         {
-            long value9 = obj.old_user_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(value9, dest);
+            ProtoWriter.WriteInt64(obj.old_user_id, dest);
         }
-        string value10 = obj.message;
-        if (value10 != null)
+        string message = obj.message;
+        if (message != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(value10, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         if (obj.old_languageSpecified)
         {
-            string value11 = obj.old_language;
-            if (value11 != null)
+            string oldLanguage = obj.old_language;
+            if (oldLanguage != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(value11, dest);
+                ProtoWriter.WriteString(oldLanguage, dest);
             }
         }
-        protocol.pPlayer value12 = obj.source;
-        if (value12 != null)
+        protocol.pPlayer sourcePlayer = obj.source;
+        if (sourcePlayer != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken _12 = ProtoWriter.StartSubItem(value12, dest);
-            Write(value12, dest);
-            ProtoWriter.EndSubItem(_12, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(sourcePlayer, dest);
+            Write(sourcePlayer, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protocol.pChatEvent Read(protocol.pChatEvent obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    long val7 = source.ReadInt64();
-                    obj.old_user_id = val7;
+                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    long oldUserId = source.ReadInt64();
+                    obj.old_user_id = oldUserId;
                     obj.old_user_idSpecified = true;
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    string val8 = source.ReadString();
-                    if (val8 != null) { obj.message = val8; }
+                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    string message = source.ReadString();
+                    if (message != null) { obj.message = message; }
                     break;
                 }
                 case 3:
                 {
-                    if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    string val9 = source.ReadString();
-                    if (val9 != null) { obj.old_language = val9; }
+                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    string oldLanguage = source.ReadString();
+                    if (oldLanguage != null) { obj.old_language = oldLanguage; }
                     obj.old_languageSpecified = true;
                     break;
                 }
                 case 4:
                 {
-                    if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
-                    protocol.pPlayer oldValue13 = obj.source;
-                    SubItemToken _13 = ProtoReader.StartSubItem(source);
-                    var val13 = Read(oldValue13, source);
-                    ProtoReader.EndSubItem(_13, source);
-                    if (val13 != null) { obj.source = val13; }
+                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    protocol.pPlayer oldSourcePlayer = obj.source;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    var sourcePlayer = Read(oldSourcePlayer, source);
+                    ProtoReader.EndSubItem(token, source);
+                    if (sourcePlayer != null) { obj.source = sourcePlayer; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
+                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChatEvent voc = new protocol.pChatEvent(); ProtoReader.NoteObject(voc, source); obj = voc; }
+        if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
         return obj;
     }
 }
