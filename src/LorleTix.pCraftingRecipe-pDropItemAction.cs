@@ -23,17 +23,16 @@ public sealed partial class LorleTix : TypeModel
         // written.
         if (obj.GetType() != typeof(protocol.pCraftingRecipe)) ThrowUnexpectedSubtype(typeof(protocol.pCraftingRecipe), obj.GetType());
         
-        int writeField_id = obj.id;
         // An Int32 varint: ids from 0 to 127 take one byte, while a negative id is sign-extended
         // and takes ten bytes on the wire.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(writeField_id, writer);
-        protocol.pCraftingRecipeCategory writeField_category = obj.category;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
+        protocol.pCraftingRecipeCategory category = obj.category;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // The category is mapped through a fixed table rather than cast, so Health is written as 3
         // and Modules as 9 whatever numeric values the enum has in memory. Any other value reaches
         // ThrowEnumException after the field-2 header has already been written.
-        switch (writeField_category)
+        switch (category)
         {
             case protocol.pCraftingRecipeCategory.Weapons:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -63,53 +62,51 @@ public sealed partial class LorleTix : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, writeField_category);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, category);
                 break;
         }
         // Booleans are written as a varint 0 or 1 and are always sent, so false takes the same two
         // bytes as true.
-        bool writeField_requires_workbench = obj.requires_workbench;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteBoolean(writeField_requires_workbench, writer);
-        protocol.pItemStack writeField_result = obj.result;
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.requires_workbench, writer);
+        protocol.pItemStack result = obj.result;
         // A null result leaves field 4 out entirely, and reading then keeps whatever result the
         // target object already had.
-        if (writeField_result != null)
+        if (result != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem bracket the nested pItemStack so that it is written as a
             // length-prefixed message. The token ties the pair together and is passed back once
             // the nested Write has finished.
-            var token_result = ProtoBuf.ProtoWriter.StartSubItem(writeField_result, writer);
-            Write(writeField_result, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(token_result, writer);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(result, writer);
+            Write(result, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        System.Collections.Generic.List<protocol.pItemStack> writeField_ingredients = obj.ingredients;
+        System.Collections.Generic.List<protocol.pItemStack> ingredients = obj.ingredients;
         // A null list and an empty list both write nothing, so the two cannot be told apart after
         // a round trip.
-        if (writeField_ingredients != null)
+        if (ingredients != null)
         {
             // List<T>.Enumerator walks the list in order. Changing the list while this Write runs
             // would make MoveNext throw.
-            System.Collections.Generic.List<protocol.pItemStack>.Enumerator en_ingredients = writeField_ingredients.GetEnumerator();
-            while (en_ingredients.MoveNext())
+            System.Collections.Generic.List<protocol.pItemStack>.Enumerator enumerator = ingredients.GetEnumerator();
+            while (enumerator.MoveNext())
             {
                 // Each ingredient becomes a separate field-5 entry with its own header and length
                 // prefix, in list order. This is the run of entries that Read collects with
                 // TryReadFieldHeader.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                var token_ingredients = ProtoBuf.ProtoWriter.StartSubItem(en_ingredients.Current, writer);
-                Write(en_ingredients.Current, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(token_ingredients, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, writer);
+                Write(enumerator.Current, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Field 6 is optional and is written only when check_metadataSpecified is set. A false
         // value with the flag set is still sent, while a clear flag sends nothing at all.
         if (obj.check_metadataSpecified)
         {
-            bool writeField_check_metadata = obj.check_metadata;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(writeField_check_metadata, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.check_metadata, writer);
         }
         // Unknown fields captured by an earlier Read are appended after the known ones, so fields
         // this code does not recognise pass through unchanged.
@@ -123,10 +120,10 @@ public sealed partial class LorleTix : TypeModel
     {
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, and that ends
         // the loop.
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     // The recipe is created on the first field of any number and registered with
@@ -134,24 +131,23 @@ public sealed partial class LorleTix : TypeModel
                     // field may arrive first.
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        int readField_id = reader.ReadInt32();
-                        obj.id = readField_id;
+                        obj.id = reader.ReadInt32();
                         break;
                     }
                 case 2:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // The wire code is translated back with the same table Write uses, so 3
                         // becomes Health. A 0, a negative code or any code above 9 goes to
                         // ThrowEnumException instead of being stored.
-                        int tmp = reader.ReadInt32();
-                        switch (tmp)
+                        int rawValue = reader.ReadInt32();
+                        switch (rawValue)
                         {
                             case 1: obj.category = protocol.pCraftingRecipeCategory.Weapons; break;
                             case 2: obj.category = protocol.pCraftingRecipeCategory.Apparel; break;
@@ -163,7 +159,7 @@ public sealed partial class LorleTix : TypeModel
                             case 8: obj.category = protocol.pCraftingRecipeCategory.Traps; break;
                             case 9: obj.category = protocol.pCraftingRecipeCategory.Modules; break;
                             default:
-                                reader.ThrowEnumException(typeof(protocol.pCraftingRecipeCategory), tmp);
+                                reader.ThrowEnumException(typeof(protocol.pCraftingRecipeCategory), rawValue);
                                 break;
                         }
                         break;
@@ -171,62 +167,60 @@ public sealed partial class LorleTix : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        bool readField_requires_workbench = reader.ReadBoolean();
-                        obj.requires_workbench = readField_requires_workbench;
+                        obj.requires_workbench = reader.ReadBoolean();
                         break;
                     }
                 case 4:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // The existing result is passed into the nested Read, so a second field-4
                         // entry, or a read into an already filled recipe, merges into the same
                         // pItemStack.
-                        protocol.pItemStack readField_result = obj.result;
-                        var token_result = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        readField_result = Read(readField_result, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(token_result, reader);
+                        protocol.pItemStack result = obj.result;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        result = Read(result, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // obj.result is overwritten only with a non-null value, so a null return
                         // from the nested Read never clears a result that is already there.
-                        if (readField_result != null) obj.result = readField_result;
+                        if (result != null) obj.result = result;
                         break;
                     }
                 case 5:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        System.Collections.Generic.List<protocol.pItemStack> readField_ingredients = obj.ingredients;
-                        if (readField_ingredients == null) readField_ingredients = new System.Collections.Generic.List<protocol.pItemStack>();
-                        // num3 holds field number 5, so TryReadFieldHeader consumes only directly
+                        System.Collections.Generic.List<protocol.pItemStack> ingredients = obj.ingredients;
+                        if (ingredients == null) ingredients = new System.Collections.Generic.List<protocol.pItemStack>();
+                        // fieldNumber holds 5, so TryReadFieldHeader consumes only directly
                         // following field-5 headers. Any other header ends the do-loop and is
                         // handled by the outer switch on the next pass.
-                        int num3 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            var token_ingredients = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each ingredient is read starting from null, so every entry is a
                             // fresh pItemStack added in wire order. For example, three consecutive
                             // field-5 entries yield three items in one pass of the do-loop.
-                            readField_ingredients.Add(Read((protocol.pItemStack)null, reader));
-                            ProtoBuf.ProtoReader.EndSubItem(token_ingredients, reader);
-                        } while (reader.TryReadFieldHeader(num3));
+                            ingredients.Add(Read((protocol.pItemStack)null, reader));
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 case 6:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        bool readField_check_metadata = reader.ReadBoolean();
-                        obj.check_metadata = readField_check_metadata;
+                        obj.check_metadata = reader.ReadBoolean();
                         // Setting the flag records that field 6 was present, so a later Write
                         // emits it again even when the value is false.
                         obj.check_metadataSpecified = true;
@@ -235,19 +229,19 @@ public sealed partial class LorleTix : TypeModel
                 default:
                     if (obj == null)
                     {
-                        protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Any field number other than 1 to 6 is stored as extension data rather than
                     // skipped, and Write later appends that data.
                     reader.AppendExtensionData(obj);
                     break;
             }
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         // An empty message still produces an instance, so this method never returns null.
         if (obj == null)
         {
-            protocol.pCraftingRecipe __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -299,8 +293,8 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pCraftingRecipeCategory Read(protocol.pCraftingRecipeCategory obj, ProtoBuf.ProtoReader reader)
     {
-        int tmp = reader.ReadInt32();
-        switch (tmp)
+        int rawValue = reader.ReadInt32();
+        switch (rawValue)
         {
             case 1: return protocol.pCraftingRecipeCategory.Weapons;
             case 2: return protocol.pCraftingRecipeCategory.Apparel;
@@ -314,7 +308,7 @@ public sealed partial class LorleTix : TypeModel
             default:
                 // The return is there because C# requires every path of a non-void method to
                 // return a value.
-                reader.ThrowEnumException(typeof(protocol.pCraftingRecipeCategory), tmp);
+                reader.ThrowEnumException(typeof(protocol.pCraftingRecipeCategory), rawValue);
                 return default;
         }
     }
@@ -329,21 +323,21 @@ public sealed partial class LorleTix : TypeModel
     }
     private static protocol.pCraftingSucceededEvent Read(protocol.pCraftingSucceededEvent obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
             // Every header here is an unknown field and goes straight to AppendExtensionData. The
             // object is created on the first header, or after the loop if the message was empty.
             if (obj == null)
             {
-                protocol.pCraftingSucceededEvent __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pCraftingSucceededEvent __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -355,42 +349,40 @@ public sealed partial class LorleTix : TypeModel
     {
         if (obj.GetType() != typeof(protocol.pCraftItemAction)) ThrowUnexpectedSubtype(typeof(protocol.pCraftItemAction), obj.GetType());
         
-        int writeField_recipe_id = obj.recipe_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(writeField_recipe_id, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.recipe_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pCraftItemAction Read(protocol.pCraftItemAction obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        protocol.pCraftItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // A repeated field 1 overwrites recipe_id, so the last occurrence wins.
-                        int readField_recipe_id = reader.ReadInt32();
-                        obj.recipe_id = readField_recipe_id;
+                        obj.recipe_id = reader.ReadInt32();
                         break;
                     }
                 default:
                     if (obj == null)
                     {
-                        protocol.pCraftItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pCraftItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -402,51 +394,51 @@ public sealed partial class LorleTix : TypeModel
     {
         if (obj.GetType() != typeof(protocol.pCreateRoomAction)) ThrowUnexpectedSubtype(typeof(protocol.pCreateRoomAction), obj.GetType());
         
-        protocol.pRoom writeField_room = obj.room;
-        if (writeField_room != null)
+        protocol.pRoom room = obj.room;
+        if (room != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            var token_room = ProtoBuf.ProtoWriter.StartSubItem(writeField_room, writer);
-            Write(writeField_room, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(token_room, writer);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(room, writer);
+            Write(room, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pCreateRoomAction Read(protocol.pCreateRoomAction obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        protocol.pCreateRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // The current room is handed to the nested Read, so repeated field-1
                         // entries merge into one pRoom. A null return leaves obj.room as it was.
-                        protocol.pRoom readField_room = obj.room;
-                        var token_room = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        readField_room = Read(readField_room, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(token_room, reader);
-                        if (readField_room != null) obj.room = readField_room;
+                        protocol.pRoom room = obj.room;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        room = Read(room, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (room != null) obj.room = room;
                         break;
                     }
                 default:
                     if (obj == null)
                     {
-                        protocol.pCreateRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pCreateRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -479,14 +471,14 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pCredentialsType Read(protocol.pCredentialsType obj, ProtoBuf.ProtoReader reader)
     {
-        int tmp = reader.ReadInt32();
-        switch (tmp)
+        int rawValue = reader.ReadInt32();
+        switch (rawValue)
         {
             case 1: return protocol.pCredentialsType.GUEST_LOGIN;
             case 2: return protocol.pCredentialsType.FACEBOOK_LOGIN;
             case 3: return protocol.pCredentialsType.CREDENTIALS_LOGIN;
             default:
-                reader.ThrowEnumException(typeof(protocol.pCredentialsType), tmp);
+                reader.ThrowEnumException(typeof(protocol.pCredentialsType), rawValue);
                 return default;
         }
     }
@@ -564,8 +556,8 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pDamageType Read(protocol.pDamageType obj, ProtoBuf.ProtoReader reader)
     {
-        int tmp = reader.ReadInt32();
-        switch (tmp)
+        int rawValue = reader.ReadInt32();
+        switch (rawValue)
         {
             case 0: return protocol.pDamageType.Blunt;
             case 1: return protocol.pDamageType.Sweeping;
@@ -586,7 +578,7 @@ public sealed partial class LorleTix : TypeModel
             case 16: return protocol.pDamageType.Force;
             case 17: return protocol.pDamageType.Impact;
             default:
-                reader.ThrowEnumException(typeof(protocol.pDamageType), tmp);
+                reader.ThrowEnumException(typeof(protocol.pDamageType), rawValue);
                 return default;
         }
     }
@@ -603,19 +595,19 @@ public sealed partial class LorleTix : TypeModel
     {
         // Headers are consumed only by AppendExtensionData, which keeps each unknown field for a
         // later Write.
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
             if (obj == null)
             {
-                protocol.pDeactivatePlayerAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pDeactivatePlayerAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -625,43 +617,41 @@ public sealed partial class LorleTix : TypeModel
         
         // room_id is a 64-bit varint, so ids beyond the Int32 range are carried whole. A negative
         // id costs ten bytes.
-        long writeField_room_id = obj.room_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(writeField_room_id, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.room_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pDeleteRoomAction Read(protocol.pDeleteRoomAction obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        protocol.pDeleteRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // This is read back with ReadInt64 to match WriteInt64. If field 1
                         // repeats, the last id is kept.
-                        long readField_room_id = reader.ReadInt64();
-                        obj.room_id = readField_room_id;
+                        obj.room_id = reader.ReadInt64();
                         break;
                     }
                 default:
                     if (obj == null)
                     {
-                        protocol.pDeleteRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pDeleteRoomAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -696,15 +686,15 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pDirection Read(protocol.pDirection obj, ProtoBuf.ProtoReader reader)
     {
-        int tmp = reader.ReadInt32();
-        switch (tmp)
+        int rawValue = reader.ReadInt32();
+        switch (rawValue)
         {
             case 1: return protocol.pDirection.Forward;
             case 2: return protocol.pDirection.Backward;
             case 3: return protocol.pDirection.Left;
             case 4: return protocol.pDirection.Right;
             default:
-                reader.ThrowEnumException(typeof(protocol.pDirection), tmp);
+                reader.ThrowEnumException(typeof(protocol.pDirection), rawValue);
                 return default;
         }
     }
@@ -718,19 +708,19 @@ public sealed partial class LorleTix : TypeModel
     }
     private static protocol.pDisconnectAction Read(protocol.pDisconnectAction obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
             if (obj == null)
             {
-                protocol.pDisconnectAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pDisconnectAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -742,12 +732,10 @@ public sealed partial class LorleTix : TypeModel
     {
         if (obj.GetType() != typeof(protocol.pDropItemAction)) ThrowUnexpectedSubtype(typeof(protocol.pDropItemAction), obj.GetType());
         
-        int writeField_slot = obj.slot;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(writeField_slot, writer);
-        int writeField_count = obj.count;
+        ProtoBuf.ProtoWriter.WriteInt32(obj.slot, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(writeField_count, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -756,44 +744,42 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pDropItemAction Read(protocol.pDropItemAction obj, ProtoBuf.ProtoReader reader)
     {
-        int num = reader.ReadFieldHeader();
-        while (num > 0)
+        int field = reader.ReadFieldHeader();
+        while (field > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (obj == null)
                     {
-                        protocol.pDropItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        int readField_slot = reader.ReadInt32();
-                        obj.slot = readField_slot;
+                        obj.slot = reader.ReadInt32();
                         break;
                     }
                 case 2:
                     if (obj == null)
                     {
-                        protocol.pDropItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        int readField_count = reader.ReadInt32();
-                        obj.count = readField_count;
+                        obj.count = reader.ReadInt32();
                         break;
                     }
                 default:
                     if (obj == null)
                     {
-                        protocol.pDropItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+                        obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
             }
-            num = reader.ReadFieldHeader();
+            field = reader.ReadFieldHeader();
         }
         if (obj == null)
         {
-            protocol.pDropItemAction __newItem = new (); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); obj = __newItem;
+            obj = new (); ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
