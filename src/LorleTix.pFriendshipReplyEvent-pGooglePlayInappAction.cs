@@ -5,29 +5,29 @@ using protocol;
 
 public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
     private static void Write(protocol.pFriendshipReplyEvent instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFriendshipReplyEvent)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipReplyEvent), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFriendshipReplyEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipReplyEvent), instance.GetType());
         }
-        protocol.pUserInfo tmp0 = instance.source;
-        if (((object)tmp0) == null) {
+        protocol.pUserInfo sourceUser = instance.source;
+        if (sourceUser == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken tmp1 = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
-            Write(tmp0, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmp1, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sourceUser, dest);
+            Write(sourceUser, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        bool tmp3 = instance.is_accepted;
+        bool isAccepted = instance.is_accepted;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(isAccepted, dest);
         if (instance.target_idSpecified) {
-            long tmp5 = instance.target_id;
+            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
         }
         if (instance.permissionsSpecified) {
-            int tmp8 = instance.permissions;
+            int permissions = instance.permissions;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -35,85 +35,85 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                protocol.pUserInfo tmp0 = instance.source;
-                ProtoBuf.SubItemToken tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo tmp2 = Read(tmp0, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                protocol.pUserInfo tmp3 = tmp2;
-                if (((object)tmp3) != null) {
-                    instance.source = tmp3;
+                protocol.pUserInfo existing = instance.source;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pUserInfo merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                protocol.pUserInfo sourceUser = merged;
+                if (sourceUser != null) {
+                    instance.source = sourceUser;
                 }
                 continue;
             } case 2: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                bool tmp5 = source.ReadBoolean();
-                instance.is_accepted = tmp5;
+                bool isAccepted = source.ReadBoolean();
+                instance.is_accepted = isAccepted;
                 continue;
             } case 3: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                long tmp8 = source.ReadInt64();
-                instance.target_id = tmp8;
+                long targetId = source.ReadInt64();
+                instance.target_id = targetId;
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int tmp10 = source.ReadInt32();
-                instance.permissions = tmp10;
+                int permissions = source.ReadInt32();
+                instance.permissions = permissions;
                 instance.permissionsSpecified = true;
                 continue;
             } default: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
-            protocol.pFriendshipReplyEvent tmp = new protocol.pFriendshipReplyEvent();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+        if (instance == null) {
+            protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.pFriendshipRequestAction instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFriendshipRequestAction)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipRequestAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFriendshipRequestAction)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipRequestAction), instance.GetType());
         }
-        long tmp0 = instance.target_user_id;
+        long targetUserId = instance.target_user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(targetUserId, dest);
         if (instance.messageSpecified) {
-            string tmp3 = instance.message;
-            if (((object)tmp3) == null) {
+            string message = instance.message;
+            if (message == null) {
             } else {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+                ProtoBuf.ProtoWriter.WriteString(message, dest);
             }
         }
         if (instance.permissionsSpecified) {
-            int tmp5 = instance.permissions;
+            int permissions = instance.permissions;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -121,146 +121,146 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestAction tmp = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                long tmp0 = source.ReadInt64();
-                instance.target_user_id = tmp0;
+                long targetUserId = source.ReadInt64();
+                instance.target_user_id = targetUserId;
                 continue;
             } case 2: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestAction tmp = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                string tmp2 = source.ReadString();
-                if (((object)tmp2) != null) {
-                    instance.message = tmp2;
+                string message = source.ReadString();
+                if (message != null) {
+                    instance.message = message;
                 }
                 instance.messageSpecified = true;
                 continue;
             } case 3: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestAction tmp = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int tmp5 = source.ReadInt32();
-                instance.permissions = tmp5;
+                int permissions = source.ReadInt32();
+                instance.permissions = permissions;
                 instance.permissionsSpecified = true;
                 continue;
             } default: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestAction tmp = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
-            protocol.pFriendshipRequestAction tmp = new protocol.pFriendshipRequestAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+        if (instance == null) {
+            protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.pFriendshipRequestEvent instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFriendshipRequestEvent)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipRequestEvent), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFriendshipRequestEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipRequestEvent), instance.GetType());
         }
-        protocol.pUserInfo tmp0 = instance.source;
-        if (((object)tmp0) == null) {
+        protocol.pUserInfo sourceUser = instance.source;
+        if (sourceUser == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken tmp1 = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
-            Write(tmp0, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmp1, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sourceUser, dest);
+            Write(sourceUser, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.messageSpecified) {
-            string tmp3 = instance.message;
-            if (((object)tmp3) == null) {
+            string message = instance.message;
+            if (message == null) {
             } else {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+                ProtoBuf.ProtoWriter.WriteString(message, dest);
             }
         }
         if (instance.target_idSpecified) {
-            long tmp5 = instance.target_id;
+            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
         }
-        int tmp8 = instance.permissions;
+        int permissions = instance.permissions;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pFriendshipRequestEvent Read(protocol.pFriendshipRequestEvent instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                protocol.pUserInfo tmp0 = instance.source;
-                ProtoBuf.SubItemToken tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo tmp2 = Read(tmp0, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                protocol.pUserInfo tmp3 = tmp2;
-                if (((object)tmp3) != null) {
-                    instance.source = tmp3;
+                protocol.pUserInfo existing = instance.source;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pUserInfo merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                protocol.pUserInfo sourceUser = merged;
+                if (sourceUser != null) {
+                    instance.source = sourceUser;
                 }
                 continue;
             } case 2: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                string tmp5 = source.ReadString();
-                if (((object)tmp5) != null) {
-                    instance.message = tmp5;
+                string message = source.ReadString();
+                if (message != null) {
+                    instance.message = message;
                 }
                 instance.messageSpecified = true;
                 continue;
             } case 3: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                long tmp8 = source.ReadInt64();
-                instance.target_id = tmp8;
+                long targetId = source.ReadInt64();
+                instance.target_id = targetId;
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int tmp10 = source.ReadInt32();
-                instance.permissions = tmp10;
+                int permissions = source.ReadInt32();
+                instance.permissions = permissions;
                 continue;
             } default: {
-                if (((object)instance) == null) {
-                    protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                if (instance == null) {
+                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
-            protocol.pFriendshipRequestEvent tmp = new protocol.pFriendshipRequestEvent();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+        if (instance == null) {
+            protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -281,55 +281,55 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         }
     }
     private static protocol.pFriendStatus Read(protocol.pFriendStatus value, ProtoBuf.ProtoReader source) {
-        int val = source.ReadInt32();
-        if (val == ((int) protocol.pFriendStatus.FRIEND_STATUS_NONE)) value = protocol.pFriendStatus.FRIEND_STATUS_NONE;
-        else if (val == ((int) protocol.pFriendStatus.FRIEND_STATUS_IGNORED)) value = protocol.pFriendStatus.FRIEND_STATUS_IGNORED;
-        else if (val == ((int) protocol.pFriendStatus.FRIEND_STATUS_REQUEST_SENT)) value = protocol.pFriendStatus.FRIEND_STATUS_REQUEST_SENT;
-        else if (val == ((int) protocol.pFriendStatus.FRIEND_STATUS_PENDING_APPROVAL)) value = protocol.pFriendStatus.FRIEND_STATUS_PENDING_APPROVAL;
-        else if (val == ((int) protocol.pFriendStatus.FRIEND_STATUS_FRIEND)) value = protocol.pFriendStatus.FRIEND_STATUS_FRIEND;
+        int rawValue = source.ReadInt32();
+        if (rawValue == ((int) protocol.pFriendStatus.FRIEND_STATUS_NONE)) value = protocol.pFriendStatus.FRIEND_STATUS_NONE;
+        else if (rawValue == ((int) protocol.pFriendStatus.FRIEND_STATUS_IGNORED)) value = protocol.pFriendStatus.FRIEND_STATUS_IGNORED;
+        else if (rawValue == ((int) protocol.pFriendStatus.FRIEND_STATUS_REQUEST_SENT)) value = protocol.pFriendStatus.FRIEND_STATUS_REQUEST_SENT;
+        else if (rawValue == ((int) protocol.pFriendStatus.FRIEND_STATUS_PENDING_APPROVAL)) value = protocol.pFriendStatus.FRIEND_STATUS_PENDING_APPROVAL;
+        else if (rawValue == ((int) protocol.pFriendStatus.FRIEND_STATUS_FRIEND)) value = protocol.pFriendStatus.FRIEND_STATUS_FRIEND;
         else
-        source.ThrowEnumException(typeof (protocol.pFriendStatus), val);
+        source.ThrowEnumException(typeof (protocol.pFriendStatus), rawValue);
         return value;
     }
     private static void Write(protocol.pFriendUpdatedEvent instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFriendUpdatedEvent)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendUpdatedEvent), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFriendUpdatedEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendUpdatedEvent), instance.GetType());
         }
-        protocol.pUserInfo tmp0 = instance.old_source;
+        protocol.pUserInfo oldSource = instance.old_source;
         ProtoBuf.SubItemToken token;
-        if (((object)tmp0) == null) {
+        if (oldSource == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
-            Write(tmp0, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(oldSource, dest);
+            Write(oldSource, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.is_onlineSpecified) {
-            bool tmp3 = instance.is_online;
+            bool isOnline = instance.is_online;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isOnline, dest);
         }
         if (instance.target_idSpecified) {
-            long tmp5 = instance.target_id;
+            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
         }
         if (instance.should_answerSpecified) {
-            bool tmp8 = instance.should_answer;
+            bool shouldAnswer = instance.should_answer;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp8, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(shouldAnswer, dest);
         }
         if (instance.show_alertSpecified) {
-            bool tmp10 = instance.show_alert;
+            bool showAlert = instance.show_alert;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(showAlert, dest);
         }
-        protocol.pFriend tmp13 = instance.friend;
-        if (((object)tmp13) == null) {
+        protocol.pFriend friend = instance.friend;
+        if (friend == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp13, dest);
-            Write(tmp13, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(friend, dest);
+            Write(friend, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -337,116 +337,116 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
     private static protocol.pFriendUpdatedEvent Read(protocol.pFriendUpdatedEvent instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-                        ProtoBuf.SubItemToken tmp1;
-                        protocol.pUserInfo tmp3;
+                        ProtoBuf.SubItemToken token;
+                        protocol.pUserInfo oldSource;
             switch (field) { case 1: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pUserInfo tmp0 = instance.old_source;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo tmp2 = Read(tmp0, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                tmp3 = tmp2;
-                if (((object)tmp3) != null) {
-                    instance.old_source = tmp3;
+                protocol.pUserInfo existing = instance.old_source;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pUserInfo merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                oldSource = merged;
+                if (((object)oldSource) != null) {
+                    instance.old_source = oldSource;
                 }
                 continue;
             } 
-                        bool tmp5;
+                        bool flag;
                         case 2: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                tmp5 = source.ReadBoolean();
-                instance.is_online = tmp5;
+                flag = source.ReadBoolean();
+                instance.is_online = flag;
                 instance.is_onlineSpecified = true;
                 continue;
             } case 3: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                long tmp8 = source.ReadInt64();
-                instance.target_id = tmp8;
+                long targetId = source.ReadInt64();
+                instance.target_id = targetId;
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                tmp5 = source.ReadBoolean();
-                instance.should_answer = tmp5;
+                flag = source.ReadBoolean();
+                instance.should_answer = flag;
                 instance.should_answerSpecified = true;
                 continue;
             } case 5: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                tmp5 = source.ReadBoolean();
-                instance.show_alert = tmp5;
+                flag = source.ReadBoolean();
+                instance.show_alert = flag;
                 instance.show_alertSpecified = true;
                 continue;
             } case 6: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pFriend tmp11 = instance.friend;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pFriend tmp12 = Read(tmp11, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                protocol.pFriend tmp13 = tmp12;
-                if (((object)tmp13) != null) {
-                    instance.friend = tmp13;
+                protocol.pFriend existing = instance.friend;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pFriend merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                protocol.pFriend friend = merged;
+                if (((object)friend) != null) {
+                    instance.friend = friend;
                 }
                 continue;
             } default: {
                 if (((object)instance) == null) {
-                    protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (((object)instance) == null) {
-            protocol.pFriendUpdatedEvent tmp = new protocol.pFriendUpdatedEvent();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+            protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.pFurnace instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFurnace)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFurnace), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFurnace)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFurnace), instance.GetType());
         }
-        protocol.pProcess tmp0 = instance.fuel_burning_process;
+        protocol.pProcess fuelBurningProcess = instance.fuel_burning_process;
         ProtoBuf.SubItemToken token;
-        if (((object)tmp0) == null) {
+        if (fuelBurningProcess == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
-            Write(tmp0, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(fuelBurningProcess, dest);
+            Write(fuelBurningProcess, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.pProcess tmp3 = instance.item_burning_process;
-        if (((object)tmp3) == null) {
+        protocol.pProcess itemBurningProcess = instance.item_burning_process;
+        if (itemBurningProcess == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
-            Write(tmp3, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(itemBurningProcess, dest);
+            Write(itemBurningProcess, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -454,139 +454,139 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
     private static protocol.pFurnace Read(protocol.pFurnace instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-                        ProtoBuf.SubItemToken tmp1;
-                        protocol.pProcess tmp3;
+                        ProtoBuf.SubItemToken token;
+                        protocol.pProcess process;
             switch (field) { case 1: {
                 if (((object)instance) == null) {
-                    protocol.pFurnace tmp = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnace created = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pProcess tmp0 = instance.fuel_burning_process;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pProcess tmp2 = Read(tmp0, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                tmp3 = tmp2;
-                if (((object)tmp3) != null) {
-                    instance.fuel_burning_process = tmp3;
+                protocol.pProcess existing = instance.fuel_burning_process;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pProcess merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                process = merged;
+                if (((object)process) != null) {
+                    instance.fuel_burning_process = process;
                 }
                 continue;
             } case 2: {
                 if (((object)instance) == null) {
-                    protocol.pFurnace tmp = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnace created = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pProcess tmp5 = instance.item_burning_process;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pProcess tmp6 = Read(tmp5, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                tmp3 = tmp6;
-                if (((object)tmp3) != null) {
-                    instance.item_burning_process = tmp3;
+                protocol.pProcess existing = instance.item_burning_process;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pProcess merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                process = merged;
+                if (((object)process) != null) {
+                    instance.item_burning_process = process;
                 }
                 continue;
             } default: {
                 if (((object)instance) == null) {
-                    protocol.pFurnace tmp = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnace created = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (((object)instance) == null) {
-            protocol.pFurnace tmp = new protocol.pFurnace();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+            protocol.pFurnace created = new protocol.pFurnace();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            instance = created;
         }
         return instance;
     }
     private static void Write(protocol.pFurnaceRecipe instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pFurnaceRecipe)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFurnaceRecipe), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pFurnaceRecipe)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFurnaceRecipe), instance.GetType());
         }
-        protocol.pItem tmp0 = instance.ingredient;
+        protocol.pItem ingredient = instance.ingredient;
         ProtoBuf.SubItemToken token;
-        if (((object)tmp0) == null) {
+        if (ingredient == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp0, dest);
-            Write(tmp0, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(ingredient, dest);
+            Write(ingredient, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        protocol.pItem tmp3 = instance.result;
-        if (((object)tmp3) == null) {
+        protocol.pItem result = instance.result;
+        if (result == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
-            Write(tmp3, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(result, dest);
+            Write(result, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        bool tmp6 = instance.ingredient_requires_metadata;
+        bool ingredientRequiresMetadata = instance.ingredient_requires_metadata;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(ingredientRequiresMetadata, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pFurnaceRecipe Read(protocol.pFurnaceRecipe instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-                        ProtoBuf.SubItemToken tmp1;
-                        protocol.pItem tmp3;
+                        ProtoBuf.SubItemToken token;
+                        protocol.pItem item;
             switch (field) { case 1: {
                 if (((object)instance) == null) {
-                    protocol.pFurnaceRecipe tmp = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pItem tmp0 = instance.ingredient;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pItem tmp2 = Read(tmp0, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                tmp3 = tmp2;
-                if (((object)tmp3) != null) {
-                    instance.ingredient = tmp3;
+                protocol.pItem existing = instance.ingredient;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pItem merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                item = merged;
+                if (((object)item) != null) {
+                    instance.ingredient = item;
                 }
                 continue;
             } case 2: {
                 if (((object)instance) == null) {
-                    protocol.pFurnaceRecipe tmp = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                protocol.pItem tmp5 = instance.result;
-                tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pItem tmp6 = Read(tmp5, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
-                tmp3 = tmp6;
-                if (((object)tmp3) != null) {
-                    instance.result = tmp3;
+                protocol.pItem existing = instance.result;
+                token = ProtoBuf.ProtoReader.StartSubItem(source);
+                protocol.pItem merged = Read(existing, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                item = merged;
+                if (((object)item) != null) {
+                    instance.result = item;
                 }
                 continue;
             } case 3: {
                 if (((object)instance) == null) {
-                    protocol.pFurnaceRecipe tmp = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                bool tmp10 = source.ReadBoolean();
-                instance.ingredient_requires_metadata = tmp10;
+                bool ingredientRequiresMetadata = source.ReadBoolean();
+                instance.ingredient_requires_metadata = ingredientRequiresMetadata;
                 continue;
             } default: {
                 if (((object)instance) == null) {
-                    protocol.pFurnaceRecipe tmp = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (((object)instance) == null) {
-            protocol.pFurnaceRecipe tmp = new protocol.pFurnaceRecipe();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+            protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            instance = created;
         }
         return instance;
     }
@@ -601,33 +601,33 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         }
     }
     private static protocol.pGameMode Read(protocol.pGameMode value, ProtoBuf.ProtoReader source) {
-        int val = source.ReadInt32();
-        if (val == ((int) protocol.pGameMode.MODE_RESTRIC)) value = protocol.pGameMode.MODE_RESTRIC;
-        else if (val == ((int) protocol.pGameMode.MODE_FULLACCESS)) value = protocol.pGameMode.MODE_FULLACCESS;
+        int rawValue = source.ReadInt32();
+        if (rawValue == ((int) protocol.pGameMode.MODE_RESTRIC)) value = protocol.pGameMode.MODE_RESTRIC;
+        else if (rawValue == ((int) protocol.pGameMode.MODE_FULLACCESS)) value = protocol.pGameMode.MODE_FULLACCESS;
         else
-        source.ThrowEnumException(typeof (protocol.pGameMode), val);
+        source.ThrowEnumException(typeof (protocol.pGameMode), rawValue);
         return value;
     }
     private static void Write(protocol.pGetMapRegionsAction instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pGetMapRegionsAction)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetMapRegionsAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pGetMapRegionsAction)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetMapRegionsAction), instance.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pGetMapRegionsAction Read(protocol.pGetMapRegionsAction instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
-        if (((object)instance) == null) {
-            protocol.pGetMapRegionsAction tmp = new protocol.pGetMapRegionsAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+        if (instance == null) {
+            protocol.pGetMapRegionsAction created = new protocol.pGetMapRegionsAction();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
             source.AppendExtensionData(instance);
         }
-        if (((object)instance) == null) {
-            protocol.pGetMapRegionsAction tmp = new protocol.pGetMapRegionsAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+        if (instance == null) {
+            protocol.pGetMapRegionsAction created = new protocol.pGetMapRegionsAction();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -635,55 +635,55 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(protocol.pGetPortalStatusAction)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetPortalStatusAction), ((object)instance).GetType());
         }
-        protocol.pDirection tmp0 = instance.direction;
+        protocol.pDirection direction = instance.direction;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        protocol.pDirection tmp1 = tmp0;
-        if (tmp1 == protocol.pDirection.Forward) {
-        ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.Backward) {
-        ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.Left) {
-        ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
-        } else if (tmp1 == protocol.pDirection.Right) {
-        ProtoBuf.ProtoWriter.WriteInt32((int) tmp0, dest);
+        protocol.pDirection checkedDirection = direction;
+        if (checkedDirection == protocol.pDirection.Forward) {
+        ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
+        } else if (checkedDirection == protocol.pDirection.Backward) {
+        ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
+        } else if (checkedDirection == protocol.pDirection.Left) {
+        ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
+        } else if (checkedDirection == protocol.pDirection.Right) {
+        ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
         } else {
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, checkedDirection);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pGetPortalStatusAction Read(protocol.pGetPortalStatusAction instance, ProtoBuf.ProtoReader source) {
-        protocol.pDirection tmp = default(protocol.pDirection);
+        protocol.pDirection direction = default(protocol.pDirection);
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) { case 1: {
                 if (((object)instance) == null) {
-                    protocol.pGetPortalStatusAction tmp1 = new protocol.pGetPortalStatusAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp1), source);
-                    instance = tmp1;
+                    protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                int val = source.ReadInt32();
-                if (val == ((int) protocol.pDirection.Forward)) tmp = protocol.pDirection.Forward;
-                else if (val == ((int) protocol.pDirection.Backward)) tmp = protocol.pDirection.Backward;
-                else if (val == ((int) protocol.pDirection.Left)) tmp = protocol.pDirection.Left;
-                else if (val == ((int) protocol.pDirection.Right)) tmp = protocol.pDirection.Right;
+                int rawValue = source.ReadInt32();
+                if (rawValue == ((int) protocol.pDirection.Forward)) direction = protocol.pDirection.Forward;
+                else if (rawValue == ((int) protocol.pDirection.Backward)) direction = protocol.pDirection.Backward;
+                else if (rawValue == ((int) protocol.pDirection.Left)) direction = protocol.pDirection.Left;
+                else if (rawValue == ((int) protocol.pDirection.Right)) direction = protocol.pDirection.Right;
                 else
-                source.ThrowEnumException(typeof (protocol.pDirection), val);
-                instance.direction = tmp;
+                source.ThrowEnumException(typeof (protocol.pDirection), rawValue);
+                instance.direction = direction;
                 continue;
             } default: {
                 if (((object)instance) == null) {
-                    protocol.pGetPortalStatusAction tmp2 = new protocol.pGetPortalStatusAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp2), source);
-                    instance = tmp2;
+                    protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (((object)instance) == null) {
-            protocol.pGetPortalStatusAction tmp3 = new protocol.pGetPortalStatusAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp3), source);
-            instance = tmp3;
+            protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            instance = created;
         }
         return instance;
     }
@@ -692,9 +692,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetShopDataAction), ((object)instance).GetType());
         }
         if (instance.shop_idSpecified) {
-            int tmp0 = instance.shop_id;
+            int shopId = instance.shop_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(shopId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -703,28 +703,28 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) { case 1: {
                 if (((object)instance) == null) {
-                    protocol.pGetShopDataAction tmp = new protocol.pGetShopDataAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
-                int tmp0 = source.ReadInt32();
-                instance.shop_id = tmp0;
+                int shopId = source.ReadInt32();
+                instance.shop_id = shopId;
                 instance.shop_idSpecified = true;
                 continue;
             } default: {
                 if (((object)instance) == null) {
-                    protocol.pGetShopDataAction tmp = new protocol.pGetShopDataAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-                    instance = tmp;
+                    protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
+                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (((object)instance) == null) {
-            protocol.pGetShopDataAction tmp = new protocol.pGetShopDataAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)tmp), source);
-            instance = tmp;
+            protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
+            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            instance = created;
         }
         return instance;
     }
@@ -732,11 +732,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         if (((object)instance).GetType() != typeof(protocol.pGooglePlayInappAction)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGooglePlayInappAction), ((object)instance).GetType());
         }
-        string tmp0 = instance.receipt;
-        if (((object)tmp0) == null) {
+        string receipt = instance.receipt;
+        if (((object)receipt) == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+            ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
