@@ -65,13 +65,11 @@ public sealed partial class LorleTix : TypeModel {
         if (message.GetType() != typeof(protocol.pLightning)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLightning), message.GetType());
         }
-        int strikesCount = message.strikes_count;
         // Both fields are always written, even when they are zero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(strikesCount, writer);
-        int ttl = message.ttl;
+        ProtoWriter.WriteInt32(message.strikes_count, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(ttl, writer);
+        ProtoWriter.WriteInt32(message.ttl, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
     private static protocol.pLightning Read(protocol.pLightning message, ProtoReader reader) {
@@ -99,11 +97,10 @@ public sealed partial class LorleTix : TypeModel {
         if (message.GetType() != typeof(protocol.pLikeRoomAction)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLikeRoomAction), message.GetType());
         }
-        long roomId = message.room_id;
         // Because the value is a plain varint, a negative room identifier takes ten bytes on the
         // wire.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(roomId, writer);
+        ProtoWriter.WriteInt64(message.room_id, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
     private static protocol.pLikeRoomAction Read(protocol.pLikeRoomAction message, ProtoReader reader) {
