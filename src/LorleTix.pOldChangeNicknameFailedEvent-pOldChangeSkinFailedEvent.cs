@@ -21,24 +21,23 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pOldChangeNicknameFailedEvent Read(protocol.pOldChangeNicknameFailedEvent obj, ProtoReader reader)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns the next field number, or zero once the message or sub-message
 		// has no more bytes, which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Any field other than 1 is unknown to this type. It still needs a target object so
 			// its raw bytes can be stored on it.
-			if (num != 1)
+			if (field != 1)
 			{
 				// The object is created only when the first field arrives. An object passed in by
 				// the caller is filled in place instead of being replaced.
 				if (obj == null)
 				{
-					protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent = new protocol.pOldChangeNicknameFailedEvent();
+					obj = new protocol.pOldChangeNicknameFailedEvent();
 					// Registers the new instance with the reader before any fields are stored on
 					// it. Each creation point in these methods does the same.
-					ProtoReader.NoteObject(pOldChangeNicknameFailedEvent, reader);
-					obj = pOldChangeNicknameFailedEvent;
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Copies the current field's raw bytes into obj's extension storage. This lets a
 				// later Write send the field back out unchanged.
@@ -49,538 +48,536 @@ public sealed partial class LorleTix : TypeModel
 			// first field in the message.
 			if (obj == null)
 			{
-				protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent2 = new protocol.pOldChangeNicknameFailedEvent();
-				ProtoReader.NoteObject(pOldChangeNicknameFailedEvent2, reader);
-				obj = pOldChangeNicknameFailedEvent2;
+				obj = new protocol.pOldChangeNicknameFailedEvent();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			// Reads the wire number, not the enum member. The chain below turns the number into a
 			// member. It does not cast it, so only the listed numbers are accepted.
-			int num2 = reader.ReadInt32();
+			int rawValue = reader.ReadInt32();
 			// Each wire number maps to exactly one ActionError member, and the chain mirrors the
 			// switch in the skin-failure Write. For example, wire value 9 skips every test up to
-			// num2 == 9 and sets error_code to PasswordTooLong. The continue then moves on to
+			// rawValue == 9 and sets error_code to PasswordTooLong. The continue then moves on to
 			// the next field header.
-			if (num2 == 1)
+			if (rawValue == 1)
 			{
 				obj.error_code = protocol.ActionError.None;
 				continue;
 			}
-			if (num2 == 2)
+			if (rawValue == 2)
 			{
 				obj.error_code = protocol.ActionError.UsernameTaken;
 				continue;
 			}
-			if (num2 == 3)
+			if (rawValue == 3)
 			{
 				obj.error_code = protocol.ActionError.UsernameRequired;
 				continue;
 			}
-			if (num2 == 4)
+			if (rawValue == 4)
 			{
 				obj.error_code = protocol.ActionError.UsernameTooLong;
 				continue;
 			}
-			if (num2 == 5)
+			if (rawValue == 5)
 			{
 				obj.error_code = protocol.ActionError.UsernameNotAlphaNumeric;
 				continue;
 			}
 			// The chain jumps from 5 to 7, so wire value 6 matches no branch and falls through to
 			// the enum exception at the end.
-			if (num2 == 7)
+			if (rawValue == 7)
 			{
 				obj.error_code = protocol.ActionError.UsernameTooShort;
 				continue;
 			}
-			if (num2 == 8)
+			if (rawValue == 8)
 			{
 				obj.error_code = protocol.ActionError.PasswordRequired;
 				continue;
 			}
-			if (num2 == 9)
+			if (rawValue == 9)
 			{
 				obj.error_code = protocol.ActionError.PasswordTooLong;
 				continue;
 			}
-			if (num2 == 10)
+			if (rawValue == 10)
 			{
 				obj.error_code = protocol.ActionError.PasswordNoLowercase;
 				continue;
 			}
-			if (num2 == 11)
+			if (rawValue == 11)
 			{
 				obj.error_code = protocol.ActionError.PasswordNoUppercase;
 				continue;
 			}
-			if (num2 == 12)
+			if (rawValue == 12)
 			{
 				obj.error_code = protocol.ActionError.PasswordNoDigit;
 				continue;
 			}
-			if (num2 == 13)
+			if (rawValue == 13)
 			{
 				obj.error_code = protocol.ActionError.PasswordNoSpecialChar;
 				continue;
 			}
-			if (num2 == 14)
+			if (rawValue == 14)
 			{
 				obj.error_code = protocol.ActionError.PasswordTooShort;
 				continue;
 			}
-			if (num2 == 15)
+			if (rawValue == 15)
 			{
 				obj.error_code = protocol.ActionError.EmailRequired;
 				continue;
 			}
-			if (num2 == 16)
+			if (rawValue == 16)
 			{
 				obj.error_code = protocol.ActionError.EmailInvalid;
 				continue;
 			}
-			if (num2 == 17)
+			if (rawValue == 17)
 			{
 				obj.error_code = protocol.ActionError.EmailTooLong;
 				continue;
 			}
-			if (num2 == 18)
+			if (rawValue == 18)
 			{
 				obj.error_code = protocol.ActionError.EmailTaken;
 				continue;
 			}
-			if (num2 == 19)
+			if (rawValue == 19)
 			{
 				obj.error_code = protocol.ActionError.VerificationCodeRequired;
 				continue;
 			}
-			if (num2 == 20)
+			if (rawValue == 20)
 			{
 				obj.error_code = protocol.ActionError.Invalid;
 				continue;
 			}
-			if (num2 == 21)
+			if (rawValue == 21)
 			{
 				obj.error_code = protocol.ActionError.InvalidRequest;
 				continue;
 			}
-			if (num2 == 22)
+			if (rawValue == 22)
 			{
 				obj.error_code = protocol.ActionError.Mismatch;
 				continue;
 			}
-			if (num2 == 23)
+			if (rawValue == 23)
 			{
 				obj.error_code = protocol.ActionError.LoginFailed;
 				continue;
 			}
-			if (num2 == 24)
+			if (rawValue == 24)
 			{
 				obj.error_code = protocol.ActionError.NotFound;
 				continue;
 			}
-			if (num2 == 25)
+			if (rawValue == 25)
 			{
 				obj.error_code = protocol.ActionError.TokenRequired;
 				continue;
 			}
-			if (num2 == 26)
+			if (rawValue == 26)
 			{
 				obj.error_code = protocol.ActionError.TooManyRoles;
 				continue;
 			}
-			if (num2 == 27)
+			if (rawValue == 27)
 			{
 				obj.error_code = protocol.ActionError.InvalidCategory;
 				continue;
 			}
-			if (num2 == 28)
+			if (rawValue == 28)
 			{
 				obj.error_code = protocol.ActionError.InvalidDTGRegion;
 				continue;
 			}
-			if (num2 == 29)
+			if (rawValue == 29)
 			{
 				obj.error_code = protocol.ActionError.InvalidSubRegion;
 				continue;
 			}
-			if (num2 == 30)
+			if (rawValue == 30)
 			{
 				obj.error_code = protocol.ActionError.IncorrectVerificationCode;
 				continue;
 			}
-			if (num2 == 31)
+			if (rawValue == 31)
 			{
 				obj.error_code = protocol.ActionError.DTGRegionRequired;
 				continue;
 			}
-			if (num2 == 32)
+			if (rawValue == 32)
 			{
 				obj.error_code = protocol.ActionError.EmailLinkRetryLimit;
 				continue;
 			}
-			if (num2 == 33)
+			if (rawValue == 33)
 			{
 				obj.error_code = protocol.ActionError.EmailAlreadyVerified;
 				continue;
 			}
-			if (num2 == 34)
+			if (rawValue == 34)
 			{
 				obj.error_code = protocol.ActionError.IncorrectSecureVerificationCode;
 				continue;
 			}
-			if (num2 == 35)
+			if (rawValue == 35)
 			{
 				obj.error_code = protocol.ActionError.NotLoggedInToFirebase;
 				continue;
 			}
-			if (num2 == 36)
+			if (rawValue == 36)
 			{
 				obj.error_code = protocol.ActionError.MissingTeamRole;
 				continue;
 			}
-			if (num2 == 37)
+			if (rawValue == 37)
 			{
 				obj.error_code = protocol.ActionError.AlreadyHasTeamRole;
 				continue;
 			}
-			if (num2 == 38)
+			if (rawValue == 38)
 			{
 				obj.error_code = protocol.ActionError.NotTeamManager;
 				continue;
 			}
-			if (num2 == 39)
+			if (rawValue == 39)
 			{
 				obj.error_code = protocol.ActionError.DuplicateTeamName;
 				continue;
 			}
-			if (num2 == 40)
+			if (rawValue == 40)
 			{
 				obj.error_code = protocol.ActionError.TooManyTeams;
 				continue;
 			}
-			if (num2 == 41)
+			if (rawValue == 41)
 			{
 				obj.error_code = protocol.ActionError.NotTeamLeader;
 				continue;
 			}
-			if (num2 == 42)
+			if (rawValue == 42)
 			{
 				obj.error_code = protocol.ActionError.UserAlreadyInTeam;
 				continue;
 			}
-			if (num2 == 43)
+			if (rawValue == 43)
 			{
 				obj.error_code = protocol.ActionError.NotTeamMember;
 				continue;
 			}
-			if (num2 == 44)
+			if (rawValue == 44)
 			{
 				obj.error_code = protocol.ActionError.TeamNotFound;
 				continue;
 			}
-			if (num2 == 45)
+			if (rawValue == 45)
 			{
 				obj.error_code = protocol.ActionError.InvalidTeamRequest;
 				continue;
 			}
-			if (num2 == 46)
+			if (rawValue == 46)
 			{
 				obj.error_code = protocol.ActionError.OutstandingTeamJoinRequest;
 				continue;
 			}
-			if (num2 == 47)
+			if (rawValue == 47)
 			{
 				obj.error_code = protocol.ActionError.OutstandingTeamInvite;
 				continue;
 			}
-			if (num2 == 48)
+			if (rawValue == 48)
 			{
 				obj.error_code = protocol.ActionError.OutstandingTeamCreateRequest;
 				continue;
 			}
-			if (num2 == 49)
+			if (rawValue == 49)
 			{
 				obj.error_code = protocol.ActionError.CouldNotVerifyReceipt;
 				continue;
 			}
 			// The chain jumps from 49 to 51, so wire value 50 also falls through to the enum
 			// exception.
-			if (num2 == 51)
+			if (rawValue == 51)
 			{
 				obj.error_code = protocol.ActionError.InvalidDeviceId;
 				continue;
 			}
-			if (num2 == 52)
+			if (rawValue == 52)
 			{
 				obj.error_code = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 				continue;
 			}
-			if (num2 == 53)
+			if (rawValue == 53)
 			{
 				obj.error_code = protocol.ActionError.SystemSoftLocked;
 				continue;
 			}
-			if (num2 == 54)
+			if (rawValue == 54)
 			{
 				obj.error_code = protocol.ActionError.CannotAffordPurchase;
 				continue;
 			}
-			if (num2 == 55)
+			if (rawValue == 55)
 			{
 				obj.error_code = protocol.ActionError.CapeCollection;
 				continue;
 			}
-			if (num2 == 56)
+			if (rawValue == 56)
 			{
 				obj.error_code = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 				continue;
 			}
-			if (num2 == 57)
+			if (rawValue == 57)
 			{
 				obj.error_code = protocol.ActionError.LootBoxOutOfScope;
 				continue;
 			}
-			if (num2 == 58)
+			if (rawValue == 58)
 			{
 				obj.error_code = protocol.ActionError.GameVersionMissmatch;
 				continue;
 			}
-			if (num2 == 59)
+			if (rawValue == 59)
 			{
 				obj.error_code = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 				continue;
 			}
-			if (num2 == 60)
+			if (rawValue == 60)
 			{
 				obj.error_code = protocol.ActionError.IncorrectPasswordToken;
 				continue;
 			}
-			if (num2 == 61)
+			if (rawValue == 61)
 			{
 				obj.error_code = protocol.ActionError.AttemptLimitReached;
 				continue;
 			}
-			if (num2 == 62)
+			if (rawValue == 62)
 			{
 				obj.error_code = protocol.ActionError.OfferNotAvailable;
 				continue;
 			}
-			if (num2 == 63)
+			if (rawValue == 63)
 			{
 				obj.error_code = protocol.ActionError.PlayerHasNoCrafts;
 				continue;
 			}
-			if (num2 == 64)
+			if (rawValue == 64)
 			{
 				obj.error_code = protocol.ActionError.InvalidOrMissingCraftId;
 				continue;
 			}
-			if (num2 == 65)
+			if (rawValue == 65)
 			{
 				obj.error_code = protocol.ActionError.EmailInvalidHost;
 				continue;
 			}
-			if (num2 == 66)
+			if (rawValue == 66)
 			{
 				obj.error_code = protocol.ActionError.GameVersionRequired;
 				continue;
 			}
-			if (num2 == 67)
+			if (rawValue == 67)
 			{
 				obj.error_code = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 				continue;
 			}
-			if (num2 == 68)
+			if (rawValue == 68)
 			{
 				obj.error_code = protocol.ActionError.IpNotAllowed;
 				continue;
 			}
-			if (num2 == 69)
+			if (rawValue == 69)
 			{
 				obj.error_code = protocol.ActionError.ServerInMaintenance;
 				continue;
 			}
-			if (num2 == 70)
+			if (rawValue == 70)
 			{
 				obj.error_code = protocol.ActionError.VerificationCodeNotMatched;
 				continue;
 			}
-			if (num2 == 71)
+			if (rawValue == 71)
 			{
 				obj.error_code = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 				continue;
 			}
-			if (num2 == 72)
+			if (rawValue == 72)
 			{
 				obj.error_code = protocol.ActionError.OutOfAchievementScope;
 				continue;
 			}
-			if (num2 == 73)
+			if (rawValue == 73)
 			{
 				obj.error_code = protocol.ActionError.ItemRecordNotFound;
 				continue;
 			}
-			if (num2 == 74)
+			if (rawValue == 74)
 			{
 				obj.error_code = protocol.ActionError.ClientVerificationCodeMismatch;
 				continue;
 			}
-			if (num2 == 75)
+			if (rawValue == 75)
 			{
 				obj.error_code = protocol.ActionError.GracePeriod;
 				continue;
 			}
-			if (num2 == 76)
+			if (rawValue == 76)
 			{
 				obj.error_code = protocol.ActionError.IllegalCharacter;
 				continue;
 			}
-			if (num2 == 77)
+			if (rawValue == 77)
 			{
 				obj.error_code = protocol.ActionError.OutOfSeasonalEvent;
 				continue;
 			}
-			if (num2 == 78)
+			if (rawValue == 78)
 			{
 				obj.error_code = protocol.ActionError.ServerTimeOut;
 				continue;
 			}
-			if (num2 == 79)
+			if (rawValue == 79)
 			{
 				obj.error_code = protocol.ActionError.ServerNotAvailable;
 				continue;
 			}
-			if (num2 == 80)
+			if (rawValue == 80)
 			{
 				obj.error_code = protocol.ActionError.InternalServerOperationFailure;
 				continue;
 			}
-			if (num2 == 81)
+			if (rawValue == 81)
 			{
 				obj.error_code = protocol.ActionError.Terver1bpLastMonthRequired;
 				continue;
 			}
-			if (num2 == 82)
+			if (rawValue == 82)
 			{
 				obj.error_code = protocol.ActionError.Terver1bpTiersPurchased;
 				continue;
 			}
-			if (num2 == 83)
+			if (rawValue == 83)
 			{
 				obj.error_code = protocol.ActionError.Terver1bpTiersRequired;
 				continue;
 			}
-			if (num2 == 84)
+			if (rawValue == 84)
 			{
 				obj.error_code = protocol.ActionError.FriendLimit;
 				continue;
 			}
-			if (num2 == 85)
+			if (rawValue == 85)
 			{
 				obj.error_code = protocol.ActionError.ReceivedFriendRequestLimit;
 				continue;
 			}
-			if (num2 == 86)
+			if (rawValue == 86)
 			{
 				obj.error_code = protocol.ActionError.FriendNotFound;
 				continue;
 			}
-			if (num2 == 87)
+			if (rawValue == 87)
 			{
 				obj.error_code = protocol.ActionError.BlockedByMatchmaking;
 				continue;
 			}
-			if (num2 == 88)
+			if (rawValue == 88)
 			{
 				obj.error_code = protocol.ActionError.MaxPartySize;
 				continue;
 			}
-			if (num2 == 89)
+			if (rawValue == 89)
 			{
 				obj.error_code = protocol.ActionError.KickMemberNoPermission;
 				continue;
 			}
-			if (num2 == 90)
+			if (rawValue == 90)
 			{
 				obj.error_code = protocol.ActionError.KickMemberTargetNotFound;
 				continue;
 			}
-			if (num2 == 91)
+			if (rawValue == 91)
 			{
 				obj.error_code = protocol.ActionError.LossOfPresence;
 				continue;
 			}
-			if (num2 == 92)
+			if (rawValue == 92)
 			{
 				obj.error_code = protocol.ActionError.SentFriendRequestLimit;
 				continue;
 			}
-			if (num2 == 93)
+			if (rawValue == 93)
 			{
 				obj.error_code = protocol.ActionError.NoFriendshipIntent;
 				continue;
 			}
-			if (num2 == 94)
+			if (rawValue == 94)
 			{
 				obj.error_code = protocol.ActionError.NoPresence;
 				continue;
 			}
-			if (num2 == 95)
+			if (rawValue == 95)
 			{
 				obj.error_code = protocol.ActionError.TooManyGifts;
 				continue;
 			}
-			if (num2 == 96)
+			if (rawValue == 96)
 			{
 				obj.error_code = protocol.ActionError.NotEnoughItems;
 				continue;
 			}
-			if (num2 == 97)
+			if (rawValue == 97)
 			{
 				obj.error_code = protocol.ActionError.InvalidGift;
 				continue;
 			}
-			if (num2 == 98)
+			if (rawValue == 98)
 			{
 				obj.error_code = protocol.ActionError.GiftGracePeriod;
 				continue;
 			}
-			if (num2 == 99)
+			if (rawValue == 99)
 			{
 				obj.error_code = protocol.ActionError.PlayersNotFriends;
 				continue;
 			}
-			if (num2 == 100)
+			if (rawValue == 100)
 			{
 				obj.error_code = protocol.ActionError.ProspectClosed;
 				continue;
 			}
-			if (num2 == 101)
+			if (rawValue == 101)
 			{
 				obj.error_code = protocol.ActionError.NotFriend;
 				continue;
 			}
-			if (num2 == 102)
+			if (rawValue == 102)
 			{
 				obj.error_code = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 				continue;
 			}
-			if (num2 == 103)
+			if (rawValue == 103)
 			{
 				obj.error_code = protocol.ActionError.GateMissing;
 				continue;
 			}
 			// Reached for any number without a branch, for example 0, 6, 50, 104 or a negative
 			// value. The reader raises an exception that names ActionError and the bad number.
-			reader.ThrowEnumException(typeof(protocol.ActionError), num2);
+			reader.ThrowEnumException(typeof(protocol.ActionError), rawValue);
 			obj.error_code = default(protocol.ActionError);
 		}
 		// An empty message produces no field headers, so the loop never creates obj. A fresh
 		// default instance is built here so the method never returns null.
 		if (obj == null)
 		{
-			protocol.pOldChangeNicknameFailedEvent pOldChangeNicknameFailedEvent3 = new protocol.pOldChangeNicknameFailedEvent();
-			ProtoReader.NoteObject(pOldChangeNicknameFailedEvent3, reader);
-			obj = pOldChangeNicknameFailedEvent3;
+			obj = new protocol.pOldChangeNicknameFailedEvent();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		// Returns either the caller's object with fields merged into it, or the instance created
 		// above.
@@ -620,16 +617,15 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pOldChangeNicknameSucceededEvent Read(protocol.pOldChangeNicknameSucceededEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (obj == null)
 				{
-					protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent = new protocol.pOldChangeNicknameSucceededEvent();
-					ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent, reader);
-					obj = pOldChangeNicknameSucceededEvent;
+					obj = new protocol.pOldChangeNicknameSucceededEvent();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Keeps the unknown field's raw bytes on obj so that Write can send them back out.
 				reader.AppendExtensionData(obj);
@@ -637,26 +633,24 @@ public sealed partial class LorleTix : TypeModel
 			}
 			if (obj == null)
 			{
-				protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent2 = new protocol.pOldChangeNicknameSucceededEvent();
-				ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent2, reader);
-				obj = pOldChangeNicknameSucceededEvent2;
+				obj = new protocol.pOldChangeNicknameSucceededEvent();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			// Reads the length prefix and then that many bytes as UTF-8. A zero length yields an
 			// empty string, not null.
-			string text = reader.ReadString();
+			string nickname = reader.ReadString();
 			// Only a non-null result replaces the nickname. If field 1 repeats, the last value
 			// read is the one that stays.
-			if (text != null)
+			if (nickname != null)
 			{
-				obj.nickname = text;
+				obj.nickname = nickname;
 			}
 		}
 		// With no fields at all, an empty default instance is returned instead of null.
 		if (obj == null)
 		{
-			protocol.pOldChangeNicknameSucceededEvent pOldChangeNicknameSucceededEvent3 = new protocol.pOldChangeNicknameSucceededEvent();
-			ProtoReader.NoteObject(pOldChangeNicknameSucceededEvent3, reader);
-			obj = pOldChangeNicknameSucceededEvent3;
+			obj = new protocol.pOldChangeNicknameSucceededEvent();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -669,13 +663,12 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinAction), obj.GetType());
 		}
-		long @skin = obj.skin;
 		// Unlike the nickname writer, this always emits field 1, even when skin is zero. The key
 		// byte is 0x08: field 1 with the varint wire type.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The value is written as a plain varint without zigzag encoding. For example, skin 300
 		// becomes AC 02. A negative skin is sign-extended to 64 bits and always takes ten bytes.
-		ProtoWriter.WriteInt64(@skin, writer);
+		ProtoWriter.WriteInt64(obj.skin, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
@@ -684,16 +677,15 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pOldChangeSkinAction Read(protocol.pOldChangeSkinAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (obj == null)
 				{
-					protocol.pOldChangeSkinAction pOldChangeSkinAction = new protocol.pOldChangeSkinAction();
-					ProtoReader.NoteObject(pOldChangeSkinAction, reader);
-					obj = pOldChangeSkinAction;
+					obj = new protocol.pOldChangeSkinAction();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Stores the unknown field on obj so it is written back by Write.
 				reader.AppendExtensionData(obj);
@@ -701,21 +693,18 @@ public sealed partial class LorleTix : TypeModel
 			}
 			if (obj == null)
 			{
-				protocol.pOldChangeSkinAction pOldChangeSkinAction2 = new protocol.pOldChangeSkinAction();
-				ProtoReader.NoteObject(pOldChangeSkinAction2, reader);
-				obj = pOldChangeSkinAction2;
+				obj = new protocol.pOldChangeSkinAction();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			// Any 64-bit value is accepted with no range check. If field 1 repeats, the last
 			// occurrence wins.
-			long num2 = reader.ReadInt64();
-			obj.skin = num2;
+			obj.skin = reader.ReadInt64();
 		}
 		// An empty message still yields a new instance, so callers never get null back.
 		if (obj == null)
 		{
-			protocol.pOldChangeSkinAction pOldChangeSkinAction3 = new protocol.pOldChangeSkinAction();
-			ProtoReader.NoteObject(pOldChangeSkinAction3, reader);
-			obj = pOldChangeSkinAction3;
+			obj = new protocol.pOldChangeSkinAction();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
