@@ -18,31 +18,30 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::protocol.pPickItemFailedEvent Read(global::protocol.pPickItemFailedEvent instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1: {
                              // Creation is deferred to here so that a supplied instance is reused;
                              // NoteObject registers the new object with the reader before any
                              // field is stored in it.
                              if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                             int tmp = source.ReadInt32();
+                             int rawValue = source.ReadInt32();
                              // Only 1 to 103 are accepted, excluding 6 and 50. For example, 50 or
                              // 104 raises an enum exception through the reader, while 7 is cast
                              // and stored, so rejected values never reach error_code.
-                             if (tmp < 1 || tmp > 103 || tmp == 6 || tmp == 50)
+                             if (rawValue < 1 || rawValue > 103 || rawValue == 6 || rawValue == 50)
                              {
-                                 source.ThrowEnumException(typeof(global::protocol.ActionError), tmp);
+                                 source.ThrowEnumException(typeof(global::protocol.ActionError), rawValue);
                              }
-                             instance.error_code = (global::protocol.ActionError)tmp;}
+                             instance.error_code = (global::protocol.ActionError)rawValue;}
                          continue;
                 case 2: {
                              if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                              // Read as a varint-encoded signed 64-bit value with no range check.
-                             long tmp = source.ReadInt64();
-                             instance.entity_id = tmp;}
+                             instance.entity_id = source.ReadInt64();}
                          continue;
                 default: {
                              if(instance == null) { instance = new global::protocol.pPickItemFailedEvent();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -68,10 +67,9 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // false. Sending false requires setting the flag.
         if(instance.is_user_activeSpecified)
         {
-            bool tmp = (bool)instance.is_user_active;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_user_active, dest);
             }
         }
         // Unknown fields captured by Read are re-emitted after the known ones.
@@ -79,17 +77,16 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     }
     private static global::protocol.pPingAction Read(global::protocol.pPingAction instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1: {
                              if(instance == null) { instance = new global::protocol.pPingAction();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                             bool tmp = source.ReadBoolean();
                              // Setting the Specified flag alongside the value keeps presence, so a
                              // round trip writes field 1 again even when the value was false.
-                             instance.is_user_active = tmp; instance.is_user_activeSpecified = true;}
+                             instance.is_user_active = source.ReadBoolean(); instance.is_user_activeSpecified = true;}
                          continue;
                 default: {
                              if(instance == null) { instance = new global::protocol.pPingAction();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -111,10 +108,10 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     }
     private static global::protocol.pPingEvent Read(global::protocol.pPingEvent instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 // With no case labels, every field of a ping event is stored as extension data.
                 default: {
@@ -135,29 +132,29 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     {
 
         if (instance.GetType() != typeof(global::protocol.pPlayer )){global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pPlayer ), instance.GetType());}
-        global::protocol.pMapPosition tmp;
-        tmp = instance.position;
-        if(tmp != null)
+        global::protocol.pMapPosition position;
+        position = instance.position;
+        if(position != null)
         {
             // Nested messages use the length-delimited wire type. StartSubItem and EndSubItem must
             // be paired with the same token so the writer can fill in the sub-message length after
             // its body is written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(position, dest);
             {
                 // Resolves to the pMapPosition overload of Write in this class.
-                Write(tmp, dest);
+                Write(position, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::protocol.pInventory tmp2;
-        tmp2 = instance.inventory;
-        if(tmp2 != null)
+        global::protocol.pInventory inventory;
+        inventory = instance.inventory;
+        if(inventory != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest);
             {
-                Write(tmp2, dest);
+                Write(inventory, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -165,37 +162,37 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // nothing, while a set health of 0 sends field 3 with value 0.
         if(instance.healthSpecified)
         {
-            int tmp3 = (int)instance.health;
+            int health = instance.health;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 on a negative value yields a ten-byte varint, because protobuf
                 // sign-extends int32 to 64 bits.
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(health, dest);
             }
         }
         if(instance.hand_slotSpecified)
         {
-            int tmp4 = (int)instance.hand_slot;
+            int handSlot = instance.hand_slot;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(handSlot, dest);
             }
         }
         if(instance.in_battleSpecified)
         {
-            bool tmp5 = (bool)instance.in_battle;
+            bool inBattle = instance.in_battle;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(inBattle, dest);
             }
         }
-        System.Collections.Generic.List<int> tmp6;
-        tmp6 = instance.hotbar;
+        System.Collections.Generic.List<int> hotbar;
+        hotbar = instance.hotbar;
         // A null hotbar and an empty one both produce no bytes, so a receiver cannot tell them
         // apart.
-        if(tmp6 != null)
+        if(hotbar != null)
         {
-            foreach(var item in (System.Collections.Generic.List<int>)tmp6)
+            foreach(var item in hotbar)
             {
                 {
                     // The list is written repeated, not packed: every entry gets its own field-6
@@ -208,157 +205,157 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         }
         if(instance.armor_pointsSpecified)
         {
-            int tmp7 = (int)instance.armor_points;
+            int armorPoints = instance.armor_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(armorPoints, dest);
             }
         }
         if(instance.food_pointsSpecified)
         {
-            int tmp8 = (int)instance.food_points;
+            int foodPoints = instance.food_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(foodPoints, dest);
             }
         }
         if(instance.oxygen_pointsSpecified)
         {
-            int tmp9 = (int)instance.oxygen_points;
+            int oxygenPoints = instance.oxygen_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(oxygenPoints, dest);
             }
         }
         if(instance.is_burningSpecified)
         {
-            bool tmp10 = (bool)instance.is_burning;
+            bool isBurning = instance.is_burning;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isBurning, dest);
             }
         }
         if(instance.absorptionSpecified)
         {
-            int tmp11 = (int)instance.absorption;
+            int absorption = instance.absorption;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(absorption, dest);
             }
         }
         if(instance.movement_speedSpecified)
         {
-            double tmp12 = (double)instance.movement_speed;
+            double movementSpeed = instance.movement_speed;
             {
                 // Speeds are written as 8-byte fixed64 IEEE doubles, so for fields 12 to 14 each
                 // value costs one header byte plus eight, whatever its magnitude.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(tmp12, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(movementSpeed, dest);
             }
         }
         if(instance.dig_speedSpecified)
         {
-            double tmp13 = (double)instance.dig_speed;
+            double digSpeed = instance.dig_speed;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(tmp13, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(digSpeed, dest);
             }
         }
         if(instance.hit_speedSpecified)
         {
-            double tmp14 = (double)instance.hit_speed;
+            double hitSpeed = instance.hit_speed;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(tmp14, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(hitSpeed, dest);
             }
         }
-        global::protocol.pStatusEffects tmp15;
-        tmp15 = instance.status_effects;
-        if(tmp15 != null)
+        global::protocol.pStatusEffects statusEffects;
+        statusEffects = instance.status_effects;
+        if(statusEffects != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp15, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(statusEffects, dest);
             {
                 // Nested messages have no Specified flag, so presence is decided by null alone. An
                 // empty pStatusEffects still writes field 15 with a zero length.
-                Write(tmp15, dest);
+                Write(statusEffects, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if(instance.jump_velocitySpecified)
         {
-            double tmp16 = (double)instance.jump_velocity;
+            double jumpVelocity = instance.jump_velocity;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed64, dest);
                 // Field numbers from 16 upward need a two-byte header, so this double takes ten
                 // bytes on the wire.
-                global::ProtoBuf.ProtoWriter.WriteDouble(tmp16, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(jumpVelocity, dest);
             }
         }
         if(instance.in_battle_till_tickSpecified)
         {
-            long tmp17 = (long)instance.in_battle_till_tick;
+            long inBattleTillTick = instance.in_battle_till_tick;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 // Written as a 64-bit varint: small non-negative tick counts stay short, while
                 // negative values take ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt64(tmp17, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(inBattleTillTick, dest);
             }
         }
-        global::protocol.pInventory tmp18;
+        global::protocol.pInventory privateChest;
         // private_chest reuses the pInventory overload, as field 2 does, but under field number
         // 18.
-        tmp18 = instance.private_chest;
-        if(tmp18 != null)
+        privateChest = instance.private_chest;
+        if(privateChest != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp18, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(privateChest, dest);
             {
-                Write(tmp18, dest);
+                Write(privateChest, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if(instance.max_jump_heightSpecified)
         {
-            double tmp19 = (double)instance.max_jump_height;
+            double maxJumpHeight = instance.max_jump_height;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(tmp19, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(maxJumpHeight, dest);
             }
         }
-        global::protocol.pAchievements tmp20;
-        tmp20 = instance.achievements;
-        if(tmp20 != null)
+        global::protocol.pAchievements achievements;
+        achievements = instance.achievements;
+        if(achievements != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp20, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(achievements, dest);
             {
-                Write(tmp20, dest);
+                Write(achievements, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::protocol.pItem tmp21;
+        global::protocol.pItem oldHandItem;
         // A single nested item, written by the pItem overload of Write.
-        tmp21 = instance.old_hand_item;
-        if(tmp21 != null)
+        oldHandItem = instance.old_hand_item;
+        if(oldHandItem != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp21, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oldHandItem, dest);
             {
-                Write(tmp21, dest);
+                Write(oldHandItem, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::protocol.pUserInfo tmp22;
-        tmp22 = instance.user;
-        if(tmp22 != null)
+        global::protocol.pUserInfo user;
+        user = instance.user;
+        if(user != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp22, dest);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, dest);
             {
                 // User info is the last known field; anything written after it comes from
                 // extension data.
-                Write(tmp22, dest);
+                Write(user, dest);
             }
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
