@@ -27,38 +27,34 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                     // any value is assigned. Every branch repeats this same guard, so at most one
                     // instance is made per call no matter which field comes first.
                     if (obj == null) {
-                        global::protocol.pCloseBlockEntityAction tmp = new global::protocol.pCloseBlockEntityAction();
+                        obj = new global::protocol.pCloseBlockEntityAction();
                         // NoteObject registers the new instance with the reader right after it is
                         // constructed and before any nested content is read. The reader's object
                         // tracking therefore sees it at this position in the stream.
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The current chunk_position, which may be null, is passed to the nested read
                     // as its starting object. A second occurrence of field 1 therefore begins from
                     // the value built by the first one instead of from nothing at this level.
-                    global::protocol.pChunkPosition tmpObj = obj.chunk_position;
+                    global::protocol.pChunkPosition existingPosition = obj.chunk_position;
                     // StartSubItem reads the length prefix and limits the reader to that many
                     // bytes. This makes the nested header loop stop at the end of the position
                     // rather than at the end of the whole message. For example, 0x0A 0x04 confines
                     // the nested read to the next four bytes.
-                    global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Overload resolution picks the pChunkPosition Read from the static type of
-                    // tmpObj. Changing that variable's type would silently route the bytes to a
-                    // different reader.
-                    global::protocol.pChunkPosition tmpNObj = Read(tmpObj, reader);
+                    // existingPosition. Changing that variable's type would silently route the
+                    // bytes to a different reader.
+                    global::protocol.pChunkPosition chunkPosition = Read(existingPosition, reader);
                     // This call must be paired with the StartSubItem above and given the same
                     // token. It checks that the nested read stopped at the prefixed length and
                     // restores the outer limit. Without it, the outer loop would stay confined to
                     // the sub-item's bytes.
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                    // The nested result is copied into a separate local before the null check, so
-                    // the check and the assignment below both see the same value.
-                    global::protocol.pChunkPosition nvalue = tmpNObj;
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // A null result leaves the existing chunk_position untouched. Reading field 1
                     // can therefore replace the position but never clear it.
-                    if (nvalue != null) {
-                        obj.chunk_position = nvalue;
+                    if (chunkPosition != null) {
+                        obj.chunk_position = chunkPosition;
                     }
                     // continue jumps straight to the next header. No per-field work follows the
                     // switch.
@@ -67,25 +63,22 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 // Field 2 is a varint whose header byte is (2 << 3) | 0 = 0x10.
                 case 2: {
                     if (obj == null) {
-                        global::protocol.pCloseBlockEntityAction tmp = new global::protocol.pCloseBlockEntityAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new global::protocol.pCloseBlockEntityAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // ReadInt32 decodes the value according to the wire type from the header. A
                     // varint 0x05 gives 5.
-                    int nvalue = reader.ReadInt32();
                     // Plain assignment, so when field 2 appears more than once the last occurrence
                     // wins.
-                    obj.block_index = nvalue;
+                    obj.block_index = reader.ReadInt32();
                     continue;
                 }
                 // This branch takes every tag that is neither 1 nor 2, for example a field 7 that
                 // this type does not declare.
                 default: {
                     if (obj == null) {
-                        global::protocol.pCloseBlockEntityAction tmp = new global::protocol.pCloseBlockEntityAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new global::protocol.pCloseBlockEntityAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // AppendExtensionData copies the current field, header and payload, into obj's
                     // extension store and consumes it. The loop then resumes at the next header,
@@ -99,9 +92,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         // Reached when no field appeared at all, such as an empty input or a zero-length
         // sub-message. It still produces a registered default instance rather than returning null.
         if (obj == null) {
-            global::protocol.pCloseBlockEntityAction tmp = new global::protocol.pCloseBlockEntityAction();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            obj = new global::protocol.pCloseBlockEntityAction();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         // Returns either the caller's obj with the read values applied, or the instance created
         // above.
@@ -117,9 +109,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         // The type check is an exact comparison, so an instance of a derived class is rejected
         // because this writer knows only this type's layout. obj must be non-null: calling GetType
         // on null throws NullReferenceException before any byte is written.
-        if (((object)obj).GetType() != typeof(global::protocol.pConsumeHandItemAction)) {
+        if (obj.GetType() != typeof(global::protocol.pConsumeHandItemAction)) {
             // ThrowUnexpectedSubtype throws, so nothing below runs for a mismatched type.
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pConsumeHandItemAction), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pConsumeHandItemAction), obj.GetType());
         }
         // Re-emits the unknown fields in the order they were stored. A Read followed by this Write
         // therefore reproduces the message's fields.
@@ -139,9 +131,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             // The instance is created and registered on the first field only. Later passes reuse
             // it, so all stored fields land on the same object.
             if (obj == null) {
-                global::protocol.pConsumeHandItemAction tmp = new global::protocol.pConsumeHandItemAction();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new global::protocol.pConsumeHandItemAction();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // Every field, whatever its number, is stored and consumed here. For example, the
             // input 0x08 0x01 stores field 1, varint 1, and the matching Write later appends it
@@ -150,9 +141,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         }
         // Handles input that carried no fields, giving a default instance instead of null.
         if (obj == null) {
-            global::protocol.pConsumeHandItemAction tmp = new global::protocol.pConsumeHandItemAction();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            obj = new global::protocol.pConsumeHandItemAction();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         // The return is never null: either the caller's instance or one created in this call.
         return obj;
@@ -166,19 +156,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
     {
         // Same exact-type rule as the other writers: a derived type is rejected, and a null obj
         // fails on GetType.
-        if (((object)obj).GetType() != typeof(global::protocol.pCraftingFailedEvent)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pCraftingFailedEvent), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::protocol.pCraftingFailedEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pCraftingFailedEvent), obj.GetType());
         }
         // The error code is read into a local once, so the switch and the exception branch work on
         // the same value.
-        global::protocol.ActionError tmp = obj.error_code;
+        global::protocol.ActionError errorCode = obj.error_code;
         // The header goes out before the value: tag 1 with the varint wire type, which encodes as
         // the single byte 0x08. No condition guards it, so every written message contains field 1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each case writes the number its member already holds, so for listed members the bytes
-        // match writing (int)tmp directly. The switch's effect is to let only listed members
+        // match writing (int)errorCode directly. The switch's effect is to let only listed members
         // through. For example, a member whose number is 3 produces 0x08 0x03.
-        switch(tmp) {
+        switch(errorCode) {
             // There is one case per ActionError member. A member added to the enum without a case
             // here falls to the default branch and makes the write throw, so this list and the one
             // in Read must grow together.
@@ -490,7 +480,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             default:
                 // ThrowEnumException throws, so the break is never reached and no extension data
                 // is written for this message.
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
         // Stored unknown fields follow field 1, so field 1 always comes first in the output.
@@ -508,7 +498,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         // since the language does not treat the throwing call in the default branch as ending the
         // path. Its default value is never stored: the only path that leaves it unset throws
         // before the assignment.
-        global::protocol.ActionError ctmp = default(global::protocol.ActionError);
+        global::protocol.ActionError errorCode = default(global::protocol.ActionError);
         int fieldNumber;
         // Same header loop as the other readers. It ends at the zero header marking the end of the
         // message or sub-item.
@@ -516,9 +506,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             switch(fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        global::protocol.pCraftingFailedEvent tmp = new global::protocol.pCraftingFailedEvent();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new global::protocol.pCraftingFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The value is read as a plain int first, so it can be checked against the
                     // enum's members before it becomes an ActionError.
@@ -530,307 +519,307 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         // case labels, so two ActionError members sharing one number could not
                         // both be listed in this switch.
                         case ((int)global::protocol.ActionError.None):
-                            ctmp = global::protocol.ActionError.None;
+                            errorCode = global::protocol.ActionError.None;
                             break;
                         case ((int)global::protocol.ActionError.UsernameTaken):
-                            ctmp = global::protocol.ActionError.UsernameTaken;
+                            errorCode = global::protocol.ActionError.UsernameTaken;
                             break;
                         case ((int)global::protocol.ActionError.UsernameRequired):
-                            ctmp = global::protocol.ActionError.UsernameRequired;
+                            errorCode = global::protocol.ActionError.UsernameRequired;
                             break;
                         case ((int)global::protocol.ActionError.UsernameTooLong):
-                            ctmp = global::protocol.ActionError.UsernameTooLong;
+                            errorCode = global::protocol.ActionError.UsernameTooLong;
                             break;
                         case ((int)global::protocol.ActionError.UsernameNotAlphaNumeric):
-                            ctmp = global::protocol.ActionError.UsernameNotAlphaNumeric;
+                            errorCode = global::protocol.ActionError.UsernameNotAlphaNumeric;
                             break;
                         case ((int)global::protocol.ActionError.UsernameTooShort):
-                            ctmp = global::protocol.ActionError.UsernameTooShort;
+                            errorCode = global::protocol.ActionError.UsernameTooShort;
                             break;
                         case ((int)global::protocol.ActionError.PasswordRequired):
-                            ctmp = global::protocol.ActionError.PasswordRequired;
+                            errorCode = global::protocol.ActionError.PasswordRequired;
                             break;
                         case ((int)global::protocol.ActionError.PasswordTooLong):
-                            ctmp = global::protocol.ActionError.PasswordTooLong;
+                            errorCode = global::protocol.ActionError.PasswordTooLong;
                             break;
                         case ((int)global::protocol.ActionError.PasswordNoLowercase):
-                            ctmp = global::protocol.ActionError.PasswordNoLowercase;
+                            errorCode = global::protocol.ActionError.PasswordNoLowercase;
                             break;
                         case ((int)global::protocol.ActionError.PasswordNoUppercase):
-                            ctmp = global::protocol.ActionError.PasswordNoUppercase;
+                            errorCode = global::protocol.ActionError.PasswordNoUppercase;
                             break;
                         case ((int)global::protocol.ActionError.PasswordNoDigit):
-                            ctmp = global::protocol.ActionError.PasswordNoDigit;
+                            errorCode = global::protocol.ActionError.PasswordNoDigit;
                             break;
                         case ((int)global::protocol.ActionError.PasswordNoSpecialChar):
-                            ctmp = global::protocol.ActionError.PasswordNoSpecialChar;
+                            errorCode = global::protocol.ActionError.PasswordNoSpecialChar;
                             break;
                         case ((int)global::protocol.ActionError.PasswordTooShort):
-                            ctmp = global::protocol.ActionError.PasswordTooShort;
+                            errorCode = global::protocol.ActionError.PasswordTooShort;
                             break;
                         case ((int)global::protocol.ActionError.EmailRequired):
-                            ctmp = global::protocol.ActionError.EmailRequired;
+                            errorCode = global::protocol.ActionError.EmailRequired;
                             break;
                         case ((int)global::protocol.ActionError.EmailInvalid):
-                            ctmp = global::protocol.ActionError.EmailInvalid;
+                            errorCode = global::protocol.ActionError.EmailInvalid;
                             break;
                         case ((int)global::protocol.ActionError.EmailTooLong):
-                            ctmp = global::protocol.ActionError.EmailTooLong;
+                            errorCode = global::protocol.ActionError.EmailTooLong;
                             break;
                         case ((int)global::protocol.ActionError.EmailTaken):
-                            ctmp = global::protocol.ActionError.EmailTaken;
+                            errorCode = global::protocol.ActionError.EmailTaken;
                             break;
                         case ((int)global::protocol.ActionError.VerificationCodeRequired):
-                            ctmp = global::protocol.ActionError.VerificationCodeRequired;
+                            errorCode = global::protocol.ActionError.VerificationCodeRequired;
                             break;
                         case ((int)global::protocol.ActionError.Invalid):
-                            ctmp = global::protocol.ActionError.Invalid;
+                            errorCode = global::protocol.ActionError.Invalid;
                             break;
                         case ((int)global::protocol.ActionError.InvalidRequest):
-                            ctmp = global::protocol.ActionError.InvalidRequest;
+                            errorCode = global::protocol.ActionError.InvalidRequest;
                             break;
                         case ((int)global::protocol.ActionError.Mismatch):
-                            ctmp = global::protocol.ActionError.Mismatch;
+                            errorCode = global::protocol.ActionError.Mismatch;
                             break;
                         case ((int)global::protocol.ActionError.LoginFailed):
-                            ctmp = global::protocol.ActionError.LoginFailed;
+                            errorCode = global::protocol.ActionError.LoginFailed;
                             break;
                         case ((int)global::protocol.ActionError.NotFound):
-                            ctmp = global::protocol.ActionError.NotFound;
+                            errorCode = global::protocol.ActionError.NotFound;
                             break;
                         case ((int)global::protocol.ActionError.TokenRequired):
-                            ctmp = global::protocol.ActionError.TokenRequired;
+                            errorCode = global::protocol.ActionError.TokenRequired;
                             break;
                         case ((int)global::protocol.ActionError.TooManyRoles):
-                            ctmp = global::protocol.ActionError.TooManyRoles;
+                            errorCode = global::protocol.ActionError.TooManyRoles;
                             break;
                         case ((int)global::protocol.ActionError.InvalidCategory):
-                            ctmp = global::protocol.ActionError.InvalidCategory;
+                            errorCode = global::protocol.ActionError.InvalidCategory;
                             break;
                         case ((int)global::protocol.ActionError.InvalidDTGRegion):
-                            ctmp = global::protocol.ActionError.InvalidDTGRegion;
+                            errorCode = global::protocol.ActionError.InvalidDTGRegion;
                             break;
                         case ((int)global::protocol.ActionError.InvalidSubRegion):
-                            ctmp = global::protocol.ActionError.InvalidSubRegion;
+                            errorCode = global::protocol.ActionError.InvalidSubRegion;
                             break;
                         case ((int)global::protocol.ActionError.IncorrectVerificationCode):
-                            ctmp = global::protocol.ActionError.IncorrectVerificationCode;
+                            errorCode = global::protocol.ActionError.IncorrectVerificationCode;
                             break;
                         case ((int)global::protocol.ActionError.DTGRegionRequired):
-                            ctmp = global::protocol.ActionError.DTGRegionRequired;
+                            errorCode = global::protocol.ActionError.DTGRegionRequired;
                             break;
                         case ((int)global::protocol.ActionError.EmailLinkRetryLimit):
-                            ctmp = global::protocol.ActionError.EmailLinkRetryLimit;
+                            errorCode = global::protocol.ActionError.EmailLinkRetryLimit;
                             break;
                         case ((int)global::protocol.ActionError.EmailAlreadyVerified):
-                            ctmp = global::protocol.ActionError.EmailAlreadyVerified;
+                            errorCode = global::protocol.ActionError.EmailAlreadyVerified;
                             break;
                         case ((int)global::protocol.ActionError.IncorrectSecureVerificationCode):
-                            ctmp = global::protocol.ActionError.IncorrectSecureVerificationCode;
+                            errorCode = global::protocol.ActionError.IncorrectSecureVerificationCode;
                             break;
                         case ((int)global::protocol.ActionError.NotLoggedInToFirebase):
-                            ctmp = global::protocol.ActionError.NotLoggedInToFirebase;
+                            errorCode = global::protocol.ActionError.NotLoggedInToFirebase;
                             break;
                         case ((int)global::protocol.ActionError.MissingTeamRole):
-                            ctmp = global::protocol.ActionError.MissingTeamRole;
+                            errorCode = global::protocol.ActionError.MissingTeamRole;
                             break;
                         case ((int)global::protocol.ActionError.AlreadyHasTeamRole):
-                            ctmp = global::protocol.ActionError.AlreadyHasTeamRole;
+                            errorCode = global::protocol.ActionError.AlreadyHasTeamRole;
                             break;
                         case ((int)global::protocol.ActionError.NotTeamManager):
-                            ctmp = global::protocol.ActionError.NotTeamManager;
+                            errorCode = global::protocol.ActionError.NotTeamManager;
                             break;
                         case ((int)global::protocol.ActionError.DuplicateTeamName):
-                            ctmp = global::protocol.ActionError.DuplicateTeamName;
+                            errorCode = global::protocol.ActionError.DuplicateTeamName;
                             break;
                         case ((int)global::protocol.ActionError.TooManyTeams):
-                            ctmp = global::protocol.ActionError.TooManyTeams;
+                            errorCode = global::protocol.ActionError.TooManyTeams;
                             break;
                         case ((int)global::protocol.ActionError.NotTeamLeader):
-                            ctmp = global::protocol.ActionError.NotTeamLeader;
+                            errorCode = global::protocol.ActionError.NotTeamLeader;
                             break;
                         case ((int)global::protocol.ActionError.UserAlreadyInTeam):
-                            ctmp = global::protocol.ActionError.UserAlreadyInTeam;
+                            errorCode = global::protocol.ActionError.UserAlreadyInTeam;
                             break;
                         case ((int)global::protocol.ActionError.NotTeamMember):
-                            ctmp = global::protocol.ActionError.NotTeamMember;
+                            errorCode = global::protocol.ActionError.NotTeamMember;
                             break;
                         case ((int)global::protocol.ActionError.TeamNotFound):
-                            ctmp = global::protocol.ActionError.TeamNotFound;
+                            errorCode = global::protocol.ActionError.TeamNotFound;
                             break;
                         case ((int)global::protocol.ActionError.InvalidTeamRequest):
-                            ctmp = global::protocol.ActionError.InvalidTeamRequest;
+                            errorCode = global::protocol.ActionError.InvalidTeamRequest;
                             break;
                         case ((int)global::protocol.ActionError.OutstandingTeamJoinRequest):
-                            ctmp = global::protocol.ActionError.OutstandingTeamJoinRequest;
+                            errorCode = global::protocol.ActionError.OutstandingTeamJoinRequest;
                             break;
                         case ((int)global::protocol.ActionError.OutstandingTeamInvite):
-                            ctmp = global::protocol.ActionError.OutstandingTeamInvite;
+                            errorCode = global::protocol.ActionError.OutstandingTeamInvite;
                             break;
                         case ((int)global::protocol.ActionError.OutstandingTeamCreateRequest):
-                            ctmp = global::protocol.ActionError.OutstandingTeamCreateRequest;
+                            errorCode = global::protocol.ActionError.OutstandingTeamCreateRequest;
                             break;
                         case ((int)global::protocol.ActionError.CouldNotVerifyReceipt):
-                            ctmp = global::protocol.ActionError.CouldNotVerifyReceipt;
+                            errorCode = global::protocol.ActionError.CouldNotVerifyReceipt;
                             break;
                         case ((int)global::protocol.ActionError.InvalidDeviceId):
-                            ctmp = global::protocol.ActionError.InvalidDeviceId;
+                            errorCode = global::protocol.ActionError.InvalidDeviceId;
                             break;
                         case ((int)global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems):
-                            ctmp = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+                            errorCode = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                             break;
                         case ((int)global::protocol.ActionError.SystemSoftLocked):
-                            ctmp = global::protocol.ActionError.SystemSoftLocked;
+                            errorCode = global::protocol.ActionError.SystemSoftLocked;
                             break;
                         case ((int)global::protocol.ActionError.CannotAffordPurchase):
-                            ctmp = global::protocol.ActionError.CannotAffordPurchase;
+                            errorCode = global::protocol.ActionError.CannotAffordPurchase;
                             break;
                         case ((int)global::protocol.ActionError.CapeCollection):
-                            ctmp = global::protocol.ActionError.CapeCollection;
+                            errorCode = global::protocol.ActionError.CapeCollection;
                             break;
                         case ((int)global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems):
-                            ctmp = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+                            errorCode = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                             break;
                         case ((int)global::protocol.ActionError.LootBoxOutOfScope):
-                            ctmp = global::protocol.ActionError.LootBoxOutOfScope;
+                            errorCode = global::protocol.ActionError.LootBoxOutOfScope;
                             break;
                         case ((int)global::protocol.ActionError.GameVersionMissmatch):
-                            ctmp = global::protocol.ActionError.GameVersionMissmatch;
+                            errorCode = global::protocol.ActionError.GameVersionMissmatch;
                             break;
                         case ((int)global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta):
-                            ctmp = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+                            errorCode = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                             break;
                         case ((int)global::protocol.ActionError.IncorrectPasswordToken):
-                            ctmp = global::protocol.ActionError.IncorrectPasswordToken;
+                            errorCode = global::protocol.ActionError.IncorrectPasswordToken;
                             break;
                         case ((int)global::protocol.ActionError.AttemptLimitReached):
-                            ctmp = global::protocol.ActionError.AttemptLimitReached;
+                            errorCode = global::protocol.ActionError.AttemptLimitReached;
                             break;
                         case ((int)global::protocol.ActionError.OfferNotAvailable):
-                            ctmp = global::protocol.ActionError.OfferNotAvailable;
+                            errorCode = global::protocol.ActionError.OfferNotAvailable;
                             break;
                         case ((int)global::protocol.ActionError.PlayerHasNoCrafts):
-                            ctmp = global::protocol.ActionError.PlayerHasNoCrafts;
+                            errorCode = global::protocol.ActionError.PlayerHasNoCrafts;
                             break;
                         case ((int)global::protocol.ActionError.InvalidOrMissingCraftId):
-                            ctmp = global::protocol.ActionError.InvalidOrMissingCraftId;
+                            errorCode = global::protocol.ActionError.InvalidOrMissingCraftId;
                             break;
                         case ((int)global::protocol.ActionError.EmailInvalidHost):
-                            ctmp = global::protocol.ActionError.EmailInvalidHost;
+                            errorCode = global::protocol.ActionError.EmailInvalidHost;
                             break;
                         case ((int)global::protocol.ActionError.GameVersionRequired):
-                            ctmp = global::protocol.ActionError.GameVersionRequired;
+                            errorCode = global::protocol.ActionError.GameVersionRequired;
                             break;
                         case ((int)global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite):
-                            ctmp = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+                            errorCode = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                             break;
                         case ((int)global::protocol.ActionError.IpNotAllowed):
-                            ctmp = global::protocol.ActionError.IpNotAllowed;
+                            errorCode = global::protocol.ActionError.IpNotAllowed;
                             break;
                         case ((int)global::protocol.ActionError.ServerInMaintenance):
-                            ctmp = global::protocol.ActionError.ServerInMaintenance;
+                            errorCode = global::protocol.ActionError.ServerInMaintenance;
                             break;
                         case ((int)global::protocol.ActionError.VerificationCodeNotMatched):
-                            ctmp = global::protocol.ActionError.VerificationCodeNotMatched;
+                            errorCode = global::protocol.ActionError.VerificationCodeNotMatched;
                             break;
                         case ((int)global::protocol.ActionError.OutOfDailyOrWeeklyEvent):
-                            ctmp = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
+                            errorCode = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
                             break;
                         case ((int)global::protocol.ActionError.OutOfAchievementScope):
-                            ctmp = global::protocol.ActionError.OutOfAchievementScope;
+                            errorCode = global::protocol.ActionError.OutOfAchievementScope;
                             break;
                         case ((int)global::protocol.ActionError.ItemRecordNotFound):
-                            ctmp = global::protocol.ActionError.ItemRecordNotFound;
+                            errorCode = global::protocol.ActionError.ItemRecordNotFound;
                             break;
                         case ((int)global::protocol.ActionError.ClientVerificationCodeMismatch):
-                            ctmp = global::protocol.ActionError.ClientVerificationCodeMismatch;
+                            errorCode = global::protocol.ActionError.ClientVerificationCodeMismatch;
                             break;
                         case ((int)global::protocol.ActionError.GracePeriod):
-                            ctmp = global::protocol.ActionError.GracePeriod;
+                            errorCode = global::protocol.ActionError.GracePeriod;
                             break;
                         case ((int)global::protocol.ActionError.IllegalCharacter):
-                            ctmp = global::protocol.ActionError.IllegalCharacter;
+                            errorCode = global::protocol.ActionError.IllegalCharacter;
                             break;
                         case ((int)global::protocol.ActionError.OutOfSeasonalEvent):
-                            ctmp = global::protocol.ActionError.OutOfSeasonalEvent;
+                            errorCode = global::protocol.ActionError.OutOfSeasonalEvent;
                             break;
                         case ((int)global::protocol.ActionError.ServerTimeOut):
-                            ctmp = global::protocol.ActionError.ServerTimeOut;
+                            errorCode = global::protocol.ActionError.ServerTimeOut;
                             break;
                         case ((int)global::protocol.ActionError.ServerNotAvailable):
-                            ctmp = global::protocol.ActionError.ServerNotAvailable;
+                            errorCode = global::protocol.ActionError.ServerNotAvailable;
                             break;
                         case ((int)global::protocol.ActionError.InternalServerOperationFailure):
-                            ctmp = global::protocol.ActionError.InternalServerOperationFailure;
+                            errorCode = global::protocol.ActionError.InternalServerOperationFailure;
                             break;
                         case ((int)global::protocol.ActionError.Terver1bpLastMonthRequired):
-                            ctmp = global::protocol.ActionError.Terver1bpLastMonthRequired;
+                            errorCode = global::protocol.ActionError.Terver1bpLastMonthRequired;
                             break;
                         case ((int)global::protocol.ActionError.Terver1bpTiersPurchased):
-                            ctmp = global::protocol.ActionError.Terver1bpTiersPurchased;
+                            errorCode = global::protocol.ActionError.Terver1bpTiersPurchased;
                             break;
                         case ((int)global::protocol.ActionError.Terver1bpTiersRequired):
-                            ctmp = global::protocol.ActionError.Terver1bpTiersRequired;
+                            errorCode = global::protocol.ActionError.Terver1bpTiersRequired;
                             break;
                         case ((int)global::protocol.ActionError.FriendLimit):
-                            ctmp = global::protocol.ActionError.FriendLimit;
+                            errorCode = global::protocol.ActionError.FriendLimit;
                             break;
                         case ((int)global::protocol.ActionError.ReceivedFriendRequestLimit):
-                            ctmp = global::protocol.ActionError.ReceivedFriendRequestLimit;
+                            errorCode = global::protocol.ActionError.ReceivedFriendRequestLimit;
                             break;
                         case ((int)global::protocol.ActionError.FriendNotFound):
-                            ctmp = global::protocol.ActionError.FriendNotFound;
+                            errorCode = global::protocol.ActionError.FriendNotFound;
                             break;
                         case ((int)global::protocol.ActionError.BlockedByMatchmaking):
-                            ctmp = global::protocol.ActionError.BlockedByMatchmaking;
+                            errorCode = global::protocol.ActionError.BlockedByMatchmaking;
                             break;
                         case ((int)global::protocol.ActionError.MaxPartySize):
-                            ctmp = global::protocol.ActionError.MaxPartySize;
+                            errorCode = global::protocol.ActionError.MaxPartySize;
                             break;
                         case ((int)global::protocol.ActionError.KickMemberNoPermission):
-                            ctmp = global::protocol.ActionError.KickMemberNoPermission;
+                            errorCode = global::protocol.ActionError.KickMemberNoPermission;
                             break;
                         case ((int)global::protocol.ActionError.KickMemberTargetNotFound):
-                            ctmp = global::protocol.ActionError.KickMemberTargetNotFound;
+                            errorCode = global::protocol.ActionError.KickMemberTargetNotFound;
                             break;
                         case ((int)global::protocol.ActionError.LossOfPresence):
-                            ctmp = global::protocol.ActionError.LossOfPresence;
+                            errorCode = global::protocol.ActionError.LossOfPresence;
                             break;
                         case ((int)global::protocol.ActionError.SentFriendRequestLimit):
-                            ctmp = global::protocol.ActionError.SentFriendRequestLimit;
+                            errorCode = global::protocol.ActionError.SentFriendRequestLimit;
                             break;
                         case ((int)global::protocol.ActionError.NoFriendshipIntent):
-                            ctmp = global::protocol.ActionError.NoFriendshipIntent;
+                            errorCode = global::protocol.ActionError.NoFriendshipIntent;
                             break;
                         case ((int)global::protocol.ActionError.NoPresence):
-                            ctmp = global::protocol.ActionError.NoPresence;
+                            errorCode = global::protocol.ActionError.NoPresence;
                             break;
                         case ((int)global::protocol.ActionError.TooManyGifts):
-                            ctmp = global::protocol.ActionError.TooManyGifts;
+                            errorCode = global::protocol.ActionError.TooManyGifts;
                             break;
                         case ((int)global::protocol.ActionError.NotEnoughItems):
-                            ctmp = global::protocol.ActionError.NotEnoughItems;
+                            errorCode = global::protocol.ActionError.NotEnoughItems;
                             break;
                         case ((int)global::protocol.ActionError.InvalidGift):
-                            ctmp = global::protocol.ActionError.InvalidGift;
+                            errorCode = global::protocol.ActionError.InvalidGift;
                             break;
                         case ((int)global::protocol.ActionError.GiftGracePeriod):
-                            ctmp = global::protocol.ActionError.GiftGracePeriod;
+                            errorCode = global::protocol.ActionError.GiftGracePeriod;
                             break;
                         case ((int)global::protocol.ActionError.PlayersNotFriends):
-                            ctmp = global::protocol.ActionError.PlayersNotFriends;
+                            errorCode = global::protocol.ActionError.PlayersNotFriends;
                             break;
                         case ((int)global::protocol.ActionError.ProspectClosed):
-                            ctmp = global::protocol.ActionError.ProspectClosed;
+                            errorCode = global::protocol.ActionError.ProspectClosed;
                             break;
                         case ((int)global::protocol.ActionError.NotFriend):
-                            ctmp = global::protocol.ActionError.NotFriend;
+                            errorCode = global::protocol.ActionError.NotFriend;
                             break;
                         case ((int)global::protocol.ActionError.AlreadySubscribedToV2Battlepass):
-                            ctmp = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
+                            errorCode = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
                             break;
                         case ((int)global::protocol.ActionError.GateMissing):
-                            ctmp = global::protocol.ActionError.GateMissing;
+                            errorCode = global::protocol.ActionError.GateMissing;
                             break;
                         // Takes every number that matches no listed member, including negative
                         // values and numbers no member uses.
@@ -841,22 +830,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                             reader.ThrowEnumException(typeof(global::protocol.ActionError), rawValue);
                             break;
                     }
-                    // After the switch, ctmp holds the member decoded for this occurrence of field
-                    // 1.
-                    global::protocol.ActionError ntmp = ctmp;
+                    // After the switch, errorCode holds the member decoded for this occurrence of
+                    // field 1.
                     // A repeated field 1 overwrites, so the last occurrence wins. If field 1 never
                     // appears, error_code keeps whatever value the instance already held, from the
                     // caller's object or from its constructor.
-                    obj.error_code = ntmp;
+                    obj.error_code = errorCode;
                     continue;
                 }
                 // Any field number other than 1 is unknown to this type, and the instance is
                 // created first if this is the first field.
                 default: {
                     if (obj == null) {
-                        global::protocol.pCraftingFailedEvent tmp = new global::protocol.pCraftingFailedEvent();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new global::protocol.pCraftingFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Stores and consumes the unknown field so the loop resumes at the next
                     // header. The Write overload for this type can then emit it again after field
@@ -869,9 +856,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         // Covers input with no fields. The new instance is registered and returned, and its
         // error_code is whatever the constructor leaves.
         if (obj == null) {
-            global::protocol.pCraftingFailedEvent tmp = new global::protocol.pCraftingFailedEvent();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-            obj = tmp;
+            obj = new global::protocol.pCraftingFailedEvent();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         // Returns the caller's instance or the one created here, never null.
         return obj;
