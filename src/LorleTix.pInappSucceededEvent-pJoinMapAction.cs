@@ -33,9 +33,8 @@ using ProtoBuf.Meta;
           // then gets filled.
           if(instance == null)
           {
-              global::protocol.pInappSucceededEvent tmp = new global::protocol.pInappSucceededEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInappSucceededEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var receipt = source.ReadString();
           // A null read leaves any receipt already on a merged instance unchanged instead of
@@ -48,9 +47,8 @@ using ProtoBuf.Meta;
         case 2:
           if(instance == null)
           {
-              global::protocol.pInappSucceededEvent tmp = new global::protocol.pInappSucceededEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInappSucceededEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           
           var inappIds = instance.inapp_id ?? new global::System.Collections.Generic.List<int>();
@@ -77,9 +75,8 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pInappSucceededEvent tmp = new global::protocol.pInappSucceededEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInappSucceededEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Unknown field numbers are stored on the instance rather than skipped, so a later Write
           // can emit them again through AppendExtensionData.
@@ -89,9 +86,8 @@ using ProtoBuf.Meta;
       // A message with no fields at all still yields a new, registered object rather than null.
       if (instance == null)
       {
-          global::protocol.pInappSucceededEvent tmp = new global::protocol.pInappSucceededEvent();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          instance = new global::protocol.pInappSucceededEvent();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -112,8 +108,7 @@ using ProtoBuf.Meta;
           var list = instance.inapps;
           if (list != null)
           {
-              var tmpList = list;
-              foreach (var item in tmpList)
+              foreach (var item in list)
               {
                   // Nested messages cannot be packed, so the header is repeated for every element.
                   // An empty list writes nothing and reads back with no field-1 entries.
@@ -122,7 +117,7 @@ using ProtoBuf.Meta;
                   // after the nested Write finishes, so the two calls must pair with the same
                   // token.
                   var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                  LorleTix.Write((global::protocol.pInapp)item, dest);
+                  LorleTix.Write(item, dest);
                   global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
               }
           }
@@ -144,36 +139,33 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pInappsUpdatedEvent tmp = new global::protocol.pInappsUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInappsUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           
           var inapps = instance.inapps ?? new global::System.Collections.Generic.List<protocol.pInapp>();
-          { int end = source.FieldNumber; do {
+          { int field = source.FieldNumber; do {
               // Each element is read into a fresh object (null is passed) within its own length
               // bounds. The do/while then keeps going while the next header is field 1 again.
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               var inapp = LorleTix.Read((global::protocol.pInapp)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               inapps.Add(inapp);
-          } while (source.TryReadFieldHeader(end)); }
+          } while (source.TryReadFieldHeader(field)); }
           continue;
         default:
           if(instance == null)
           {
-              global::protocol.pInappsUpdatedEvent tmp = new global::protocol.pInappsUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInappsUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pInappsUpdatedEvent tmp = new global::protocol.pInappsUpdatedEvent();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          instance = new global::protocol.pInappsUpdatedEvent();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -192,12 +184,11 @@ using ProtoBuf.Meta;
           var list = instance.item_stacks;
           if (list != null)
           {
-              var tmpList = list;
-              foreach (var item in tmpList)
+              foreach (var item in list)
               {
                   global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                   var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                  LorleTix.Write((global::protocol.pItemStack)item, dest);
+                  LorleTix.Write(item, dest);
                   global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
               }
           }
@@ -218,36 +209,33 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pInventory tmp = new global::protocol.pInventory();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventory();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           
           var itemStacks = instance.item_stacks ?? new global::System.Collections.Generic.List<protocol.pItemStack>();
-          { int end = source.FieldNumber; do {
+          { int field = source.FieldNumber; do {
               // Every stack gets its own sub-item bounds, so the nested Read stops at that stack's
               // end and not at the end of the inventory.
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               var itemStack = LorleTix.Read((global::protocol.pItemStack)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               itemStacks.Add(itemStack);
-          } while (source.TryReadFieldHeader(end)); }
+          } while (source.TryReadFieldHeader(field)); }
           continue;
         default:
           if(instance == null)
           {
-              global::protocol.pInventory tmp = new global::protocol.pInventory();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventory();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pInventory tmp = new global::protocol.pInventory();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          instance = new global::protocol.pInventory();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -269,8 +257,7 @@ using ProtoBuf.Meta;
           var list = instance.slot;
           if (list != null)
           {
-              var tmpList = list;
-              foreach (var item in tmpList)
+              foreach (var item in list)
               {
                   // Slots are written unpacked, with one varint header per value. For example,
                   // slots [3, 7] become two field-1 entries, which the reader's non-packed branch
@@ -284,14 +271,13 @@ using ProtoBuf.Meta;
           var list = instance.item_stack;
           if (list != null)
           {
-              var tmpList = list;
-              foreach (var item in tmpList)
+              foreach (var item in list)
               {
                   global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                   var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                   // Each stack is written through the pItemStack Write overload inside its own
                   // length prefix.
-                  LorleTix.Write((global::protocol.pItemStack)item, dest);
+                  LorleTix.Write(item, dest);
                   global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
               }
           }
@@ -319,9 +305,8 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pInventoryUpdatedEvent tmp = new global::protocol.pInventoryUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventoryUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           
           var slots = instance.slot ?? new global::System.Collections.Generic.List<int>();
@@ -341,30 +326,27 @@ using ProtoBuf.Meta;
         case 2:
           if(instance == null)
           {
-              global::protocol.pInventoryUpdatedEvent tmp = new global::protocol.pInventoryUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventoryUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           
           var itemStacks = instance.item_stack ?? new global::System.Collections.Generic.List<protocol.pItemStack>();
-          { int end = source.FieldNumber; do {
+          { int field = source.FieldNumber; do {
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each stack is read into a new object rather than merged, so two entries always
               // give two list elements.
               var itemStack = LorleTix.Read((global::protocol.pItemStack)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
               itemStacks.Add(itemStack);
-          } while (source.TryReadFieldHeader(end)); }
+          } while (source.TryReadFieldHeader(field)); }
           continue;
         case 3:
           if(instance == null)
           {
-              global::protocol.pInventoryUpdatedEvent tmp = new global::protocol.pInventoryUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventoryUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var breakingHappened = source.ReadBoolean();
-          instance.breaking_happened = breakingHappened;
+          instance.breaking_happened = source.ReadBoolean();
           // Setting the flag together with the value means a later Write includes the boolean even
           // when it is false.
           instance.breaking_happenedSpecified = true;
@@ -372,18 +354,16 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pInventoryUpdatedEvent tmp = new global::protocol.pInventoryUpdatedEvent();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              instance = new global::protocol.pInventoryUpdatedEvent();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pInventoryUpdatedEvent tmp = new global::protocol.pInventoryUpdatedEvent();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          instance = new global::protocol.pInventoryUpdatedEvent();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -400,22 +380,19 @@ using ProtoBuf.Meta;
       }
       // type has no flag, so it is always emitted; for example, type 0 still produces a field-1
       // entry with value 0.
-      var itemType = instance.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(itemType, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
 
       // Without the flag, a metadata value of 0 is not written and reads back as unset.
       if(instance.metadataSpecified)
       {
-          var tmp = instance.metadata;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(instance.metadata, dest);
       }
       if(instance.rgbSpecified)
       {
-          var tmp = instance.rgb;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(instance.rgb, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -433,9 +410,9 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItem tmp = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItem created = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           // A repeated field 1 simply overwrites the earlier type, so the last occurrence on the
           // wire wins.
@@ -445,9 +422,9 @@ using ProtoBuf.Meta;
         case 2:
           if(instance == null)
           {
-              global::protocol.pItem tmp = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItem created = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var metadata = source.ReadInt32();
           instance.metadata = metadata;
@@ -458,9 +435,9 @@ using ProtoBuf.Meta;
         case 3:
           if(instance == null)
           {
-              global::protocol.pItem tmp = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItem created = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var rgb = source.ReadInt32();
           instance.rgb = rgb;
@@ -470,18 +447,18 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pItem tmp = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItem created = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItem tmp = new global::protocol.pItem();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          global::protocol.pItem created = new global::protocol.pItem();
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
+          instance = created;
       }
       return instance;
     }
@@ -497,13 +474,13 @@ using ProtoBuf.Meta;
           global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pItemEntity), instance.GetType());
       }
       {
-          var tmp = instance.item_stack;
-          if (tmp != null)
+          var itemStack = instance.item_stack;
+          if (itemStack != null)
           {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-              var tmpToken = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-              LorleTix.Write((global::protocol.pItemStack)tmp, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+              var token = global::ProtoBuf.ProtoWriter.StartSubItem(itemStack, dest);
+              LorleTix.Write(itemStack, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -522,17 +499,16 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItemEntity tmp = new global::protocol.pItemEntity();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItemEntity created = new global::protocol.pItemEntity();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           // Passing the current stack to Read merges the incoming fields into it instead of
           // replacing it, so a second field-1 occurrence updates the first.
           var existingStack = instance.item_stack;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var readStack = LorleTix.Read((global::protocol.pItemStack)existingStack, source);
+          var itemStack = LorleTix.Read(existingStack, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          var itemStack = (protocol.pItemStack)readStack;
           // The stack is assigned only when a non-null result comes back from the nested Read.
           if(itemStack != null)
           {
@@ -542,18 +518,18 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pItemEntity tmp = new global::protocol.pItemEntity();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItemEntity created = new global::protocol.pItemEntity();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItemEntity tmp = new global::protocol.pItemEntity();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          global::protocol.pItemEntity created = new global::protocol.pItemEntity();
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
+          instance = created;
       }
       return instance;
     }
@@ -574,13 +550,13 @@ using ProtoBuf.Meta;
       global::ProtoBuf.ProtoWriter.WriteInt32(size, dest);
 
       {
-          var tmp = instance.item;
-          if (tmp != null)
+          var item = instance.item;
+          if (item != null)
           {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-              var tmpToken = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-              LorleTix.Write((global::protocol.pItem)tmp, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+              var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+              LorleTix.Write(item, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -599,9 +575,9 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItemStack tmp = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItemStack created = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var size = source.ReadInt32();
           instance.size = size;
@@ -609,17 +585,16 @@ using ProtoBuf.Meta;
         case 2:
           if(instance == null)
           {
-              global::protocol.pItemStack tmp = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItemStack created = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var existingItem = instance.item;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // The existing item is handed to the pItem Read, so fields absent from this entry keep
           // their earlier values.
-          var readItem = LorleTix.Read((global::protocol.pItem)existingItem, source);
+          var item = LorleTix.Read(existingItem, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          var item = (protocol.pItem)readItem;
           if(item != null)
           {
               instance.item = item;
@@ -628,18 +603,18 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pItemStack tmp = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pItemStack created = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItemStack tmp = new global::protocol.pItemStack();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          global::protocol.pItemStack created = new global::protocol.pItemStack();
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
+          instance = created;
       }
       return instance;
     }
@@ -663,30 +638,30 @@ using ProtoBuf.Meta;
           global::ProtoBuf.ProtoWriter.WriteBoolean(instance.deprecated_should_restore_last_position, dest);
       }
       {
-          var tmp = instance.deprecated_chunk_position;
-          if (tmp != null)
+          var chunkPosition = instance.deprecated_chunk_position;
+          if (chunkPosition != null)
           {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-              var tmpToken = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
+              var token = global::ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
               // The chunk position is written through the pChunkPosition Write overload inside a
               // length-delimited sub-item.
-              LorleTix.Write((global::protocol.pChunkPosition)tmp, dest);
-              global::ProtoBuf.ProtoWriter.EndSubItem(tmpToken, dest);
+              LorleTix.Write(chunkPosition, dest);
+              global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
       }
       if(instance.room_idSpecified)
       {
-          var tmp = instance.room_id;
+          var roomId = instance.room_id;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           // room_id is written as a 64-bit varint, and the reader uses ReadInt64 to match; a
           // 32-bit read would not fit values beyond the int range.
-          global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(roomId, dest);
       }
       if(instance.client_modeSpecified)
       {
-          var tmp = instance.client_mode;
+          var clientMode = instance.client_mode;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(clientMode, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -704,9 +679,9 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var restoreLastPosition = source.ReadBoolean();
           instance.deprecated_should_restore_last_position = restoreLastPosition;
@@ -716,16 +691,15 @@ using ProtoBuf.Meta;
         case 2:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           // The existing chunk position is merged with the incoming fields rather than replaced.
           var existingChunkPosition = instance.deprecated_chunk_position;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var readChunkPosition = LorleTix.Read((global::protocol.pChunkPosition)existingChunkPosition, source);
+          var chunkPosition = LorleTix.Read(existingChunkPosition, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          var chunkPosition = (protocol.pChunkPosition)readChunkPosition;
           if(chunkPosition != null)
           {
               instance.deprecated_chunk_position = chunkPosition;
@@ -734,9 +708,9 @@ using ProtoBuf.Meta;
         case 3:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           var roomId = source.ReadInt64();
           instance.room_id = roomId;
@@ -746,9 +720,9 @@ using ProtoBuf.Meta;
         case 4:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           // client_mode is read as Int32, matching the writer's WriteInt32 for field 4.
           var clientMode = source.ReadInt32();
@@ -758,18 +732,18 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-              instance = tmp;
+              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pJoinMapAction tmp = new global::protocol.pJoinMapAction();
-          global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-          instance = tmp;
+          global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
+          global::ProtoBuf.ProtoReader.NoteObject(created, source);
+          instance = created;
       }
       // Always returns a non-null object, including for an empty message.
       return instance;
