@@ -6,193 +6,193 @@ using System;
 
 public sealed partial class LorleTix : TypeModel
 {
-    private static void Write(pMapEntity pMapEntity, ProtoWriter writer)
+    private static void Write(pMapEntity entity, ProtoWriter writer)
     {
-        if (pMapEntity.GetType() != typeof(pMapEntity))
-            TypeModel.ThrowUnexpectedSubtype(typeof(pMapEntity), pMapEntity.GetType());
-        if (pMapEntity.position != null)
+        if (entity.GetType() != typeof(pMapEntity))
+            TypeModel.ThrowUnexpectedSubtype(typeof(pMapEntity), entity.GetType());
+        if (entity.position != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.position, writer);
-            Write(pMapEntity.position, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.position, writer);
+            Write(entity.position, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        int typeValue = (int)pMapEntity.type;
+        int typeValue = (int)entity.type;
         if (typeValue >= 1 && typeValue <= 34)
             ProtoWriter.WriteInt32(typeValue, writer);
         else
-            ProtoWriter.ThrowEnumException(writer, (object)pMapEntity.type);
-        if (pMapEntity.entity_idSpecified)
+            ProtoWriter.ThrowEnumException(writer, entity.type);
+        if (entity.entity_idSpecified)
         {
-            long num = pMapEntity.entity_id;
+            long entityId = entity.entity_id;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num, writer);
+            ProtoWriter.WriteInt64(entityId, writer);
         }
-        if (pMapEntity.born_atSpecified)
+        if (entity.born_atSpecified)
         {
-            long num = pMapEntity.born_at;
+            long bornAt = entity.born_at;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num, writer);
+            ProtoWriter.WriteInt64(bornAt, writer);
         }
-        if (pMapEntity.colorSpecified)
+        if (entity.colorSpecified)
         {
-            int num = pMapEntity.color;
+            int color = entity.color;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(color, writer);
         }
-        if (pMapEntity.is_burningSpecified)
+        if (entity.is_burningSpecified)
         {
-            bool flag = pMapEntity.is_burning;
+            bool isBurning = entity.is_burning;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isBurning, writer);
         }
-        if (pMapEntity.status_effects != null)
+        if (entity.status_effects != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.status_effects, writer);
-            Write(pMapEntity.status_effects, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.status_effects, writer);
+            Write(entity.status_effects, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (pMapEntity.mob_animationSpecified)
+        if (entity.mob_animationSpecified)
         {
-            pMobAnimation pMobAnimation = pMapEntity.mob_animation;
+            pMobAnimation mobAnimation = entity.mob_animation;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            int animationValue = (int)pMobAnimation;
+            int animationValue = (int)mobAnimation;
             if (animationValue >= 1 && animationValue <= 13)
                 ProtoWriter.WriteInt32(animationValue, writer);
             else
-                ProtoWriter.ThrowEnumException(writer, (object)pMobAnimation);
+                ProtoWriter.ThrowEnumException(writer, mobAnimation);
         }
-        if (pMapEntity.mature_atSpecified)
+        if (entity.mature_atSpecified)
         {
-            long num = pMapEntity.mature_at;
+            long matureAt = entity.mature_at;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num, writer);
+            ProtoWriter.WriteInt64(matureAt, writer);
         }
-        if (pMapEntity.is_hungrySpecified)
+        if (entity.is_hungrySpecified)
         {
-            bool flag = pMapEntity.is_hungry;
+            bool isHungry = entity.is_hungry;
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isHungry, writer);
         }
-        if (pMapEntity.maturitySpecified)
+        if (entity.maturitySpecified)
         {
-            int num = pMapEntity.maturity;
+            int maturity = entity.maturity;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(maturity, writer);
         }
-        if (pMapEntity.is_shearedSpecified)
+        if (entity.is_shearedSpecified)
         {
-            bool flag = pMapEntity.is_sheared;
+            bool isSheared = entity.is_sheared;
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isSheared, writer);
         }
-        if (pMapEntity.metadataSpecified)
+        if (entity.metadataSpecified)
         {
-            int num = pMapEntity.metadata;
+            int metadata = entity.metadata;
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(metadata, writer);
         }
-        if (pMapEntity.inventory != null)
+        if (entity.inventory != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.inventory, writer);
-            Write(pMapEntity.inventory, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.inventory, writer);
+            Write(entity.inventory, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (pMapEntity.healthSpecified)
+        if (entity.healthSpecified)
         {
-            double num = pMapEntity.health;
+            double health = entity.health;
             ProtoWriter.WriteFieldHeader(15, WireType.Fixed64, writer);
-            ProtoWriter.WriteDouble(num, writer);
+            ProtoWriter.WriteDouble(health, writer);
         }
-        if (pMapEntity.is_newSpecified)
+        if (entity.is_newSpecified)
         {
-            bool flag = pMapEntity.is_new;
+            bool isNew = entity.is_new;
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isNew, writer);
         }
-        if (pMapEntity.should_followSpecified)
+        if (entity.should_followSpecified)
         {
-            bool flag = pMapEntity.should_follow;
+            bool shouldFollow = entity.should_follow;
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(shouldFollow, writer);
         }
-        if (pMapEntity.owner_idSpecified)
+        if (entity.owner_idSpecified)
         {
-            long num = pMapEntity.owner_id;
+            long ownerId = entity.owner_id;
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num, writer);
+            ProtoWriter.WriteInt64(ownerId, writer);
         }
-        if (pMapEntity.is_chargedSpecified)
+        if (entity.is_chargedSpecified)
         {
-            bool flag = pMapEntity.is_charged;
+            bool isCharged = entity.is_charged;
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isCharged, writer);
         }
-        if (pMapEntity.is_in_loveSpecified)
+        if (entity.is_in_loveSpecified)
         {
-            bool flag = pMapEntity.is_in_love;
+            bool isInLove = entity.is_in_love;
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isInLove, writer);
         }
-        if (pMapEntity.item_entity != null)
+        if (entity.item_entity != null)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.item_entity, writer);
-            Write(pMapEntity.item_entity, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.item_entity, writer);
+            Write(entity.item_entity, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (pMapEntity.shop_idSpecified)
+        if (entity.shop_idSpecified)
         {
-            int num = pMapEntity.shop_id;
+            int shopId = entity.shop_id;
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(shopId, writer);
         }
-        if (pMapEntity.has_attack_targetSpecified)
+        if (entity.has_attack_targetSpecified)
         {
-            bool flag = pMapEntity.has_attack_target;
+            bool hasAttackTarget = entity.has_attack_target;
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(hasAttackTarget, writer);
         }
-        if (pMapEntity.home_position != null)
+        if (entity.home_position != null)
         {
             ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.home_position, writer);
-            Write(pMapEntity.home_position, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.home_position, writer);
+            Write(entity.home_position, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (pMapEntity.projectile_entity != null)
+        if (entity.projectile_entity != null)
         {
             ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.projectile_entity, writer);
-            Write(pMapEntity.projectile_entity, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.projectile_entity, writer);
+            Write(entity.projectile_entity, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (pMapEntity.lightning != null)
+        if (entity.lightning != null)
         {
             ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)pMapEntity.lightning, writer);
-            Write(pMapEntity.lightning, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(entity.lightning, writer);
+            Write(entity.lightning, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)pMapEntity, writer);
+        ProtoWriter.AppendExtensionData(entity, writer);
     }
 
     /// <summary>
-    /// Merges into pMapEntity when one is passed in, otherwise creates it on the first field.
+    /// Merges into the entity when one is passed in, otherwise creates it on the first field.
     /// Nested messages are read into the current value; optional fields raise their Specified flag.
     /// </summary>
-    private static pMapEntity Read(pMapEntity pMapEntity, ProtoReader reader)
+    private static pMapEntity Read(pMapEntity entity, ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (pMapEntity == null)
+            if (entity == null)
             {
-                pMapEntity = new pMapEntity();
-                ProtoReader.NoteObject(pMapEntity, reader);
+                entity = new pMapEntity();
+                ProtoReader.NoteObject(entity, reader);
             }
             switch (field)
             {
@@ -200,10 +200,10 @@ public sealed partial class LorleTix : TypeModel
                     {
                         // The current value is passed in, so a repeated field merges into it.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pMapPosition position = Read(pMapEntity.position, reader);
+                        pMapPosition position = Read(entity.position, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (position != null)
-                            pMapEntity.position = position;
+                            entity.position = position;
                         break;
                     }
                 case 2:
@@ -211,205 +211,205 @@ public sealed partial class LorleTix : TypeModel
                         // Same 1 to 34 range as the writer; anything else throws.
                         int typeValue = reader.ReadInt32();
                         if (typeValue >= 1 && typeValue <= 34)
-                            pMapEntity.type = (pMapEntityType)typeValue;
+                            entity.type = (pMapEntityType)typeValue;
                         else
                             reader.ThrowEnumException(typeof(pMapEntityType), typeValue);
                         break;
                     }
                 case 3:
                     {
-                        long num = reader.ReadInt64();
-                        pMapEntity.entity_id = num;
-                        pMapEntity.entity_idSpecified = true;
+                        long entityId = reader.ReadInt64();
+                        entity.entity_id = entityId;
+                        entity.entity_idSpecified = true;
                         break;
                     }
                 case 4:
                     {
-                        long num = reader.ReadInt64();
-                        pMapEntity.born_at = num;
-                        pMapEntity.born_atSpecified = true;
+                        long bornAt = reader.ReadInt64();
+                        entity.born_at = bornAt;
+                        entity.born_atSpecified = true;
                         break;
                     }
                 case 5:
                     {
-                        int num = reader.ReadInt32();
-                        pMapEntity.color = num;
-                        pMapEntity.colorSpecified = true;
+                        int color = reader.ReadInt32();
+                        entity.color = color;
+                        entity.colorSpecified = true;
                         break;
                     }
                 case 6:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_burning = flag;
-                        pMapEntity.is_burningSpecified = true;
+                        bool isBurning = reader.ReadBoolean();
+                        entity.is_burning = isBurning;
+                        entity.is_burningSpecified = true;
                         break;
                     }
                 case 7:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pStatusEffects statusEffects = Read(pMapEntity.status_effects, reader);
+                        pStatusEffects statusEffects = Read(entity.status_effects, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (statusEffects != null)
-                            pMapEntity.status_effects = statusEffects;
+                            entity.status_effects = statusEffects;
                         break;
                     }
                 case 8:
                     {
                         int animationValue = reader.ReadInt32();
                         if (animationValue >= 1 && animationValue <= 13)
-                            pMapEntity.mob_animation = (pMobAnimation)animationValue;
+                            entity.mob_animation = (pMobAnimation)animationValue;
                         else
                             reader.ThrowEnumException(typeof(pMobAnimation), animationValue);
-                        pMapEntity.mob_animationSpecified = true;
+                        entity.mob_animationSpecified = true;
                         break;
                     }
                 case 9:
                     {
-                        long num = reader.ReadInt64();
-                        pMapEntity.mature_at = num;
-                        pMapEntity.mature_atSpecified = true;
+                        long matureAt = reader.ReadInt64();
+                        entity.mature_at = matureAt;
+                        entity.mature_atSpecified = true;
                         break;
                     }
                 case 10:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_hungry = flag;
-                        pMapEntity.is_hungrySpecified = true;
+                        bool isHungry = reader.ReadBoolean();
+                        entity.is_hungry = isHungry;
+                        entity.is_hungrySpecified = true;
                         break;
                     }
                 case 11:
                     {
-                        int num = reader.ReadInt32();
-                        pMapEntity.maturity = num;
-                        pMapEntity.maturitySpecified = true;
+                        int maturity = reader.ReadInt32();
+                        entity.maturity = maturity;
+                        entity.maturitySpecified = true;
                         break;
                     }
                 case 12:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_sheared = flag;
-                        pMapEntity.is_shearedSpecified = true;
+                        bool isSheared = reader.ReadBoolean();
+                        entity.is_sheared = isSheared;
+                        entity.is_shearedSpecified = true;
                         break;
                     }
                 case 13:
                     {
-                        int num = reader.ReadInt32();
-                        pMapEntity.metadata = num;
-                        pMapEntity.metadataSpecified = true;
+                        int metadata = reader.ReadInt32();
+                        entity.metadata = metadata;
+                        entity.metadataSpecified = true;
                         break;
                     }
                 case 14:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pInventory inventory = Read(pMapEntity.inventory, reader);
+                        pInventory inventory = Read(entity.inventory, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (inventory != null)
-                            pMapEntity.inventory = inventory;
+                            entity.inventory = inventory;
                         break;
                     }
                 case 15:
                     {
-                        double num = reader.ReadDouble();
-                        pMapEntity.health = num;
-                        pMapEntity.healthSpecified = true;
+                        double health = reader.ReadDouble();
+                        entity.health = health;
+                        entity.healthSpecified = true;
                         break;
                     }
                 case 16:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_new = flag;
-                        pMapEntity.is_newSpecified = true;
+                        bool isNew = reader.ReadBoolean();
+                        entity.is_new = isNew;
+                        entity.is_newSpecified = true;
                         break;
                     }
                 case 17:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.should_follow = flag;
-                        pMapEntity.should_followSpecified = true;
+                        bool shouldFollow = reader.ReadBoolean();
+                        entity.should_follow = shouldFollow;
+                        entity.should_followSpecified = true;
                         break;
                     }
                 case 18:
                     {
-                        long num = reader.ReadInt64();
-                        pMapEntity.owner_id = num;
-                        pMapEntity.owner_idSpecified = true;
+                        long ownerId = reader.ReadInt64();
+                        entity.owner_id = ownerId;
+                        entity.owner_idSpecified = true;
                         break;
                     }
                 case 19:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_charged = flag;
-                        pMapEntity.is_chargedSpecified = true;
+                        bool isCharged = reader.ReadBoolean();
+                        entity.is_charged = isCharged;
+                        entity.is_chargedSpecified = true;
                         break;
                     }
                 case 20:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.is_in_love = flag;
-                        pMapEntity.is_in_loveSpecified = true;
+                        bool isInLove = reader.ReadBoolean();
+                        entity.is_in_love = isInLove;
+                        entity.is_in_loveSpecified = true;
                         break;
                     }
                 case 21:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pItemEntity itemEntity = Read(pMapEntity.item_entity, reader);
+                        pItemEntity itemEntity = Read(entity.item_entity, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (itemEntity != null)
-                            pMapEntity.item_entity = itemEntity;
+                            entity.item_entity = itemEntity;
                         break;
                     }
                 case 22:
                     {
-                        int num = reader.ReadInt32();
-                        pMapEntity.shop_id = num;
-                        pMapEntity.shop_idSpecified = true;
+                        int shopId = reader.ReadInt32();
+                        entity.shop_id = shopId;
+                        entity.shop_idSpecified = true;
                         break;
                     }
                 case 23:
                     {
-                        bool flag = reader.ReadBoolean();
-                        pMapEntity.has_attack_target = flag;
-                        pMapEntity.has_attack_targetSpecified = true;
+                        bool hasAttackTarget = reader.ReadBoolean();
+                        entity.has_attack_target = hasAttackTarget;
+                        entity.has_attack_targetSpecified = true;
                         break;
                     }
                 case 24:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pMapPosition homePosition = Read(pMapEntity.home_position, reader);
+                        pMapPosition homePosition = Read(entity.home_position, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (homePosition != null)
-                            pMapEntity.home_position = homePosition;
+                            entity.home_position = homePosition;
                         break;
                     }
                 case 27:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pProjectileEntity projectileEntity = Read(pMapEntity.projectile_entity, reader);
+                        pProjectileEntity projectileEntity = Read(entity.projectile_entity, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (projectileEntity != null)
-                            pMapEntity.projectile_entity = projectileEntity;
+                            entity.projectile_entity = projectileEntity;
                         break;
                     }
                 case 28:
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        pLightning lightning = Read(pMapEntity.lightning, reader);
+                        pLightning lightning = Read(entity.lightning, reader);
                         ProtoReader.EndSubItem(token, reader);
                         if (lightning != null)
-                            pMapEntity.lightning = lightning;
+                            entity.lightning = lightning;
                         break;
                     }
                 default:
                     // Unknown field numbers, such as 25 and 26, are kept as extension data.
-                    reader.AppendExtensionData((IExtensible)pMapEntity);
+                    reader.AppendExtensionData(entity);
                     break;
             }
         }
-        if (pMapEntity == null)
+        if (entity == null)
         {
-            pMapEntity = new pMapEntity();
-            ProtoReader.NoteObject(pMapEntity, reader);
+            entity = new pMapEntity();
+            ProtoReader.NoteObject(entity, reader);
         }
-        return pMapEntity;
+        return entity;
     }
 }
