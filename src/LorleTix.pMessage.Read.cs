@@ -12,17 +12,17 @@ public sealed partial class LorleTix : TypeModel
         {
             case 1:
                 if (instance == null) { instance = new protocol.pMessage(); ProtoReader.NoteObject(instance, source); }
-                int value = source.ReadInt32();
-                bool known = (value >= 2 && value <= 63)
-                    || (value >= 65 && value <= 73)
-                    || (value >= 129 && value <= 190)
-                    || (value >= 192 && value <= 213)
-                    || value == 215 || value == 216
-                    || (value >= 218 && value <= 220)
-                    || (value >= 222 && value <= 225)
-                    || value == 301;
-                if (!known) source.ThrowEnumException(typeof(protocol.pMessage.Type), value);
-                instance.type = (protocol.pMessage.Type)value;
+                int rawValue = source.ReadInt32();
+                bool known = (rawValue >= 2 && rawValue <= 63)
+                    || (rawValue >= 65 && rawValue <= 73)
+                    || (rawValue >= 129 && rawValue <= 190)
+                    || (rawValue >= 192 && rawValue <= 213)
+                    || rawValue == 215 || rawValue == 216
+                    || (rawValue >= 218 && rawValue <= 220)
+                    || (rawValue >= 222 && rawValue <= 225)
+                    || rawValue == 301;
+                if (!known) source.ThrowEnumException(typeof(protocol.pMessage.Type), rawValue);
+                instance.type = (protocol.pMessage.Type)rawValue;
                 break;
             case 2:
                 if (instance == null) { instance = new protocol.pMessage(); ProtoReader.NoteObject(instance, source); }
@@ -1346,7 +1346,7 @@ public sealed partial class LorleTix : TypeModel
                 break;
             default:
                 if (instance == null) { instance = new protocol.pMessage(); ProtoReader.NoteObject(instance, source); }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if (instance == null) { instance = new protocol.pMessage(); ProtoReader.NoteObject(instance, source); }
