@@ -178,13 +178,13 @@ public sealed partial class LorleTix : TypeModel
         }
     }
 
-    private static pMessage.Type Read(pMessage.Type x, global::ProtoBuf.ProtoReader source)
+    private static pMessage.Type Read(pMessage.Type value, global::ProtoBuf.ProtoReader source)
     {
         var result = default(pMessage.Type);
-        var token = source.ReadInt32();
-        switch (token)
+        var rawValue = source.ReadInt32();
+        switch (rawValue)
         {
-            default: source.ThrowEnumException(typeof(pMessage.Type), token); break;
+            default: source.ThrowEnumException(typeof(pMessage.Type), rawValue); break;
             case 2: result = pMessage.Type.PLAYER_MOVE; break;
             case 3: result = pMessage.Type.PUT_BLOCK; break;
             case 4: result = pMessage.Type.SUBSCRIBE_CHUNKS; break;
@@ -376,13 +376,13 @@ public sealed partial class LorleTix : TypeModel
         }
     }
 
-    private static pMobAnimation Read(pMobAnimation x, global::ProtoBuf.ProtoReader source)
+    private static pMobAnimation Read(pMobAnimation value, global::ProtoBuf.ProtoReader source)
     {
         var result = default(pMobAnimation);
-        var token = source.ReadInt32();
-        switch (token)
+        var rawValue = source.ReadInt32();
+        switch (rawValue)
         {
-            default: source.ThrowEnumException(typeof(pMobAnimation), token); break;
+            default: source.ThrowEnumException(typeof(pMobAnimation), rawValue); break;
             case 1: result = pMobAnimation.Idle; break;
             case 2: result = pMobAnimation.WalkForward; break;
             case 3: result = pMobAnimation.WalkBackward; break;
@@ -400,165 +400,159 @@ public sealed partial class LorleTix : TypeModel
         return result;
     }
 
-    private static void Write(global::protocol.pMoveInventoryItemAction actual, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::protocol.pMoveInventoryItemAction instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (actual.GetType() != typeof(global::protocol.pMoveInventoryItemAction))
-            ThrowUnexpectedSubtype(typeof(global::protocol.pMoveInventoryItemAction), actual.GetType());
+        if (instance.GetType() != typeof(global::protocol.pMoveInventoryItemAction))
+            ThrowUnexpectedSubtype(typeof(global::protocol.pMoveInventoryItemAction), instance.GetType());
 
-        global::protocol.pChunkPosition chunk_position = actual.chunk_position;
-        if (chunk_position != null)
+        global::protocol.pChunkPosition chunkPosition = instance.chunk_position;
+        if (chunkPosition != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(chunk_position, dest);
-            Write(chunk_position, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
+            Write(chunkPosition, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         {
-            int value = actual.block_index;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.block_index, dest);
         }
         {
-            int value = actual.source_slot;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.source_slot, dest);
         }
         {
-            int value = actual.item_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.item_type, dest);
         }
         {
-            int value = actual.count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         }
         {
-            bool value = actual.to_player_inventory;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(instance.to_player_inventory, dest);
         }
-        if (actual.target_slotSpecified)
+        if (instance.target_slotSpecified)
         {
-            int value = actual.target_slot;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.target_slot, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(actual, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::protocol.pMoveInventoryItemAction Read(global::protocol.pMoveInventoryItemAction actual, global::ProtoBuf.ProtoReader source)
+    private static global::protocol.pMoveInventoryItemAction Read(global::protocol.pMoveInventoryItemAction instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        global::protocol.pChunkPosition chunk_position = actual.chunk_position;
-                        var tmp = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var subVal = Read(chunk_position, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                        if (subVal != null) { actual.chunk_position = subVal; }
+                        global::protocol.pChunkPosition existingChunkPosition = instance.chunk_position;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var chunkPosition = Read(existingChunkPosition, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (chunkPosition != null) { instance.chunk_position = chunkPosition; }
                         break;
                     }
                 case 2:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
-                        actual.block_index = value;
+                        instance.block_index = value;
                         break;
                     }
                 case 3:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
-                        actual.source_slot = value;
+                        instance.source_slot = value;
                         break;
                     }
                 case 4:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
-                        actual.item_type = value;
+                        instance.item_type = value;
                         break;
                     }
                 case 5:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
-                        actual.count = value;
+                        instance.count = value;
                         break;
                     }
                 case 6:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         bool value = source.ReadBoolean();
-                        actual.to_player_inventory = value;
+                        instance.to_player_inventory = value;
                         break;
                     }
                 case 7:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         int value = source.ReadInt32();
-                        actual.target_slot = value;
-                        actual.target_slotSpecified = true;
+                        instance.target_slot = value;
+                        instance.target_slotSpecified = true;
                         break;
                     }
                 default:
                     {
-                        if (actual == null)
+                        if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-                            actual = next;
+                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        source.AppendExtensionData(actual);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
-        if (actual == null)
+        if (instance == null)
         {
-            global::protocol.pMoveInventoryItemAction next = new global::protocol.pMoveInventoryItemAction();
-            global::ProtoBuf.ProtoReader.NoteObject(next, source);
-            actual = next;
+            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
-        return actual;
+        return instance;
     }
 }
