@@ -11,94 +11,94 @@ using protocol;
 
 public sealed partial class LorleTix : TypeModel
 {
-    private static void Write(pMoveInventoryItemFailedEvent value__, ProtoBuf.ProtoWriter dest__)
+    private static void Write(pMoveInventoryItemFailedEvent obj, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted; a subclass throws instead of being written with this
         // layout.
-        if(value__.GetType() != typeof(pMoveInventoryItemFailedEvent))
+        if(obj.GetType() != typeof(pMoveInventoryItemFailedEvent))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(pMoveInventoryItemFailedEvent), value__.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(pMoveInventoryItemFailedEvent), obj.GetType());
 
         }
-        ActionError val;
-        val = value__.error_code;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest__);
-        int raw = (int)val;
+        ActionError errorCode;
+        errorCode = obj.error_code;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        int raw = (int)errorCode;
         // Valid codes are 1 through 103, except 6 and 50; for example, 0 or 50 throws, so an unset
         // error_code cannot be written.
         if (raw >= 1 && raw <= 103 && raw != 6 && raw != 50)
         {
-            ProtoWriter.WriteInt32(raw, dest__);
+            ProtoWriter.WriteInt32(raw, dest);
         }
         else
         {
-            ProtoWriter.ThrowEnumException(dest__, val);
+            ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         // Writes back unknown fields that Read kept, so they survive a round trip.
-        ProtoWriter.AppendExtensionData(value__, dest__);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
-    private static pMoveInventoryItemFailedEvent Read(pMoveInventoryItemFailedEvent value__, ProtoReader source__)
+    private static pMoveInventoryItemFailedEvent Read(pMoveInventoryItemFailedEvent obj, ProtoReader source)
     {
-        ActionError fld1 = default(ActionError);
-        int num;
-        while((num = source__.ReadFieldHeader()) > 0)
+        ActionError errorCode = default(ActionError);
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            if(1 == num)
+            if(1 == field)
             {
                 // The instance is created only when first needed and is registered with
                 // NoteObject.
-                if (value__ == null) ProtoReader.NoteObject(value__ = new pMoveInventoryItemFailedEvent(), source__);
-                int raw = source__.ReadInt32();
+                if (obj == null) ProtoReader.NoteObject(obj = new pMoveInventoryItemFailedEvent(), source);
+                int raw = source.ReadInt32();
                 // This is the same check as Write, so a code one side rejects, the other side
                 // rejects too.
                 if (raw >= 1 && raw <= 103 && raw != 6 && raw != 50)
                 {
-                    fld1 = (ActionError)raw;
+                    errorCode = (ActionError)raw;
                 }
                 else
                 {
-                    source__.ThrowEnumException(typeof(ActionError), raw);
+                    source.ThrowEnumException(typeof(ActionError), raw);
                 }
-                value__.error_code = fld1;
+                obj.error_code = errorCode;
             }
             else
             {
-                if (value__ == null) ProtoReader.NoteObject(value__ = new pMoveInventoryItemFailedEvent(), source__);
-                source__.AppendExtensionData(value__);
+                if (obj == null) ProtoReader.NoteObject(obj = new pMoveInventoryItemFailedEvent(), source);
+                source.AppendExtensionData(obj);
             }
         }
         // A message with no fields still returns a new instance, with error_code left at its
         // default.
-        if (value__ == null) ProtoReader.NoteObject(value__ = new pMoveInventoryItemFailedEvent(), source__);
-        return value__;
+        if (obj == null) ProtoReader.NoteObject(obj = new pMoveInventoryItemFailedEvent(), source);
+        return obj;
     }
-    private static void Write(pMovementType value__, ProtoBuf.ProtoWriter dest__)
+    private static void Write(pMovementType value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest__);
-        int raw = (int)value__;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        int raw = (int)value;
         // Valid values are 0 through 10; for example, 11 or -1 throws.
         if (raw >= 0 && raw <= 10)
         {
-            ProtoWriter.WriteInt32(raw, dest__);
+            ProtoWriter.WriteInt32(raw, dest);
         }
         else
         {
-            ProtoWriter.ThrowEnumException(dest__, value__);
+            ProtoWriter.ThrowEnumException(dest, value);
         }
     }
-    private static pMovementType Read(pMovementType value__, ProtoReader source__)
+    private static pMovementType Read(pMovementType value, ProtoReader source)
     {
-        pMovementType result__ = default(pMovementType);
+        pMovementType result = default(pMovementType);
         // No field header is read here; the caller must already have consumed it.
-        int raw = source__.ReadInt32();
+        int raw = source.ReadInt32();
         if (raw >= 0 && raw <= 10)
         {
-            result__ = (pMovementType)raw;
+            result = (pMovementType)raw;
         }
         else
         {
-            source__.ThrowEnumException(typeof(pMovementType), raw);
+            source.ThrowEnumException(typeof(pMovementType), raw);
         }
-        return result__;
+        return result;
     }
 }
