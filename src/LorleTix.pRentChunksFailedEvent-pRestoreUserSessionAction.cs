@@ -19,40 +19,36 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pRentChunksFailedEvent Read(protocol.pRentChunksFailedEvent obj, ProtoReader reader)
 	{
-		protocol.ActionError _error_code_ = default(protocol.ActionError);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		protocol.ActionError errorCode = default(protocol.ActionError);
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (field == 1)
 			{
 				if (obj == null)
 				{
-					protocol.pRentChunksFailedEvent pRentChunksFailedEvent;
 					// NoteObject registers the new instance with the reader before any field value
 					// is stored into it; the same pattern repeats in every branch below.
-					ProtoReader.NoteObject(pRentChunksFailedEvent = new protocol.pRentChunksFailedEvent(), reader);
-					obj = pRentChunksFailedEvent;
+					ProtoReader.NoteObject(obj = new protocol.pRentChunksFailedEvent(), reader);
 				}
-				int num2 = reader.ReadInt32();
+				int rawValue = reader.ReadInt32();
 				// Only 1–5, 7–49 and 51–103 pass; for example 0, 6, 50 or 104 go to
 				// ThrowEnumException instead of being cast to ActionError.
-				if ((num2 >= 1 && num2 <= 5) || (num2 >= 7 && num2 <= 49) || (num2 >= 51 && num2 <= 103))
+				if ((rawValue >= 1 && rawValue <= 5) || (rawValue >= 7 && rawValue <= 49) || (rawValue >= 51 && rawValue <= 103))
 				{
-					_error_code_ = (protocol.ActionError)num2;
+					errorCode = (protocol.ActionError)rawValue;
 				}
 				else
 				{
-					reader.ThrowEnumException(typeof(protocol.ActionError), num2);
+					reader.ThrowEnumException(typeof(protocol.ActionError), rawValue);
 				}
-				obj.error_code = _error_code_;
+				obj.error_code = errorCode;
 			}
 			else
 			{
 				if (obj == null)
 				{
-					protocol.pRentChunksFailedEvent pRentChunksFailedEvent2;
-					ProtoReader.NoteObject(pRentChunksFailedEvent2 = new protocol.pRentChunksFailedEvent(), reader);
-					obj = pRentChunksFailedEvent2;
+					ProtoReader.NoteObject(obj = new protocol.pRentChunksFailedEvent(), reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -61,9 +57,7 @@ public sealed partial class LorleTix : TypeModel
 		// noted object instead of null.
 		if (obj == null)
 		{
-			protocol.pRentChunksFailedEvent pRentChunksFailedEvent;
-			ProtoReader.NoteObject(pRentChunksFailedEvent = new protocol.pRentChunksFailedEvent(), reader);
-			obj = pRentChunksFailedEvent;
+			ProtoReader.NoteObject(obj = new protocol.pRentChunksFailedEvent(), reader);
 		}
 		return obj;
 	}
@@ -89,22 +83,18 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pRentChunksSucceededEvent Read(protocol.pRentChunksSucceededEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				protocol.pRentChunksSucceededEvent pRentChunksSucceededEvent;
-				ProtoReader.NoteObject(pRentChunksSucceededEvent = new protocol.pRentChunksSucceededEvent(), reader);
-				obj = pRentChunksSucceededEvent;
+				ProtoReader.NoteObject(obj = new protocol.pRentChunksSucceededEvent(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pRentChunksSucceededEvent pRentChunksSucceededEvent;
-			ProtoReader.NoteObject(pRentChunksSucceededEvent = new protocol.pRentChunksSucceededEvent(), reader);
-			obj = pRentChunksSucceededEvent;
+			ProtoReader.NoteObject(obj = new protocol.pRentChunksSucceededEvent(), reader);
 		}
 		return obj;
 	}
@@ -125,32 +115,29 @@ public sealed partial class LorleTix : TypeModel
 		if (position != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			SubItemToken t = ProtoWriter.StartSubItem(position, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(position, dest);
 			Write(position, dest);
-			ProtoWriter.EndSubItem(t, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
-		long num = obj.rent_time_left;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
+		ProtoWriter.WriteInt64(obj.rent_time_left, dest);
 		// Title needs both titleSpecified and a non-null string; a flagged but null title emits no
 		// field 3.
 		if (obj.titleSpecified)
 		{
-			string text = obj.title;
-			if (text != null)
+			string title = obj.title;
+			if (title != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				ProtoWriter.WriteString(text, dest);
+				ProtoWriter.WriteString(title, dest);
 			}
 		}
-		long num2 = obj.daily_rent_price;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
+		ProtoWriter.WriteInt64(obj.daily_rent_price, dest);
 		if (obj.is_bonusSpecified)
 		{
-			bool value = obj.is_bonus;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(value, dest);
+			ProtoWriter.WriteBoolean(obj.is_bonus, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -161,24 +148,22 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pRentedChunk Read(protocol.pRentedChunk obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
 								if (obj == null)
 								{
-									protocol.pRentedChunk pRentedChunk;
-									ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-									obj = pRentedChunk;
+									ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 								}
 								reader.AppendExtensionData(obj);
 							}
@@ -186,12 +171,9 @@ public sealed partial class LorleTix : TypeModel
 							{
 								if (obj == null)
 								{
-									protocol.pRentedChunk pRentedChunk;
-									ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-									obj = pRentedChunk;
+									ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 								}
-								bool flag = reader.ReadBoolean();
-								obj.is_bonus = flag;
+								obj.is_bonus = reader.ReadBoolean();
 								// Setting the flag lets a received false be told apart from an
 								// absent field, and makes Write send it back out.
 								obj.is_bonusSpecified = true;
@@ -201,9 +183,7 @@ public sealed partial class LorleTix : TypeModel
 						{
 							if (obj == null)
 							{
-								protocol.pRentedChunk pRentedChunk;
-								ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-								obj = pRentedChunk;
+								ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 							}
 							obj.daily_rent_price = reader.ReadInt64();
 						}
@@ -212,16 +192,14 @@ public sealed partial class LorleTix : TypeModel
 					{
 						if (obj == null)
 						{
-							protocol.pRentedChunk pRentedChunk;
-							ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-							obj = pRentedChunk;
+							ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 						}
 						// A null string keeps the previous title, yet titleSpecified is still set
 						// because field 3 was present.
-						string value = reader.ReadString();
-						if (value != null)
+						string title = reader.ReadString();
+						if (title != null)
 						{
-							obj.title = value;
+							obj.title = title;
 						}
 						obj.titleSpecified = true;
 					}
@@ -230,9 +208,7 @@ public sealed partial class LorleTix : TypeModel
 				{
 					if (obj == null)
 					{
-						protocol.pRentedChunk pRentedChunk;
-						ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-						obj = pRentedChunk;
+						ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 					}
 					obj.rent_time_left = reader.ReadInt64();
 				}
@@ -241,28 +217,22 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pRentedChunk pRentedChunk;
-					ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-					obj = pRentedChunk;
+					ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 				}
 				// The existing position is passed in so the nested Read can fill it in place; a
 				// null result never clears the current one.
-				protocol.pChunkPosition currentPosition = obj.position;
-				SubItemToken t = ProtoReader.StartSubItem(reader);
-				protocol.pChunkPosition pChunkPosition = Read(currentPosition, reader);
-				ProtoReader.EndSubItem(t, reader);
-				protocol.pChunkPosition pChunkPosition2 = pChunkPosition;
-				if (pChunkPosition2 != null)
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				protocol.pChunkPosition position = Read(obj.position, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (position != null)
 				{
-					obj.position = pChunkPosition2;
+					obj.position = position;
 				}
 			}
 		}
 		if (obj == null)
 		{
-			protocol.pRentedChunk pRentedChunk;
-			ProtoReader.NoteObject(pRentedChunk = new protocol.pRentedChunk(), reader);
-			obj = pRentedChunk;
+			ProtoReader.NoteObject(obj = new protocol.pRentedChunk(), reader);
 		}
 		return obj;
 	}
@@ -277,15 +247,15 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRentedChunksEvent), obj.GetType());
 		}
-		System.Collections.Generic.List<protocol.pRentedChunk> rented_chunks = obj.rented_chunks;
-		if (rented_chunks != null)
+		System.Collections.Generic.List<protocol.pRentedChunk> rentedChunks = obj.rented_chunks;
+		if (rentedChunks != null)
 		{
-			foreach (protocol.pRentedChunk elem in rented_chunks)
+			foreach (protocol.pRentedChunk elem in rentedChunks)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken t = ProtoWriter.StartSubItem(elem, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(elem, dest);
 				Write(elem, dest);
-				ProtoWriter.EndSubItem(t, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -293,16 +263,14 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRentedChunksEvent Read(protocol.pRentedChunksEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
 				if (obj == null)
 				{
-					protocol.pRentedChunksEvent pRentedChunksEvent;
-					ProtoReader.NoteObject(pRentedChunksEvent = new protocol.pRentedChunksEvent(), reader);
-					obj = pRentedChunksEvent;
+					ProtoReader.NoteObject(obj = new protocol.pRentedChunksEvent(), reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -310,38 +278,33 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pRentedChunksEvent pRentedChunksEvent;
-					ProtoReader.NoteObject(pRentedChunksEvent = new protocol.pRentedChunksEvent(), reader);
-					obj = pRentedChunksEvent;
+					ProtoReader.NoteObject(obj = new protocol.pRentedChunksEvent(), reader);
 				}
 				// The list is taken from obj each time this branch runs, so field-1 runs split by
 				// other fields add to the list held by obj.
-				System.Collections.Generic.List<protocol.pRentedChunk> rented_chunks = obj.rented_chunks;
-				if (rented_chunks == null)
+				System.Collections.Generic.List<protocol.pRentedChunk> rentedChunks = obj.rented_chunks;
+				if (rentedChunks == null)
 				{
-					rented_chunks = new System.Collections.Generic.List<protocol.pRentedChunk>();
+					rentedChunks = new System.Collections.Generic.List<protocol.pRentedChunk>();
 				}
 				// TryReadFieldHeader consumes consecutive headers with this same number, reading a
 				// whole run of adjacent elements in one pass.
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<protocol.pRentedChunk> list = rented_chunks;
-					SubItemToken t = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh object because default is passed, so items
 					// never merge with ones already in the list.
 					protocol.pRentedChunk item = Read(default(protocol.pRentedChunk), reader);
-					ProtoReader.EndSubItem(t, reader);
-					list.Add(item);
+					ProtoReader.EndSubItem(token, reader);
+					rentedChunks.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
 		}
 		if (obj == null)
 		{
-			protocol.pRentedChunksEvent pRentedChunksEvent;
-			ProtoReader.NoteObject(pRentedChunksEvent = new protocol.pRentedChunksEvent(), reader);
-			obj = pRentedChunksEvent;
+			ProtoReader.NoteObject(obj = new protocol.pRentedChunksEvent(), reader);
 		}
 		return obj;
 	}
@@ -366,16 +329,16 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pResetPasswordAction Read(protocol.pResetPasswordAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (field == 1)
 			{
 				if (obj == null)
 				{
-					protocol.pResetPasswordAction pResetPasswordAction;
-					ProtoReader.NoteObject(pResetPasswordAction = new protocol.pResetPasswordAction(), reader);
-					obj = pResetPasswordAction;
+					protocol.pResetPasswordAction created;
+					ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
+					obj = created;
 				}
 				// A null result leaves any email already on the target unchanged.
 				string email = reader.ReadString();
@@ -388,18 +351,18 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pResetPasswordAction pResetPasswordAction;
-					ProtoReader.NoteObject(pResetPasswordAction = new protocol.pResetPasswordAction(), reader);
-					obj = pResetPasswordAction;
+					protocol.pResetPasswordAction created;
+					ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.pResetPasswordAction pResetPasswordAction;
-			ProtoReader.NoteObject(pResetPasswordAction = new protocol.pResetPasswordAction(), reader);
-			obj = pResetPasswordAction;
+			protocol.pResetPasswordAction created;
+			ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -421,22 +384,22 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pRespawnAction Read(protocol.pRespawnAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
-				protocol.pRespawnAction pRespawnAction;
-				ProtoReader.NoteObject(pRespawnAction = new protocol.pRespawnAction(), reader);
-				obj = pRespawnAction;
+				protocol.pRespawnAction created;
+				ProtoReader.NoteObject(created = new protocol.pRespawnAction(), reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pRespawnAction pRespawnAction;
-			ProtoReader.NoteObject(pRespawnAction = new protocol.pRespawnAction(), reader);
-			obj = pRespawnAction;
+			protocol.pRespawnAction created;
+			ProtoReader.NoteObject(created = new protocol.pRespawnAction(), reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -451,12 +414,12 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRestoreUserSessionAction), obj.GetType());
 		}
-		long num = obj.user_id;
+		long userId = obj.user_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num, dest);
-		long num2 = obj.session_secret;
+		ProtoWriter.WriteInt64(userId, dest);
+		long sessionSecret = obj.session_secret;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(num2, dest);
+		ProtoWriter.WriteInt64(sessionSecret, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -466,18 +429,18 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pRestoreUserSessionAction Read(protocol.pRestoreUserSessionAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
 					if (obj == null)
 					{
-						protocol.pRestoreUserSessionAction pRestoreUserSessionAction;
-						ProtoReader.NoteObject(pRestoreUserSessionAction = new protocol.pRestoreUserSessionAction(), reader);
-						obj = pRestoreUserSessionAction;
+						protocol.pRestoreUserSessionAction created;
+						ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
+						obj = created;
 					}
 					// Unknown numbers, including any beyond 2, are stored as extension data rather
 					// than dropped.
@@ -487,9 +450,9 @@ public sealed partial class LorleTix : TypeModel
 				{
 					if (obj == null)
 					{
-						protocol.pRestoreUserSessionAction pRestoreUserSessionAction;
-						ProtoReader.NoteObject(pRestoreUserSessionAction = new protocol.pRestoreUserSessionAction(), reader);
-						obj = pRestoreUserSessionAction;
+						protocol.pRestoreUserSessionAction created;
+						ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
+						obj = created;
 					}
 					obj.session_secret = reader.ReadInt64();
 				}
@@ -498,9 +461,9 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pRestoreUserSessionAction pRestoreUserSessionAction;
-					ProtoReader.NoteObject(pRestoreUserSessionAction = new protocol.pRestoreUserSessionAction(), reader);
-					obj = pRestoreUserSessionAction;
+					protocol.pRestoreUserSessionAction created;
+					ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
+					obj = created;
 				}
 				// Reading field 1 into an existing object overwrites its user_id.
 				obj.user_id = reader.ReadInt64();
@@ -508,9 +471,9 @@ public sealed partial class LorleTix : TypeModel
 		}
 		if (obj == null)
 		{
-			protocol.pRestoreUserSessionAction pRestoreUserSessionAction;
-			ProtoReader.NoteObject(pRestoreUserSessionAction = new protocol.pRestoreUserSessionAction(), reader);
-			obj = pRestoreUserSessionAction;
+			protocol.pRestoreUserSessionAction created;
+			ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
+			obj = created;
 		}
 		return obj;
 	}
