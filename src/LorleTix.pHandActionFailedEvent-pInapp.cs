@@ -37,9 +37,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 // reader before its fields are read, so reference tracking can find it.
                 if (obj == null)
                 {
-                    global::protocol.pHandActionFailedEvent created = new global::protocol.pHandActionFailedEvent();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new global::protocol.pHandActionFailedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // The code arrives as a varint. A negative number still decodes here, but no case
                 // matches it, so it takes the default branch.
@@ -165,9 +164,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    global::protocol.pHandActionFailedEvent created = new global::protocol.pHandActionFailedEvent();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new global::protocol.pHandActionFailedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Any other field number, for example a field 2 the type does not declare, is
                 // stored raw on the object so that a later Write can emit it again unchanged.
@@ -178,9 +176,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // gets a fresh event with the default error code.
         if (obj == null)
         {
-            global::protocol.pHandActionFailedEvent created = new global::protocol.pHandActionFailedEvent();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new global::protocol.pHandActionFailedEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -198,36 +195,34 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         // Written unconditionally, even when it is zero. The header for field 1 as a varint is the
         // single byte 8, so user_id 5 encodes as the bytes 8, 5.
-        long user_id = obj.user_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt64(user_id, writer);
+        ProtoWriter.WriteInt64(obj.user_id, writer);
         global::protocol.HandGesture gesture = obj.gesture;
         // The gesture header is always written as well; field 2 as a varint has the header byte
         // 16. kGrab is therefore sent explicitly as 0 rather than omitted.
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::protocol.HandGesture handGesture = gesture;
         // Maps each member to a fixed wire number: kGrab 0, kSwap 1, kApplause 2, kClap 3,
         // kHandshake 4, kHighFive 5, kCheer 6, kSalute 7, kThumbsUp 8, kWave 9. The Read overload
         // below reverses exactly this table, so a change in one place must be made in the other.
-        if (handGesture != global::protocol.HandGesture.kGrab)
+        if (gesture != global::protocol.HandGesture.kGrab)
         {
-            if (handGesture != global::protocol.HandGesture.kSwap)
+            if (gesture != global::protocol.HandGesture.kSwap)
             {
-                if (handGesture != global::protocol.HandGesture.kApplause)
+                if (gesture != global::protocol.HandGesture.kApplause)
                 {
-                    if (handGesture != global::protocol.HandGesture.kClap)
+                    if (gesture != global::protocol.HandGesture.kClap)
                     {
-                        if (handGesture != global::protocol.HandGesture.kHandshake)
+                        if (gesture != global::protocol.HandGesture.kHandshake)
                         {
-                            if (handGesture != global::protocol.HandGesture.kHighFive)
+                            if (gesture != global::protocol.HandGesture.kHighFive)
                             {
-                                if (handGesture != global::protocol.HandGesture.kCheer)
+                                if (gesture != global::protocol.HandGesture.kCheer)
                                 {
-                                    if (handGesture != global::protocol.HandGesture.kSalute)
+                                    if (gesture != global::protocol.HandGesture.kSalute)
                                     {
-                                        if (handGesture != global::protocol.HandGesture.kThumbsUp)
+                                        if (gesture != global::protocol.HandGesture.kThumbsUp)
                                         {
-                                            if (handGesture != global::protocol.HandGesture.kWave)
+                                            if (gesture != global::protocol.HandGesture.kWave)
                                             {
                                                 // A HandGesture value outside these ten members ends
                                                 // serialization with an exception.
@@ -325,9 +320,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::protocol.pHandEvent created = new global::protocol.pHandEvent();
-                            ProtoReader.NoteObject(created, reader);
-                            obj = created;
+                            obj = new global::protocol.pHandEvent();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         // Unrecognised fields, including field 3, which this type does not read,
                         // are stored raw on the object for Write to replay.
@@ -337,9 +331,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::protocol.pHandEvent created = new global::protocol.pHandEvent();
-                            ProtoReader.NoteObject(created, reader);
-                            obj = created;
+                            obj = new global::protocol.pHandEvent();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         // The current nested item is handed to the pItem Read overload, so data
                         // already present on obj can be merged with the incoming bytes instead of
@@ -351,12 +344,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         global::protocol.pItem readItem = global::LorleTix.Read(item_deprecated, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        global::protocol.pItem pItem = readItem;
                         // The item is replaced only when a non-null result comes back, so an
                         // existing item is not cleared.
-                        if (pItem != null)
+                        if (readItem != null)
                         {
-                            obj.item_deprecated = pItem;
+                            obj.item_deprecated = readItem;
                         }
                     }
                 }
@@ -364,9 +356,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::protocol.pHandEvent created = new global::protocol.pHandEvent();
-                        ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new global::protocol.pHandEvent();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // Reverses the Write table. For example, 4 becomes kHandshake and 9 becomes
                     // kWave, while 10 or -1 falls through every test and is rejected.
@@ -453,22 +444,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    global::protocol.pHandEvent created = new global::protocol.pHandEvent();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new global::protocol.pHandEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Read as a signed 64-bit varint, which matches the WriteInt64 call in Write.
-                long user_id = reader.ReadInt64();
-                obj.user_id = user_id;
+                obj.user_id = reader.ReadInt64();
             }
         }
         // An empty message with no supplied instance still returns a usable default object instead
         // of null.
         if (obj == null)
         {
-            global::protocol.pHandEvent created = new global::protocol.pHandEvent();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new global::protocol.pHandEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -486,9 +474,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         // entity_id is written every time, including zero, as header byte 8 followed by the varint
         // value.
-        long entity_id = obj.entity_id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt64(entity_id, writer);
+        ProtoWriter.WriteInt64(obj.entity_id, writer);
         // The position is optional; when it is null, field 2 is left out entirely.
         global::protocol.pChunkPosition chunk_position = obj.chunk_position;
         if (chunk_position != null)
@@ -521,9 +508,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::protocol.pHitEntityAction created = new global::protocol.pHitEntityAction();
-                        ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new global::protocol.pHitEntityAction();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // Any field other than 1 or 2 is stored raw so that it is written back out
                     // later.
@@ -533,9 +519,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::protocol.pHitEntityAction created = new global::protocol.pHitEntityAction();
-                        ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new global::protocol.pHitEntityAction();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // The existing position is handed to the pChunkPosition Read overload, so
                     // repeated or partial field 2 data can merge into it.
@@ -545,11 +530,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     global::protocol.pChunkPosition readPosition = global::LorleTix.Read(chunk_position, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::protocol.pChunkPosition pChunkPosition = readPosition;
                     // A null result leaves the current position in place rather than clearing it.
-                    if (pChunkPosition != null)
+                    if (readPosition != null)
                     {
-                        obj.chunk_position = pChunkPosition;
+                        obj.chunk_position = readPosition;
                     }
                 }
             }
@@ -557,21 +541,18 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    global::protocol.pHitEntityAction created = new global::protocol.pHitEntityAction();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new global::protocol.pHitEntityAction();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // When field 1 appears more than once, the last value read is kept.
-                long entity_id = reader.ReadInt64();
-                obj.entity_id = entity_id;
+                obj.entity_id = reader.ReadInt64();
             }
         }
         // A message with no fields still produces a default pHitEntityAction.
         if (obj == null)
         {
-            global::protocol.pHitEntityAction created = new global::protocol.pHitEntityAction();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new global::protocol.pHitEntityAction();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -588,9 +569,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pInapp), obj.GetType());
         }
         // Written even when zero; field 1 as a varint has the header byte 8.
-        int id = obj.id;
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(id, writer);
+        ProtoWriter.WriteInt32(obj.id, writer);
         // A null sku is left out instead of being sent as an empty string, so a reader cannot tell
         // an absent sku from a default one.
         string sku = obj.sku;
@@ -601,9 +581,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         // Always written as four raw little-endian bytes after the header byte 29 (field 3,
         // Fixed32), so 0.99 and 0 each take five bytes in total.
-        float price = obj.price;
         ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
-        ProtoWriter.WriteSingle(price, writer);
+        ProtoWriter.WriteSingle(obj.price, writer);
         // Written under the same rule as sku: length-delimited, with the header byte 34, and only
         // when non-null.
         string price_string = obj.price_string;
@@ -616,17 +595,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // explicit 0 be told apart from no value.
         if (obj.revenue_amountSpecified)
         {
-            long revenue_amount = obj.revenue_amount;
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt64(revenue_amount, writer);
+            ProtoWriter.WriteInt64(obj.revenue_amount, writer);
         }
         // Field 7 has the header byte 56. Field number 6 is never written by this method, apart
         // from any raw copy in the extension data.
         if (obj.is_visibleSpecified)
         {
-            bool is_visible = obj.is_visible;
             ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(is_visible, writer);
+            ProtoWriter.WriteBoolean(obj.is_visible, writer);
         }
         // Unknown fields read earlier, such as a field 6, are written back here after the known
         // fields.
@@ -661,9 +638,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                                 {
                                     if (obj == null)
                                     {
-                                        global::protocol.pInapp created = new global::protocol.pInapp();
-                                        ProtoReader.NoteObject(created, reader);
-                                        obj = created;
+                                        obj = new global::protocol.pInapp();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
                                     reader.AppendExtensionData(obj);
                                 }
@@ -671,14 +647,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                                 {
                                     if (obj == null)
                                     {
-                                        global::protocol.pInapp created = new global::protocol.pInapp();
-                                        ProtoReader.NoteObject(created, reader);
-                                        obj = created;
+                                        obj = new global::protocol.pInapp();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
                                     // The flag is set together with the value, so a round trip
                                     // re-emits field 7 even when the value is false.
-                                    bool is_visible = reader.ReadBoolean();
-                                    obj.is_visible = is_visible;
+                                    obj.is_visible = reader.ReadBoolean();
                                     obj.is_visibleSpecified = true;
                                 }
                             }
@@ -686,14 +660,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                             {
                                 if (obj == null)
                                 {
-                                    global::protocol.pInapp created = new global::protocol.pInapp();
-                                    ProtoReader.NoteObject(created, reader);
-                                    obj = created;
+                                    obj = new global::protocol.pInapp();
+                                    ProtoReader.NoteObject(obj, reader);
                                 }
                                 // Setting revenue_amountSpecified here is what lets Write send
                                 // field 5 again, including when the amount is 0.
-                                long revenue_amount = reader.ReadInt64();
-                                obj.revenue_amount = revenue_amount;
+                                obj.revenue_amount = reader.ReadInt64();
                                 obj.revenue_amountSpecified = true;
                             }
                         }
@@ -701,9 +673,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         {
                             if (obj == null)
                             {
-                                global::protocol.pInapp created = new global::protocol.pInapp();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
+                                obj = new global::protocol.pInapp();
+                                ProtoReader.NoteObject(obj, reader);
                             }
                             // price_string is replaced only when a non-null string comes back, so
                             // an existing value is not cleared.
@@ -718,23 +689,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::protocol.pInapp created = new global::protocol.pInapp();
-                            ProtoReader.NoteObject(created, reader);
-                            obj = created;
+                            obj = new global::protocol.pInapp();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         // Reads the four raw bytes written by WriteSingle in Write; the two sides
                         // must stay on the same wire type.
-                        float price = reader.ReadSingle();
-                        obj.price = price;
+                        obj.price = reader.ReadSingle();
                     }
                 }
                 else
                 {
                     if (obj == null)
                     {
-                        global::protocol.pInapp created = new global::protocol.pInapp();
-                        ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new global::protocol.pInapp();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // sku is updated only when a non-null string comes back.
                     text = reader.ReadString();
@@ -748,22 +716,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    global::protocol.pInapp created = new global::protocol.pInapp();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new global::protocol.pInapp();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // The last field 1 in the stream wins when it is repeated.
-                int id = reader.ReadInt32();
-                obj.id = id;
+                obj.id = reader.ReadInt32();
             }
         }
         // Even a message with no fields gives the caller a default pInapp with both Specified
         // flags still false.
         if (obj == null)
         {
-            global::protocol.pInapp created = new global::protocol.pInapp();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new global::protocol.pInapp();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
