@@ -178,1653 +178,1653 @@ public sealed partial class LorleTix : TypeModel
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, messageType); break;
             }
         {
-            protocol.pPlayerMoveAction x = message.player_move_action;
-            if (x != null)
+            protocol.pPlayerMoveAction playerMoveAction = message.player_move_action;
+            if (playerMoveAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerMoveAction, writer);
+                Write(playerMoveAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPutBlockAction x = message.put_block_action;
-            if (x != null)
+            protocol.pPutBlockAction putBlockAction = message.put_block_action;
+            if (putBlockAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(putBlockAction, writer);
+                Write(putBlockAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSubscribeChunksAction x = message.subscribe_chunks_action;
-            if (x != null)
+            protocol.pSubscribeChunksAction subscribeChunksAction = message.subscribe_chunks_action;
+            if (subscribeChunksAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subscribeChunksAction, writer);
+                Write(subscribeChunksAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLoginAction x = message.login_action;
-            if (x != null)
+            protocol.pLoginAction loginAction = message.login_action;
+            if (loginAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(loginAction, writer);
+                Write(loginAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetupProtocolAction x = message.setup_protocol_action;
-            if (x != null)
+            protocol.pSetupProtocolAction setupProtocolAction = message.setup_protocol_action;
+            if (setupProtocolAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setupProtocolAction, writer);
+                Write(setupProtocolAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pJoinMapAction x = message.join_map_action;
-            if (x != null)
+            protocol.pJoinMapAction joinMapAction = message.join_map_action;
+            if (joinMapAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(joinMapAction, writer);
+                Write(joinMapAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUnsubscribeChunksAction x = message.unsubscribe_chunks_action;
-            if (x != null)
+            protocol.pUnsubscribeChunksAction unsubscribeChunksAction = message.unsubscribe_chunks_action;
+            if (unsubscribeChunksAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(unsubscribeChunksAction, writer);
+                Write(unsubscribeChunksAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLeaveMapAction x = message.leave_map_action;
-            if (x != null)
+            protocol.pLeaveMapAction leaveMapAction = message.leave_map_action;
+            if (leaveMapAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(leaveMapAction, writer);
+                Write(leaveMapAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pHandAction x = message.hand_action;
-            if (x != null)
+            protocol.pHandAction handAction = message.hand_action;
+            if (handAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(handAction, writer);
+                Write(handAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPingAction x = message.ping_action;
-            if (x != null)
+            protocol.pPingAction pingAction = message.ping_action;
+            if (pingAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pingAction, writer);
+                Write(pingAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRegisterAction x = message.register_action;
-            if (x != null)
+            protocol.pRegisterAction registerAction = message.register_action;
+            if (registerAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(registerAction, writer);
+                Write(registerAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChatAction x = message.chat_action;
-            if (x != null)
+            protocol.pChatAction chatAction = message.chat_action;
+            if (chatAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatAction, writer);
+                Write(chatAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLogoutAction x = message.logout_action;
-            if (x != null)
+            protocol.pLogoutAction logoutAction = message.logout_action;
+            if (logoutAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(logoutAction, writer);
+                Write(logoutAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRestoreUserSessionAction x = message.restore_user_session_action;
-            if (x != null)
+            protocol.pRestoreUserSessionAction restoreUserSessionAction = message.restore_user_session_action;
+            if (restoreUserSessionAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(restoreUserSessionAction, writer);
+                Write(restoreUserSessionAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRentChunksAction x = message.rent_chunks_action;
-            if (x != null)
+            protocol.pRentChunksAction rentChunksAction = message.rent_chunks_action;
+            if (rentChunksAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rentChunksAction, writer);
+                Write(rentChunksAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUpdateHotbarAction x = message.update_hotbar_action;
-            if (x != null)
+            protocol.pUpdateHotbarAction updateHotbarAction = message.update_hotbar_action;
+            if (updateHotbarAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(updateHotbarAction, writer);
+                Write(updateHotbarAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeSkinAction x = message.old_change_skin_action;
-            if (x != null)
+            protocol.pOldChangeSkinAction oldChangeSkinAction = message.old_change_skin_action;
+            if (oldChangeSkinAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeSkinAction, writer);
+                Write(oldChangeSkinAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeNicknameAction x = message.old_change_nickname_action;
-            if (x != null)
+            protocol.pOldChangeNicknameAction oldChangeNicknameAction = message.old_change_nickname_action;
+            if (oldChangeNicknameAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeNicknameAction, writer);
+                Write(oldChangeNicknameAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUseBlockAction x = message.use_block_action;
-            if (x != null)
+            protocol.pUseBlockAction useBlockAction = message.use_block_action;
+            if (useBlockAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(useBlockAction, writer);
+                Write(useBlockAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pTeleportAction x = message.teleport_action;
-            if (x != null)
+            protocol.pTeleportAction teleportAction = message.teleport_action;
+            if (teleportAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(teleportAction, writer);
+                Write(teleportAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCleanupRentedChunksAction x = message.cleanup_rented_chunks_action;
-            if (x != null)
+            protocol.pCleanupRentedChunksAction cleanupRentedChunksAction = message.cleanup_rented_chunks_action;
+            if (cleanupRentedChunksAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cleanupRentedChunksAction, writer);
+                Write(cleanupRentedChunksAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pDisconnectAction x = message.disconnect_action;
-            if (x != null)
+            protocol.pDisconnectAction disconnectAction = message.disconnect_action;
+            if (disconnectAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(disconnectAction, writer);
+                Write(disconnectAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOpenBlockEntityAction x = message.open_block_entity_action;
-            if (x != null)
+            protocol.pOpenBlockEntityAction openBlockEntityAction = message.open_block_entity_action;
+            if (openBlockEntityAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(openBlockEntityAction, writer);
+                Write(openBlockEntityAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCloseBlockEntityAction x = message.close_block_entity_action;
-            if (x != null)
+            protocol.pCloseBlockEntityAction closeBlockEntityAction = message.close_block_entity_action;
+            if (closeBlockEntityAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(closeBlockEntityAction, writer);
+                Write(closeBlockEntityAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMoveInventoryItemAction x = message.move_inventory_item_action;
-            if (x != null)
+            protocol.pMoveInventoryItemAction moveInventoryItemAction = message.move_inventory_item_action;
+            if (moveInventoryItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(moveInventoryItemAction, writer);
+                Write(moveInventoryItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPickItemAction x = message.pick_item_action;
-            if (x != null)
+            protocol.pPickItemAction pickItemAction = message.pick_item_action;
+            if (pickItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pickItemAction, writer);
+                Write(pickItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pDropItemAction x = message.drop_item_action;
-            if (x != null)
+            protocol.pDropItemAction dropItemAction = message.drop_item_action;
+            if (dropItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(dropItemAction, writer);
+                Write(dropItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCraftItemAction x = message.craft_item_action;
-            if (x != null)
+            protocol.pCraftItemAction craftItemAction = message.craft_item_action;
+            if (craftItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(craftItemAction, writer);
+                Write(craftItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChangeArmorAction x = message.change_armor_action;
-            if (x != null)
+            protocol.pChangeArmorAction changeArmorAction = message.change_armor_action;
+            if (changeArmorAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(changeArmorAction, writer);
+                Write(changeArmorAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRewardTaskAction x = message.reward_task_action;
-            if (x != null)
+            protocol.pRewardTaskAction rewardTaskAction = message.reward_task_action;
+            if (rewardTaskAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rewardTaskAction, writer);
+                Write(rewardTaskAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pHitEntityAction x = message.hit_entity_action;
-            if (x != null)
+            protocol.pHitEntityAction hitEntityAction = message.hit_entity_action;
+            if (hitEntityAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(hitEntityAction, writer);
+                Write(hitEntityAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRespawnAction x = message.respawn_action;
-            if (x != null)
+            protocol.pRespawnAction respawnAction = message.respawn_action;
+            if (respawnAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(respawnAction, writer);
+                Write(respawnAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFallDownAction x = message.fall_down_action;
-            if (x != null)
+            protocol.pFallDownAction fallDownAction = message.fall_down_action;
+            if (fallDownAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(fallDownAction, writer);
+                Write(fallDownAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pActivatePlayerAction x = message.activatePlayerAction;
-            if (x != null)
+            protocol.pActivatePlayerAction activatePlayerAction = message.activatePlayerAction;
+            if (activatePlayerAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(activatePlayerAction, writer);
+                Write(activatePlayerAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pGetPortalStatusAction x = message.get_portal_status_action;
-            if (x != null)
+            protocol.pGetPortalStatusAction getPortalStatusAction = message.get_portal_status_action;
+            if (getPortalStatusAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(getPortalStatusAction, writer);
+                Write(getPortalStatusAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerTestAction x = message.player_test_action;
-            if (x != null)
+            protocol.pPlayerTestAction playerTestAction = message.player_test_action;
+            if (playerTestAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerTestAction, writer);
+                Write(playerTestAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pGooglePlayInappAction x = message.google_play_inapp_action;
-            if (x != null)
+            protocol.pGooglePlayInappAction googlePlayInappAction = message.google_play_inapp_action;
+            if (googlePlayInappAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(googlePlayInappAction, writer);
+                Write(googlePlayInappAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pAppStoreInappAction x = message.app_store_inapp_action;
-            if (x != null)
+            protocol.pAppStoreInappAction appStoreInappAction = message.app_store_inapp_action;
+            if (appStoreInappAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(appStoreInappAction, writer);
+                Write(appStoreInappAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pAmazonInappAction x = message.amazon_inapp_action;
-            if (x != null)
+            protocol.pAmazonInappAction amazonInappAction = message.amazon_inapp_action;
+            if (amazonInappAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(amazonInappAction, writer);
+                Write(amazonInappAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldPurchaseAction x = message.old_purchase_action;
-            if (x != null)
+            protocol.pOldPurchaseAction oldPurchaseAction = message.old_purchase_action;
+            if (oldPurchaseAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldPurchaseAction, writer);
+                Write(oldPurchaseAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSuicideAction x = message.suicide_action;
-            if (x != null)
+            protocol.pSuicideAction suicideAction = message.suicide_action;
+            if (suicideAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(suicideAction, writer);
+                Write(suicideAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetChunkTitleAction x = message.set_chunk_title_action;
-            if (x != null)
+            protocol.pSetChunkTitleAction setChunkTitleAction = message.set_chunk_title_action;
+            if (setChunkTitleAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setChunkTitleAction, writer);
+                Write(setChunkTitleAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pApplyItemToBlockAction x = message.apply_item_to_block_action;
-            if (x != null)
+            protocol.pApplyItemToBlockAction applyItemToBlockAction = message.apply_item_to_block_action;
+            if (applyItemToBlockAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(applyItemToBlockAction, writer);
+                Write(applyItemToBlockAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pApplyItemToEntityAction x = message.apply_item_to_entity_action;
-            if (x != null)
+            protocol.pApplyItemToEntityAction applyItemToEntityAction = message.apply_item_to_entity_action;
+            if (applyItemToEntityAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(applyItemToEntityAction, writer);
+                Write(applyItemToEntityAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pConsumeHandItemAction x = message.consume_hand_item_action;
-            if (x != null)
+            protocol.pConsumeHandItemAction consumeHandItemAction = message.consume_hand_item_action;
+            if (consumeHandItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(consumeHandItemAction, writer);
+                Write(consumeHandItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pShootAction x = message.shoot_action;
-            if (x != null)
+            protocol.pShootAction shootAction = message.shoot_action;
+            if (shootAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(shootAction, writer);
+                Write(shootAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFindUserAction x = message.find_user_action;
-            if (x != null)
+            protocol.pFindUserAction findUserAction = message.find_user_action;
+            if (findUserAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(findUserAction, writer);
+                Write(findUserAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendshipRequestAction x = message.friendship_request_action;
-            if (x != null)
+            protocol.pFriendshipRequestAction friendshipRequestAction = message.friendship_request_action;
+            if (friendshipRequestAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendshipRequestAction, writer);
+                Write(friendshipRequestAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendshipReplyAction x = message.friendship_reply_action;
-            if (x != null)
+            protocol.pFriendshipReplyAction friendshipReplyAction = message.friendship_reply_action;
+            if (friendshipReplyAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendshipReplyAction, writer);
+                Write(friendshipReplyAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCancelFriendshipAction x = message.cancel_friendship_action;
-            if (x != null)
+            protocol.pCancelFriendshipAction cancelFriendshipAction = message.cancel_friendship_action;
+            if (cancelFriendshipAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cancelFriendshipAction, writer);
+                Write(cancelFriendshipAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendChatAction x = message.friend_chat_action;
-            if (x != null)
+            protocol.pFriendChatAction friendChatAction = message.friend_chat_action;
+            if (friendChatAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendChatAction, writer);
+                Write(friendChatAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMovePrivateChestItemAction x = message.move_private_chest_item_action;
-            if (x != null)
+            protocol.pMovePrivateChestItemAction movePrivateChestItemAction = message.move_private_chest_item_action;
+            if (movePrivateChestItemAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(53, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(movePrivateChestItemAction, writer);
+                Write(movePrivateChestItemAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pGetMapRegionsAction x = message.get_map_regions_action;
-            if (x != null)
+            protocol.pGetMapRegionsAction getMapRegionsAction = message.get_map_regions_action;
+            if (getMapRegionsAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(54, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(getMapRegionsAction, writer);
+                Write(getMapRegionsAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldFriendPermissionsAction x = message.old_friend_permissions_action;
-            if (x != null)
+            protocol.pOldFriendPermissionsAction oldFriendPermissionsAction = message.old_friend_permissions_action;
+            if (oldFriendPermissionsAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(55, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldFriendPermissionsAction, writer);
+                Write(oldFriendPermissionsAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pDeactivatePlayerAction x = message.deactivatePlayerAction;
-            if (x != null)
+            protocol.pDeactivatePlayerAction deactivatePlayerAction = message.deactivatePlayerAction;
+            if (deactivatePlayerAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(56, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(deactivatePlayerAction, writer);
+                Write(deactivatePlayerAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pEntityCommandAction x = message.entity_command_action;
-            if (x != null)
+            protocol.pEntityCommandAction entityCommandAction = message.entity_command_action;
+            if (entityCommandAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(57, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(entityCommandAction, writer);
+                Write(entityCommandAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChangePasswordAction x = message.change_password_action;
-            if (x != null)
+            protocol.pChangePasswordAction changePasswordAction = message.change_password_action;
+            if (changePasswordAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(58, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(changePasswordAction, writer);
+                Write(changePasswordAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pResetPasswordAction x = message.reset_password_action;
-            if (x != null)
+            protocol.pResetPasswordAction resetPasswordAction = message.reset_password_action;
+            if (resetPasswordAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(resetPasswordAction, writer);
+                Write(resetPasswordAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCreateRoomAction x = message.create_room_action;
-            if (x != null)
+            protocol.pCreateRoomAction createRoomAction = message.create_room_action;
+            if (createRoomAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(createRoomAction, writer);
+                Write(createRoomAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pEditRoomAction x = message.edit_room_action;
-            if (x != null)
+            protocol.pEditRoomAction editRoomAction = message.edit_room_action;
+            if (editRoomAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(editRoomAction, writer);
+                Write(editRoomAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pDeleteRoomAction x = message.delete_room_action;
-            if (x != null)
+            protocol.pDeleteRoomAction deleteRoomAction = message.delete_room_action;
+            if (deleteRoomAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(deleteRoomAction, writer);
+                Write(deleteRoomAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pListRoomsAction x = message.list_rooms_action;
-            if (x != null)
+            protocol.pListRoomsAction listRoomsAction = message.list_rooms_action;
+            if (listRoomsAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(listRoomsAction, writer);
+                Write(listRoomsAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFindRoomsAction x = message.find_rooms_action;
-            if (x != null)
+            protocol.pFindRoomsAction findRoomsAction = message.find_rooms_action;
+            if (findRoomsAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(65, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(findRoomsAction, writer);
+                Write(findRoomsAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLikeRoomAction x = message.like_room_action;
-            if (x != null)
+            protocol.pLikeRoomAction likeRoomAction = message.like_room_action;
+            if (likeRoomAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(likeRoomAction, writer);
+                Write(likeRoomAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pGetShopDataAction x = message.get_shop_data_action;
-            if (x != null)
+            protocol.pGetShopDataAction getShopDataAction = message.get_shop_data_action;
+            if (getShopDataAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(getShopDataAction, writer);
+                Write(getShopDataAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPurchaseAction x = message.purchase_action;
-            if (x != null)
+            protocol.pPurchaseAction purchaseAction = message.purchase_action;
+            if (purchaseAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(purchaseAction, writer);
+                Write(purchaseAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pTalkAction x = message.talk_action;
-            if (x != null)
+            protocol.pTalkAction talkAction = message.talk_action;
+            if (talkAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(talkAction, writer);
+                Write(talkAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pListPlayersAction x = message.list_players_action;
-            if (x != null)
+            protocol.pListPlayersAction listPlayersAction = message.list_players_action;
+            if (listPlayersAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(listPlayersAction, writer);
+                Write(listPlayersAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldUpdateFcmDataAction x = message.old_update_fcm_data_action;
-            if (x != null)
+            protocol.pOldUpdateFcmDataAction oldUpdateFcmDataAction = message.old_update_fcm_data_action;
+            if (oldUpdateFcmDataAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(71, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldUpdateFcmDataAction, writer);
+                Write(oldUpdateFcmDataAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChangeFriendPermissionsAction x = message.change_friend_permissions_action;
-            if (x != null)
+            protocol.pChangeFriendPermissionsAction changeFriendPermissionsAction = message.change_friend_permissions_action;
+            if (changeFriendPermissionsAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(72, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(changeFriendPermissionsAction, writer);
+                Write(changeFriendPermissionsAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUpdateUserAccountAction x = message.update_user_account_action;
-            if (x != null)
+            protocol.pUpdateUserAccountAction updateUserAccountAction = message.update_user_account_action;
+            if (updateUserAccountAction != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(73, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(updateUserAccountAction, writer);
+                Write(updateUserAccountAction, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerMoveEvent x = message.player_move_event;
-            if (x != null)
+            protocol.pPlayerMoveEvent playerMoveEvent = message.player_move_event;
+            if (playerMoveEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(129, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerMoveEvent, writer);
+                Write(playerMoveEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPutBlockEvent x = message.put_block_event;
-            if (x != null)
+            protocol.pPutBlockEvent putBlockEvent = message.put_block_event;
+            if (putBlockEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(130, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(putBlockEvent, writer);
+                Write(putBlockEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChunkDataEvent x = message.chunk_data_event;
-            if (x != null)
+            protocol.pChunkDataEvent chunkDataEvent = message.chunk_data_event;
+            if (chunkDataEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(131, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chunkDataEvent, writer);
+                Write(chunkDataEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetupProtocolSucceededEvent x = message.setup_protocol_succeeded_event;
-            if (x != null)
+            protocol.pSetupProtocolSucceededEvent setupProtocolSucceededEvent = message.setup_protocol_succeeded_event;
+            if (setupProtocolSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(132, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setupProtocolSucceededEvent, writer);
+                Write(setupProtocolSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetupProtocolFailedEvent x = message.setup_protocol_failed_event;
-            if (x != null)
+            protocol.pSetupProtocolFailedEvent setupProtocolFailedEvent = message.setup_protocol_failed_event;
+            if (setupProtocolFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(133, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setupProtocolFailedEvent, writer);
+                Write(setupProtocolFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLoginSucceededEvent x = message.login_succeeded_event;
-            if (x != null)
+            protocol.pLoginSucceededEvent loginSucceededEvent = message.login_succeeded_event;
+            if (loginSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(134, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(loginSucceededEvent, writer);
+                Write(loginSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLoginFailedEvent x = message.login_failed_event;
-            if (x != null)
+            protocol.pLoginFailedEvent loginFailedEvent = message.login_failed_event;
+            if (loginFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(135, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(loginFailedEvent, writer);
+                Write(loginFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pJoinMapSucceededEvent x = message.join_map_succeeded_event;
-            if (x != null)
+            protocol.pJoinMapSucceededEvent joinMapSucceededEvent = message.join_map_succeeded_event;
+            if (joinMapSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(136, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(joinMapSucceededEvent, writer);
+                Write(joinMapSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pJoinMapFailedEvent x = message.join_map_failed_event;
-            if (x != null)
+            protocol.pJoinMapFailedEvent joinMapFailedEvent = message.join_map_failed_event;
+            if (joinMapFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(137, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(joinMapFailedEvent, writer);
+                Write(joinMapFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pActionFailedEvent x = message.action_failed_event;
-            if (x != null)
+            protocol.pActionFailedEvent actionFailedEvent = message.action_failed_event;
+            if (actionFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(138, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(actionFailedEvent, writer);
+                Write(actionFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pHandEvent x = message.hand_event;
-            if (x != null)
+            protocol.pHandEvent handEvent = message.hand_event;
+            if (handEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(139, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(handEvent, writer);
+                Write(handEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerUpdatedEvent x = message.player_updated_event;
-            if (x != null)
+            protocol.pPlayerUpdatedEvent playerUpdatedEvent = message.player_updated_event;
+            if (playerUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(140, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerUpdatedEvent, writer);
+                Write(playerUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerRemovedEvent x = message.player_removed_event;
-            if (x != null)
+            protocol.pPlayerRemovedEvent playerRemovedEvent = message.player_removed_event;
+            if (playerRemovedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(141, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerRemovedEvent, writer);
+                Write(playerRemovedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPingEvent x = message.ping_event;
-            if (x != null)
+            protocol.pPingEvent pingEvent = message.ping_event;
+            if (pingEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(142, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pingEvent, writer);
+                Write(pingEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRegisterSucceededEvent x = message.register_succeeded_event;
-            if (x != null)
+            protocol.pRegisterSucceededEvent registerSucceededEvent = message.register_succeeded_event;
+            if (registerSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(143, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(registerSucceededEvent, writer);
+                Write(registerSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRegisterFailedEvent x = message.register_failed_event;
-            if (x != null)
+            protocol.pRegisterFailedEvent registerFailedEvent = message.register_failed_event;
+            if (registerFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(144, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(registerFailedEvent, writer);
+                Write(registerFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChatEvent x = message.chat_event;
-            if (x != null)
+            protocol.pChatEvent chatEvent = message.chat_event;
+            if (chatEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(145, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatEvent, writer);
+                Write(chatEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pChatFailedEvent x = message.chat_failed_event;
-            if (x != null)
+            protocol.pChatFailedEvent chatFailedEvent = message.chat_failed_event;
+            if (chatFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(146, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatFailedEvent, writer);
+                Write(chatFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSubscribeChunksFailedEvent x = message.subscribe_chunks_failed_event;
-            if (x != null)
+            protocol.pSubscribeChunksFailedEvent subscribeChunksFailedEvent = message.subscribe_chunks_failed_event;
+            if (subscribeChunksFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(147, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subscribeChunksFailedEvent, writer);
+                Write(subscribeChunksFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pHandActionFailedEvent x = message.hand_action_failed_event;
-            if (x != null)
+            protocol.pHandActionFailedEvent handActionFailedEvent = message.hand_action_failed_event;
+            if (handActionFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(148, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(handActionFailedEvent, writer);
+                Write(handActionFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPositionChangedEvent x = message.position_changed_event;
-            if (x != null)
+            protocol.pPositionChangedEvent positionChangedEvent = message.position_changed_event;
+            if (positionChangedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(149, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(positionChangedEvent, writer);
+                Write(positionChangedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPutBlockFailedEvent x = message.put_block_failed_event;
-            if (x != null)
+            protocol.pPutBlockFailedEvent putBlockFailedEvent = message.put_block_failed_event;
+            if (putBlockFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(150, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(putBlockFailedEvent, writer);
+                Write(putBlockFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerMoveFailedEvent x = message.player_move_failed_event;
-            if (x != null)
+            protocol.pPlayerMoveFailedEvent playerMoveFailedEvent = message.player_move_failed_event;
+            if (playerMoveFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(151, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerMoveFailedEvent, writer);
+                Write(playerMoveFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLogoutSucceededEvent x = message.logout_succeeded_event;
-            if (x != null)
+            protocol.pLogoutSucceededEvent logoutSucceededEvent = message.logout_succeeded_event;
+            if (logoutSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(152, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(logoutSucceededEvent, writer);
+                Write(logoutSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRemoteLogoutEvent x = message.remote_logout_event;
-            if (x != null)
+            protocol.pRemoteLogoutEvent remoteLogoutEvent = message.remote_logout_event;
+            if (remoteLogoutEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(153, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(remoteLogoutEvent, writer);
+                Write(remoteLogoutEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRestoreUserSessionSucceededEvent x = message.restore_user_session_succeeded_event;
-            if (x != null)
+            protocol.pRestoreUserSessionSucceededEvent restoreUserSessionSucceededEvent = message.restore_user_session_succeeded_event;
+            if (restoreUserSessionSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(154, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(restoreUserSessionSucceededEvent, writer);
+                Write(restoreUserSessionSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRestoreUserSessionFailedEvent x = message.restore_user_session_failed_event;
-            if (x != null)
+            protocol.pRestoreUserSessionFailedEvent restoreUserSessionFailedEvent = message.restore_user_session_failed_event;
+            if (restoreUserSessionFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(155, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(restoreUserSessionFailedEvent, writer);
+                Write(restoreUserSessionFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUserAccountUpdatedEvent x = message.user_account_updated_event;
-            if (x != null)
+            protocol.pUserAccountUpdatedEvent userAccountUpdatedEvent = message.user_account_updated_event;
+            if (userAccountUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(156, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(userAccountUpdatedEvent, writer);
+                Write(userAccountUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMapLeftEvent x = message.map_left_event;
-            if (x != null)
+            protocol.pMapLeftEvent mapLeftEvent = message.map_left_event;
+            if (mapLeftEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(157, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mapLeftEvent, writer);
+                Write(mapLeftEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRentChunksSucceededEvent x = message.rent_chunks_succeeded_event;
-            if (x != null)
+            protocol.pRentChunksSucceededEvent rentChunksSucceededEvent = message.rent_chunks_succeeded_event;
+            if (rentChunksSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(158, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rentChunksSucceededEvent, writer);
+                Write(rentChunksSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRentChunksFailedEvent x = message.rent_chunks_failed_event;
-            if (x != null)
+            protocol.pRentChunksFailedEvent rentChunksFailedEvent = message.rent_chunks_failed_event;
+            if (rentChunksFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(159, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rentChunksFailedEvent, writer);
+                Write(rentChunksFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pNotificationMessageEvent x = message.notification_message_event;
-            if (x != null)
+            protocol.pNotificationMessageEvent notificationMessageEvent = message.notification_message_event;
+            if (notificationMessageEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(160, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(notificationMessageEvent, writer);
+                Write(notificationMessageEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pInappSucceededEvent x = message.inapp_succeeded_event;
-            if (x != null)
+            protocol.pInappSucceededEvent inappSucceededEvent = message.inapp_succeeded_event;
+            if (inappSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(161, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inappSucceededEvent, writer);
+                Write(inappSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pInappFailedEvent x = message.inapp_failed_event;
-            if (x != null)
+            protocol.pInappFailedEvent inappFailedEvent = message.inapp_failed_event;
+            if (inappFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(162, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inappFailedEvent, writer);
+                Write(inappFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeSkinSucceededEvent x = message.old_change_skin_succeeded_event;
-            if (x != null)
+            protocol.pOldChangeSkinSucceededEvent oldChangeSkinSucceededEvent = message.old_change_skin_succeeded_event;
+            if (oldChangeSkinSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(163, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeSkinSucceededEvent, writer);
+                Write(oldChangeSkinSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeSkinFailedEvent x = message.old_change_skin_failed_event;
-            if (x != null)
+            protocol.pOldChangeSkinFailedEvent oldChangeSkinFailedEvent = message.old_change_skin_failed_event;
+            if (oldChangeSkinFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(164, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeSkinFailedEvent, writer);
+                Write(oldChangeSkinFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeNicknameSucceededEvent x = message.old_change_nickname_succeeded_event;
-            if (x != null)
+            protocol.pOldChangeNicknameSucceededEvent oldChangeNicknameSucceededEvent = message.old_change_nickname_succeeded_event;
+            if (oldChangeNicknameSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(165, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeNicknameSucceededEvent, writer);
+                Write(oldChangeNicknameSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldChangeNicknameFailedEvent x = message.old_change_nickname_failed_event;
-            if (x != null)
+            protocol.pOldChangeNicknameFailedEvent oldChangeNicknameFailedEvent = message.old_change_nickname_failed_event;
+            if (oldChangeNicknameFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(166, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldChangeNicknameFailedEvent, writer);
+                Write(oldChangeNicknameFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUseBlockFailedEvent x = message.use_block_failed_event;
-            if (x != null)
+            protocol.pUseBlockFailedEvent useBlockFailedEvent = message.use_block_failed_event;
+            if (useBlockFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(167, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(useBlockFailedEvent, writer);
+                Write(useBlockFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pTeleportSucceededEvent x = message.teleport_succeeded_event;
-            if (x != null)
+            protocol.pTeleportSucceededEvent teleportSucceededEvent = message.teleport_succeeded_event;
+            if (teleportSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(168, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(teleportSucceededEvent, writer);
+                Write(teleportSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pTeleportFailedEvent x = message.teleport_failed_event;
-            if (x != null)
+            protocol.pTeleportFailedEvent teleportFailedEvent = message.teleport_failed_event;
+            if (teleportFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(169, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(teleportFailedEvent, writer);
+                Write(teleportFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUpdateTickEvent x = message.update_tick_event;
-            if (x != null)
+            protocol.pUpdateTickEvent updateTickEvent = message.update_tick_event;
+            if (updateTickEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(170, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(updateTickEvent, writer);
+                Write(updateTickEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pInappsUpdatedEvent x = message.inapps_updated_event;
-            if (x != null)
+            protocol.pInappsUpdatedEvent inappsUpdatedEvent = message.inapps_updated_event;
+            if (inappsUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(171, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inappsUpdatedEvent, writer);
+                Write(inappsUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCleanupRentedChunksSucceededEvent x = message.cleanup_rented_chunks_succeeded_event;
-            if (x != null)
+            protocol.pCleanupRentedChunksSucceededEvent cleanupRentedChunksSucceededEvent = message.cleanup_rented_chunks_succeeded_event;
+            if (cleanupRentedChunksSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(172, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cleanupRentedChunksSucceededEvent, writer);
+                Write(cleanupRentedChunksSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCleanupRentedChunksFailedEvent x = message.cleanup_rented_chunks_failed_event;
-            if (x != null)
+            protocol.pCleanupRentedChunksFailedEvent cleanupRentedChunksFailedEvent = message.cleanup_rented_chunks_failed_event;
+            if (cleanupRentedChunksFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(173, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cleanupRentedChunksFailedEvent, writer);
+                Write(cleanupRentedChunksFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pExplosionEvent x = message.explosion_event;
-            if (x != null)
+            protocol.pExplosionEvent explosionEvent = message.explosion_event;
+            if (explosionEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(174, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(explosionEvent, writer);
+                Write(explosionEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pUnsubscribeChunksFailedEvent x = message.unsubscribe_chunks_failed_event;
-            if (x != null)
+            protocol.pUnsubscribeChunksFailedEvent unsubscribeChunksFailedEvent = message.unsubscribe_chunks_failed_event;
+            if (unsubscribeChunksFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(175, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(unsubscribeChunksFailedEvent, writer);
+                Write(unsubscribeChunksFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRewardTaskSucceededEvent x = message.reward_task_succeeded_event;
-            if (x != null)
+            protocol.pRewardTaskSucceededEvent rewardTaskSucceededEvent = message.reward_task_succeeded_event;
+            if (rewardTaskSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(176, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rewardTaskSucceededEvent, writer);
+                Write(rewardTaskSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pNicknameCorrectedEvent x = message.nickname_corrected_event;
-            if (x != null)
+            protocol.pNicknameCorrectedEvent nicknameCorrectedEvent = message.nickname_corrected_event;
+            if (nicknameCorrectedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(177, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(nicknameCorrectedEvent, writer);
+                Write(nicknameCorrectedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFindUserSucceededEvent x = message.find_user_succeeded_event;
-            if (x != null)
+            protocol.pFindUserSucceededEvent findUserSucceededEvent = message.find_user_succeeded_event;
+            if (findUserSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(178, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(findUserSucceededEvent, writer);
+                Write(findUserSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendshipRequestEvent x = message.friendship_request_event;
-            if (x != null)
+            protocol.pFriendshipRequestEvent friendshipRequestEvent = message.friendship_request_event;
+            if (friendshipRequestEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(179, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendshipRequestEvent, writer);
+                Write(friendshipRequestEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendshipReplyEvent x = message.friendship_reply_event;
-            if (x != null)
+            protocol.pFriendshipReplyEvent friendshipReplyEvent = message.friendship_reply_event;
+            if (friendshipReplyEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(180, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendshipReplyEvent, writer);
+                Write(friendshipReplyEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendshipCancelledEvent x = message.friendship_cancelled_event;
-            if (x != null)
+            protocol.pFriendshipCancelledEvent friendshipCancelledEvent = message.friendship_cancelled_event;
+            if (friendshipCancelledEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(181, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendshipCancelledEvent, writer);
+                Write(friendshipCancelledEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendUpdatedEvent x = message.friend_updated_event;
-            if (x != null)
+            protocol.pFriendUpdatedEvent friendUpdatedEvent = message.friend_updated_event;
+            if (friendUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(182, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendUpdatedEvent, writer);
+                Write(friendUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendListEvent x = message.friend_list_event;
-            if (x != null)
+            protocol.pFriendListEvent friendListEvent = message.friend_list_event;
+            if (friendListEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(183, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendListEvent, writer);
+                Write(friendListEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFriendChatEvent x = message.friend_chat_event;
-            if (x != null)
+            protocol.pFriendChatEvent friendChatEvent = message.friend_chat_event;
+            if (friendChatEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(184, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(friendChatEvent, writer);
+                Write(friendChatEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPrivateChestUpdatedEvent x = message.private_chest_updated_event;
-            if (x != null)
+            protocol.pPrivateChestUpdatedEvent privateChestUpdatedEvent = message.private_chest_updated_event;
+            if (privateChestUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(185, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(privateChestUpdatedEvent, writer);
+                Write(privateChestUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMapRejoinedEvent x = message.map_rejoined_event;
-            if (x != null)
+            protocol.pMapRejoinedEvent mapRejoinedEvent = message.map_rejoined_event;
+            if (mapRejoinedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(186, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mapRejoinedEvent, writer);
+                Write(mapRejoinedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pBlockEntityOpenedEvent x = message.block_entity_opened_event;
-            if (x != null)
+            protocol.pBlockEntityOpenedEvent blockEntityOpenedEvent = message.block_entity_opened_event;
+            if (blockEntityOpenedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(187, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(blockEntityOpenedEvent, writer);
+                Write(blockEntityOpenedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pInventoryUpdatedEvent x = message.inventory_updated_event;
-            if (x != null)
+            protocol.pInventoryUpdatedEvent inventoryUpdatedEvent = message.inventory_updated_event;
+            if (inventoryUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(188, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inventoryUpdatedEvent, writer);
+                Write(inventoryUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOpenBlockEntityFailedEvent x = message.open_block_entity_failed_event;
-            if (x != null)
+            protocol.pOpenBlockEntityFailedEvent openBlockEntityFailedEvent = message.open_block_entity_failed_event;
+            if (openBlockEntityFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(189, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(openBlockEntityFailedEvent, writer);
+                Write(openBlockEntityFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pBlockEntityClosedEvent x = message.block_entity_closed_event;
-            if (x != null)
+            protocol.pBlockEntityClosedEvent blockEntityClosedEvent = message.block_entity_closed_event;
+            if (blockEntityClosedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(190, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(blockEntityClosedEvent, writer);
+                Write(blockEntityClosedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMapEntityRemovedEvent x = message.map_entity_removed_event;
-            if (x != null)
+            protocol.pMapEntityRemovedEvent mapEntityRemovedEvent = message.map_entity_removed_event;
+            if (mapEntityRemovedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(192, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mapEntityRemovedEvent, writer);
+                Write(mapEntityRemovedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMapEntityUpdatedEvent x = message.map_entity_updated_event;
-            if (x != null)
+            protocol.pMapEntityUpdatedEvent mapEntityUpdatedEvent = message.map_entity_updated_event;
+            if (mapEntityUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(193, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mapEntityUpdatedEvent, writer);
+                Write(mapEntityUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMyPlayerUpdatedEvent x = message.my_player_updated_event;
-            if (x != null)
+            protocol.pMyPlayerUpdatedEvent myPlayerUpdatedEvent = message.my_player_updated_event;
+            if (myPlayerUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(194, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(myPlayerUpdatedEvent, writer);
+                Write(myPlayerUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pEntityDamagedEvent x = message.entity_damaged_event;
-            if (x != null)
+            protocol.pEntityDamagedEvent entityDamagedEvent = message.entity_damaged_event;
+            if (entityDamagedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(195, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(entityDamagedEvent, writer);
+                Write(entityDamagedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pWeatherUpdatedEvent x = message.weather_updated_event;
-            if (x != null)
+            protocol.pWeatherUpdatedEvent weatherUpdatedEvent = message.weather_updated_event;
+            if (weatherUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(196, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(weatherUpdatedEvent, writer);
+                Write(weatherUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pBlockEntityUpdatedEvent x = message.block_entity_updated_event;
-            if (x != null)
+            protocol.pBlockEntityUpdatedEvent blockEntityUpdatedEvent = message.block_entity_updated_event;
+            if (blockEntityUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(197, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(blockEntityUpdatedEvent, writer);
+                Write(blockEntityUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPickItemFailedEvent x = message.pick_item_failed_event;
-            if (x != null)
+            protocol.pPickItemFailedEvent pickItemFailedEvent = message.pick_item_failed_event;
+            if (pickItemFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(198, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pickItemFailedEvent, writer);
+                Write(pickItemFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPortalStatusEvent x = message.portal_status_event;
-            if (x != null)
+            protocol.pPortalStatusEvent portalStatusEvent = message.portal_status_event;
+            if (portalStatusEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(199, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(portalStatusEvent, writer);
+                Write(portalStatusEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerTestEvent x = message.player_test_event;
-            if (x != null)
+            protocol.pPlayerTestEvent playerTestEvent = message.player_test_event;
+            if (playerTestEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerTestEvent, writer);
+                Write(playerTestEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCraftingSucceededEvent x = message.crafting_succeeded_event;
-            if (x != null)
+            protocol.pCraftingSucceededEvent craftingSucceededEvent = message.crafting_succeeded_event;
+            if (craftingSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(201, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(craftingSucceededEvent, writer);
+                Write(craftingSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPlayerListEvent x = message.player_list_event;
-            if (x != null)
+            protocol.pPlayerListEvent playerListEvent = message.player_list_event;
+            if (playerListEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(202, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(playerListEvent, writer);
+                Write(playerListEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldPurchaseSucceededEvent x = message.old_purchase_succeeded_event;
-            if (x != null)
+            protocol.pOldPurchaseSucceededEvent oldPurchaseSucceededEvent = message.old_purchase_succeeded_event;
+            if (oldPurchaseSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(203, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldPurchaseSucceededEvent, writer);
+                Write(oldPurchaseSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pOldPurchaseFailedEvent x = message.old_purchase_failed_event;
-            if (x != null)
+            protocol.pOldPurchaseFailedEvent oldPurchaseFailedEvent = message.old_purchase_failed_event;
+            if (oldPurchaseFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(204, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(oldPurchaseFailedEvent, writer);
+                Write(oldPurchaseFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pCraftingFailedEvent x = message.crafting_failed_event;
-            if (x != null)
+            protocol.pCraftingFailedEvent craftingFailedEvent = message.crafting_failed_event;
+            if (craftingFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(205, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(craftingFailedEvent, writer);
+                Write(craftingFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetChunkTitleSucceededEvent x = message.set_chunk_title_succeeded_event;
-            if (x != null)
+            protocol.pSetChunkTitleSucceededEvent setChunkTitleSucceededEvent = message.set_chunk_title_succeeded_event;
+            if (setChunkTitleSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(206, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setChunkTitleSucceededEvent, writer);
+                Write(setChunkTitleSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSetChunkTitleFailedEvent x = message.set_chunk_title_failed_event;
-            if (x != null)
+            protocol.pSetChunkTitleFailedEvent setChunkTitleFailedEvent = message.set_chunk_title_failed_event;
+            if (setChunkTitleFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(207, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(setChunkTitleFailedEvent, writer);
+                Write(setChunkTitleFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pBonusGrantedEvent x = message.bonus_granted_event;
-            if (x != null)
+            protocol.pBonusGrantedEvent bonusGrantedEvent = message.bonus_granted_event;
+            if (bonusGrantedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(208, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(bonusGrantedEvent, writer);
+                Write(bonusGrantedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pLeaveMapFailedEvent x = message.leave_map_failed_event;
-            if (x != null)
+            protocol.pLeaveMapFailedEvent leaveMapFailedEvent = message.leave_map_failed_event;
+            if (leaveMapFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(209, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(leaveMapFailedEvent, writer);
+                Write(leaveMapFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMoveInventoryItemFailedEvent x = message.move_inventory_item_failed_event;
-            if (x != null)
+            protocol.pMoveInventoryItemFailedEvent moveInventoryItemFailedEvent = message.move_inventory_item_failed_event;
+            if (moveInventoryItemFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(210, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(moveInventoryItemFailedEvent, writer);
+                Write(moveInventoryItemFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pSplashEvent x = message.splash_event;
-            if (x != null)
+            protocol.pSplashEvent splashEvent = message.splash_event;
+            if (splashEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(211, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(splashEvent, writer);
+                Write(splashEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pMapRegionsEvent x = message.map_regions_event;
-            if (x != null)
+            protocol.pMapRegionsEvent mapRegionsEvent = message.map_regions_event;
+            if (mapRegionsEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(212, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mapRegionsEvent, writer);
+                Write(mapRegionsEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pBulkBlockUpdatesEvent x = message.bulk_block_updates_event;
-            if (x != null)
+            protocol.pBulkBlockUpdatesEvent bulkBlockUpdatesEvent = message.bulk_block_updates_event;
+            if (bulkBlockUpdatesEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(213, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(bulkBlockUpdatesEvent, writer);
+                Write(bulkBlockUpdatesEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pAchievementUpdatedEvent x = message.achievement_updated_event;
-            if (x != null)
+            protocol.pAchievementUpdatedEvent achievementUpdatedEvent = message.achievement_updated_event;
+            if (achievementUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(215, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(achievementUpdatedEvent, writer);
+                Write(achievementUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRoomListEvent x = message.room_list_event;
-            if (x != null)
+            protocol.pRoomListEvent roomListEvent = message.room_list_event;
+            if (roomListEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(216, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(roomListEvent, writer);
+                Write(roomListEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pFoundRoomListEvent x = message.found_room_list_event;
-            if (x != null)
+            protocol.pFoundRoomListEvent foundRoomListEvent = message.found_room_list_event;
+            if (foundRoomListEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(218, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(foundRoomListEvent, writer);
+                Write(foundRoomListEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRoomUpdatedEvent x = message.room_updated_event;
-            if (x != null)
+            protocol.pRoomUpdatedEvent roomUpdatedEvent = message.room_updated_event;
+            if (roomUpdatedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(219, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(roomUpdatedEvent, writer);
+                Write(roomUpdatedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pActionSucceededEvent x = message.action_succeeded_event;
-            if (x != null)
+            protocol.pActionSucceededEvent actionSucceededEvent = message.action_succeeded_event;
+            if (actionSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(220, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(actionSucceededEvent, writer);
+                Write(actionSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pShopDataEvent x = message.shop_data_event;
-            if (x != null)
+            protocol.pShopDataEvent shopDataEvent = message.shop_data_event;
+            if (shopDataEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(222, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(shopDataEvent, writer);
+                Write(shopDataEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPurchaseSucceededEvent x = message.purchase_succeeded_event;
-            if (x != null)
+            protocol.pPurchaseSucceededEvent purchaseSucceededEvent = message.purchase_succeeded_event;
+            if (purchaseSucceededEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(223, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(purchaseSucceededEvent, writer);
+                Write(purchaseSucceededEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pPurchaseFailedEvent x = message.purchase_failed_event;
-            if (x != null)
+            protocol.pPurchaseFailedEvent purchaseFailedEvent = message.purchase_failed_event;
+            if (purchaseFailedEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(224, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(purchaseFailedEvent, writer);
+                Write(purchaseFailedEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pRentedChunksEvent x = message.rented_chunks_event;
-            if (x != null)
+            protocol.pRentedChunksEvent rentedChunksEvent = message.rented_chunks_event;
+            if (rentedChunksEvent != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(225, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(rentedChunksEvent, writer);
+                Write(rentedChunksEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            protocol.pShopUpdateMessage x = message.shop_update_message;
-            if (x != null)
+            protocol.pShopUpdateMessage shopUpdateMessage = message.shop_update_message;
+            if (shopUpdateMessage != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(301, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken st = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
-                Write(x, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(shopUpdateMessage, writer);
+                Write(shopUpdateMessage, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
