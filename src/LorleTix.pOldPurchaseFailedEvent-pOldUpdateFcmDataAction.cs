@@ -5,7 +5,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 {
     private static void Write(protocol.pOldPurchaseFailedEvent obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(protocol.pOldPurchaseFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseFailedEvent),obj.GetType());
+        if(obj.GetType() != typeof(protocol.pOldPurchaseFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseFailedEvent),obj.GetType());
         switch(obj.error_code)
         {
             case (protocol.ActionError)1:
@@ -424,20 +424,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(obj.available_inventory_space,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pOldPurchaseFailedEvent Read(protocol.pOldPurchaseFailedEvent obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader())>0)
-        switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader())>0)
+        switch(fieldNumber)
         {
             case 1:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 int value = reader.ReadInt32();
                 switch(value)
@@ -753,18 +752,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             case 2:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 obj.product_id = reader.ReadInt64();
                 break;
             case 3:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 obj.available_inventory_space = reader.ReadInt32();
                 obj.available_inventory_spaceSpecified = true;
@@ -772,71 +769,66 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             default:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
                 break;
         }
         if(obj==null)
         {
-            var x = new protocol.pOldPurchaseFailedEvent();
-            ProtoBuf.ProtoReader.NoteObject(x, reader);
-            obj = x;
+            obj = new protocol.pOldPurchaseFailedEvent();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(protocol.pOldPurchaseSucceededEvent obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(protocol.pOldPurchaseSucceededEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseSucceededEvent),obj.GetType());
+        if(obj.GetType() != typeof(protocol.pOldPurchaseSucceededEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseSucceededEvent),obj.GetType());
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(obj.product_id,writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pOldPurchaseSucceededEvent Read(protocol.pOldPurchaseSucceededEvent obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader())>0)
-        switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader())>0)
+        switch(fieldNumber)
         {
             case 1:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 obj.product_id = reader.ReadInt64();
                 break;
             default:
                 if(obj==null)
                 {
-                    var x = new protocol.pOldPurchaseSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(x, reader);
-                    obj = x;
+                    obj = new protocol.pOldPurchaseSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
                 break;
         }
         if(obj==null)
         {
-            var x = new protocol.pOldPurchaseSucceededEvent();
-            ProtoBuf.ProtoReader.NoteObject(x, reader);
-            obj = x;
+            obj = new protocol.pOldPurchaseSucceededEvent();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
 
     private static void Write(protocol.pOldUpdateFcmDataAction obj, ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(protocol.pOldUpdateFcmDataAction)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldUpdateFcmDataAction),obj.GetType());
+        if(obj.GetType() != typeof(protocol.pOldUpdateFcmDataAction)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldUpdateFcmDataAction),obj.GetType());
         if(obj.id!=null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(obj.id,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
