@@ -23,11 +23,10 @@ public sealed partial class LorleTix : TypeModel {
 		// fieldNumber itself is never inspected in this overload.
 		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
-				var tmp = new protocol.pSetChunkTitleSucceededEvent();
+				obj = new protocol.pSetChunkTitleSucceededEvent();
 				// Registers the new instance with the reader before any field content is consumed,
 				// the same order used wherever an instance is created here.
-				ProtoReader.NoteObject(tmp, source);
-				obj = tmp;
+				ProtoReader.NoteObject(obj, source);
 			}
 			// Stores the current field's raw bytes on obj, so an unrecognised field is kept rather
 			// than lost.
@@ -35,9 +34,8 @@ public sealed partial class LorleTix : TypeModel {
 		}
 		// Input with no fields at all still yields a fresh, empty instance.
 		if(obj == null) {
-			var tmp = new protocol.pSetChunkTitleSucceededEvent();
-			ProtoReader.NoteObject(tmp, source);
-			obj = tmp;
+			obj = new protocol.pSetChunkTitleSucceededEvent();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -55,84 +53,75 @@ public sealed partial class LorleTix : TypeModel {
 					// Every case repeats the null check because any field may come first; a
 					// non-null obj passed in is never replaced.
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
 					// Field 1 is a varint read as a 32-bit signed integer and always overwrites
 					// protocol_version.
-					int value1 = source.ReadInt32();
-					obj.protocol_version = value1;
+					obj.protocol_version = source.ReadInt32();
 					break;
 				case 2:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value2 = source.ReadString();
+					string appVersion = source.ReadString();
 					// The null check leaves the previous app_version in place when no string comes
 					// back.
-					if(value2 != null) obj.app_version = value2;
+					if(appVersion != null) obj.app_version = appVersion;
 					break;
 				case 3:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value3 = source.ReadString();
-					if(value3 != null) obj.app_platform = value3;
+					string appPlatform = source.ReadString();
+					if(appPlatform != null) obj.app_platform = appPlatform;
 					break;
 				case 4:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value4 = source.ReadString();
-					if(value4 != null) obj.market = value4;
+					string market = source.ReadString();
+					if(market != null) obj.market = market;
 					// Fields 4 to 7 also raise their Specified flag, and they raise it even when
 					// the null check skips the assignment; fields 2 and 3 have no such flag.
 					obj.marketSpecified = true;
 					break;
 				case 5:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value5 = source.ReadString();
-					if(value5 != null) obj.bundle_id = value5;
+					string bundleId = source.ReadString();
+					if(bundleId != null) obj.bundle_id = bundleId;
 					obj.bundle_idSpecified = true;
 					break;
 				case 6:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value6 = source.ReadString();
-					if(value6 != null) obj.language = value6;
+					string language = source.ReadString();
+					if(language != null) obj.language = language;
 					obj.languageSpecified = true;
 					break;
 				case 7:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
-					string value7 = source.ReadString();
-					if(value7 != null) obj.locale = value7;
+					string locale = source.ReadString();
+					if(locale != null) obj.locale = locale;
 					obj.localeSpecified = true;
 					break;
 				// Any other field number, for example 8, goes to extension data, so later
 				// additions to the message are carried along rather than dropped.
 				default:
 					if(obj == null) {
-						var tmp = new protocol.pSetupProtocolAction();
-						ProtoReader.NoteObject(tmp, source);
-						obj = tmp;
+						obj = new protocol.pSetupProtocolAction();
+						ProtoReader.NoteObject(obj, source);
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -140,9 +129,8 @@ public sealed partial class LorleTix : TypeModel {
 		}
 		// Empty input returns a new instance with default values and every Specified flag false.
 		if(obj == null) {
-			var tmp = new protocol.pSetupProtocolAction();
-			ProtoReader.NoteObject(tmp, source);
-			obj = tmp;
+			obj = new protocol.pSetupProtocolAction();
+			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}
@@ -154,59 +142,58 @@ public sealed partial class LorleTix : TypeModel {
 	private static void Write(protocol.pSetupProtocolAction obj, ProtoWriter dest) {
 		// Only the exact type is accepted; an instance of a subclass makes ThrowUnexpectedSubtype
 		// throw before anything is written.
-		if(((object)obj).GetType() != typeof(protocol.pSetupProtocolAction)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolAction), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.pSetupProtocolAction)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolAction), obj.GetType());
 		// Field 1 is written unconditionally: a protocol_version of 0 still emits its header and a
 		// zero varint, unlike the string fields, which can be left out.
-		int value = obj.protocol_version;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(value, dest);
-		string value2 = obj.app_version;
+		ProtoWriter.WriteInt32(obj.protocol_version, dest);
+		string appVersion = obj.app_version;
 		// A null app_version omits field 2 entirely, so a reader leaves its own app_version at
 		// whatever it already held.
-		if(value2 == null) { }
+		if(appVersion == null) { }
 		else {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(value2, dest);
+			ProtoWriter.WriteString(appVersion, dest);
 		}
-		string value3 = obj.app_platform;
-		if(value3 == null) { }
+		string appPlatform = obj.app_platform;
+		if(appPlatform == null) { }
 		else {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(value3, dest);
+			ProtoWriter.WriteString(appPlatform, dest);
 		}
 		// Fields 4 to 7 need both the Specified flag and a non-null value. If the flag is false,
 		// the field is skipped even when market holds text, and if the flag is true with a null
 		// value, nothing is written either.
 		if(obj.marketSpecified) {
-			string value4 = obj.market;
-			if(value4 == null) { }
+			string market = obj.market;
+			if(market == null) { }
 			else {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				ProtoWriter.WriteString(value4, dest);
+				ProtoWriter.WriteString(market, dest);
 			}
 		}
 		if(obj.bundle_idSpecified) {
-			string value5 = obj.bundle_id;
-			if(value5 == null) { }
+			string bundleId = obj.bundle_id;
+			if(bundleId == null) { }
 			else {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-				ProtoWriter.WriteString(value5, dest);
+				ProtoWriter.WriteString(bundleId, dest);
 			}
 		}
 		if(obj.languageSpecified) {
-			string value6 = obj.language;
-			if(value6 == null) { }
+			string language = obj.language;
+			if(language == null) { }
 			else {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-				ProtoWriter.WriteString(value6, dest);
+				ProtoWriter.WriteString(language, dest);
 			}
 		}
 		if(obj.localeSpecified) {
-			string value7 = obj.locale;
-			if(value7 == null) { }
+			string locale = obj.locale;
+			if(locale == null) { }
 			else {
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-				ProtoWriter.WriteString(value7, dest);
+				ProtoWriter.WriteString(locale, dest);
 			}
 		}
 		// Extension data goes after the known fields, so unknown fields kept by the Read overload
@@ -219,14 +206,14 @@ public sealed partial class LorleTix : TypeModel {
 	/// must be non-null and of exactly this type.
 	/// </summary>
 	private static void Write(protocol.pSetupProtocolFailedEvent obj, ProtoWriter dest) {
-		if(((object)obj).GetType() != typeof(protocol.pSetupProtocolFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolFailedEvent), ((object)obj).GetType());
+		if(obj.GetType() != typeof(protocol.pSetupProtocolFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pSetupProtocolFailedEvent), obj.GetType());
 		// error_code is always written, and its wire number comes from the explicit switch below
 		// rather than from a cast of the enum value.
-		var writeEnumCommonValue = obj.error_code;
+		var errorCode = obj.error_code;
 		// The header is written before the switch chooses a number, so every listed case only has
 		// to supply the varint body.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch(writeEnumCommonValue) {
+		switch(errorCode) {
 			// For example, None goes out as 1 and UsernameTaken as 2. No case writes 6 or 50, so
 			// UsernameTooShort is 7 and InvalidDeviceId is 51.
 			case protocol.ActionError.None:
@@ -538,17 +525,17 @@ public sealed partial class LorleTix : TypeModel {
 			// members, goes to ThrowEnumException; the write stops there, and neither market_url
 			// nor extension data is written.
 			default:
-				ProtoWriter.ThrowEnumException(dest, (object)writeEnumCommonValue);
+				ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
 		}
 		// market_url is written only when market_urlSpecified is true and the string is non-null;
 		// otherwise field 2 is left out.
 		if(obj.market_urlSpecified) {
-			string value = obj.market_url;
-			if(value == null) { }
+			string marketUrl = obj.market_url;
+			if(marketUrl == null) { }
 			else {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				ProtoWriter.WriteString(value, dest);
+				ProtoWriter.WriteString(marketUrl, dest);
 			}
 		}
 		// Extension data is appended last, after field 2, the same order as in the setup request
