@@ -23,12 +23,12 @@ public sealed partial class LorleTix : TypeModel
 		// Starts at the enum's default value and is copied into the instance each time field 1
 		// arrives with a valid number.
 		protocol.ActionError error_code = default(protocol.ActionError);
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop; each pass consumes exactly one field.
-		while((num = source.ReadFieldHeader()) > 0)
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					// The instance is created only when the first field arrives, and NoteObject
@@ -85,10 +85,10 @@ public sealed partial class LorleTix : TypeModel
 	}
 	private static protocol.pSetupProtocolSucceededEvent Read(protocol.pSetupProtocolSucceededEvent instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					if (instance == null) { instance = new protocol.pSetupProtocolSucceededEvent(); ProtoReader.NoteObject(instance, source); }
@@ -135,10 +135,10 @@ public sealed partial class LorleTix : TypeModel
 	}
 	private static protocol.pShootAction Read(protocol.pShootAction instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					if (instance == null) { instance = new protocol.pShootAction(); ProtoReader.NoteObject(instance, source); }
@@ -172,12 +172,10 @@ public sealed partial class LorleTix : TypeModel
 		if (instance.GetType() != typeof(protocol.pShopDataEvent)) ThrowUnexpectedSubtype(typeof(protocol.pShopDataEvent), instance.GetType());
 		// shop_id and shop_version have no Specified flag and are always written, even when zero;
 		// a zero id still costs one header byte and one value byte.
-		int shop_id = instance.shop_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(shop_id, dest);
-		int shop_version = instance.shop_version;
+		ProtoWriter.WriteInt32(instance.shop_id, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(shop_version, dest);
+		ProtoWriter.WriteInt32(instance.shop_version, dest);
 		List<protocol.pShopItem> shop;
 		// Each shop entry becomes its own field-3 sub-item, so a null list and an empty list both
 		// produce no field 3 at all.
@@ -195,20 +193,18 @@ public sealed partial class LorleTix : TypeModel
 	}
 	private static protocol.pShopDataEvent Read(protocol.pShopDataEvent instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					if (instance == null) { instance = new protocol.pShopDataEvent(); ProtoReader.NoteObject(instance, source); }
-					int _shop_id = source.ReadInt32();
-					instance.shop_id = _shop_id;
+					instance.shop_id = source.ReadInt32();
 					break;
 				case 2:
 					if (instance == null) { instance = new protocol.pShopDataEvent(); ProtoReader.NoteObject(instance, source); }
-					int _shop_version = source.ReadInt32();
-					instance.shop_version = _shop_version;
+					instance.shop_version = source.ReadInt32();
 					break;
 				case 3:
 					if (instance == null) { instance = new protocol.pShopDataEvent(); ProtoReader.NoteObject(instance, source); }
@@ -219,13 +215,12 @@ public sealed partial class LorleTix : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<protocol.pShopItem> list = shop;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null gives every entry a fresh instance, so entries never merge
 						// with one another.
 						protocol.pShopItem shopItem = Read((protocol.pShopItem)null, source);
 						ProtoReader.EndSubItem(token, source);
-						list.Add(shopItem);
+						shop.Add(shopItem);
 					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
@@ -241,9 +236,8 @@ public sealed partial class LorleTix : TypeModel
 	{
 		if (instance.GetType() != typeof(protocol.pShopItem)) ThrowUnexpectedSubtype(typeof(protocol.pShopItem), instance.GetType());
 		// id has no presence flag and is always written, even when zero.
-		long id = instance.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(id, dest);
+		ProtoWriter.WriteInt64(instance.id, dest);
 		string name;
 		// A null name omits field 2.
 		if((name = instance.name) != null)
@@ -273,21 +267,18 @@ public sealed partial class LorleTix : TypeModel
 		// priceSpecified true is still sent, while an unset price is left off the wire.
 		if (instance.product_idSpecified)
 		{
-			long product_id = instance.product_id;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(product_id, dest);
+			ProtoWriter.WriteInt64(instance.product_id, dest);
 		}
 		if (instance.quantitySpecified)
 		{
-			int quantity = instance.quantity;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(quantity, dest);
+			ProtoWriter.WriteInt32(instance.quantity, dest);
 		}
 		if (instance.priceSpecified)
 		{
-			long price = instance.price;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(price, dest);
+			ProtoWriter.WriteInt64(instance.price, dest);
 		}
 		protocol.pItem item;
 		// A null item omits field 7; otherwise it is nested like the other sub-messages.
@@ -318,15 +309,14 @@ public sealed partial class LorleTix : TypeModel
 		// Declared outside the loop so the last valid type read is the one assigned; an unlisted
 		// number reaches ThrowEnumException instead of an assignment.
 		var type = default(protocol.pProductType);
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				case 1:
 					if (instance == null) { instance = new protocol.pShopItem(); ProtoReader.NoteObject(instance, source); }
-					long _id = source.ReadInt64();
-					instance.id = _id;
+					instance.id = source.ReadInt64();
 					break;
 				case 2:
 					if (instance == null) { instance = new protocol.pShopItem(); ProtoReader.NoteObject(instance, source); }
@@ -356,22 +346,19 @@ public sealed partial class LorleTix : TypeModel
 					break;
 				case 4:
 					if (instance == null) { instance = new protocol.pShopItem(); ProtoReader.NoteObject(instance, source); }
-					long _product_id = source.ReadInt64();
-					instance.product_id = _product_id;
+					instance.product_id = source.ReadInt64();
 					// Presence flags are set as soon as the field is read, even for a zero value,
 					// so a read-then-write round trip keeps fields 4 to 6 present.
 					instance.product_idSpecified = true;
 					break;
 				case 5:
 					if (instance == null) { instance = new protocol.pShopItem(); ProtoReader.NoteObject(instance, source); }
-					int _quantity = source.ReadInt32();
-					instance.quantity = _quantity;
+					instance.quantity = source.ReadInt32();
 					instance.quantitySpecified = true;
 					break;
 				case 6:
 					if (instance == null) { instance = new protocol.pShopItem(); ProtoReader.NoteObject(instance, source); }
-					long _price = source.ReadInt64();
-					instance.price = _price;
+					instance.price = source.ReadInt64();
 					instance.priceSpecified = true;
 					break;
 				case 7:
@@ -390,13 +377,12 @@ public sealed partial class LorleTix : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<protocol.pShopItem> list = subitems;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(source);
 						// Each nested entry starts from null and recurses into this method, so
 						// recursion depth follows the nesting depth on the wire.
 						protocol.pShopItem subItem = Read((protocol.pShopItem)null, source);
 						ProtoReader.EndSubItem(subItemToken, source);
-						list.Add(subItem);
+						subitems.Add(subItem);
 					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
@@ -417,10 +403,10 @@ public sealed partial class LorleTix : TypeModel
 	}
 	private static protocol.pShopUpdateMessage Read(protocol.pShopUpdateMessage instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 				// Every field number falls through to this default, so the whole content is kept
 				// as extension data.
