@@ -23,8 +23,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.dPlayerDetails Read(protocol.dPlayerDetails obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -52,8 +52,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.dRewardedTask Read(protocol.dRewardedTask obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -81,8 +81,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.dRewardedTasks Read(protocol.dRewardedTasks obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -142,8 +142,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.HandGesture Read(protocol.HandGesture value, ProtoReader reader)
 	{
-		int num = reader.ReadInt32();
-		switch (num)
+		int rawValue = reader.ReadInt32();
+		switch (rawValue)
 		{
 		case 0:
 			return protocol.HandGesture.kGrab;
@@ -166,7 +166,7 @@ public sealed partial class LorleTix : TypeModel
 		case 9:
 			return protocol.HandGesture.kWave;
 		default:
-			reader.ThrowEnumException(typeof(protocol.HandGesture), num);
+			reader.ThrowEnumException(typeof(protocol.HandGesture), rawValue);
 			return value;
 		}
 	}
@@ -199,8 +199,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.OldProductType Read(protocol.OldProductType value, ProtoReader reader)
 	{
-		int num = reader.ReadInt32();
-		switch (num)
+		int rawValue = reader.ReadInt32();
+		switch (rawValue)
 		{
 		case 1:
 			return protocol.OldProductType.CURRENCY;
@@ -213,7 +213,7 @@ public sealed partial class LorleTix : TypeModel
 		case 5:
 			return protocol.OldProductType.ITEM_PACK;
 		default:
-			reader.ThrowEnumException(typeof(protocol.OldProductType), num);
+			reader.ThrowEnumException(typeof(protocol.OldProductType), rawValue);
 			return value;
 		}
 	}
@@ -229,8 +229,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBlockEntity Read(protocol.pBlockEntity obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -258,8 +258,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBlockEntityClosedEvent Read(protocol.pBlockEntityClosedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -287,8 +287,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBlockEntityOpenedEvent Read(protocol.pBlockEntityOpenedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -327,8 +327,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBlockEntityUpdatedEvent Read(protocol.pBlockEntityUpdatedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -356,8 +356,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBodyContacts Read(protocol.pBodyContacts obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -385,8 +385,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pBonusGrantedEvent Read(protocol.pBonusGrantedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -425,8 +425,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pChunkDataEvent Read(protocol.pChunkDataEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -454,8 +454,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pChunkPosition Read(protocol.pChunkPosition obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -483,8 +483,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pCleanupRentedChunksAction Read(protocol.pCleanupRentedChunksAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -512,8 +512,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFoundRoomListEvent Read(protocol.pFoundRoomListEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -541,8 +541,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriend Read(protocol.pFriend obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -570,8 +570,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriendChatAction Read(protocol.pFriendChatAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -599,8 +599,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriendChatEvent Read(protocol.pFriendChatEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -628,8 +628,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriendListEvent Read(protocol.pFriendListEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -657,8 +657,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriendshipCancelledEvent Read(protocol.pFriendshipCancelledEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -686,8 +686,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pFriendshipReplyAction Read(protocol.pFriendshipReplyAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -715,8 +715,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapEntityRemovedEvent Read(protocol.pMapEntityRemovedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -755,8 +755,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapEntityUpdatedEvent Read(protocol.pMapEntityUpdatedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -784,8 +784,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapLeftEvent Read(protocol.pMapLeftEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -813,8 +813,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapPosition Read(protocol.pMapPosition obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -853,8 +853,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapRegion Read(protocol.pMapRegion obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -882,8 +882,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapRegionsEvent Read(protocol.pMapRegionsEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -911,8 +911,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pMapRejoinedEvent Read(protocol.pMapRejoinedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -940,8 +940,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pPurchase Read(protocol.pPurchase obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -969,8 +969,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pPurchaseAction Read(protocol.pPurchaseAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -998,8 +998,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRewardTaskAction Read(protocol.pRewardTaskAction obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -1027,8 +1027,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRewardTaskSucceededEvent Read(protocol.pRewardTaskSucceededEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -1056,8 +1056,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRoom Read(protocol.pRoom obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -1085,8 +1085,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRoomListEvent Read(protocol.pRoomListEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -1131,8 +1131,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRoomListType Read(protocol.pRoomListType value, ProtoReader reader)
 	{
-		int num = reader.ReadInt32();
-		switch (num)
+		int rawValue = reader.ReadInt32();
+		switch (rawValue)
 		{
 		case 0:
 			return protocol.pRoomListType.PUBLIC;
@@ -1145,7 +1145,7 @@ public sealed partial class LorleTix : TypeModel
 		case 4:
 			return protocol.pRoomListType.ALL;
 		default:
-			reader.ThrowEnumException(typeof(protocol.pRoomListType), num);
+			reader.ThrowEnumException(typeof(protocol.pRoomListType), rawValue);
 			return value;
 		}
 	}
@@ -1161,8 +1161,8 @@ public sealed partial class LorleTix : TypeModel
 
 	private static protocol.pRoomUpdatedEvent Read(protocol.pRoomUpdatedEvent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
