@@ -25,12 +25,11 @@ public sealed partial class LorleTix : TypeModel
     	// Only the exact declared type passes; a derived instance goes to ThrowUnexpectedSubtype
     	// before anything is written. A null message fails even earlier, at the GetType call, with
     	// a NullReferenceException.
-    	if(((object)message).GetType()!=typeof(protocol.pCleanupRentedChunksFailedEvent))
-    		ThrowUnexpectedSubtype(typeof(protocol.pCleanupRentedChunksFailedEvent), ((object)message).GetType());
+    	if(message.GetType()!=typeof(protocol.pCleanupRentedChunksFailedEvent))
+    		ThrowUnexpectedSubtype(typeof(protocol.pCleanupRentedChunksFailedEvent), message.GetType());
     	// The property is copied into a local so the switch below reads it once and passes the
     	// same value to ThrowEnumException if no case matches.
-    	protocol.ActionError errorCode=default(protocol.ActionError);
-    	errorCode=message.error_code;
+    	protocol.ActionError errorCode=message.error_code;
     	// The header goes out before the value is checked against the cases below. For field 1
     	// with wire type Variant it is the single byte 0x08, which is (1 << 3) | 0.
     	ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
@@ -384,7 +383,7 @@ public sealed partial class LorleTix : TypeModel
     			// protobuf-net uses for object tracking.
     			default:
     			if(message==null)
-    				ProtoReader.NoteObject((object)(message=new protocol.pCleanupRentedChunksFailedEvent()),reader);
+    				ProtoReader.NoteObject(message=new protocol.pCleanupRentedChunksFailedEvent(),reader);
     			// The unknown field is captured as raw extension data rather than discarded, so
     			// the Write overload can emit it again unchanged.
     			reader.AppendExtensionData(message);
@@ -393,7 +392,7 @@ public sealed partial class LorleTix : TypeModel
     			// last one wins, as protocol-buffer rules require for scalar fields.
     			case 1:
     			if(message==null)
-    				ProtoReader.NoteObject((object)(message=new protocol.pCleanupRentedChunksFailedEvent()),reader);
+    				ProtoReader.NoteObject(message=new protocol.pCleanupRentedChunksFailedEvent(),reader);
     			// The varint is read as a signed 32-bit value. A negative number or any value
     			// without a case below reaches ThrowEnumException.
     			int wireValue=reader.ReadInt32();
@@ -724,7 +723,7 @@ public sealed partial class LorleTix : TypeModel
     	// An empty payload has no field headers, so the loop body never ran; the message is
     	// created and registered here, and the method never returns null.
     	if(message==null)
-    		ProtoReader.NoteObject((object)(message=new protocol.pCleanupRentedChunksFailedEvent()),reader);
+    		ProtoReader.NoteObject(message=new protocol.pCleanupRentedChunksFailedEvent(),reader);
     	return message;
     }
 
@@ -736,8 +735,8 @@ public sealed partial class LorleTix : TypeModel
     {
     	// The same exact-type guard as the failed event: a subclass is refused before anything is
     	// written.
-    	if(((object)message).GetType()!=typeof(protocol.pCleanupRentedChunksSucceededEvent))
-    		ThrowUnexpectedSubtype(typeof(protocol.pCleanupRentedChunksSucceededEvent), ((object)message).GetType());
+    	if(message.GetType()!=typeof(protocol.pCleanupRentedChunksSucceededEvent))
+    		ThrowUnexpectedSubtype(typeof(protocol.pCleanupRentedChunksSucceededEvent), message.GetType());
     	// Whatever Read captured is written back here; nothing else belongs to this message.
     	ProtoWriter.AppendExtensionData(message,writer);
     }
@@ -753,7 +752,7 @@ public sealed partial class LorleTix : TypeModel
     		// Created on the first field so AppendExtensionData has a target; later iterations
     		// reuse the same instance.
     		if(message==null)
-    			ProtoReader.NoteObject((object)(message=new protocol.pCleanupRentedChunksSucceededEvent()),reader);
+    			ProtoReader.NoteObject(message=new protocol.pCleanupRentedChunksSucceededEvent(),reader);
     		// Stores the current field's payload as extension data, whatever its field number or
     		// wire type.
     		reader.AppendExtensionData(message);
@@ -761,7 +760,7 @@ public sealed partial class LorleTix : TypeModel
     	// With no fields at all, an empty instance is made and registered here, so this overload
     	// never returns null either.
     	if(message==null)
-    		ProtoReader.NoteObject((object)(message=new protocol.pCleanupRentedChunksSucceededEvent()),reader);
+    		ProtoReader.NoteObject(message=new protocol.pCleanupRentedChunksSucceededEvent(),reader);
     	return message;
     }
 
@@ -773,8 +772,8 @@ public sealed partial class LorleTix : TypeModel
     private static void Write(protocol.pCloseBlockEntityAction message, ProtoWriter writer)
     {
     	// The same exact-type guard as the other Write overloads.
-    	if(((object)message).GetType()!=typeof(protocol.pCloseBlockEntityAction))
-    		ThrowUnexpectedSubtype(typeof(protocol.pCloseBlockEntityAction), ((object)message).GetType());
+    	if(message.GetType()!=typeof(protocol.pCloseBlockEntityAction))
+    		ThrowUnexpectedSubtype(typeof(protocol.pCloseBlockEntityAction), message.GetType());
     	// Read once into a local so the null check and the nested write use the same instance.
     	protocol.pChunkPosition chunkPosition=message.chunk_position;
     	// A null position is left out entirely instead of being sent as an empty sub-message, so a
@@ -795,15 +794,13 @@ public sealed partial class LorleTix : TypeModel
     		// section and completes the length prefix for field 1.
     		ProtoWriter.EndSubItem(token,writer);
     	}
-    	int blockIndex=default(int);
-    	blockIndex=message.block_index;
     	// Unlike chunk_position, block_index is written even when it is 0, so field 2 is always
     	// present. Its header byte is 0x10, which is (2 << 3) | 0.
     	ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
     	// WriteInt32 uses plain varint encoding. A non-negative index takes one to five bytes, and
     	// a negative one is sign-extended to ten bytes under protocol-buffer int32 rules; for
     	// example, 300 becomes 0xAC 0x02.
-    	ProtoWriter.WriteInt32(blockIndex,writer);
+    	ProtoWriter.WriteInt32(message.block_index,writer);
     	// Extension fields go last, after the two known fields.
     	ProtoWriter.AppendExtensionData(message,writer);
     }
