@@ -34,10 +34,10 @@ public sealed partial class LorleTix
                     // caller supplied is reused. NoteObject records the new object with the
                     // reader's object tracking before any of its fields are read.
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pOldUpdateFcmDataAction(), source); }
-                    string tmp1 = source.ReadString();
+                    string id = source.ReadString();
                     // A null string leaves id unchanged. When field 1 appears more than once, the
                     // last non-null value is the one kept.
-                    if (tmp1 != null) instance.id = tmp1;
+                    if (id != null) instance.id = id;
                     break;
                 default:
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pOldUpdateFcmDataAction(), source); }
@@ -63,18 +63,17 @@ public sealed partial class LorleTix
         // Only the exact type is accepted. An instance of a subclass throws here instead of being
         // written with just the fields listed below.
         if (obj.GetType() != typeof(protocol.pOpenBlockEntityAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOpenBlockEntityAction), obj.GetType());
-        protocol.pChunkPosition tmp1 = obj.chunk_position;
+        protocol.pChunkPosition chunkPosition = obj.chunk_position;
         // A null chunk_position is left out entirely, so the reader sees no field 1 and keeps its
         // own value. WireType.String marks a length-delimited payload: StartSubItem opens the
         // frame, the pChunkPosition overload of Write emits the body, and EndSubItem closes it and
         // settles its length. The three calls must stay paired and in this order, or the length
         // prefix will not match the bytes that follow.
-        if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp1, dest);LorleTix.Write(tmp1, dest);global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
-        int tmp2 = obj.block_index;
+        if (chunkPosition != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);LorleTix.Write(chunkPosition, dest);global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
         // block_index has no default-value check, so it is written even when it is zero. As a
         // varint, 0 costs one byte, 300 costs two, and any negative int32 costs ten.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.block_index, dest);
         // Emits any unknown fields captured when this object was read, placing them after the
         // known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -96,25 +95,23 @@ public sealed partial class LorleTix
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pOpenBlockEntityAction(), source); }
                     // The existing chunk_position, which may be null, is handed to the
                     // pChunkPosition Read overload together with the reader.
-                    protocol.pChunkPosition tmp1 = instance.chunk_position;
+                    protocol.pChunkPosition chunkPosition = instance.chunk_position;
                     // StartSubItem reads the length prefix and limits the reader to that many
                     // bytes. This makes the nested Read's header loop stop at the end of the chunk
                     // position instead of running on into field 2. EndSubItem then restores the
                     // outer limit and must always follow.
-                    global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    tmp1 = LorleTix.Read(tmp1, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
-                    protocol.pChunkPosition tmp3 = tmp1;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    chunkPosition = LorleTix.Read(chunkPosition, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The result is stored back only when it is non-null, so a nested read that
                     // produces nothing leaves the current chunk_position in place.
-                    if (tmp3 != null) instance.chunk_position = tmp3;
+                    if (chunkPosition != null) instance.chunk_position = chunkPosition;
                     break;
                 case 2:
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pOpenBlockEntityAction(), source); }
                     // Read as a plain varint int32 to match the Variant write. A ten-byte negative
                     // encoding, such as the one for -1, comes back as the same negative number.
-                    int tmp4 = source.ReadInt32();
-                    instance.block_index = tmp4;
+                    instance.block_index = source.ReadInt32();
                     break;
                 // Any other field number, for example a field 3, is kept as extension data on the
                 // instance instead of causing an error.
@@ -139,13 +136,13 @@ public sealed partial class LorleTix
     {
         // The same exact-type guard as in the pOpenBlockEntityAction writer.
         if (obj.GetType() != typeof(protocol.pOpenBlockEntityFailedEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOpenBlockEntityFailedEvent), obj.GetType());
-        protocol.ActionError tmp1 = obj.error_code;
+        protocol.ActionError errorCode = obj.error_code;
         // The header is written before the switch and in every case, so error_code is always
         // present on the wire, even when it holds the enum's default value.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each case must keep the same number as the reader's matching case, or a code would
         // decode to a different error on the other side.
-        switch (tmp1)
+        switch (errorCode)
         {
             // None goes out as 1, not 0. A zero code on the wire therefore matches no case in the
             // reader and throws there.
@@ -255,7 +252,7 @@ public sealed partial class LorleTix
             case global::protocol.ActionError.GateMissing: global::ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
             // Any value outside the listed members, such as an integer cast to ActionError, makes
             // ThrowEnumException raise an error instead of a number being written.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
         }
         // Replays unknown fields retained from an earlier read, after error_code.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -283,10 +280,10 @@ public sealed partial class LorleTix
                     if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pOpenBlockEntityFailedEvent(), source); }
                     // The code arrives as a varint. For example, 51 is read here and the switch
                     // below maps it to InvalidDeviceId, mirroring the writer.
-                    int tmp1 = source.ReadInt32();
+                    int code = source.ReadInt32();
                     // The mapping is by wire value, not by cast, so it depends only on the numbers
                     // in these cases.
-                    switch (tmp1)
+                    switch (code)
                     {
                         // Wire 1 is None, and there is no case for 0.
                         case 1: errorCode = global::protocol.ActionError.None; break;
@@ -395,7 +392,7 @@ public sealed partial class LorleTix
                         // Unmapped codes throw with the ActionError type and the raw value instead
                         // of being stored. This covers 0, 6, 50, anything above 103, and any
                         // negative number.
-                        default: source.ThrowEnumException(typeof(protocol.ActionError), tmp1); break;
+                        default: source.ThrowEnumException(typeof(protocol.ActionError), code); break;
                     }
                     // Assigned only after a successful mapping, so a throw above leaves the
                     // instance's previous error_code untouched.
