@@ -755,9 +755,8 @@ public sealed partial class LorleTix : TypeModel
                     // restores the outer bound. It must follow StartSubItem even when the nested
                     // message is empty.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    protocol.pMapPosition read = Read(current, reader);
+                    protocol.pMapPosition position = Read(current, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    protocol.pMapPosition position = read;
                     // A null result leaves rollback_position as it was rather than clearing it.
                     if (position != null)
                         obj.rollback_position = position;
@@ -804,9 +803,8 @@ public sealed partial class LorleTix : TypeModel
         // user_id has no presence check, so 0 and negative ids are written as well. As a plain
         // varint, id 300 becomes the bytes 8, 0xAC and 0x02, while any negative id takes ten bytes
         // after the tag.
-        long userId = obj.user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.user_id, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -832,8 +830,7 @@ public sealed partial class LorleTix : TypeModel
                     // If field 1 appears more than once, the last value wins. If field 1 is
                     // absent, user_id keeps whatever the object already held, which for a new
                     // instance is whatever its constructor set.
-                    long userId = reader.ReadInt64();
-                    obj.user_id = userId;
+                    obj.user_id = reader.ReadInt64();
                     continue;
                 default:
                     // Created here when an unknown field arrives first, so the extension data has
