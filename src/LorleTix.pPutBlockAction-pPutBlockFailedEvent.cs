@@ -23,35 +23,33 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(protocol.pPutBlockAction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPutBlockAction), obj.GetType());
 		// A null chunk position writes nothing for field 1, so a reader sees the field as absent
 		// and keeps whatever value it already had.
-		protocol.pChunkPosition value2 = obj.chunk_position;
-		if(value2 != null)
+		protocol.pChunkPosition chunkPosition = obj.chunk_position;
+		if(chunkPosition != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			// The token from StartSubItem must go to the matching EndSubItem, which closes the
 			// length-delimited nested message; without it the nested bytes have no valid length
 			// prefix.
-			var t = ProtoBuf.ProtoWriter.StartSubItem(value2, writer);
-			Write(value2, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, writer);
+			Write(chunkPosition, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		// These are plain ints with no presence flag, so fields 2 and 3 are always written, zero
 		// included. A negative value is sign-extended as a varint and takes ten bytes, for example
 		// -1.
-		int value3 = obj.block_index;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
-		int value4 = obj.block_tdl;
+		ProtoBuf.ProtoWriter.WriteInt32(obj.block_index, writer);
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.block_tdl, writer);
 		// Uses the same optional nested pattern as field 1, under tag 4; a null entity leaves
 		// field 4 out entirely.
-		protocol.pBlockEntity value5 = obj.block_entity;
-		if(value5 != null)
+		protocol.pBlockEntity blockEntity = obj.block_entity;
+		if(blockEntity != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			var t = ProtoBuf.ProtoWriter.StartSubItem(value5, writer);
-			Write(value5, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(blockEntity, writer);
+			Write(blockEntity, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		// Replays unknown fields kept from an earlier Read so they survive a round trip; they
 		// always follow the known fields.
@@ -63,60 +61,55 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static protocol.pPutBlockAction Read(protocol.pPutBlockAction obj, ProtoBuf.ProtoReader reader)
 	{
-		object value;
-		int num;
+		int field;
 		// ReadFieldHeader returns zero at the end of the stream or of the current sub-item, which
 		// ends the loop. A repeated tag is handled again, so a later scalar value overwrites an
 		// earlier one.
-		while((num = reader.ReadFieldHeader()) > 0)
-		{ProtoBuf.SubItemToken t;
-			switch(num)
+		while((field = reader.ReadFieldHeader()) > 0)
+		{ProtoBuf.SubItemToken token;
+			switch(field)
 			{
 				case 1:
 					// The instance is created before any field is stored and registered with
 					// NoteObject. Every case repeats this because any field may arrive first.
-					if(obj == null) {var n5 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n5, reader); obj = n5;}
-					var n9 = obj.chunk_position;
-					t = ProtoBuf.ProtoReader.StartSubItem(reader);
+					if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					var chunkPosition = obj.chunk_position;
+					token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// The existing child is passed in, so a second field 1 merges into the same
 					// chunk position instead of starting a new one.
-					value = Read(n9, reader);
-					ProtoBuf.ProtoReader.EndSubItem(t, reader);
-					var value2 = (protocol.pChunkPosition)value;
+					chunkPosition = Read(chunkPosition, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					// The null guard keeps an existing chunk position when the nested read hands
 					// back nothing.
-					if(value2 != null) obj.chunk_position = value2;
+					if(chunkPosition != null) obj.chunk_position = chunkPosition;
 					continue;
 				case 2:
-					if(obj == null) {var n6 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n6, reader); obj = n6;}
+					if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 					// Values from the matching Write decode back to the same int, including the
 					// ten-byte negatives.
-					int n11 = reader.ReadInt32();
-					obj.block_index = (int)n11;
+					obj.block_index = reader.ReadInt32();
 					continue;
 				case 3:
-					if(obj == null) {var n7 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n7, reader); obj = n7;}
-					int n13 = reader.ReadInt32();
-					obj.block_tdl = (int)n13;
+					if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					obj.block_tdl = reader.ReadInt32();
 					continue;
 				case 4:
-					if(obj == null) {var n8 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n8, reader); obj = n8;}
-					var n16 = obj.block_entity;
-					t = ProtoBuf.ProtoReader.StartSubItem(reader);
-					value = Read(n16, reader);
-					ProtoBuf.ProtoReader.EndSubItem(t, reader);
-					var value5 = (protocol.pBlockEntity)value;
-					if(value5 != null) obj.block_entity = value5;
+					if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					var blockEntity = obj.block_entity;
+					token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					blockEntity = Read(blockEntity, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if(blockEntity != null) obj.block_entity = blockEntity;
 					continue;
 			}
 			// Only tags other than 1 to 4 reach this point, since every case ends in continue.
 			// Such a field is kept as extension data rather than skipped, so a later Write sends
 			// it out again.
-			if(obj == null) {var n9 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n9, reader); obj = n9;}
+			if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 			reader.AppendExtensionData(obj);
 		}
 		// An empty input with no fields still yields a fresh default instance.
-		if(obj == null) {var n10 = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(n10, reader); obj = n10;}
+		if(obj == null) {obj = new protocol.pPutBlockAction(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 		return obj;
 	}
 	/// <summary>
@@ -126,27 +119,24 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 	private static void Write(protocol.pPutBlockEvent obj, ProtoBuf.ProtoWriter writer)
 	{
 		if(obj.GetType() != typeof(protocol.pPutBlockEvent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPutBlockEvent), obj.GetType());
-		protocol.pChunkPosition value2 = obj.chunk_position;
-		if(value2 != null)
+		protocol.pChunkPosition chunkPosition = obj.chunk_position;
+		if(chunkPosition != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			var t = ProtoBuf.ProtoWriter.StartSubItem(value2, writer);
-			Write(value2, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(t, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, writer);
+			Write(chunkPosition, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		int value3 = obj.block_index;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(value3, writer);
-		int value4 = obj.block_tdl;
+		ProtoBuf.ProtoWriter.WriteInt32(obj.block_index, writer);
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(value4, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.block_tdl, writer);
 		// The presence flag decides, not the value. A user id of 0 with the flag set is still
 		// written, and a non-zero id with the flag clear is dropped.
 		if(obj.user_idSpecified)
 		{
-			long user_id = obj.user_id;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(user_id, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(obj.user_id, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -156,44 +146,41 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static protocol.pPutBlockEvent Read(protocol.pPutBlockEvent obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while((num = reader.ReadFieldHeader()) > 0)
-		{ProtoBuf.SubItemToken t;
-			switch(num)
+		int field;
+		while((field = reader.ReadFieldHeader()) > 0)
+		{ProtoBuf.SubItemToken token;
+			switch(field)
 			{
 				case 1:
-					if(obj == null) {var n5 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n5, reader); obj = n5;}
-					var n8 = obj.chunk_position;
-					t = ProtoBuf.ProtoReader.StartSubItem(reader);
-					// The cast is applied directly instead of through an object local. The nested
-					// message still merges into the existing chunk position.
-					var value = (protocol.pChunkPosition)Read(n8, reader);
-					ProtoBuf.ProtoReader.EndSubItem(t, reader);
-					if(value != null) obj.chunk_position = value;
+					if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					var chunkPosition = obj.chunk_position;
+					token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					// The nested message merges into the existing chunk position. A null result
+					// leaves the field as it was.
+					chunkPosition = Read(chunkPosition, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					if(chunkPosition != null) obj.chunk_position = chunkPosition;
 					continue;
 				case 2:
-					if(obj == null) {var n6 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n6, reader); obj = n6;}
-					int n10 = reader.ReadInt32();
-					obj.block_index = (int)n10;
+					if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					obj.block_index = reader.ReadInt32();
 					continue;
 				case 3:
-					if(obj == null) {var n7 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n7, reader); obj = n7;}
-					int n12 = reader.ReadInt32();
-					obj.block_tdl = (int)n12;
+					if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					obj.block_tdl = reader.ReadInt32();
 					continue;
 				case 4:
-					if(obj == null) {var n14 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n14, reader); obj = n14;}
-					long n13 = reader.ReadInt64();
-					obj.user_id = (long)n13;
+					if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
+					obj.user_id = reader.ReadInt64();
 					// Setting the flag records that the field arrived, so a round trip keeps a
 					// user id even when it is 0.
 					obj.user_idSpecified = true;
 					continue;
 			}
-			if(obj == null) {var n9 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n9, reader); obj = n9;}
+			if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 			reader.AppendExtensionData(obj);
 		}
-		if(obj == null) {var n10 = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(n10, reader); obj = n10;}
+		if(obj == null) {obj = new protocol.pPutBlockEvent(); ProtoBuf.ProtoReader.NoteObject(obj, reader);}
 		return obj;
 	}
 	/// <summary>
@@ -205,12 +192,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		if(obj.GetType() != typeof(protocol.pPutBlockFailedEvent)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPutBlockFailedEvent), obj.GetType());
 		// The error code is never omitted, and field 1's header is written before the value is
 		// checked.
-		protocol.ActionError value = obj.error_code;
+		protocol.ActionError errorCode = obj.error_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Each accepted numeric code is written unchanged, so the switch acts as a whitelist of 1
 		// to 103 except 6 and 50. For example, code 12 writes the varint 12, while code 50 or 0
 		// reaches the default.
-		switch((int)value)
+		switch((int)errorCode)
 		{
 			case 1:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -521,7 +508,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			// the writer throw instead of writing the code; the field header is already in the
 			// stream by then.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 				break;
 		}
 		// Unknown fields from an earlier Read are written after the error code.
