@@ -15,18 +15,18 @@ public sealed partial class LorleTix : TypeModel
 	{
 		// Only the exact type is accepted; a subclass throws instead of being written as its base.
 		if (value.GetType() != typeof(protocol.pRestoreUserSessionFailedEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRestoreUserSessionFailedEvent), value.GetType());
-		protocol.ActionError tmp0 = value.error_code;
+		protocol.ActionError errorCode = value.error_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		int code = (int)tmp0;
+		int code = (int)errorCode;
 		// Accepted codes are 1 to 103 except 6 and 50. For example, 7 is written, while 0 or 6
 		// throws after the field header is already out.
 		if (code >= 1 && code <= 103 && code != 6 && code != 50) ProtoWriter.WriteInt32(code, dest);
-		else ProtoWriter.ThrowEnumException(dest, tmp0);
+		else ProtoWriter.ThrowEnumException(dest, errorCode);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	private static protocol.pRestoreUserSessionFailedEvent Read(protocol.pRestoreUserSessionFailedEvent value, ProtoReader source)
 	{
-		protocol.ActionError tmp0 = default(protocol.ActionError);
+		protocol.ActionError errorCode = default(protocol.ActionError);
 		int field;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
 		while ((field = source.ReadFieldHeader()) > 0) switch (field)
@@ -37,9 +37,9 @@ public sealed partial class LorleTix : TypeModel
 					if (value == null) ProtoReader.NoteObject(value = new protocol.pRestoreUserSessionFailedEvent(), source);
 					int code = source.ReadInt32();
 					// Same accepted set as Write, so any code read here can be written back.
-					if (code >= 1 && code <= 103 && code != 6 && code != 50) tmp0 = (protocol.ActionError)code;
+					if (code >= 1 && code <= 103 && code != 6 && code != 50) errorCode = (protocol.ActionError)code;
 					else source.ThrowEnumException(typeof(protocol.ActionError), code);
-					value.error_code = tmp0;
+					value.error_code = errorCode;
 					break;
 				default:
 					if (value == null) ProtoReader.NoteObject(value = new protocol.pRestoreUserSessionFailedEvent(), source);
@@ -55,28 +55,26 @@ public sealed partial class LorleTix : TypeModel
 	{
 		SubItemToken token;
 		if (value.GetType() != typeof(protocol.pRestoreUserSessionSucceededEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRestoreUserSessionSucceededEvent), value.GetType());
-		protocol.pUserAccount tmp0 = value.user_account;
+		protocol.pUserAccount userAccount = value.user_account;
 		// A null account is left out entirely.
-		if (tmp0 != null)
+		if (userAccount != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			token = ProtoWriter.StartSubItem(tmp0, dest);
-			Write(tmp0, dest);
+			token = ProtoWriter.StartSubItem(userAccount, dest);
+			Write(userAccount, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		// The Specified flags decide whether a field is present, so false or 0 is still sent when
 		// flagged.
 		if (value.is_on_mapSpecified)
 		{
-			bool tmp1 = value.is_on_map;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp1, dest);
+			ProtoWriter.WriteBoolean(value.is_on_map, dest);
 		}
 		if (value.session_secretSpecified)
 		{
-			long tmp2 = value.session_secret;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt64(tmp2, dest);
+			ProtoWriter.WriteInt64(value.session_secret, dest);
 		}
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -89,13 +87,11 @@ public sealed partial class LorleTix : TypeModel
 					if (value == null) ProtoReader.NoteObject(value = new protocol.pRestoreUserSessionSucceededEvent(), source);
 					// The existing account is passed in, so a repeated field 1 merges into it; the
 					// result replaces user_account only when it is not null.
-					protocol.pUserAccount tmp4 = value.user_account;
-					SubItemToken tmp1 = ProtoReader.StartSubItem(source);
-					protocol.pUserAccount tmp3 = tmp4;
-					tmp3 = Read(tmp3, source);
-					ProtoReader.EndSubItem(tmp1, source);
-					protocol.pUserAccount tmp2 = tmp3;
-					if (tmp2 != null) value.user_account = tmp2;
+					protocol.pUserAccount userAccount = value.user_account;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					userAccount = Read(userAccount, source);
+					ProtoReader.EndSubItem(token, source);
+					if (userAccount != null) value.user_account = userAccount;
 					break;
 				case 2:
 					if (value == null) ProtoReader.NoteObject(value = new protocol.pRestoreUserSessionSucceededEvent(), source);
