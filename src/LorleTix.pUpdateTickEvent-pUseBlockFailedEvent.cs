@@ -69,66 +69,62 @@ public sealed partial class LorleTix : TypeModel
 
         if (instance.nicknameSpecified)
         {
-            string tmp = instance.nickname;
+            string nickname = instance.nickname;
             // A string field needs two conditions: its Specified flag is set and its value is not
             // null. A nickname that is specified but null writes nothing, so field 1 is simply
             // absent from the output.
-            if(tmp != null)
+            if(nickname != null)
             {
                 // WireType.String is protobuf's length-delimited type, used here for UTF-8 text.
                 // An empty string still goes out as a header followed by a zero length.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(tmp, dest);
+                ProtoWriter.WriteString(nickname, dest);
             }
         }
 
         if (instance.skinSpecified)
         {
-            Int64 tmp = instance.skin;
             // Value types have no null state. Once skinSpecified is set, the skin is written as a
             // varint even when it is zero.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp, dest);
+            ProtoWriter.WriteInt64(instance.skin, dest);
         }
 
         if (instance.fcm_idSpecified)
         {
             // The push id follows the same null rule as the nickname, under field number 3.
-            string tmp = instance.fcm_id;
-            if (tmp != null)
+            string fcmId = instance.fcm_id;
+            if (fcmId != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(tmp, dest);
+                ProtoWriter.WriteString(fcmId, dest);
             }
         }
 
         if (instance.genderSpecified)
         {
-            bool tmp = instance.gender;
             // Booleans travel as a varint of 0 or 1, so a gender of false still produces a field
             // when genderSpecified is true. The flag decides whether the field is present, not the
             // value.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp, dest);
+            ProtoWriter.WriteBoolean(instance.gender, dest);
         }
 
         if (instance.ageSpecified)
         {
-            Int32 tmp = instance.age;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // Age is written as a plain varint. A negative age takes ten bytes on the wire,
             // because negative 32-bit values are sign-extended to 64 bits in this encoding.
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(instance.age, dest);
         }
 
         if (instance.is_awaySpecified)
         {
-            bool tmp = instance.is_away;
             // Field 6 is skipped in both Write and Read, so the away flag uses number 7. The
             // numbers must match on both sides, because a renumbered field would land in the other
             // side's extension data.
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp, dest);
+            ProtoWriter.WriteBoolean(instance.is_away, dest);
         }
 
         // Extension data captured by an earlier Read goes out last, after the known fields. Fields
@@ -151,12 +147,12 @@ public sealed partial class LorleTix : TypeModel
                 case 1:
                     if (instance == null) { instance = new protocol.pUpdateUserAccountAction(); ProtoReader.NoteObject(instance, source); }
                     {
-                        string str = source.ReadString();
+                        string nickname = source.ReadString();
                         // The null check keeps any existing nickname if no string comes back.
                         // nicknameSpecified is set below either way, so presence is recorded from
                         // the header alone.
-                        if (str != null)
-                            instance.nickname = str;
+                        if (nickname != null)
+                            instance.nickname = nickname;
                     }
                     instance.nicknameSpecified = true;
                     break;
@@ -164,15 +160,15 @@ public sealed partial class LorleTix : TypeModel
                     if (instance == null) { instance = new protocol.pUpdateUserAccountAction(); ProtoReader.NoteObject(instance, source); }
                     // The skin is taken as sent, with no range check. It is marked as specified so
                     // that a later Write sends it on.
-                    instance.skin = (long)source.ReadInt64();
+                    instance.skin = source.ReadInt64();
                     instance.skinSpecified = true;
                     break;
                 case 3:
                     if (instance == null) { instance = new protocol.pUpdateUserAccountAction(); ProtoReader.NoteObject(instance, source); }
                     {
-                        string str = source.ReadString();
-                        if (str != null)
-                            instance.fcm_id = str;
+                        string fcmId = source.ReadString();
+                        if (fcmId != null)
+                            instance.fcm_id = fcmId;
                     }
                     instance.fcm_idSpecified = true;
                     break;
@@ -181,19 +177,19 @@ public sealed partial class LorleTix : TypeModel
                     // Both boolean fields, 4 and 7, read back what WriteBoolean sent. Setting
                     // their Specified flags makes a false value count as present, matching the
                     // writer.
-                    instance.gender = (Boolean)source.ReadBoolean();
+                    instance.gender = source.ReadBoolean();
                     instance.genderSpecified = true;
                     break;
                 case 5:
                     if (instance == null) { instance = new protocol.pUpdateUserAccountAction(); ProtoReader.NoteObject(instance, source); }
-                    instance.age = (int)source.ReadInt32();
+                    instance.age = source.ReadInt32();
                     instance.ageSpecified = true;
                     break;
                 // This case mirrors the writer's gap at 6. A field 6 arriving in the stream falls
                 // to the default branch and is kept as extension data.
                 case 7:
                     if (instance == null) { instance = new protocol.pUpdateUserAccountAction(); ProtoReader.NoteObject(instance, source); }
-                    instance.is_away = (Boolean)source.ReadBoolean();
+                    instance.is_away = source.ReadBoolean();
                     instance.is_awaySpecified = true;
                     break;
                 default:
@@ -217,25 +213,24 @@ public sealed partial class LorleTix : TypeModel
         if (instance.GetType() != typeof(protocol.pUseBlockAction)) { TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pUseBlockAction), instance.GetType()); }
 
         {
-            protocol.pChunkPosition tmp = instance.chunk_position;
-            if (tmp != null)
+            protocol.pChunkPosition chunkPosition = instance.chunk_position;
+            if (chunkPosition != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // The position is a nested message written in four steps. The header uses the
                 // length-delimited type, StartSubItem opens the body, the pChunkPosition overload
                 // of Write fills it, and EndSubItem closes it with the returned token so the
                 // length prefix matches. The calls must stay paired and in this order.
-                SubItemToken probe = ProtoWriter.StartSubItem(tmp, dest);
-                Write(tmp, dest);
-                ProtoWriter.EndSubItem(probe, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(chunkPosition, dest);
+                Write(chunkPosition, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            Int32 tmp = instance.block_index;
             // block_index goes out as field 2 even when it is 0, so a reader always sees it. A
             // null chunk_position, by contrast, leaves field 1 out entirely.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp, dest);
+            ProtoWriter.WriteInt32(instance.block_index, dest);
         }
 
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -255,29 +250,28 @@ public sealed partial class LorleTix : TypeModel
                 case 1:
                     {
                         if (instance == null) { instance = new protocol.pUseBlockAction(); ProtoReader.NoteObject(instance, source); }
-                        protocol.pChunkPosition __table = instance.chunk_position;
+                        protocol.pChunkPosition chunkPosition = instance.chunk_position;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // The current chunk_position is passed in, so a second field 1 in the same
                         // stream merges into the position already held instead of replacing it. On
                         // the first occurrence that value may be null, and the pChunkPosition
                         // overload of Read decides what to return.
-                        protocol.pChunkPosition __helpValue = Read(__table, source);
+                        protocol.pChunkPosition merged = Read(chunkPosition, source);
                         // EndSubItem takes the token from StartSubItem and returns the reader to
                         // the outer message. The two calls must stay paired, or later fields would
                         // be read against the wrong length.
                         ProtoReader.EndSubItem(token, source);
-                        protocol.pChunkPosition __value = __helpValue;
                         // The assignment is skipped when the result is null, leaving the existing
                         // position in place.
-                        if (__value != null)
-                            instance.chunk_position = __value;
+                        if (merged != null)
+                            instance.chunk_position = merged;
                     }
                     break;
                 case 2:
                     if (instance == null) { instance = new protocol.pUseBlockAction(); ProtoReader.NoteObject(instance, source); }
                     // The index is stored as read, with no range check, so negative values are
                     // accepted here.
-                    instance.block_index = (int)source.ReadInt32();
+                    instance.block_index = source.ReadInt32();
                     break;
                 default:
                     if (instance == null) { instance = new protocol.pUseBlockAction(); ProtoReader.NoteObject(instance, source); }
@@ -301,12 +295,12 @@ public sealed partial class LorleTix : TypeModel
         if (instance.GetType() != typeof(protocol.pUseBlockFailedEvent)) { TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pUseBlockFailedEvent), instance.GetType()); }
 
         {
-            protocol.ActionError tmp = instance.error_code;
+            protocol.ActionError errorCode = instance.error_code;
             // The header for field 1 is written before the switch, so a code is sent for every
             // listed member, None included. An unmapped value fails after the header is already in
             // the output.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (tmp)
+            switch (errorCode)
             {
                 // For example, None is written as 1 and UsernameTaken as 2. The receiving
                 // side has to map these same numbers back to the same members.
@@ -626,7 +620,7 @@ public sealed partial class LorleTix : TypeModel
                     // ActionError, reaches ThrowEnumException, which raises an error instead of
                     // writing a number. A member added to ActionError needs a case here before it
                     // can be sent.
-                    ProtoWriter.ThrowEnumException(dest, tmp);
+                    ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
         }
