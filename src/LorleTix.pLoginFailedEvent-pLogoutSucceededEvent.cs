@@ -3,7 +3,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     #region ProtoBuf.Meta.TypeModel
     private static protocol.pLoginFailedEvent Read(protocol.pLoginFailedEvent obj, ProtoBuf.ProtoReader reader)
     {
-        protocol.ActionError _error_code = default(protocol.ActionError);
+        protocol.ActionError errorCode = default(protocol.ActionError);
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
@@ -12,10 +12,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        object noted;
-                        object created = noted = new protocol.pLoginFailedEvent();
-                        ProtoBuf.ProtoReader.NoteObject(noted, reader);
-                        obj = (protocol.pLoginFailedEvent)created;
+                        obj = new protocol.pLoginFailedEvent();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -23,335 +21,330 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object noted;
-						object created = noted = new protocol.pLoginFailedEvent();
-						ProtoBuf.ProtoReader.NoteObject(noted, reader);
-						obj = (protocol.pLoginFailedEvent)created;
+						obj = new protocol.pLoginFailedEvent();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					int enumValue = reader.ReadInt32();
 					switch (enumValue)
 					{
 					case 1:
-						_error_code = protocol.ActionError.None;
+						errorCode = protocol.ActionError.None;
 						break;
 					case 2:
-						_error_code = protocol.ActionError.UsernameTaken;
+						errorCode = protocol.ActionError.UsernameTaken;
 						break;
 					case 3:
-						_error_code = protocol.ActionError.UsernameRequired;
+						errorCode = protocol.ActionError.UsernameRequired;
 						break;
 					case 4:
-						_error_code = protocol.ActionError.UsernameTooLong;
+						errorCode = protocol.ActionError.UsernameTooLong;
 						break;
 					case 5:
-						_error_code = protocol.ActionError.UsernameNotAlphaNumeric;
+						errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
 						break;
 					case 7:
-						_error_code = protocol.ActionError.UsernameTooShort;
+						errorCode = protocol.ActionError.UsernameTooShort;
 						break;
 					case 8:
-						_error_code = protocol.ActionError.PasswordRequired;
+						errorCode = protocol.ActionError.PasswordRequired;
 						break;
 					case 9:
-						_error_code = protocol.ActionError.PasswordTooLong;
+						errorCode = protocol.ActionError.PasswordTooLong;
 						break;
 					case 10:
-						_error_code = protocol.ActionError.PasswordNoLowercase;
+						errorCode = protocol.ActionError.PasswordNoLowercase;
 						break;
 					case 11:
-						_error_code = protocol.ActionError.PasswordNoUppercase;
+						errorCode = protocol.ActionError.PasswordNoUppercase;
 						break;
 					case 12:
-						_error_code = protocol.ActionError.PasswordNoDigit;
+						errorCode = protocol.ActionError.PasswordNoDigit;
 						break;
 					case 13:
-						_error_code = protocol.ActionError.PasswordNoSpecialChar;
+						errorCode = protocol.ActionError.PasswordNoSpecialChar;
 						break;
 					case 14:
-						_error_code = protocol.ActionError.PasswordTooShort;
+						errorCode = protocol.ActionError.PasswordTooShort;
 						break;
 					case 15:
-						_error_code = protocol.ActionError.EmailRequired;
+						errorCode = protocol.ActionError.EmailRequired;
 						break;
 					case 16:
-						_error_code = protocol.ActionError.EmailInvalid;
+						errorCode = protocol.ActionError.EmailInvalid;
 						break;
 					case 17:
-						_error_code = protocol.ActionError.EmailTooLong;
+						errorCode = protocol.ActionError.EmailTooLong;
 						break;
 					case 18:
-						_error_code = protocol.ActionError.EmailTaken;
+						errorCode = protocol.ActionError.EmailTaken;
 						break;
 					case 19:
-						_error_code = protocol.ActionError.VerificationCodeRequired;
+						errorCode = protocol.ActionError.VerificationCodeRequired;
 						break;
 					case 20:
-						_error_code = protocol.ActionError.Invalid;
+						errorCode = protocol.ActionError.Invalid;
 						break;
 					case 21:
-						_error_code = protocol.ActionError.InvalidRequest;
+						errorCode = protocol.ActionError.InvalidRequest;
 						break;
 					case 22:
-						_error_code = protocol.ActionError.Mismatch;
+						errorCode = protocol.ActionError.Mismatch;
 						break;
 					case 23:
-						_error_code = protocol.ActionError.LoginFailed;
+						errorCode = protocol.ActionError.LoginFailed;
 						break;
 					case 24:
-						_error_code = protocol.ActionError.NotFound;
+						errorCode = protocol.ActionError.NotFound;
 						break;
 					case 25:
-						_error_code = protocol.ActionError.TokenRequired;
+						errorCode = protocol.ActionError.TokenRequired;
 						break;
 					case 26:
-						_error_code = protocol.ActionError.TooManyRoles;
+						errorCode = protocol.ActionError.TooManyRoles;
 						break;
 					case 27:
-						_error_code = protocol.ActionError.InvalidCategory;
+						errorCode = protocol.ActionError.InvalidCategory;
 						break;
 					case 28:
-						_error_code = protocol.ActionError.InvalidDTGRegion;
+						errorCode = protocol.ActionError.InvalidDTGRegion;
 						break;
 					case 29:
-						_error_code = protocol.ActionError.InvalidSubRegion;
+						errorCode = protocol.ActionError.InvalidSubRegion;
 						break;
 					case 30:
-						_error_code = protocol.ActionError.IncorrectVerificationCode;
+						errorCode = protocol.ActionError.IncorrectVerificationCode;
 						break;
 					case 31:
-						_error_code = protocol.ActionError.DTGRegionRequired;
+						errorCode = protocol.ActionError.DTGRegionRequired;
 						break;
 					case 32:
-						_error_code = protocol.ActionError.EmailLinkRetryLimit;
+						errorCode = protocol.ActionError.EmailLinkRetryLimit;
 						break;
 					case 33:
-						_error_code = protocol.ActionError.EmailAlreadyVerified;
+						errorCode = protocol.ActionError.EmailAlreadyVerified;
 						break;
 					case 34:
-						_error_code = protocol.ActionError.IncorrectSecureVerificationCode;
+						errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
 						break;
 					case 35:
-						_error_code = protocol.ActionError.NotLoggedInToFirebase;
+						errorCode = protocol.ActionError.NotLoggedInToFirebase;
 						break;
 					case 36:
-						_error_code = protocol.ActionError.MissingTeamRole;
+						errorCode = protocol.ActionError.MissingTeamRole;
 						break;
 					case 37:
-						_error_code = protocol.ActionError.AlreadyHasTeamRole;
+						errorCode = protocol.ActionError.AlreadyHasTeamRole;
 						break;
 					case 38:
-						_error_code = protocol.ActionError.NotTeamManager;
+						errorCode = protocol.ActionError.NotTeamManager;
 						break;
 					case 39:
-						_error_code = protocol.ActionError.DuplicateTeamName;
+						errorCode = protocol.ActionError.DuplicateTeamName;
 						break;
 					case 40:
-						_error_code = protocol.ActionError.TooManyTeams;
+						errorCode = protocol.ActionError.TooManyTeams;
 						break;
 					case 41:
-						_error_code = protocol.ActionError.NotTeamLeader;
+						errorCode = protocol.ActionError.NotTeamLeader;
 						break;
 					case 42:
-						_error_code = protocol.ActionError.UserAlreadyInTeam;
+						errorCode = protocol.ActionError.UserAlreadyInTeam;
 						break;
 					case 43:
-						_error_code = protocol.ActionError.NotTeamMember;
+						errorCode = protocol.ActionError.NotTeamMember;
 						break;
 					case 44:
-						_error_code = protocol.ActionError.TeamNotFound;
+						errorCode = protocol.ActionError.TeamNotFound;
 						break;
 					case 45:
-						_error_code = protocol.ActionError.InvalidTeamRequest;
+						errorCode = protocol.ActionError.InvalidTeamRequest;
 						break;
 					case 46:
-						_error_code = protocol.ActionError.OutstandingTeamJoinRequest;
+						errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
 						break;
 					case 47:
-						_error_code = protocol.ActionError.OutstandingTeamInvite;
+						errorCode = protocol.ActionError.OutstandingTeamInvite;
 						break;
 					case 48:
-						_error_code = protocol.ActionError.OutstandingTeamCreateRequest;
+						errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
 						break;
 					case 49:
-						_error_code = protocol.ActionError.CouldNotVerifyReceipt;
+						errorCode = protocol.ActionError.CouldNotVerifyReceipt;
 						break;
 					case 51:
-						_error_code = protocol.ActionError.InvalidDeviceId;
+						errorCode = protocol.ActionError.InvalidDeviceId;
 						break;
 					case 52:
-						_error_code = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+						errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 						break;
 					case 53:
-						_error_code = protocol.ActionError.SystemSoftLocked;
+						errorCode = protocol.ActionError.SystemSoftLocked;
 						break;
 					case 54:
-						_error_code = protocol.ActionError.CannotAffordPurchase;
+						errorCode = protocol.ActionError.CannotAffordPurchase;
 						break;
 					case 55:
-						_error_code = protocol.ActionError.CapeCollection;
+						errorCode = protocol.ActionError.CapeCollection;
 						break;
 					case 56:
-						_error_code = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+						errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 						break;
 					case 57:
-						_error_code = protocol.ActionError.LootBoxOutOfScope;
+						errorCode = protocol.ActionError.LootBoxOutOfScope;
 						break;
 					case 58:
-						_error_code = protocol.ActionError.GameVersionMissmatch;
+						errorCode = protocol.ActionError.GameVersionMissmatch;
 						break;
 					case 59:
-						_error_code = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+						errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 						break;
 					case 60:
-						_error_code = protocol.ActionError.IncorrectPasswordToken;
+						errorCode = protocol.ActionError.IncorrectPasswordToken;
 						break;
 					case 61:
-						_error_code = protocol.ActionError.AttemptLimitReached;
+						errorCode = protocol.ActionError.AttemptLimitReached;
 						break;
 					case 62:
-						_error_code = protocol.ActionError.OfferNotAvailable;
+						errorCode = protocol.ActionError.OfferNotAvailable;
 						break;
 					case 63:
-						_error_code = protocol.ActionError.PlayerHasNoCrafts;
+						errorCode = protocol.ActionError.PlayerHasNoCrafts;
 						break;
 					case 64:
-						_error_code = protocol.ActionError.InvalidOrMissingCraftId;
+						errorCode = protocol.ActionError.InvalidOrMissingCraftId;
 						break;
 					case 65:
-						_error_code = protocol.ActionError.EmailInvalidHost;
+						errorCode = protocol.ActionError.EmailInvalidHost;
 						break;
 					case 66:
-						_error_code = protocol.ActionError.GameVersionRequired;
+						errorCode = protocol.ActionError.GameVersionRequired;
 						break;
 					case 67:
-						_error_code = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+						errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 						break;
 					case 68:
-						_error_code = protocol.ActionError.IpNotAllowed;
+						errorCode = protocol.ActionError.IpNotAllowed;
 						break;
 					case 69:
-						_error_code = protocol.ActionError.ServerInMaintenance;
+						errorCode = protocol.ActionError.ServerInMaintenance;
 						break;
 					case 70:
-						_error_code = protocol.ActionError.VerificationCodeNotMatched;
+						errorCode = protocol.ActionError.VerificationCodeNotMatched;
 						break;
 					case 71:
-						_error_code = protocol.ActionError.OutOfDailyOrWeeklyEvent;
+						errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 						break;
 					case 72:
-						_error_code = protocol.ActionError.OutOfAchievementScope;
+						errorCode = protocol.ActionError.OutOfAchievementScope;
 						break;
 					case 73:
-						_error_code = protocol.ActionError.ItemRecordNotFound;
+						errorCode = protocol.ActionError.ItemRecordNotFound;
 						break;
 					case 74:
-						_error_code = protocol.ActionError.ClientVerificationCodeMismatch;
+						errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
 						break;
 					case 75:
-						_error_code = protocol.ActionError.GracePeriod;
+						errorCode = protocol.ActionError.GracePeriod;
 						break;
 					case 76:
-						_error_code = protocol.ActionError.IllegalCharacter;
+						errorCode = protocol.ActionError.IllegalCharacter;
 						break;
 					case 77:
-						_error_code = protocol.ActionError.OutOfSeasonalEvent;
+						errorCode = protocol.ActionError.OutOfSeasonalEvent;
 						break;
 					case 78:
-						_error_code = protocol.ActionError.ServerTimeOut;
+						errorCode = protocol.ActionError.ServerTimeOut;
 						break;
 					case 79:
-						_error_code = protocol.ActionError.ServerNotAvailable;
+						errorCode = protocol.ActionError.ServerNotAvailable;
 						break;
 					case 80:
-						_error_code = protocol.ActionError.InternalServerOperationFailure;
+						errorCode = protocol.ActionError.InternalServerOperationFailure;
 						break;
 					case 81:
-						_error_code = protocol.ActionError.Terver1bpLastMonthRequired;
+						errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
 						break;
 					case 82:
-						_error_code = protocol.ActionError.Terver1bpTiersPurchased;
+						errorCode = protocol.ActionError.Terver1bpTiersPurchased;
 						break;
 					case 83:
-						_error_code = protocol.ActionError.Terver1bpTiersRequired;
+						errorCode = protocol.ActionError.Terver1bpTiersRequired;
 						break;
 					case 84:
-						_error_code = protocol.ActionError.FriendLimit;
+						errorCode = protocol.ActionError.FriendLimit;
 						break;
 					case 85:
-						_error_code = protocol.ActionError.ReceivedFriendRequestLimit;
+						errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
 						break;
 					case 86:
-						_error_code = protocol.ActionError.FriendNotFound;
+						errorCode = protocol.ActionError.FriendNotFound;
 						break;
 					case 87:
-						_error_code = protocol.ActionError.BlockedByMatchmaking;
+						errorCode = protocol.ActionError.BlockedByMatchmaking;
 						break;
 					case 88:
-						_error_code = protocol.ActionError.MaxPartySize;
+						errorCode = protocol.ActionError.MaxPartySize;
 						break;
 					case 89:
-						_error_code = protocol.ActionError.KickMemberNoPermission;
+						errorCode = protocol.ActionError.KickMemberNoPermission;
 						break;
 					case 90:
-						_error_code = protocol.ActionError.KickMemberTargetNotFound;
+						errorCode = protocol.ActionError.KickMemberTargetNotFound;
 						break;
 					case 91:
-						_error_code = protocol.ActionError.LossOfPresence;
+						errorCode = protocol.ActionError.LossOfPresence;
 						break;
 					case 92:
-						_error_code = protocol.ActionError.SentFriendRequestLimit;
+						errorCode = protocol.ActionError.SentFriendRequestLimit;
 						break;
 					case 93:
-						_error_code = protocol.ActionError.NoFriendshipIntent;
+						errorCode = protocol.ActionError.NoFriendshipIntent;
 						break;
 					case 94:
-						_error_code = protocol.ActionError.NoPresence;
+						errorCode = protocol.ActionError.NoPresence;
 						break;
 					case 95:
-						_error_code = protocol.ActionError.TooManyGifts;
+						errorCode = protocol.ActionError.TooManyGifts;
 						break;
 					case 96:
-						_error_code = protocol.ActionError.NotEnoughItems;
+						errorCode = protocol.ActionError.NotEnoughItems;
 						break;
 					case 97:
-						_error_code = protocol.ActionError.InvalidGift;
+						errorCode = protocol.ActionError.InvalidGift;
 						break;
 					case 98:
-						_error_code = protocol.ActionError.GiftGracePeriod;
+						errorCode = protocol.ActionError.GiftGracePeriod;
 						break;
 					case 99:
-						_error_code = protocol.ActionError.PlayersNotFriends;
+						errorCode = protocol.ActionError.PlayersNotFriends;
 						break;
 					case 100:
-						_error_code = protocol.ActionError.ProspectClosed;
+						errorCode = protocol.ActionError.ProspectClosed;
 						break;
 					case 101:
-						_error_code = protocol.ActionError.NotFriend;
+						errorCode = protocol.ActionError.NotFriend;
 						break;
 					case 102:
-						_error_code = protocol.ActionError.AlreadySubscribedToV2Battlepass;
+						errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 						break;
 					case 103:
-						_error_code = protocol.ActionError.GateMissing;
+						errorCode = protocol.ActionError.GateMissing;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(protocol.ActionError), enumValue);
 						break;
 					}
-					obj.error_code = _error_code;
+					obj.error_code = errorCode;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						object noted;
-						object created = noted = new protocol.pLoginFailedEvent();
-						ProtoBuf.ProtoReader.NoteObject(noted, reader);
-						obj = (protocol.pLoginFailedEvent)created;
+						obj = new protocol.pLoginFailedEvent();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					long ban_time_left = reader.ReadInt64();
-					obj.ban_time_left = ban_time_left;
+					obj.ban_time_left = reader.ReadInt64();
 					obj.ban_time_leftSpecified = true;
 					break;
 				}
@@ -359,9 +352,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object result;
-			obj = (protocol.pLoginFailedEvent)(result = new protocol.pLoginFailedEvent());
-			ProtoBuf.ProtoReader.NoteObject(result, reader);
+			obj = new protocol.pLoginFailedEvent();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
     }
@@ -369,19 +361,18 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(protocol.pLoginSucceededEvent))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLoginSucceededEvent), ((object)((object)obj)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLoginSucceededEvent), obj.GetType());
         }
-        protocol.pUserAccount user_account = obj.user_account;
-        if (user_account != null)
+        protocol.pUserAccount userAccount = obj.user_account;
+        if (userAccount != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user_account, writer);
-            Write(user_account, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userAccount, writer);
+            Write(userAccount, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        long session_secret = obj.session_secret;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(session_secret, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.session_secret, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protocol.pLoginSucceededEvent Read(protocol.pLoginSucceededEvent obj, ProtoBuf.ProtoReader reader)
@@ -394,10 +385,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        object noted;
-                        object created = noted = new protocol.pLoginSucceededEvent();
-                        ProtoBuf.ProtoReader.NoteObject(noted, reader);
-                        obj = (protocol.pLoginSucceededEvent)created;
+                        obj = new protocol.pLoginSucceededEvent();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     break;
@@ -405,19 +394,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object noted;
-						object created = noted = new protocol.pLoginSucceededEvent();
-						ProtoBuf.ProtoReader.NoteObject(noted, reader);
-						obj = (protocol.pLoginSucceededEvent)created;
+						obj = new protocol.pLoginSucceededEvent();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					protocol.pUserAccount currentAccount = obj.user_account;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					protocol.pUserAccount readAccount = Read(currentAccount, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					protocol.pUserAccount pUserAccount = readAccount;
-					if (pUserAccount != null)
+					if (readAccount != null)
 					{
-						obj.user_account = pUserAccount;
+						obj.user_account = readAccount;
 					}
 					break;
 				}
@@ -425,22 +411,18 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object noted;
-						object created = noted = new protocol.pLoginSucceededEvent();
-						ProtoBuf.ProtoReader.NoteObject(noted, reader);
-						obj = (protocol.pLoginSucceededEvent)created;
+						obj = new protocol.pLoginSucceededEvent();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					long session_secret = reader.ReadInt64();
-					obj.session_secret = session_secret;
+					obj.session_secret = reader.ReadInt64();
 					break;
 				}
 			}
 		}
 		if (obj == null)
 		{
-			object result;
-			obj = (protocol.pLoginSucceededEvent)(result = new protocol.pLoginSucceededEvent());
-			ProtoBuf.ProtoReader.NoteObject(result, reader);
+			obj = new protocol.pLoginSucceededEvent();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
     }
@@ -448,7 +430,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(protocol.pLogoutAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLogoutAction), ((object)((object)obj)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLogoutAction), obj.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -459,18 +441,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		{
 			if (obj == null)
 			{
-				object noted;
-				object created = noted = new protocol.pLogoutAction();
-				ProtoBuf.ProtoReader.NoteObject(noted, reader);
-				obj = (protocol.pLogoutAction)created;
+				obj = new protocol.pLogoutAction();
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			object result;
-			obj = (protocol.pLogoutAction)(result = new protocol.pLogoutAction());
-			ProtoBuf.ProtoReader.NoteObject(result, reader);
+			obj = new protocol.pLogoutAction();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
     }
@@ -478,7 +457,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(protocol.pLogoutSucceededEvent))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLogoutSucceededEvent), ((object)((object)obj)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLogoutSucceededEvent), obj.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -489,18 +468,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		{
 			if (obj == null)
 			{
-				object noted;
-				object created = noted = new protocol.pLogoutSucceededEvent();
-				ProtoBuf.ProtoReader.NoteObject(noted, reader);
-				obj = (protocol.pLogoutSucceededEvent)created;
+				obj = new protocol.pLogoutSucceededEvent();
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			object result;
-			obj = (protocol.pLogoutSucceededEvent)(result = new protocol.pLogoutSucceededEvent());
-			ProtoBuf.ProtoReader.NoteObject(result, reader);
+			obj = new protocol.pLogoutSucceededEvent();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
     }
