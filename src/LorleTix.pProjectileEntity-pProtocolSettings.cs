@@ -7,106 +7,92 @@ public sealed partial class LorleTix : TypeModel
 {
     private static pProjectileEntity Read(pProjectileEntity entity, ProtoReader reader)
     {
-        int type;
-        while ((type = reader.ReadFieldHeader()) > 0)
-            switch (type)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity1 = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity1, reader);
-                        entity = projectileEntity1;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    pMapPosition position1 = entity.initial_position;
-                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
-                    pMapPosition position2 = Read(position1, reader);
-                    ProtoReader.EndSubItem(token1, reader);
-                    pMapPosition position3 = position2;
-                    if (position3 == null)
+                    pMapPosition currentPosition = entity.initial_position;
+                    SubItemToken positionToken = ProtoReader.StartSubItem(reader);
+                    pMapPosition position = Read(currentPosition, reader);
+                    ProtoReader.EndSubItem(positionToken, reader);
+                    if (position == null)
                         continue;
-                    entity.initial_position = position3;
+                    entity.initial_position = position;
                     continue;
                 case 2:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity2 = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity2, reader);
-                        entity = projectileEntity2;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    pVector pVector3 = entity.initial_velocity;
-                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                    pVector pVector4 = Read(pVector3, reader);
-                    ProtoReader.EndSubItem(token2, reader);
-                    pVector pVector5 = pVector4;
-                    if (pVector5 == null)
+                    pVector currentVelocity = entity.initial_velocity;
+                    SubItemToken velocityToken = ProtoReader.StartSubItem(reader);
+                    pVector velocity = Read(currentVelocity, reader);
+                    ProtoReader.EndSubItem(velocityToken, reader);
+                    if (velocity == null)
                         continue;
-                    entity.initial_velocity = pVector5;
+                    entity.initial_velocity = velocity;
                     continue;
                 case 3:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity, reader);
-                        entity = projectileEntity;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    double num1 = reader.ReadDouble();
-                    entity.ticks_since_shot = num1;
+                    entity.ticks_since_shot = reader.ReadDouble();
                     continue;
                 case 4:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity, reader);
-                        entity = projectileEntity;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    bool flag1 = reader.ReadBoolean();
-                    entity.is_stuck = flag1;
+                    entity.is_stuck = reader.ReadBoolean();
                     continue;
                 case 5:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity, reader);
-                        entity = projectileEntity;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    long num2 = reader.ReadInt64();
-                    entity.shooter_id = num2;
+                    entity.shooter_id = reader.ReadInt64();
                     continue;
                 case 6:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity, reader);
-                        entity = projectileEntity;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    bool flag2 = reader.ReadBoolean();
-                    entity.is_fast = flag2;
+                    entity.is_fast = reader.ReadBoolean();
                     entity.is_fastSpecified = true;
                     continue;
                 default:
                     if (entity == null)
                     {
-                        pProjectileEntity projectileEntity = new pProjectileEntity();
-                        ProtoReader.NoteObject((object) projectileEntity, reader);
-                        entity = projectileEntity;
+                        entity = new pProjectileEntity();
+                        ProtoReader.NoteObject(entity, reader);
                     }
-                    reader.AppendExtensionData((IExtensible) entity);
+                    reader.AppendExtensionData(entity);
                     continue;
             }
         if (entity == null)
         {
-            pProjectileEntity projectileEntity = new pProjectileEntity();
-            ProtoReader.NoteObject((object) projectileEntity, reader);
-            entity = projectileEntity;
+            entity = new pProjectileEntity();
+            ProtoReader.NoteObject(entity, reader);
         }
         return entity;
     }
 
     private static void Write(pProtocolSettings settings, ProtoWriter writer)
     {
-        if (((object) settings).GetType() != typeof (pProtocolSettings))
-            TypeModel.ThrowUnexpectedSubtype(typeof (pProtocolSettings), ((object) settings).GetType());
+        if (settings.GetType() != typeof (pProtocolSettings))
+            TypeModel.ThrowUnexpectedSubtype(typeof (pProtocolSettings), settings.GetType());
         int pingIntervalSec = settings.ping_interval_sec;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pingIntervalSec, writer);
@@ -191,41 +177,41 @@ public sealed partial class LorleTix : TypeModel
         List<pInapp> inapps = settings.inapps;
         if (inapps != null)
         {
-            List<pInapp>.Enumerator enumerator1 = inapps.GetEnumerator();
+            List<pInapp>.Enumerator enumerator = inapps.GetEnumerator();
             try
             {
-                while (enumerator1.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    pInapp objectValue = enumerator1.Current;
+                    pInapp inapp = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
-                    LorleTix.Write(objectValue, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(inapp, writer);
+                    LorleTix.Write(inapp, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator1.Dispose();
+                enumerator.Dispose();
             }
         }
         List<pOldProduct> oldProducts = settings.old_products;
         if (oldProducts != null)
         {
-            List<pOldProduct>.Enumerator enumerator2 = oldProducts.GetEnumerator();
+            List<pOldProduct>.Enumerator enumerator = oldProducts.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    pOldProduct objectValue = enumerator2.Current;
+                    pOldProduct oldProduct = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
-                    LorleTix.Write(objectValue, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(oldProduct, writer);
+                    LorleTix.Write(oldProduct, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
         if (settings.inapp_removes_adsSpecified)
@@ -249,19 +235,19 @@ public sealed partial class LorleTix : TypeModel
         List<int> validBlockTypes = settings.valid_block_types;
         if (validBlockTypes != null)
         {
-            List<int>.Enumerator enumerator3 = validBlockTypes.GetEnumerator();
+            List<int>.Enumerator enumerator = validBlockTypes.GetEnumerator();
             try
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int num1 = enumerator3.Current;
+                    int blockType = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(num1, writer);
+                    ProtoWriter.WriteInt32(blockType, writer);
                 }
             }
             finally
             {
-                enumerator3.Dispose();
+                enumerator.Dispose();
             }
         }
         if (settings.show_spawn_zone_borderSpecified)
@@ -279,64 +265,64 @@ public sealed partial class LorleTix : TypeModel
         List<int> validItemTypes = settings.valid_item_types;
         if (validItemTypes != null)
         {
-            List<int>.Enumerator enumerator3 = validItemTypes.GetEnumerator();
+            List<int>.Enumerator enumerator = validItemTypes.GetEnumerator();
             try
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int num1 = enumerator3.Current;
+                    int itemType = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(num1, writer);
+                    ProtoWriter.WriteInt32(itemType, writer);
                 }
             }
             finally
             {
-                enumerator3.Dispose();
+                enumerator.Dispose();
             }
         }
         List<pCraftingRecipe> craftRecipes = settings.craft_recipes;
         if (craftRecipes != null)
         {
-            List<pCraftingRecipe>.Enumerator enumerator4 = craftRecipes.GetEnumerator();
+            List<pCraftingRecipe>.Enumerator enumerator = craftRecipes.GetEnumerator();
             try
             {
-                while (enumerator4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    pCraftingRecipe objectValue = enumerator4.Current;
+                    pCraftingRecipe craftRecipe = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(29, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
-                    LorleTix.Write(objectValue, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(craftRecipe, writer);
+                    LorleTix.Write(craftRecipe, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator4.Dispose();
+                enumerator.Dispose();
             }
         }
         List<pFurnaceRecipe> furnaceRecipes = settings.furnace_recipes;
         if (furnaceRecipes != null)
         {
-            List<pFurnaceRecipe>.Enumerator enumerator5 = furnaceRecipes.GetEnumerator();
+            List<pFurnaceRecipe>.Enumerator enumerator = furnaceRecipes.GetEnumerator();
             try
             {
-                while (enumerator5.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    pFurnaceRecipe objectValue = enumerator5.Current;
+                    pFurnaceRecipe furnaceRecipe = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(30, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
-                    LorleTix.Write(objectValue, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(furnaceRecipe, writer);
+                    LorleTix.Write(furnaceRecipe, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator5.Dispose();
+                enumerator.Dispose();
             }
         }
-        int num2 = settings.entity_moves_interval_ms;
+        int movesIntervalMs = settings.entity_moves_interval_ms;
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(movesIntervalMs, writer);
         if (settings.max_inapp_coins_per_daySpecified)
         {
             long coinsPerDay = settings.max_inapp_coins_per_day;
@@ -352,21 +338,21 @@ public sealed partial class LorleTix : TypeModel
         List<pSpawnZone> deprecatedSpawnZones = settings.deprecated_spawnZones;
         if (deprecatedSpawnZones != null)
         {
-            List<pSpawnZone>.Enumerator enumerator6 = deprecatedSpawnZones.GetEnumerator();
+            List<pSpawnZone>.Enumerator enumerator = deprecatedSpawnZones.GetEnumerator();
             try
             {
-                while (enumerator6.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    pSpawnZone objectValue = enumerator6.Current;
+                    pSpawnZone spawnZone = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) objectValue, writer);
-                    LorleTix.Write(objectValue, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(spawnZone, writer);
+                    LorleTix.Write(spawnZone, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator6.Dispose();
+                enumerator.Dispose();
             }
         }
         if (settings.deprecated_isMapRentableSpecified)
@@ -390,22 +376,22 @@ public sealed partial class LorleTix : TypeModel
         List<int> supportedMapTemplates = settings.supported_map_templates;
         if (supportedMapTemplates != null)
         {
-            List<int>.Enumerator enumerator7 = supportedMapTemplates.GetEnumerator();
+            List<int>.Enumerator enumerator = supportedMapTemplates.GetEnumerator();
             try
             {
-                while (enumerator7.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int num1 = enumerator7.Current;
+                    int mapTemplate = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(num1, writer);
+                    ProtoWriter.WriteInt32(mapTemplate, writer);
                 }
             }
             finally
             {
-                enumerator7.Dispose();
+                enumerator.Dispose();
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) settings, writer);
+        ProtoWriter.AppendExtensionData(settings, writer);
     }
 
     /// <summary>
@@ -414,117 +400,96 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static pProtocolSettings Read(pProtocolSettings settings, ProtoReader reader)
     {
-        int type;
-        while ((type = reader.ReadFieldHeader()) > 0)
-            switch (type)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int pingIntervalSec = reader.ReadInt32();
-                    settings.ping_interval_sec = pingIntervalSec;
+                    settings.ping_interval_sec = reader.ReadInt32();
                     continue;
                 case 2:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    bool isUpdateNeeded = reader.ReadBoolean();
-                    settings.is_update_needed = isUpdateNeeded;
+                    settings.is_update_needed = reader.ReadBoolean();
                     continue;
                 case 3:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int messageLength = reader.ReadInt32();
-                    settings.max_chat_message_length = messageLength;
+                    settings.max_chat_message_length = reader.ReadInt32();
                     continue;
                 case 4:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int minNicknameLength = reader.ReadInt32();
-                    settings.min_nickname_length = minNicknameLength;
+                    settings.min_nickname_length = reader.ReadInt32();
                     continue;
                 case 5:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int maxNicknameLength = reader.ReadInt32();
-                    settings.max_nickname_length = maxNicknameLength;
+                    settings.max_nickname_length = reader.ReadInt32();
                     continue;
                 case 6:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int actionsIntervalMs = reader.ReadInt32();
-                    settings.move_actions_interval_ms = actionsIntervalMs;
+                    settings.move_actions_interval_ms = reader.ReadInt32();
                     continue;
                 case 8:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int subscribedChunks = reader.ReadInt32();
-                    settings.max_subscribed_chunks = subscribedChunks;
+                    settings.max_subscribed_chunks = reader.ReadInt32();
                     continue;
                 case 9:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int idleTimeoutSec = reader.ReadInt32();
-                    settings.idle_timeout_sec = idleTimeoutSec;
+                    settings.idle_timeout_sec = reader.ReadInt32();
                     continue;
                 case 10:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int timeoutSec = reader.ReadInt32();
-                    settings.keep_alive_timeout_sec = timeoutSec;
+                    settings.keep_alive_timeout_sec = reader.ReadInt32();
                     continue;
                 case 11:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    long facebookBonus = reader.ReadInt64();
-                    settings.connect_to_facebook_bonus = facebookBonus;
+                    settings.connect_to_facebook_bonus = reader.ReadInt64();
                     settings.connect_to_facebook_bonusSpecified = true;
                     continue;
                 case 12:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     // A null string leaves the current value untouched; the field still counts as present.
                     string marketUrl = reader.ReadString();
@@ -535,9 +500,8 @@ public sealed partial class LorleTix : TypeModel
                 case 13:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     string facebookAppId = reader.ReadString();
                     if (facebookAppId == null)
@@ -547,74 +511,61 @@ public sealed partial class LorleTix : TypeModel
                 case 14:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    float maxPutBlockDistance = reader.ReadSingle();
-                    settings.max_put_block_distance = maxPutBlockDistance;
+                    settings.max_put_block_distance = reader.ReadSingle();
                     settings.max_put_block_distanceSpecified = true;
                     continue;
                 case 15:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    float maxHitDistance = reader.ReadSingle();
-                    settings.max_hit_distance = maxHitDistance;
+                    settings.max_hit_distance = reader.ReadSingle();
                     settings.max_hit_distanceSpecified = true;
                     continue;
                 case 16:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    float safeHeightToFall = reader.ReadSingle();
-                    settings.safe_height_to_fall = safeHeightToFall;
+                    settings.safe_height_to_fall = reader.ReadSingle();
                     settings.safe_height_to_fallSpecified = true;
                     continue;
                 case 17:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    float pickUpRadius = reader.ReadSingle();
-                    settings.pick_up_radius = pickUpRadius;
+                    settings.pick_up_radius = reader.ReadSingle();
                     settings.pick_up_radiusSpecified = true;
                     continue;
                 case 18:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    bool minimizeGestures = reader.ReadBoolean();
-                    settings.minimize_gestures = minimizeGestures;
+                    settings.minimize_gestures = reader.ReadBoolean();
                     settings.minimize_gesturesSpecified = true;
                     continue;
                 case 19:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    long retryInterval = reader.ReadInt64();
-                    settings.inapp_retry_interval = retryInterval;
+                    settings.inapp_retry_interval = reader.ReadInt64();
                     continue;
                 case 20:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<pInapp> inappsList = settings.inapps;
                     if (inappsList == null)
@@ -633,9 +584,8 @@ public sealed partial class LorleTix : TypeModel
                 case 21:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<pOldProduct> oldProductsList = settings.old_products;
                     if (oldProductsList == null)
@@ -653,42 +603,35 @@ public sealed partial class LorleTix : TypeModel
                 case 22:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    bool inappRemovesAds = reader.ReadBoolean();
-                    settings.inapp_removes_ads = inappRemovesAds;
+                    settings.inapp_removes_ads = reader.ReadBoolean();
                     settings.inapp_removes_adsSpecified = true;
                     continue;
                 case 23:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int maxChunkRentDays = reader.ReadInt32();
-                    settings.max_chunk_rent_days = maxChunkRentDays;
+                    settings.max_chunk_rent_days = reader.ReadInt32();
                     settings.max_chunk_rent_daysSpecified = true;
                     continue;
                 case 24:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int chunksPerRentAction = reader.ReadInt32();
-                    settings.max_chunks_per_rent_action = chunksPerRentAction;
+                    settings.max_chunks_per_rent_action = reader.ReadInt32();
                     settings.max_chunks_per_rent_actionSpecified = true;
                     continue;
                 case 25:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<int> validBlockTypesList = settings.valid_block_types;
                     if (validBlockTypesList == null)
@@ -714,31 +657,26 @@ public sealed partial class LorleTix : TypeModel
                 case 26:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    bool spawnZoneBorder = reader.ReadBoolean();
-                    settings.show_spawn_zone_border = spawnZoneBorder;
+                    settings.show_spawn_zone_border = reader.ReadBoolean();
                     settings.show_spawn_zone_borderSpecified = true;
                     continue;
                 case 27:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int chunkHeight = reader.ReadInt32();
-                    settings.deprecated_chunk_height = chunkHeight;
+                    settings.deprecated_chunk_height = reader.ReadInt32();
                     settings.deprecated_chunk_heightSpecified = true;
                     continue;
                 case 28:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<int> validItemTypesList = settings.valid_item_types;
                     if (validItemTypesList == null)
@@ -763,9 +701,8 @@ public sealed partial class LorleTix : TypeModel
                 case 29:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<pCraftingRecipe> craftRecipesList = settings.craft_recipes;
                     if (craftRecipesList == null)
@@ -783,9 +720,8 @@ public sealed partial class LorleTix : TypeModel
                 case 30:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<pFurnaceRecipe> furnaceRecipesList = settings.furnace_recipes;
                     if (furnaceRecipesList == null)
@@ -803,41 +739,34 @@ public sealed partial class LorleTix : TypeModel
                 case 31:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int movesIntervalMs = reader.ReadInt32();
-                    settings.entity_moves_interval_ms = movesIntervalMs;
+                    settings.entity_moves_interval_ms = reader.ReadInt32();
                     continue;
                 case 32:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    long coinsPerDay = reader.ReadInt64();
-                    settings.max_inapp_coins_per_day = coinsPerDay;
+                    settings.max_inapp_coins_per_day = reader.ReadInt64();
                     settings.max_inapp_coins_per_daySpecified = true;
                     continue;
                 case 33:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    float gravityAcceleration = reader.ReadSingle();
-                    settings.gravity_acceleration = gravityAcceleration;
+                    settings.gravity_acceleration = reader.ReadSingle();
                     settings.gravity_accelerationSpecified = true;
                     continue;
                 case 34:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<pSpawnZone> deprecatedSpawnZonesList = settings.deprecated_spawnZones;
                     if (deprecatedSpawnZonesList == null)
@@ -855,42 +784,35 @@ public sealed partial class LorleTix : TypeModel
                 case 35:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    bool isMapRentable = reader.ReadBoolean();
-                    settings.deprecated_isMapRentable = isMapRentable;
+                    settings.deprecated_isMapRentable = reader.ReadBoolean();
                     settings.deprecated_isMapRentableSpecified = true;
                     continue;
                 case 36:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int betweenHits = reader.ReadInt32();
-                    settings.minTicksBetweenHits = betweenHits;
+                    settings.minTicksBetweenHits = reader.ReadInt32();
                     settings.minTicksBetweenHitsSpecified = true;
                     continue;
                 case 37:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    int bonusShopId = reader.ReadInt32();
-                    settings.dailyBonusShopId = bonusShopId;
+                    settings.dailyBonusShopId = reader.ReadInt32();
                     settings.dailyBonusShopIdSpecified = true;
                     continue;
                 case 38:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
                     List<int> supportedMapTemplatesList = settings.supported_map_templates;
                     if (supportedMapTemplatesList == null)
@@ -915,18 +837,16 @@ public sealed partial class LorleTix : TypeModel
                 default:
                     if (settings == null)
                     {
-                        pProtocolSettings protocolSettings = new pProtocolSettings();
-                        ProtoReader.NoteObject((object) protocolSettings, reader);
-                        settings = protocolSettings;
+                        settings = new pProtocolSettings();
+                        ProtoReader.NoteObject(settings, reader);
                     }
-                    reader.AppendExtensionData((IExtensible) settings);
+                    reader.AppendExtensionData(settings);
                     continue;
             }
         if (settings == null)
         {
-            pProtocolSettings protocolSettings = new pProtocolSettings();
-            ProtoReader.NoteObject((object) protocolSettings, reader);
-            settings = protocolSettings;
+            settings = new pProtocolSettings();
+            ProtoReader.NoteObject(settings, reader);
         }
         return settings;
     }
