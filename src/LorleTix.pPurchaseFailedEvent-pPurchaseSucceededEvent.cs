@@ -19,969 +19,958 @@ public sealed partial class LorleTix : TypeModel
 	/// when their values are zero or default. Field 4 (inventory space) is written only when its
 	/// Specified flag is set. Unknown fields kept from a previous Read are appended last.
 	/// </summary>
-	private static void Write(protocol.pPurchaseFailedEvent a, ProtoWriter b)
+	private static void Write(protocol.pPurchaseFailedEvent message, ProtoWriter writer)
 	{
 		// The check compares exact runtime types, so a subclass instance is refused instead of
 		// being written with only the base fields.
-		if (a.GetType() != typeof(protocol.pPurchaseFailedEvent))
+		if (message.GetType() != typeof(protocol.pPurchaseFailedEvent))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseFailedEvent), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseFailedEvent), message.GetType());
 		}
 
 		// The enum is turned into a wire number by comparing named members to fixed literals, not
 		// by casting. The numbers on the wire therefore do not depend on the enum's own numeric
 		// values. For example, PasswordNoSpecialChar is written as field 1 with the value 13.
-		protocol.ActionError c = a.error_code;
+		protocol.ActionError errorCode = message.error_code;
 		// The field header is written before the value is looked up. If the value is not in the
 		// table, the exception is raised after the header is already in the output.
-		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		if (c == protocol.ActionError.None)
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		if (errorCode == protocol.ActionError.None)
 		{
-			ProtoWriter.WriteInt32(1, b);
+			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (c == protocol.ActionError.UsernameTaken)
+		else if (errorCode == protocol.ActionError.UsernameTaken)
 		{
-			ProtoWriter.WriteInt32(2, b);
+			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (c == protocol.ActionError.UsernameRequired)
+		else if (errorCode == protocol.ActionError.UsernameRequired)
 		{
-			ProtoWriter.WriteInt32(3, b);
+			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (c == protocol.ActionError.UsernameTooLong)
+		else if (errorCode == protocol.ActionError.UsernameTooLong)
 		{
-			ProtoWriter.WriteInt32(4, b);
+			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (c == protocol.ActionError.UsernameNotAlphaNumeric)
+		else if (errorCode == protocol.ActionError.UsernameNotAlphaNumeric)
 		{
-			ProtoWriter.WriteInt32(5, b);
+			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (c == protocol.ActionError.UsernameTooShort)
+		else if (errorCode == protocol.ActionError.UsernameTooShort)
 		{
 			// The table skips wire number 6: UsernameNotAlphaNumeric writes 5 and UsernameTooShort writes
 			// 7. Read treats 6 as unknown in the same way.
-			ProtoWriter.WriteInt32(7, b);
+			ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (c == protocol.ActionError.PasswordRequired)
+		else if (errorCode == protocol.ActionError.PasswordRequired)
 		{
-			ProtoWriter.WriteInt32(8, b);
+			ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (c == protocol.ActionError.PasswordTooLong)
+		else if (errorCode == protocol.ActionError.PasswordTooLong)
 		{
-			ProtoWriter.WriteInt32(9, b);
+			ProtoWriter.WriteInt32(9, writer);
 		}
-		else if (c == protocol.ActionError.PasswordNoLowercase)
+		else if (errorCode == protocol.ActionError.PasswordNoLowercase)
 		{
-			ProtoWriter.WriteInt32(10, b);
+			ProtoWriter.WriteInt32(10, writer);
 		}
-		else if (c == protocol.ActionError.PasswordNoUppercase)
+		else if (errorCode == protocol.ActionError.PasswordNoUppercase)
 		{
-			ProtoWriter.WriteInt32(11, b);
+			ProtoWriter.WriteInt32(11, writer);
 		}
-		else if (c == protocol.ActionError.PasswordNoDigit)
+		else if (errorCode == protocol.ActionError.PasswordNoDigit)
 		{
-			ProtoWriter.WriteInt32(12, b);
+			ProtoWriter.WriteInt32(12, writer);
 		}
-		else if (c == protocol.ActionError.PasswordNoSpecialChar)
+		else if (errorCode == protocol.ActionError.PasswordNoSpecialChar)
 		{
-			ProtoWriter.WriteInt32(13, b);
+			ProtoWriter.WriteInt32(13, writer);
 		}
-		else if (c == protocol.ActionError.PasswordTooShort)
+		else if (errorCode == protocol.ActionError.PasswordTooShort)
 		{
-			ProtoWriter.WriteInt32(14, b);
+			ProtoWriter.WriteInt32(14, writer);
 		}
-		else if (c == protocol.ActionError.EmailRequired)
+		else if (errorCode == protocol.ActionError.EmailRequired)
 		{
-			ProtoWriter.WriteInt32(15, b);
+			ProtoWriter.WriteInt32(15, writer);
 		}
-		else if (c == protocol.ActionError.EmailInvalid)
+		else if (errorCode == protocol.ActionError.EmailInvalid)
 		{
-			ProtoWriter.WriteInt32(16, b);
+			ProtoWriter.WriteInt32(16, writer);
 		}
-		else if (c == protocol.ActionError.EmailTooLong)
+		else if (errorCode == protocol.ActionError.EmailTooLong)
 		{
-			ProtoWriter.WriteInt32(17, b);
+			ProtoWriter.WriteInt32(17, writer);
 		}
-		else if (c == protocol.ActionError.EmailTaken)
+		else if (errorCode == protocol.ActionError.EmailTaken)
 		{
-			ProtoWriter.WriteInt32(18, b);
+			ProtoWriter.WriteInt32(18, writer);
 		}
-		else if (c == protocol.ActionError.VerificationCodeRequired)
+		else if (errorCode == protocol.ActionError.VerificationCodeRequired)
 		{
-			ProtoWriter.WriteInt32(19, b);
+			ProtoWriter.WriteInt32(19, writer);
 		}
-		else if (c == protocol.ActionError.Invalid)
+		else if (errorCode == protocol.ActionError.Invalid)
 		{
-			ProtoWriter.WriteInt32(20, b);
+			ProtoWriter.WriteInt32(20, writer);
 		}
-		else if (c == protocol.ActionError.InvalidRequest)
+		else if (errorCode == protocol.ActionError.InvalidRequest)
 		{
-			ProtoWriter.WriteInt32(21, b);
+			ProtoWriter.WriteInt32(21, writer);
 		}
-		else if (c == protocol.ActionError.Mismatch)
+		else if (errorCode == protocol.ActionError.Mismatch)
 		{
-			ProtoWriter.WriteInt32(22, b);
+			ProtoWriter.WriteInt32(22, writer);
 		}
-		else if (c == protocol.ActionError.LoginFailed)
+		else if (errorCode == protocol.ActionError.LoginFailed)
 		{
-			ProtoWriter.WriteInt32(23, b);
+			ProtoWriter.WriteInt32(23, writer);
 		}
-		else if (c == protocol.ActionError.NotFound)
+		else if (errorCode == protocol.ActionError.NotFound)
 		{
-			ProtoWriter.WriteInt32(24, b);
+			ProtoWriter.WriteInt32(24, writer);
 		}
-		else if (c == protocol.ActionError.TokenRequired)
+		else if (errorCode == protocol.ActionError.TokenRequired)
 		{
-			ProtoWriter.WriteInt32(25, b);
+			ProtoWriter.WriteInt32(25, writer);
 		}
-		else if (c == protocol.ActionError.TooManyRoles)
+		else if (errorCode == protocol.ActionError.TooManyRoles)
 		{
-			ProtoWriter.WriteInt32(26, b);
+			ProtoWriter.WriteInt32(26, writer);
 		}
-		else if (c == protocol.ActionError.InvalidCategory)
+		else if (errorCode == protocol.ActionError.InvalidCategory)
 		{
-			ProtoWriter.WriteInt32(27, b);
+			ProtoWriter.WriteInt32(27, writer);
 		}
-		else if (c == protocol.ActionError.InvalidDTGRegion)
+		else if (errorCode == protocol.ActionError.InvalidDTGRegion)
 		{
-			ProtoWriter.WriteInt32(28, b);
+			ProtoWriter.WriteInt32(28, writer);
 		}
-		else if (c == protocol.ActionError.InvalidSubRegion)
+		else if (errorCode == protocol.ActionError.InvalidSubRegion)
 		{
-			ProtoWriter.WriteInt32(29, b);
+			ProtoWriter.WriteInt32(29, writer);
 		}
-		else if (c == protocol.ActionError.IncorrectVerificationCode)
+		else if (errorCode == protocol.ActionError.IncorrectVerificationCode)
 		{
-			ProtoWriter.WriteInt32(30, b);
+			ProtoWriter.WriteInt32(30, writer);
 		}
-		else if (c == protocol.ActionError.DTGRegionRequired)
+		else if (errorCode == protocol.ActionError.DTGRegionRequired)
 		{
-			ProtoWriter.WriteInt32(31, b);
+			ProtoWriter.WriteInt32(31, writer);
 		}
-		else if (c == protocol.ActionError.EmailLinkRetryLimit)
+		else if (errorCode == protocol.ActionError.EmailLinkRetryLimit)
 		{
-			ProtoWriter.WriteInt32(32, b);
+			ProtoWriter.WriteInt32(32, writer);
 		}
-		else if (c == protocol.ActionError.EmailAlreadyVerified)
+		else if (errorCode == protocol.ActionError.EmailAlreadyVerified)
 		{
-			ProtoWriter.WriteInt32(33, b);
+			ProtoWriter.WriteInt32(33, writer);
 		}
-		else if (c == protocol.ActionError.IncorrectSecureVerificationCode)
+		else if (errorCode == protocol.ActionError.IncorrectSecureVerificationCode)
 		{
-			ProtoWriter.WriteInt32(34, b);
+			ProtoWriter.WriteInt32(34, writer);
 		}
-		else if (c == protocol.ActionError.NotLoggedInToFirebase)
+		else if (errorCode == protocol.ActionError.NotLoggedInToFirebase)
 		{
-			ProtoWriter.WriteInt32(35, b);
+			ProtoWriter.WriteInt32(35, writer);
 		}
-		else if (c == protocol.ActionError.MissingTeamRole)
+		else if (errorCode == protocol.ActionError.MissingTeamRole)
 		{
-			ProtoWriter.WriteInt32(36, b);
+			ProtoWriter.WriteInt32(36, writer);
 		}
-		else if (c == protocol.ActionError.AlreadyHasTeamRole)
+		else if (errorCode == protocol.ActionError.AlreadyHasTeamRole)
 		{
-			ProtoWriter.WriteInt32(37, b);
+			ProtoWriter.WriteInt32(37, writer);
 		}
-		else if (c == protocol.ActionError.NotTeamManager)
+		else if (errorCode == protocol.ActionError.NotTeamManager)
 		{
-			ProtoWriter.WriteInt32(38, b);
+			ProtoWriter.WriteInt32(38, writer);
 		}
-		else if (c == protocol.ActionError.DuplicateTeamName)
+		else if (errorCode == protocol.ActionError.DuplicateTeamName)
 		{
-			ProtoWriter.WriteInt32(39, b);
+			ProtoWriter.WriteInt32(39, writer);
 		}
-		else if (c == protocol.ActionError.TooManyTeams)
+		else if (errorCode == protocol.ActionError.TooManyTeams)
 		{
-			ProtoWriter.WriteInt32(40, b);
+			ProtoWriter.WriteInt32(40, writer);
 		}
-		else if (c == protocol.ActionError.NotTeamLeader)
+		else if (errorCode == protocol.ActionError.NotTeamLeader)
 		{
-			ProtoWriter.WriteInt32(41, b);
+			ProtoWriter.WriteInt32(41, writer);
 		}
-		else if (c == protocol.ActionError.UserAlreadyInTeam)
+		else if (errorCode == protocol.ActionError.UserAlreadyInTeam)
 		{
-			ProtoWriter.WriteInt32(42, b);
+			ProtoWriter.WriteInt32(42, writer);
 		}
-		else if (c == protocol.ActionError.NotTeamMember)
+		else if (errorCode == protocol.ActionError.NotTeamMember)
 		{
-			ProtoWriter.WriteInt32(43, b);
+			ProtoWriter.WriteInt32(43, writer);
 		}
-		else if (c == protocol.ActionError.TeamNotFound)
+		else if (errorCode == protocol.ActionError.TeamNotFound)
 		{
-			ProtoWriter.WriteInt32(44, b);
+			ProtoWriter.WriteInt32(44, writer);
 		}
-		else if (c == protocol.ActionError.InvalidTeamRequest)
+		else if (errorCode == protocol.ActionError.InvalidTeamRequest)
 		{
-			ProtoWriter.WriteInt32(45, b);
+			ProtoWriter.WriteInt32(45, writer);
 		}
-		else if (c == protocol.ActionError.OutstandingTeamJoinRequest)
+		else if (errorCode == protocol.ActionError.OutstandingTeamJoinRequest)
 		{
-			ProtoWriter.WriteInt32(46, b);
+			ProtoWriter.WriteInt32(46, writer);
 		}
-		else if (c == protocol.ActionError.OutstandingTeamInvite)
+		else if (errorCode == protocol.ActionError.OutstandingTeamInvite)
 		{
-			ProtoWriter.WriteInt32(47, b);
+			ProtoWriter.WriteInt32(47, writer);
 		}
-		else if (c == protocol.ActionError.OutstandingTeamCreateRequest)
+		else if (errorCode == protocol.ActionError.OutstandingTeamCreateRequest)
 		{
-			ProtoWriter.WriteInt32(48, b);
+			ProtoWriter.WriteInt32(48, writer);
 		}
-		else if (c == protocol.ActionError.CouldNotVerifyReceipt)
+		else if (errorCode == protocol.ActionError.CouldNotVerifyReceipt)
 		{
-			ProtoWriter.WriteInt32(49, b);
+			ProtoWriter.WriteInt32(49, writer);
 		}
-		else if (c == protocol.ActionError.InvalidDeviceId)
+		else if (errorCode == protocol.ActionError.InvalidDeviceId)
 		{
 			// Wire number 50 is also left out: CouldNotVerifyReceipt writes 49 and InvalidDeviceId
 			// writes 51.
-			ProtoWriter.WriteInt32(51, b);
+			ProtoWriter.WriteInt32(51, writer);
 		}
-		else if (c == protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems)
+		else if (errorCode == protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems)
 		{
-			ProtoWriter.WriteInt32(52, b);
+			ProtoWriter.WriteInt32(52, writer);
 		}
-		else if (c == protocol.ActionError.SystemSoftLocked)
+		else if (errorCode == protocol.ActionError.SystemSoftLocked)
 		{
-			ProtoWriter.WriteInt32(53, b);
+			ProtoWriter.WriteInt32(53, writer);
 		}
-		else if (c == protocol.ActionError.CannotAffordPurchase)
+		else if (errorCode == protocol.ActionError.CannotAffordPurchase)
 		{
-			ProtoWriter.WriteInt32(54, b);
+			ProtoWriter.WriteInt32(54, writer);
 		}
-		else if (c == protocol.ActionError.CapeCollection)
+		else if (errorCode == protocol.ActionError.CapeCollection)
 		{
-			ProtoWriter.WriteInt32(55, b);
+			ProtoWriter.WriteInt32(55, writer);
 		}
-		else if (c == protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems)
+		else if (errorCode == protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems)
 		{
-			ProtoWriter.WriteInt32(56, b);
+			ProtoWriter.WriteInt32(56, writer);
 		}
-		else if (c == protocol.ActionError.LootBoxOutOfScope)
+		else if (errorCode == protocol.ActionError.LootBoxOutOfScope)
 		{
-			ProtoWriter.WriteInt32(57, b);
+			ProtoWriter.WriteInt32(57, writer);
 		}
-		else if (c == protocol.ActionError.GameVersionMissmatch)
+		else if (errorCode == protocol.ActionError.GameVersionMissmatch)
 		{
-			ProtoWriter.WriteInt32(58, b);
+			ProtoWriter.WriteInt32(58, writer);
 		}
-		else if (c == protocol.ActionError.PlatformNotSupportedForCrossplayBeta)
+		else if (errorCode == protocol.ActionError.PlatformNotSupportedForCrossplayBeta)
 		{
-			ProtoWriter.WriteInt32(59, b);
+			ProtoWriter.WriteInt32(59, writer);
 		}
-		else if (c == protocol.ActionError.IncorrectPasswordToken)
+		else if (errorCode == protocol.ActionError.IncorrectPasswordToken)
 		{
-			ProtoWriter.WriteInt32(60, b);
+			ProtoWriter.WriteInt32(60, writer);
 		}
-		else if (c == protocol.ActionError.AttemptLimitReached)
+		else if (errorCode == protocol.ActionError.AttemptLimitReached)
 		{
-			ProtoWriter.WriteInt32(61, b);
+			ProtoWriter.WriteInt32(61, writer);
 		}
-		else if (c == protocol.ActionError.OfferNotAvailable)
+		else if (errorCode == protocol.ActionError.OfferNotAvailable)
 		{
-			ProtoWriter.WriteInt32(62, b);
+			ProtoWriter.WriteInt32(62, writer);
 		}
-		else if (c == protocol.ActionError.PlayerHasNoCrafts)
+		else if (errorCode == protocol.ActionError.PlayerHasNoCrafts)
 		{
-			ProtoWriter.WriteInt32(63, b);
+			ProtoWriter.WriteInt32(63, writer);
 		}
-		else if (c == protocol.ActionError.InvalidOrMissingCraftId)
+		else if (errorCode == protocol.ActionError.InvalidOrMissingCraftId)
 		{
-			ProtoWriter.WriteInt32(64, b);
+			ProtoWriter.WriteInt32(64, writer);
 		}
-		else if (c == protocol.ActionError.EmailInvalidHost)
+		else if (errorCode == protocol.ActionError.EmailInvalidHost)
 		{
-			ProtoWriter.WriteInt32(65, b);
+			ProtoWriter.WriteInt32(65, writer);
 		}
-		else if (c == protocol.ActionError.GameVersionRequired)
+		else if (errorCode == protocol.ActionError.GameVersionRequired)
 		{
-			ProtoWriter.WriteInt32(66, b);
+			ProtoWriter.WriteInt32(66, writer);
 		}
-		else if (c == protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite)
+		else if (errorCode == protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite)
 		{
-			ProtoWriter.WriteInt32(67, b);
+			ProtoWriter.WriteInt32(67, writer);
 		}
-		else if (c == protocol.ActionError.IpNotAllowed)
+		else if (errorCode == protocol.ActionError.IpNotAllowed)
 		{
-			ProtoWriter.WriteInt32(68, b);
+			ProtoWriter.WriteInt32(68, writer);
 		}
-		else if (c == protocol.ActionError.ServerInMaintenance)
+		else if (errorCode == protocol.ActionError.ServerInMaintenance)
 		{
-			ProtoWriter.WriteInt32(69, b);
+			ProtoWriter.WriteInt32(69, writer);
 		}
-		else if (c == protocol.ActionError.VerificationCodeNotMatched)
+		else if (errorCode == protocol.ActionError.VerificationCodeNotMatched)
 		{
-			ProtoWriter.WriteInt32(70, b);
+			ProtoWriter.WriteInt32(70, writer);
 		}
-		else if (c == protocol.ActionError.OutOfDailyOrWeeklyEvent)
+		else if (errorCode == protocol.ActionError.OutOfDailyOrWeeklyEvent)
 		{
-			ProtoWriter.WriteInt32(71, b);
+			ProtoWriter.WriteInt32(71, writer);
 		}
-		else if (c == protocol.ActionError.OutOfAchievementScope)
+		else if (errorCode == protocol.ActionError.OutOfAchievementScope)
 		{
-			ProtoWriter.WriteInt32(72, b);
+			ProtoWriter.WriteInt32(72, writer);
 		}
-		else if (c == protocol.ActionError.ItemRecordNotFound)
+		else if (errorCode == protocol.ActionError.ItemRecordNotFound)
 		{
-			ProtoWriter.WriteInt32(73, b);
+			ProtoWriter.WriteInt32(73, writer);
 		}
-		else if (c == protocol.ActionError.ClientVerificationCodeMismatch)
+		else if (errorCode == protocol.ActionError.ClientVerificationCodeMismatch)
 		{
-			ProtoWriter.WriteInt32(74, b);
+			ProtoWriter.WriteInt32(74, writer);
 		}
-		else if (c == protocol.ActionError.GracePeriod)
+		else if (errorCode == protocol.ActionError.GracePeriod)
 		{
-			ProtoWriter.WriteInt32(75, b);
+			ProtoWriter.WriteInt32(75, writer);
 		}
-		else if (c == protocol.ActionError.IllegalCharacter)
+		else if (errorCode == protocol.ActionError.IllegalCharacter)
 		{
-			ProtoWriter.WriteInt32(76, b);
+			ProtoWriter.WriteInt32(76, writer);
 		}
-		else if (c == protocol.ActionError.OutOfSeasonalEvent)
+		else if (errorCode == protocol.ActionError.OutOfSeasonalEvent)
 		{
-			ProtoWriter.WriteInt32(77, b);
+			ProtoWriter.WriteInt32(77, writer);
 		}
-		else if (c == protocol.ActionError.ServerTimeOut)
+		else if (errorCode == protocol.ActionError.ServerTimeOut)
 		{
-			ProtoWriter.WriteInt32(78, b);
+			ProtoWriter.WriteInt32(78, writer);
 		}
-		else if (c == protocol.ActionError.ServerNotAvailable)
+		else if (errorCode == protocol.ActionError.ServerNotAvailable)
 		{
-			ProtoWriter.WriteInt32(79, b);
+			ProtoWriter.WriteInt32(79, writer);
 		}
-		else if (c == protocol.ActionError.InternalServerOperationFailure)
+		else if (errorCode == protocol.ActionError.InternalServerOperationFailure)
 		{
-			ProtoWriter.WriteInt32(80, b);
+			ProtoWriter.WriteInt32(80, writer);
 		}
-		else if (c == protocol.ActionError.Terver1bpLastMonthRequired)
+		else if (errorCode == protocol.ActionError.Terver1bpLastMonthRequired)
 		{
-			ProtoWriter.WriteInt32(81, b);
+			ProtoWriter.WriteInt32(81, writer);
 		}
-		else if (c == protocol.ActionError.Terver1bpTiersPurchased)
+		else if (errorCode == protocol.ActionError.Terver1bpTiersPurchased)
 		{
-			ProtoWriter.WriteInt32(82, b);
+			ProtoWriter.WriteInt32(82, writer);
 		}
-		else if (c == protocol.ActionError.Terver1bpTiersRequired)
+		else if (errorCode == protocol.ActionError.Terver1bpTiersRequired)
 		{
-			ProtoWriter.WriteInt32(83, b);
+			ProtoWriter.WriteInt32(83, writer);
 		}
-		else if (c == protocol.ActionError.FriendLimit)
+		else if (errorCode == protocol.ActionError.FriendLimit)
 		{
-			ProtoWriter.WriteInt32(84, b);
+			ProtoWriter.WriteInt32(84, writer);
 		}
-		else if (c == protocol.ActionError.ReceivedFriendRequestLimit)
+		else if (errorCode == protocol.ActionError.ReceivedFriendRequestLimit)
 		{
-			ProtoWriter.WriteInt32(85, b);
+			ProtoWriter.WriteInt32(85, writer);
 		}
-		else if (c == protocol.ActionError.FriendNotFound)
+		else if (errorCode == protocol.ActionError.FriendNotFound)
 		{
-			ProtoWriter.WriteInt32(86, b);
+			ProtoWriter.WriteInt32(86, writer);
 		}
-		else if (c == protocol.ActionError.BlockedByMatchmaking)
+		else if (errorCode == protocol.ActionError.BlockedByMatchmaking)
 		{
-			ProtoWriter.WriteInt32(87, b);
+			ProtoWriter.WriteInt32(87, writer);
 		}
-		else if (c == protocol.ActionError.MaxPartySize)
+		else if (errorCode == protocol.ActionError.MaxPartySize)
 		{
-			ProtoWriter.WriteInt32(88, b);
+			ProtoWriter.WriteInt32(88, writer);
 		}
-		else if (c == protocol.ActionError.KickMemberNoPermission)
+		else if (errorCode == protocol.ActionError.KickMemberNoPermission)
 		{
-			ProtoWriter.WriteInt32(89, b);
+			ProtoWriter.WriteInt32(89, writer);
 		}
-		else if (c == protocol.ActionError.KickMemberTargetNotFound)
+		else if (errorCode == protocol.ActionError.KickMemberTargetNotFound)
 		{
-			ProtoWriter.WriteInt32(90, b);
+			ProtoWriter.WriteInt32(90, writer);
 		}
-		else if (c == protocol.ActionError.LossOfPresence)
+		else if (errorCode == protocol.ActionError.LossOfPresence)
 		{
-			ProtoWriter.WriteInt32(91, b);
+			ProtoWriter.WriteInt32(91, writer);
 		}
-		else if (c == protocol.ActionError.SentFriendRequestLimit)
+		else if (errorCode == protocol.ActionError.SentFriendRequestLimit)
 		{
-			ProtoWriter.WriteInt32(92, b);
+			ProtoWriter.WriteInt32(92, writer);
 		}
-		else if (c == protocol.ActionError.NoFriendshipIntent)
+		else if (errorCode == protocol.ActionError.NoFriendshipIntent)
 		{
-			ProtoWriter.WriteInt32(93, b);
+			ProtoWriter.WriteInt32(93, writer);
 		}
-		else if (c == protocol.ActionError.NoPresence)
+		else if (errorCode == protocol.ActionError.NoPresence)
 		{
-			ProtoWriter.WriteInt32(94, b);
+			ProtoWriter.WriteInt32(94, writer);
 		}
-		else if (c == protocol.ActionError.TooManyGifts)
+		else if (errorCode == protocol.ActionError.TooManyGifts)
 		{
-			ProtoWriter.WriteInt32(95, b);
+			ProtoWriter.WriteInt32(95, writer);
 		}
-		else if (c == protocol.ActionError.NotEnoughItems)
+		else if (errorCode == protocol.ActionError.NotEnoughItems)
 		{
-			ProtoWriter.WriteInt32(96, b);
+			ProtoWriter.WriteInt32(96, writer);
 		}
-		else if (c == protocol.ActionError.InvalidGift)
+		else if (errorCode == protocol.ActionError.InvalidGift)
 		{
-			ProtoWriter.WriteInt32(97, b);
+			ProtoWriter.WriteInt32(97, writer);
 		}
-		else if (c == protocol.ActionError.GiftGracePeriod)
+		else if (errorCode == protocol.ActionError.GiftGracePeriod)
 		{
-			ProtoWriter.WriteInt32(98, b);
+			ProtoWriter.WriteInt32(98, writer);
 		}
-		else if (c == protocol.ActionError.PlayersNotFriends)
+		else if (errorCode == protocol.ActionError.PlayersNotFriends)
 		{
-			ProtoWriter.WriteInt32(99, b);
+			ProtoWriter.WriteInt32(99, writer);
 		}
-		else if (c == protocol.ActionError.ProspectClosed)
+		else if (errorCode == protocol.ActionError.ProspectClosed)
 		{
-			ProtoWriter.WriteInt32(100, b);
+			ProtoWriter.WriteInt32(100, writer);
 		}
-		else if (c == protocol.ActionError.NotFriend)
+		else if (errorCode == protocol.ActionError.NotFriend)
 		{
-			ProtoWriter.WriteInt32(101, b);
+			ProtoWriter.WriteInt32(101, writer);
 		}
-		else if (c == protocol.ActionError.AlreadySubscribedToV2Battlepass)
+		else if (errorCode == protocol.ActionError.AlreadySubscribedToV2Battlepass)
 		{
-			ProtoWriter.WriteInt32(102, b);
+			ProtoWriter.WriteInt32(102, writer);
 		}
-		else if (c == protocol.ActionError.GateMissing)
+		else if (errorCode == protocol.ActionError.GateMissing)
 		{
-			ProtoWriter.WriteInt32(103, b);
+			ProtoWriter.WriteInt32(103, writer);
 		}
 		else
 		{
 			// Any enum value with no branch above reaches this point, for example an integer cast
 			// to ActionError that matches no listed member. It throws, so none of fields 2 to 4
 			// are written.
-			ProtoWriter.ThrowEnumException(b, c);
+			ProtoWriter.ThrowEnumException(writer, errorCode);
 		}
 
 		// Shop id is written as a plain int32 varint. Under protobuf varint rules a negative value
 		// takes ten bytes on the wire.
-		int d = a.shop_id;
-		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoWriter.WriteInt32(d, b);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteInt32(message.shop_id, writer);
 		// Shop item id is a 64-bit varint in field 3. In the success message the same value uses
 		// field 2 instead.
-		long e = a.shop_item_id;
-		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoWriter.WriteInt64(e, b);
+		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteInt64(message.shop_item_id, writer);
 		// Because of the flag, a space that was never set is left off the wire entirely rather
 		// than sent as 0. Read sets the flag again when field 4 arrives, so "unset" and "zero"
 		// stay distinct across a round trip.
-		if (a.available_inventory_spaceSpecified)
+		if (message.available_inventory_spaceSpecified)
 		{
-			int f = a.available_inventory_space;
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-			ProtoWriter.WriteInt32(f, b);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(message.available_inventory_space, writer);
 		}
 
 		// Fields this code does not know about, which Read kept as extension data, are written
 		// back here after the known fields. This lets newer fields survive a read-then-write pass.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
-	/// `a` may be null, in which case an object is created, or an existing object, in which case
+	/// `message` may be null, in which case an object is created, or an existing object, in which case
 	/// the message is merged into it. Fields present in the message overwrite those members. Fields
 	/// absent from it leave an existing object's values unchanged.
 	/// </summary>
-	private static protocol.pPurchaseFailedEvent Read(protocol.pPurchaseFailedEvent a, ProtoReader b)
+	private static protocol.pPurchaseFailedEvent Read(protocol.pPurchaseFailedEvent message, ProtoReader reader)
 	{
-		// `d` holds the decoded enum value. Every branch below either assigns it or throws, so its
+		// `errorCode` holds the decoded enum value. Every branch below either assigns it or throws, so its
 		// default value is never stored.
-		protocol.ActionError d = default(protocol.ActionError);
-		int c;
+		protocol.ActionError errorCode = default(protocol.ActionError);
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each positive
 		// result is a field number, and that field's value must be consumed before the next header
 		// is read.
-		while ((c = b.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (c == 1)
+			if (field == 1)
 			{
 				// The object is created only when the first field arrives. NoteObject registers
 				// the new instance with the reader, which protobuf-net expects for objects it
 				// creates during a read.
-				if (a == null)
+				if (message == null)
 				{
-					protocol.pPurchaseFailedEvent obj = new protocol.pPurchaseFailedEvent();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					message = new protocol.pPurchaseFailedEvent();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// This reverses the table in Write: the wire value 13 becomes PasswordNoSpecialChar, and
 				// 103 becomes GateMissing. The values 6, 50, 0, negative numbers and
 				// anything above 103 match no branch.
-				int n = b.ReadInt32();
-				if (n == 1)
+				int rawValue = reader.ReadInt32();
+				if (rawValue == 1)
 				{
-					d = protocol.ActionError.None;
+					errorCode = protocol.ActionError.None;
 				}
-				else if (n == 2)
+				else if (rawValue == 2)
 				{
-					d = protocol.ActionError.UsernameTaken;
+					errorCode = protocol.ActionError.UsernameTaken;
 				}
-				else if (n == 3)
+				else if (rawValue == 3)
 				{
-					d = protocol.ActionError.UsernameRequired;
+					errorCode = protocol.ActionError.UsernameRequired;
 				}
-				else if (n == 4)
+				else if (rawValue == 4)
 				{
-					d = protocol.ActionError.UsernameTooLong;
+					errorCode = protocol.ActionError.UsernameTooLong;
 				}
-				else if (n == 5)
+				else if (rawValue == 5)
 				{
-					d = protocol.ActionError.UsernameNotAlphaNumeric;
+					errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
 				}
-				else if (n == 7)
+				else if (rawValue == 7)
 				{
-					d = protocol.ActionError.UsernameTooShort;
+					errorCode = protocol.ActionError.UsernameTooShort;
 				}
-				else if (n == 8)
+				else if (rawValue == 8)
 				{
-					d = protocol.ActionError.PasswordRequired;
+					errorCode = protocol.ActionError.PasswordRequired;
 				}
-				else if (n == 9)
+				else if (rawValue == 9)
 				{
-					d = protocol.ActionError.PasswordTooLong;
+					errorCode = protocol.ActionError.PasswordTooLong;
 				}
-				else if (n == 10)
+				else if (rawValue == 10)
 				{
-					d = protocol.ActionError.PasswordNoLowercase;
+					errorCode = protocol.ActionError.PasswordNoLowercase;
 				}
-				else if (n == 11)
+				else if (rawValue == 11)
 				{
-					d = protocol.ActionError.PasswordNoUppercase;
+					errorCode = protocol.ActionError.PasswordNoUppercase;
 				}
-				else if (n == 12)
+				else if (rawValue == 12)
 				{
-					d = protocol.ActionError.PasswordNoDigit;
+					errorCode = protocol.ActionError.PasswordNoDigit;
 				}
-				else if (n == 13)
+				else if (rawValue == 13)
 				{
-					d = protocol.ActionError.PasswordNoSpecialChar;
+					errorCode = protocol.ActionError.PasswordNoSpecialChar;
 				}
-				else if (n == 14)
+				else if (rawValue == 14)
 				{
-					d = protocol.ActionError.PasswordTooShort;
+					errorCode = protocol.ActionError.PasswordTooShort;
 				}
-				else if (n == 15)
+				else if (rawValue == 15)
 				{
-					d = protocol.ActionError.EmailRequired;
+					errorCode = protocol.ActionError.EmailRequired;
 				}
-				else if (n == 16)
+				else if (rawValue == 16)
 				{
-					d = protocol.ActionError.EmailInvalid;
+					errorCode = protocol.ActionError.EmailInvalid;
 				}
-				else if (n == 17)
+				else if (rawValue == 17)
 				{
-					d = protocol.ActionError.EmailTooLong;
+					errorCode = protocol.ActionError.EmailTooLong;
 				}
-				else if (n == 18)
+				else if (rawValue == 18)
 				{
-					d = protocol.ActionError.EmailTaken;
+					errorCode = protocol.ActionError.EmailTaken;
 				}
-				else if (n == 19)
+				else if (rawValue == 19)
 				{
-					d = protocol.ActionError.VerificationCodeRequired;
+					errorCode = protocol.ActionError.VerificationCodeRequired;
 				}
-				else if (n == 20)
+				else if (rawValue == 20)
 				{
-					d = protocol.ActionError.Invalid;
+					errorCode = protocol.ActionError.Invalid;
 				}
-				else if (n == 21)
+				else if (rawValue == 21)
 				{
-					d = protocol.ActionError.InvalidRequest;
+					errorCode = protocol.ActionError.InvalidRequest;
 				}
-				else if (n == 22)
+				else if (rawValue == 22)
 				{
-					d = protocol.ActionError.Mismatch;
+					errorCode = protocol.ActionError.Mismatch;
 				}
-				else if (n == 23)
+				else if (rawValue == 23)
 				{
-					d = protocol.ActionError.LoginFailed;
+					errorCode = protocol.ActionError.LoginFailed;
 				}
-				else if (n == 24)
+				else if (rawValue == 24)
 				{
-					d = protocol.ActionError.NotFound;
+					errorCode = protocol.ActionError.NotFound;
 				}
-				else if (n == 25)
+				else if (rawValue == 25)
 				{
-					d = protocol.ActionError.TokenRequired;
+					errorCode = protocol.ActionError.TokenRequired;
 				}
-				else if (n == 26)
+				else if (rawValue == 26)
 				{
-					d = protocol.ActionError.TooManyRoles;
+					errorCode = protocol.ActionError.TooManyRoles;
 				}
-				else if (n == 27)
+				else if (rawValue == 27)
 				{
-					d = protocol.ActionError.InvalidCategory;
+					errorCode = protocol.ActionError.InvalidCategory;
 				}
-				else if (n == 28)
+				else if (rawValue == 28)
 				{
-					d = protocol.ActionError.InvalidDTGRegion;
+					errorCode = protocol.ActionError.InvalidDTGRegion;
 				}
-				else if (n == 29)
+				else if (rawValue == 29)
 				{
-					d = protocol.ActionError.InvalidSubRegion;
+					errorCode = protocol.ActionError.InvalidSubRegion;
 				}
-				else if (n == 30)
+				else if (rawValue == 30)
 				{
-					d = protocol.ActionError.IncorrectVerificationCode;
+					errorCode = protocol.ActionError.IncorrectVerificationCode;
 				}
-				else if (n == 31)
+				else if (rawValue == 31)
 				{
-					d = protocol.ActionError.DTGRegionRequired;
+					errorCode = protocol.ActionError.DTGRegionRequired;
 				}
-				else if (n == 32)
+				else if (rawValue == 32)
 				{
-					d = protocol.ActionError.EmailLinkRetryLimit;
+					errorCode = protocol.ActionError.EmailLinkRetryLimit;
 				}
-				else if (n == 33)
+				else if (rawValue == 33)
 				{
-					d = protocol.ActionError.EmailAlreadyVerified;
+					errorCode = protocol.ActionError.EmailAlreadyVerified;
 				}
-				else if (n == 34)
+				else if (rawValue == 34)
 				{
-					d = protocol.ActionError.IncorrectSecureVerificationCode;
+					errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
 				}
-				else if (n == 35)
+				else if (rawValue == 35)
 				{
-					d = protocol.ActionError.NotLoggedInToFirebase;
+					errorCode = protocol.ActionError.NotLoggedInToFirebase;
 				}
-				else if (n == 36)
+				else if (rawValue == 36)
 				{
-					d = protocol.ActionError.MissingTeamRole;
+					errorCode = protocol.ActionError.MissingTeamRole;
 				}
-				else if (n == 37)
+				else if (rawValue == 37)
 				{
-					d = protocol.ActionError.AlreadyHasTeamRole;
+					errorCode = protocol.ActionError.AlreadyHasTeamRole;
 				}
-				else if (n == 38)
+				else if (rawValue == 38)
 				{
-					d = protocol.ActionError.NotTeamManager;
+					errorCode = protocol.ActionError.NotTeamManager;
 				}
-				else if (n == 39)
+				else if (rawValue == 39)
 				{
-					d = protocol.ActionError.DuplicateTeamName;
+					errorCode = protocol.ActionError.DuplicateTeamName;
 				}
-				else if (n == 40)
+				else if (rawValue == 40)
 				{
-					d = protocol.ActionError.TooManyTeams;
+					errorCode = protocol.ActionError.TooManyTeams;
 				}
-				else if (n == 41)
+				else if (rawValue == 41)
 				{
-					d = protocol.ActionError.NotTeamLeader;
+					errorCode = protocol.ActionError.NotTeamLeader;
 				}
-				else if (n == 42)
+				else if (rawValue == 42)
 				{
-					d = protocol.ActionError.UserAlreadyInTeam;
+					errorCode = protocol.ActionError.UserAlreadyInTeam;
 				}
-				else if (n == 43)
+				else if (rawValue == 43)
 				{
-					d = protocol.ActionError.NotTeamMember;
+					errorCode = protocol.ActionError.NotTeamMember;
 				}
-				else if (n == 44)
+				else if (rawValue == 44)
 				{
-					d = protocol.ActionError.TeamNotFound;
+					errorCode = protocol.ActionError.TeamNotFound;
 				}
-				else if (n == 45)
+				else if (rawValue == 45)
 				{
-					d = protocol.ActionError.InvalidTeamRequest;
+					errorCode = protocol.ActionError.InvalidTeamRequest;
 				}
-				else if (n == 46)
+				else if (rawValue == 46)
 				{
-					d = protocol.ActionError.OutstandingTeamJoinRequest;
+					errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
 				}
-				else if (n == 47)
+				else if (rawValue == 47)
 				{
-					d = protocol.ActionError.OutstandingTeamInvite;
+					errorCode = protocol.ActionError.OutstandingTeamInvite;
 				}
-				else if (n == 48)
+				else if (rawValue == 48)
 				{
-					d = protocol.ActionError.OutstandingTeamCreateRequest;
+					errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
 				}
-				else if (n == 49)
+				else if (rawValue == 49)
 				{
-					d = protocol.ActionError.CouldNotVerifyReceipt;
+					errorCode = protocol.ActionError.CouldNotVerifyReceipt;
 				}
-				else if (n == 51)
+				else if (rawValue == 51)
 				{
-					d = protocol.ActionError.InvalidDeviceId;
+					errorCode = protocol.ActionError.InvalidDeviceId;
 				}
-				else if (n == 52)
+				else if (rawValue == 52)
 				{
-					d = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+					errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 				}
-				else if (n == 53)
+				else if (rawValue == 53)
 				{
-					d = protocol.ActionError.SystemSoftLocked;
+					errorCode = protocol.ActionError.SystemSoftLocked;
 				}
-				else if (n == 54)
+				else if (rawValue == 54)
 				{
-					d = protocol.ActionError.CannotAffordPurchase;
+					errorCode = protocol.ActionError.CannotAffordPurchase;
 				}
-				else if (n == 55)
+				else if (rawValue == 55)
 				{
-					d = protocol.ActionError.CapeCollection;
+					errorCode = protocol.ActionError.CapeCollection;
 				}
-				else if (n == 56)
+				else if (rawValue == 56)
 				{
-					d = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+					errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 				}
-				else if (n == 57)
+				else if (rawValue == 57)
 				{
-					d = protocol.ActionError.LootBoxOutOfScope;
+					errorCode = protocol.ActionError.LootBoxOutOfScope;
 				}
-				else if (n == 58)
+				else if (rawValue == 58)
 				{
-					d = protocol.ActionError.GameVersionMissmatch;
+					errorCode = protocol.ActionError.GameVersionMissmatch;
 				}
-				else if (n == 59)
+				else if (rawValue == 59)
 				{
-					d = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+					errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 				}
-				else if (n == 60)
+				else if (rawValue == 60)
 				{
-					d = protocol.ActionError.IncorrectPasswordToken;
+					errorCode = protocol.ActionError.IncorrectPasswordToken;
 				}
-				else if (n == 61)
+				else if (rawValue == 61)
 				{
-					d = protocol.ActionError.AttemptLimitReached;
+					errorCode = protocol.ActionError.AttemptLimitReached;
 				}
-				else if (n == 62)
+				else if (rawValue == 62)
 				{
-					d = protocol.ActionError.OfferNotAvailable;
+					errorCode = protocol.ActionError.OfferNotAvailable;
 				}
-				else if (n == 63)
+				else if (rawValue == 63)
 				{
-					d = protocol.ActionError.PlayerHasNoCrafts;
+					errorCode = protocol.ActionError.PlayerHasNoCrafts;
 				}
-				else if (n == 64)
+				else if (rawValue == 64)
 				{
-					d = protocol.ActionError.InvalidOrMissingCraftId;
+					errorCode = protocol.ActionError.InvalidOrMissingCraftId;
 				}
-				else if (n == 65)
+				else if (rawValue == 65)
 				{
-					d = protocol.ActionError.EmailInvalidHost;
+					errorCode = protocol.ActionError.EmailInvalidHost;
 				}
-				else if (n == 66)
+				else if (rawValue == 66)
 				{
-					d = protocol.ActionError.GameVersionRequired;
+					errorCode = protocol.ActionError.GameVersionRequired;
 				}
-				else if (n == 67)
+				else if (rawValue == 67)
 				{
-					d = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+					errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 				}
-				else if (n == 68)
+				else if (rawValue == 68)
 				{
-					d = protocol.ActionError.IpNotAllowed;
+					errorCode = protocol.ActionError.IpNotAllowed;
 				}
-				else if (n == 69)
+				else if (rawValue == 69)
 				{
-					d = protocol.ActionError.ServerInMaintenance;
+					errorCode = protocol.ActionError.ServerInMaintenance;
 				}
-				else if (n == 70)
+				else if (rawValue == 70)
 				{
-					d = protocol.ActionError.VerificationCodeNotMatched;
+					errorCode = protocol.ActionError.VerificationCodeNotMatched;
 				}
-				else if (n == 71)
+				else if (rawValue == 71)
 				{
-					d = protocol.ActionError.OutOfDailyOrWeeklyEvent;
+					errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 				}
-				else if (n == 72)
+				else if (rawValue == 72)
 				{
-					d = protocol.ActionError.OutOfAchievementScope;
+					errorCode = protocol.ActionError.OutOfAchievementScope;
 				}
-				else if (n == 73)
+				else if (rawValue == 73)
 				{
-					d = protocol.ActionError.ItemRecordNotFound;
+					errorCode = protocol.ActionError.ItemRecordNotFound;
 				}
-				else if (n == 74)
+				else if (rawValue == 74)
 				{
-					d = protocol.ActionError.ClientVerificationCodeMismatch;
+					errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
 				}
-				else if (n == 75)
+				else if (rawValue == 75)
 				{
-					d = protocol.ActionError.GracePeriod;
+					errorCode = protocol.ActionError.GracePeriod;
 				}
-				else if (n == 76)
+				else if (rawValue == 76)
 				{
-					d = protocol.ActionError.IllegalCharacter;
+					errorCode = protocol.ActionError.IllegalCharacter;
 				}
-				else if (n == 77)
+				else if (rawValue == 77)
 				{
-					d = protocol.ActionError.OutOfSeasonalEvent;
+					errorCode = protocol.ActionError.OutOfSeasonalEvent;
 				}
-				else if (n == 78)
+				else if (rawValue == 78)
 				{
-					d = protocol.ActionError.ServerTimeOut;
+					errorCode = protocol.ActionError.ServerTimeOut;
 				}
-				else if (n == 79)
+				else if (rawValue == 79)
 				{
-					d = protocol.ActionError.ServerNotAvailable;
+					errorCode = protocol.ActionError.ServerNotAvailable;
 				}
-				else if (n == 80)
+				else if (rawValue == 80)
 				{
-					d = protocol.ActionError.InternalServerOperationFailure;
+					errorCode = protocol.ActionError.InternalServerOperationFailure;
 				}
-				else if (n == 81)
+				else if (rawValue == 81)
 				{
-					d = protocol.ActionError.Terver1bpLastMonthRequired;
+					errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
 				}
-				else if (n == 82)
+				else if (rawValue == 82)
 				{
-					d = protocol.ActionError.Terver1bpTiersPurchased;
+					errorCode = protocol.ActionError.Terver1bpTiersPurchased;
 				}
-				else if (n == 83)
+				else if (rawValue == 83)
 				{
-					d = protocol.ActionError.Terver1bpTiersRequired;
+					errorCode = protocol.ActionError.Terver1bpTiersRequired;
 				}
-				else if (n == 84)
+				else if (rawValue == 84)
 				{
-					d = protocol.ActionError.FriendLimit;
+					errorCode = protocol.ActionError.FriendLimit;
 				}
-				else if (n == 85)
+				else if (rawValue == 85)
 				{
-					d = protocol.ActionError.ReceivedFriendRequestLimit;
+					errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
 				}
-				else if (n == 86)
+				else if (rawValue == 86)
 				{
-					d = protocol.ActionError.FriendNotFound;
+					errorCode = protocol.ActionError.FriendNotFound;
 				}
-				else if (n == 87)
+				else if (rawValue == 87)
 				{
-					d = protocol.ActionError.BlockedByMatchmaking;
+					errorCode = protocol.ActionError.BlockedByMatchmaking;
 				}
-				else if (n == 88)
+				else if (rawValue == 88)
 				{
-					d = protocol.ActionError.MaxPartySize;
+					errorCode = protocol.ActionError.MaxPartySize;
 				}
-				else if (n == 89)
+				else if (rawValue == 89)
 				{
-					d = protocol.ActionError.KickMemberNoPermission;
+					errorCode = protocol.ActionError.KickMemberNoPermission;
 				}
-				else if (n == 90)
+				else if (rawValue == 90)
 				{
-					d = protocol.ActionError.KickMemberTargetNotFound;
+					errorCode = protocol.ActionError.KickMemberTargetNotFound;
 				}
-				else if (n == 91)
+				else if (rawValue == 91)
 				{
-					d = protocol.ActionError.LossOfPresence;
+					errorCode = protocol.ActionError.LossOfPresence;
 				}
-				else if (n == 92)
+				else if (rawValue == 92)
 				{
-					d = protocol.ActionError.SentFriendRequestLimit;
+					errorCode = protocol.ActionError.SentFriendRequestLimit;
 				}
-				else if (n == 93)
+				else if (rawValue == 93)
 				{
-					d = protocol.ActionError.NoFriendshipIntent;
+					errorCode = protocol.ActionError.NoFriendshipIntent;
 				}
-				else if (n == 94)
+				else if (rawValue == 94)
 				{
-					d = protocol.ActionError.NoPresence;
+					errorCode = protocol.ActionError.NoPresence;
 				}
-				else if (n == 95)
+				else if (rawValue == 95)
 				{
-					d = protocol.ActionError.TooManyGifts;
+					errorCode = protocol.ActionError.TooManyGifts;
 				}
-				else if (n == 96)
+				else if (rawValue == 96)
 				{
-					d = protocol.ActionError.NotEnoughItems;
+					errorCode = protocol.ActionError.NotEnoughItems;
 				}
-				else if (n == 97)
+				else if (rawValue == 97)
 				{
-					d = protocol.ActionError.InvalidGift;
+					errorCode = protocol.ActionError.InvalidGift;
 				}
-				else if (n == 98)
+				else if (rawValue == 98)
 				{
-					d = protocol.ActionError.GiftGracePeriod;
+					errorCode = protocol.ActionError.GiftGracePeriod;
 				}
-				else if (n == 99)
+				else if (rawValue == 99)
 				{
-					d = protocol.ActionError.PlayersNotFriends;
+					errorCode = protocol.ActionError.PlayersNotFriends;
 				}
-				else if (n == 100)
+				else if (rawValue == 100)
 				{
-					d = protocol.ActionError.ProspectClosed;
+					errorCode = protocol.ActionError.ProspectClosed;
 				}
-				else if (n == 101)
+				else if (rawValue == 101)
 				{
-					d = protocol.ActionError.NotFriend;
+					errorCode = protocol.ActionError.NotFriend;
 				}
-				else if (n == 102)
+				else if (rawValue == 102)
 				{
-					d = protocol.ActionError.AlreadySubscribedToV2Battlepass;
+					errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 				}
-				else if (n == 103)
+				else if (rawValue == 103)
 				{
-					d = protocol.ActionError.GateMissing;
+					errorCode = protocol.ActionError.GateMissing;
 				}
 				else
 				{
 					// An unlisted number throws instead of being stored as a raw enum value. One
 					// unrecognised error code therefore rejects the whole message.
-					b.ThrowEnumException(typeof(protocol.ActionError), n);
+					reader.ThrowEnumException(typeof(protocol.ActionError), rawValue);
 				}
 				// If field 1 appears more than once, each occurrence overwrites the last, so the
 				// final one wins.
-				a.error_code = d;
+				message.error_code = errorCode;
 			}
 			else
 			{
 				// The nested else-if chain dispatches on field numbers 2, 3 and 4. Any other
 				// number goes to the final else branch.
-				if (c == 2)
+				if (field == 2)
 				{
-					if (a == null)
+					if (message == null)
 					{
-						protocol.pPurchaseFailedEvent obj2 = new protocol.pPurchaseFailedEvent();
-						ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						message = new protocol.pPurchaseFailedEvent();
+						ProtoReader.NoteObject(message, reader);
 					}
 					// Field 2 is read as int32 into shop_id. This matches the field number and
 					// width that Write uses for the failed message.
-					int n = b.ReadInt32();
-					a.shop_id = n;
+					message.shop_id = reader.ReadInt32();
 				}
 				else
 				{
-					if (c == 3)
+					if (field == 3)
 					{
-						if (a == null)
+						if (message == null)
 						{
-							protocol.pPurchaseFailedEvent obj3 = new protocol.pPurchaseFailedEvent();
-							ProtoReader.NoteObject(obj3, b);
-							a = obj3;
+							message = new protocol.pPurchaseFailedEvent();
+							ProtoReader.NoteObject(message, reader);
 						}
 						// Field 3 is read as a 64-bit value, which matches WriteInt64 in Write.
 						// Reading it with a 32-bit call would fail or truncate large ids.
-						long l = b.ReadInt64();
-						a.shop_item_id = l;
+						message.shop_item_id = reader.ReadInt64();
 					}
 					else
 					{
-						if (c == 4)
+						if (field == 4)
 						{
-							if (a == null)
+							if (message == null)
 							{
-								protocol.pPurchaseFailedEvent obj4 = new protocol.pPurchaseFailedEvent();
-								ProtoReader.NoteObject(obj4, b);
-								a = obj4;
+								message = new protocol.pPurchaseFailedEvent();
+								ProtoReader.NoteObject(message, reader);
 							}
 							// The flag is set together with the value. A received space of 0 is
 							// then still treated as present and is written again on the next
 							// Write.
-							int n = b.ReadInt32();
-							a.available_inventory_space = n;
-							a.available_inventory_spaceSpecified = true;
+							message.available_inventory_space = reader.ReadInt32();
+							message.available_inventory_spaceSpecified = true;
 						}
 						else
 						{
 							// Unrecognised field numbers still create the object. Their raw bytes
 							// are stored as extension data so that Write can emit them unchanged
 							// later.
-							if (a == null)
+							if (message == null)
 							{
-								protocol.pPurchaseFailedEvent obj5 = new protocol.pPurchaseFailedEvent();
-								ProtoReader.NoteObject(obj5, b);
-								a = obj5;
+								message = new protocol.pPurchaseFailedEvent();
+								ProtoReader.NoteObject(message, reader);
 							}
-							b.AppendExtensionData(a);
+							reader.AppendExtensionData(message);
 						}
 					}
 				}
@@ -990,14 +979,13 @@ public sealed partial class LorleTix : TypeModel
 
 		// A message with no fields never enters the loop body. A fresh default object is returned
 		// instead of null, so a null argument always yields an object.
-		if (a == null)
+		if (message == null)
 		{
-			protocol.pPurchaseFailedEvent obj6 = new protocol.pPurchaseFailedEvent();
-			ProtoReader.NoteObject(obj6, b);
-			a = obj6;
+			message = new protocol.pPurchaseFailedEvent();
+			ProtoReader.NoteObject(message, reader);
 		}
 
-		return a;
+		return message;
 	}
 
 	/// <summary>
@@ -1005,26 +993,24 @@ public sealed partial class LorleTix : TypeModel
 	/// item id in field 2. The field numbers differ from the failed message, where shop id is field
 	/// 2.
 	/// </summary>
-	private static void Write(protocol.pPurchaseSucceededEvent a, ProtoWriter b)
+	private static void Write(protocol.pPurchaseSucceededEvent message, ProtoWriter writer)
 	{
 		// The exact-type check applies here too: subclasses are refused, not written with only the
 		// base fields.
-		if (a.GetType() != typeof(protocol.pPurchaseSucceededEvent))
+		if (message.GetType() != typeof(protocol.pPurchaseSucceededEvent))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseSucceededEvent), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPurchaseSucceededEvent), message.GetType());
 		}
 
 		// Both fields are always written, zero values included. There is no Specified flag on this
 		// message.
-		int c = a.shop_id;
-		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoWriter.WriteInt32(c, b);
-		long d = a.shop_item_id;
-		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoWriter.WriteInt64(d, b);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteInt32(message.shop_id, writer);
+		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteInt64(message.shop_item_id, writer);
 		// Unknown fields kept by Read are appended after the two known fields, as in the failed
 		// message.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -1032,62 +1018,56 @@ public sealed partial class LorleTix : TypeModel
 	/// but has no enum to validate. Any field number other than 1 or 2 is stored as extension data
 	/// rather than rejected.
 	/// </summary>
-	private static protocol.pPurchaseSucceededEvent Read(protocol.pPurchaseSucceededEvent a, ProtoReader b)
+	private static protocol.pPurchaseSucceededEvent Read(protocol.pPurchaseSucceededEvent message, ProtoReader reader)
 	{
-		int c;
-		while ((c = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (c == 1)
+			if (field == 1)
 			{
-				if (a == null)
+				if (message == null)
 				{
-					protocol.pPurchaseSucceededEvent obj = new protocol.pPurchaseSucceededEvent();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					message = new protocol.pPurchaseSucceededEvent();
+					ProtoReader.NoteObject(message, reader);
 				}
 				// Field 1 is read as int32 into shop_id. A repeated field 1 overwrites the earlier
 				// value.
-				int n = b.ReadInt32();
-				a.shop_id = n;
+				message.shop_id = reader.ReadInt32();
 			}
 			else
 			{
-				if (c == 2)
+				if (field == 2)
 				{
-					if (a == null)
+					if (message == null)
 					{
-						protocol.pPurchaseSucceededEvent obj2 = new protocol.pPurchaseSucceededEvent();
-						ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						message = new protocol.pPurchaseSucceededEvent();
+						ProtoReader.NoteObject(message, reader);
 					}
 					// Field 2 is read as a 64-bit value, matching the WriteInt64 call in Write.
-					long l = b.ReadInt64();
-					a.shop_item_id = l;
+					message.shop_item_id = reader.ReadInt64();
 				}
 				else
 				{
 					// The object is created here as well, so a message made only of unknown fields
 					// still yields an object that holds those fields.
-					if (a == null)
+					if (message == null)
 					{
-						protocol.pPurchaseSucceededEvent obj3 = new protocol.pPurchaseSucceededEvent();
-						ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						message = new protocol.pPurchaseSucceededEvent();
+						ProtoReader.NoteObject(message, reader);
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(message);
 				}
 			}
 		}
 
 		// An empty message gives a new default object, so a null argument never produces a null
 		// result.
-		if (a == null)
+		if (message == null)
 		{
-			protocol.pPurchaseSucceededEvent obj4 = new protocol.pPurchaseSucceededEvent();
-			ProtoReader.NoteObject(obj4, b);
-			a = obj4;
+			message = new protocol.pPurchaseSucceededEvent();
+			ProtoReader.NoteObject(message, reader);
 		}
 
-		return a;
+		return message;
 	}
 }
