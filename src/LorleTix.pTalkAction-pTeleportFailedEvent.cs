@@ -8,14 +8,14 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pTalkAction Read(protocol.pTalkAction instance, ProtoBuf.ProtoReader source)
     {
-        // num holds only the field number of the current header. The reader keeps the wire type
+        // field holds only the field number of the current header. The reader keeps the wire type
         // itself and uses it for the typed Read calls below.
-        int num;
+        int field;
         // For a nested message, StartSubItem has limited the reader to the sub-message's length,
         // so a 0 here marks the end of that sub-message rather than the end of the whole stream.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     {
@@ -24,19 +24,17 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         // overwritten in place.
                         if (instance == null)
                         {
-                            var o = new protocol.pTalkAction();
+                            instance = new protocol.pTalkAction();
                             // NoteObject registers the new object with the reader before any
                             // nested read, so the reader's object tracking sees the outer object
                             // first.
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // Field 1 is a varint 64-bit integer with no presence flag. For entity_id
                         // 300 the bytes are header 0x08 then 0xAC 0x02. If the field occurs more
                         // than once, the last value wins.
-                        var value = source.ReadInt64();
-                        instance.entity_id = value;
+                        instance.entity_id = source.ReadInt64();
                         continue;
                     }
 
@@ -44,28 +42,26 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTalkAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTalkAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // Field 2 is length-delimited, with header (2 << 3) | 2 = 0x12. The
                         // current chunk_position is passed to the Read overload for its type,
                         // which returns the value to store.
-                        var value2 = instance.chunk_position;
+                        var current = instance.chunk_position;
                         // StartSubItem reads the length prefix and narrows the reader to that many
                         // bytes. The returned token must go back to EndSubItem after the nested
                         // read, which restores the outer message's limit, so the two calls must
                         // stay paired around the Read.
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var value3 = Read(value2, source);
+                        var chunkPosition = Read(current, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        value2 = value3;
                         // A null result from the nested read leaves the existing chunk_position in
                         // place instead of clearing it.
-                        if (value2 != null)
+                        if (chunkPosition != null)
                         {
-                            instance.chunk_position = value2;
+                            instance.chunk_position = chunkPosition;
                         }
 
                         continue;
@@ -75,9 +71,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTalkAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTalkAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // Unknown field numbers are not dropped. AppendExtensionData copies the
@@ -102,9 +97,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // return.
         if (instance == null)
         {
-            var o = new protocol.pTalkAction();
-            ProtoBuf.ProtoReader.NoteObject(o, source);
-            instance = o;
+            instance = new protocol.pTalkAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -126,16 +120,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 
         // target_chunk_position has no Specified flag. A null reference means the field is absent,
         // and nothing is written for it.
-        var value = instance.target_chunk_position;
-        if (value != null)
+        var chunkPosition = instance.target_chunk_position;
+        if (chunkPosition != null)
         {
             // WireType.String is the length-delimited wire type, so the header byte is (1 << 3) |
             // 2 = 0x0A.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem leaves room for the length prefix, and EndSubItem fills in the length
             // once the nested Write has finished. The calls must stay paired in this order.
-            var token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
-            Write(value, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
+            Write(chunkPosition, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
@@ -143,19 +137,18 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // the flag is set, and 5 becomes the bytes 0x10 0x05.
         if (instance.target_user_idSpecified)
         {
-            var value2 = instance.target_user_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.target_user_id, dest);
         }
 
         if (instance.portal_directionSpecified)
         {
-            var value3 = instance.portal_direction;
+            var direction = instance.portal_direction;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // The direction is written through an explicit table rather than a cast, so the wire
             // numbers 1 to 4 stay fixed whatever the C# member values are. For example, Right
             // becomes header 0x18 then 0x04.
-            switch (value3)
+            switch (direction)
             {
                 case global::protocol.pDirection.Forward:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -177,7 +170,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     // Any pDirection value outside the four members, such as an integer cast to
                     // the enum, throws here. Its field header has already been written at this
                     // point.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value3);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, direction);
                     break;
             }
         }
@@ -186,16 +179,14 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // 0x01, and ignores_time_limit below uses header 0x28.
         if (instance.needs_writable_chunkSpecified)
         {
-            var value4 = instance.needs_writable_chunk;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(value4, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.needs_writable_chunk, dest);
         }
 
         if (instance.ignores_time_limitSpecified)
         {
-            var value5 = instance.ignores_time_limit;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.ignores_time_limit, dest);
         }
 
         // Extension data collected during a read is appended after all known fields, so unknown
@@ -210,37 +201,35 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pTeleportAction Read(protocol.pTeleportAction instance, ProtoBuf.ProtoReader source)
     {
-        // value4 is declared outside the loop and starts at the enum's default value. Every field
+        // direction is declared outside the loop and starts at the enum's default value. Every field
         // 3 overwrites it before it is stored, because the unmapped branch throws instead of
         // falling through.
-        protocol.pDirection value4 = default(protocol.pDirection);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        protocol.pDirection direction = default(protocol.pDirection);
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // The current target_chunk_position is passed to the Read overload for its
                         // type. The StartSubItem and EndSubItem pair keeps that read inside the
                         // sub-message's length.
-                        var value5 = instance.target_chunk_position;
+                        var current = instance.target_chunk_position;
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var value6 = Read(value5, source);
+                        var chunkPosition = Read(current, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        value5 = value6;
                         // A null result from the nested read keeps the existing
                         // target_chunk_position.
-                        if (value5 != null)
+                        if (chunkPosition != null)
                         {
-                            instance.target_chunk_position = value5;
+                            instance.target_chunk_position = chunkPosition;
                         }
 
                         continue;
@@ -250,13 +239,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        var value2 = source.ReadInt64();
-                        instance.target_user_id = value2;
+                        instance.target_user_id = source.ReadInt64();
                         // The flag is set even when the value read is 0, so an explicit zero is
                         // written back out.
                         instance.target_user_idSpecified = true;
@@ -267,9 +254,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // Wire values map back to members by the same table the writer uses: 1 to
@@ -279,19 +265,19 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         switch (rawDirection)
                         {
                             case 1:
-                                value4 = global::protocol.pDirection.Forward;
+                                direction = global::protocol.pDirection.Forward;
                                 break;
 
                             case 2:
-                                value4 = global::protocol.pDirection.Backward;
+                                direction = global::protocol.pDirection.Backward;
                                 break;
 
                             case 3:
-                                value4 = global::protocol.pDirection.Left;
+                                direction = global::protocol.pDirection.Left;
                                 break;
 
                             case 4:
-                                value4 = global::protocol.pDirection.Right;
+                                direction = global::protocol.pDirection.Right;
                                 break;
 
                             default:
@@ -301,8 +287,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                                 break;
                         }
 
-                        var value3 = value4;
-                        instance.portal_direction = value3;
+                        instance.portal_direction = direction;
                         instance.portal_directionSpecified = true;
                         continue;
                     }
@@ -311,15 +296,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // ReadBoolean turns the varint into a bool. A repeated field 4 or field 5
                         // overwrites the earlier value, and the flag stays true.
-                        var value = source.ReadBoolean();
-                        instance.needs_writable_chunk = value;
+                        instance.needs_writable_chunk = source.ReadBoolean();
                         instance.needs_writable_chunkSpecified = true;
                         continue;
                     }
@@ -328,13 +311,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        var value = source.ReadBoolean();
-                        instance.ignores_time_limit = value;
+                        instance.ignores_time_limit = source.ReadBoolean();
                         instance.ignores_time_limitSpecified = true;
                         continue;
                     }
@@ -343,9 +324,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            var o = new protocol.pTeleportAction();
-                            ProtoBuf.ProtoReader.NoteObject(o, source);
-                            instance = o;
+                            instance = new protocol.pTeleportAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
                         // Any field number other than 1 to 5 is copied into the extension store.
@@ -365,9 +345,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // of the optional scalar fields will be written back.
         if (instance == null)
         {
-            var o = new protocol.pTeleportAction();
-            ProtoBuf.ProtoReader.NoteObject(o, source);
-            instance = o;
+            instance = new protocol.pTeleportAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -386,14 +365,14 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
 
         // There is no Specified check, so whatever value the property holds is encoded.
-        var error_code = instance.error_code;
+        var errorCode = instance.error_code;
         // The header, (1 << 3) | 0 = 0x08, is written before the value is mapped. If the mapping
         // throws, the header is already in the output.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each ActionError member maps to a fixed wire number from 1 to 103. Numbers 6 and 50 are
         // never produced, so wire numbers are not simply member positions. Any reader of this
         // field must use the same numbers, and a new member needs a number not used here.
-        switch (error_code)
+        switch (errorCode)
         {
             // None is written as 1, not 0, giving the bytes 0x08 0x01.
             case global::protocol.ActionError.None:
@@ -810,7 +789,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             default:
                 // Any ActionError value not listed here, such as an integer cast to the enum,
                 // throws. The header written before the switch stays in the output.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)error_code);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
 
