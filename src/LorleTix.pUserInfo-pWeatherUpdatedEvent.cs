@@ -142,15 +142,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         }
         // All three components are always written as fixed32, even when zero. Each one costs a
         // one-byte tag plus four bytes, so a vector takes 15 bytes before any extension data.
-        float x = vector.x;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle(x, writer);
-        float y = vector.y;
+        ProtoBuf.ProtoWriter.WriteSingle(vector.x, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle(y, writer);
-        float z = vector.z;
+        ProtoBuf.ProtoWriter.WriteSingle(vector.y, writer);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-        ProtoBuf.ProtoWriter.WriteSingle(z, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(vector.z, writer);
         // Unknown fields kept during an earlier read are emitted after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(vector, writer);
     }
@@ -240,9 +237,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
     /// Looks up the type's index in knownTypes and returns -1 for a type that is not registered.
     /// </summary>
     protected override int GetKeyImpl(System.Type key) {
-        int b;
-        if (knownTypes.TryGetValue(key, out b)) {
-            return b;
+        int index;
+        if (knownTypes.TryGetValue(key, out index)) {
+            return index;
         }
         return -1;
     }
