@@ -59,7 +59,7 @@ public sealed partial class LorleTix : TypeModel
             case protocol.ActionError.UsernameNotAlphaNumeric:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            // The sequence skips 6 here. NOT_FOUND goes out as 7, and no member is ever written as
+            // The sequence skips 6 here. UsernameTooShort goes out as 7, and no member is ever written as
             // 6.
             case protocol.ActionError.UsernameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
@@ -190,7 +190,7 @@ public sealed partial class LorleTix : TypeModel
             case protocol.ActionError.CouldNotVerifyReceipt:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            // The sequence skips 50 here. THING_NOT_ACCESSIBLE follows THING_NOT_EDITABLE at 51,
+            // The sequence skips 50 here. InvalidDeviceId follows CouldNotVerifyReceipt at 51,
             // so 50 never appears on the wire from this method.
             case protocol.ActionError.InvalidDeviceId:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
