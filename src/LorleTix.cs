@@ -19,7 +19,7 @@ public sealed partial class LorleTix : TypeModel {
 	/// only when their Specified flags are set, and each detailed_progress entry as its own field 8.
 	/// </summary>
 	private static void Write(protocol.pAchievement obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != typeof(protocol.pAchievement)) {
+		if (obj.GetType() != typeof(protocol.pAchievement)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievement), obj.GetType());
 		}
 		string id = obj.id;
@@ -34,16 +34,16 @@ public sealed partial class LorleTix : TypeModel {
 		// outside the three named members throws after the header has been written.
 		switch (state) {
 		case protocol.pAchievementState.Available:
-			ProtoWriter.WriteInt32((int)1, writer);
+			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case protocol.pAchievementState.InProgress:
-			ProtoWriter.WriteInt32((int)2, writer);
+			ProtoWriter.WriteInt32(2, writer);
 			break;
 		case protocol.pAchievementState.Claimed:
-			ProtoWriter.WriteInt32((int)3, writer);
+			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(writer, (object)state);
+			ProtoWriter.ThrowEnumException(writer, state);
 			break;
 		}
 		// The optional fields are gated by their Specified flags, so a flagged false or 0 is still
@@ -56,30 +56,25 @@ public sealed partial class LorleTix : TypeModel {
 			}
 		}
 		if (obj.is_categorySpecified)  {
-			bool isCategory = obj.is_category;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(isCategory, writer);
+			ProtoWriter.WriteBoolean(obj.is_category, writer);
 		}
 		if (obj.coins_rewardSpecified)  {
-			int coinsReward = obj.coins_reward;
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(coinsReward, writer);
+			ProtoWriter.WriteInt32(obj.coins_reward, writer);
 		}
 		if (obj.progressSpecified)  {
-			int progress = obj.progress;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(progress, writer);
+			ProtoWriter.WriteInt32(obj.progress, writer);
 		}
 		if (obj.required_progressSpecified)  {
-			int requiredProgress = obj.required_progress;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(requiredProgress, writer);
+			ProtoWriter.WriteInt32(obj.required_progress, writer);
 		}
 		List<protocol.pItemStack> list = obj.detailed_progress;
 		if (list != null) {
-			List<protocol.pItemStack> collection = list;
 			// Each entry gets its own field 8 header and length-prefixed sub-item, in list order.
-			foreach (protocol.pItemStack item in collection) {
+			foreach (protocol.pItemStack item in list) {
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
@@ -107,29 +102,27 @@ public sealed partial class LorleTix : TypeModel {
 			// NoteObject registers the new instance with the reader before any nested data is read
 			// into it.
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			string text;
-			text = reader.ReadString();
+			string id;
+			id = reader.ReadString();
 			// A null string leaves the existing id untouched rather than clearing it.
-			if (text != null) {
-				obj.id = text;
+			if (id != null) {
+				obj.id = id;
 			}
 			continue;
 		}
 		if (field == 2)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			int number;
-			number = reader.ReadInt32();
+			int rawValue;
+			rawValue = reader.ReadInt32();
 			// Wire numbers map one-to-one to states. For example, wire 2 becomes InProgress, and
 			// wire 4 or 0 reaches the default branch.
-			switch (number) {
+			switch (rawValue) {
 			case 1:
 				state = protocol.pAchievementState.Available;
 				break;
@@ -140,25 +133,23 @@ public sealed partial class LorleTix : TypeModel {
 				state = protocol.pAchievementState.Claimed;
 				break;
 			default:
-				reader.ThrowEnumException(typeof(protocol.pAchievementState), number);
+				reader.ThrowEnumException(typeof(protocol.pAchievementState), rawValue);
 				break;
 			}
 			// State has no Specified flag, unlike the optional fields below, so it cannot record
 			// whether it was present.
-			protocol.pAchievementState readState = state;
-			obj.state = readState;
+			obj.state = state;
 			continue;
 		}
 		if (field == 3)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			string text;
-			text = reader.ReadString();
-			if (text != null) {
-				obj.parent_id = text;
+			string parentId;
+			parentId = reader.ReadString();
+			if (parentId != null) {
+				obj.parent_id = parentId;
 			}
 			// The presence flag is set even when ReadString yields null, so the field counts as
 			// received whenever its header appeared.
@@ -167,63 +158,50 @@ public sealed partial class LorleTix : TypeModel {
 		}
 		if (field == 4)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			bool flag;
-			flag = reader.ReadBoolean();
 			// The Specified flags set in these branches record that the value came from the data.
 			// A decoded false or 0 is therefore still marked as present.
-			obj.is_category = flag;
+			obj.is_category = reader.ReadBoolean();
 			obj.is_categorySpecified = true;
 			continue;
 		}
 		if (field == 5)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			int number;
-			number = reader.ReadInt32();
 			// ReadInt32 decodes a varint into a signed 32-bit value, so a negative reward is
 			// accepted unchanged.
-			obj.coins_reward = number;
+			obj.coins_reward = reader.ReadInt32();
 			obj.coins_rewardSpecified = true;
 			continue;
 		}
 		if (field == 6)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			int number;
-			number = reader.ReadInt32();
 			// For example, progress 3 with required_progress 10 sets both values and both
 			// Specified flags. Nothing here compares them or enforces a range.
-			obj.progress = number;
+			obj.progress = reader.ReadInt32();
 			obj.progressSpecified = true;
 			continue;
 		}
 		if (field == 7)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			int number;
-			number = reader.ReadInt32();
-			obj.required_progress = number;
+			obj.required_progress = reader.ReadInt32();
 			obj.required_progressSpecified = true;
 			continue;
 		}
 		if (field == 8)  {
 			if (obj == null) {
-				protocol.pAchievement created = new protocol.pAchievement();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievement();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			// An existing list is extended, so entries decoded into a reused object are appended
 			// after the ones it already holds.
@@ -237,33 +215,30 @@ public sealed partial class LorleTix : TypeModel {
 			// through the outer loop.
 			int seriesField = reader.FieldNumber;
 			do {
-				List<protocol.pItemStack> target = items;
 				// Each element is read inside its own sub-item with a fresh null target, so every
 				// list entry is a new pItemStack. EndSubItem must run after the nested Read, or
 				// the reader stays inside the child message.
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				protocol.pItemStack item = Read((protocol.pItemStack)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				target.Add(item);
+				items.Add(item);
 			}
 			 while (reader.TryReadFieldHeader(seriesField));
 			continue;
 		}
 		// Any unrecognised field number lands here. The object is created if needed, because
 		// extension data needs an instance to attach to.
-		if ((object)obj == null) {
-			protocol.pAchievement created = new protocol.pAchievement();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievement();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		reader.AppendExtensionData(obj);
 		 }
 		// Empty input, with no fields at all, still returns a new empty pAchievement rather than
 		// null.
-		if ((object)obj == null) {
-			protocol.pAchievement created = new protocol.pAchievement();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievement();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -274,15 +249,14 @@ public sealed partial class LorleTix : TypeModel {
 	private static void Write(protocol.pAchievements obj, ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass instance throws through
 		// ThrowUnexpectedSubtype before anything is written.
-		if ((object)obj.GetType() != typeof(protocol.pAchievements)) {
+		if (obj.GetType() != typeof(protocol.pAchievements)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievements), obj.GetType());
 		}
 		List<protocol.pAchievement> list = obj.achievement;
 		// A null list writes nothing for field 1, which reads back as an object whose list is
 		// absent or empty.
 		if (list != null) {
-			List<protocol.pAchievement> collection = list;
-			foreach (protocol.pAchievement item in collection) {
+			foreach (protocol.pAchievement item in list) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem wrap the nested pAchievement Write so that its
 				// length prefix covers exactly the bytes that Write emits.
@@ -304,9 +278,8 @@ public sealed partial class LorleTix : TypeModel {
 		 while ((field = reader.ReadFieldHeader()) > 0) {
 		if (field == 1)  {
 			if (obj == null) {
-				protocol.pAchievements created = new protocol.pAchievements();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievements();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			List<protocol.pAchievement> items = obj.achievement;
 			if (items == null) {
@@ -316,26 +289,23 @@ public sealed partial class LorleTix : TypeModel {
 			// without going back to the outer loop.
 			int seriesField = reader.FieldNumber;
 			do {
-				List<protocol.pAchievement> target = items;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				protocol.pAchievement item = Read((protocol.pAchievement)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				target.Add(item);
+				items.Add(item);
 			}
 			 while (reader.TryReadFieldHeader(seriesField));
 			continue;
 		}
-		if ((object)obj == null) {
-			protocol.pAchievements created = new protocol.pAchievements();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievements();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		reader.AppendExtensionData(obj);
 		 }
-		if ((object)obj == null) {
-			protocol.pAchievements created = new protocol.pAchievements();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievements();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -347,16 +317,16 @@ public sealed partial class LorleTix : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value) {
 		case protocol.pAchievementState.Available:
-			ProtoWriter.WriteInt32((int)1, writer);
+			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case protocol.pAchievementState.InProgress:
-			ProtoWriter.WriteInt32((int)2, writer);
+			ProtoWriter.WriteInt32(2, writer);
 			break;
 		case protocol.pAchievementState.Claimed:
-			ProtoWriter.WriteInt32((int)3, writer);
+			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(writer, (object)value);
+			ProtoWriter.ThrowEnumException(writer, value);
 			break;
 		}
 	}
@@ -366,8 +336,8 @@ public sealed partial class LorleTix : TypeModel {
 	/// </summary>
 	private static protocol.pAchievementState Read(protocol.pAchievementState value, ProtoReader reader) {
 		protocol.pAchievementState result = default(protocol.pAchievementState);
-		int number = reader.ReadInt32();
-		switch (number) {
+		int rawValue = reader.ReadInt32();
+		switch (rawValue) {
 		case 1:
 			result = protocol.pAchievementState.Available;
 			break;
@@ -378,7 +348,7 @@ public sealed partial class LorleTix : TypeModel {
 			result = protocol.pAchievementState.Claimed;
 			break;
 		default:
-			reader.ThrowEnumException(typeof(protocol.pAchievementState), number);
+			reader.ThrowEnumException(typeof(protocol.pAchievementState), rawValue);
 			break;
 		}
 		return result;
@@ -388,7 +358,7 @@ public sealed partial class LorleTix : TypeModel {
 	/// an event without one serialises to its extension data alone.
 	/// </summary>
 	private static void Write(protocol.pAchievementUpdatedEvent obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != typeof(protocol.pAchievementUpdatedEvent)) {
+		if (obj.GetType() != typeof(protocol.pAchievementUpdatedEvent)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAchievementUpdatedEvent), obj.GetType());
 		}
 		protocol.pAchievement achievement = obj.achievement;
@@ -409,33 +379,28 @@ public sealed partial class LorleTix : TypeModel {
 		 while ((field = reader.ReadFieldHeader()) > 0) {
 		if (field == 1)  {
 			if (obj == null) {
-				protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
-				ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pAchievementUpdatedEvent();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			// The current achievement is passed in as the merge target. If field 1 appears twice,
 			// the second occurrence updates the same object instead of replacing it.
-			protocol.pAchievement existing = obj.achievement;
 			SubItemToken token = ProtoReader.StartSubItem(reader);
-			protocol.pAchievement readValue = Read(existing, reader);
+			protocol.pAchievement achievement = Read(obj.achievement, reader);
 			ProtoReader.EndSubItem(token, reader);
-			protocol.pAchievement achievement = readValue;
 			if (achievement != null) {
 				obj.achievement = achievement;
 			}
 			continue;
 		}
-		if ((object)obj == null) {
-			protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievementUpdatedEvent();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		reader.AppendExtensionData(obj);
 		 }
-		if ((object)obj == null) {
-			protocol.pAchievementUpdatedEvent created = new protocol.pAchievementUpdatedEvent();
-			ProtoReader.NoteObject(created, reader);
-			obj = created;
+		if (obj == null) {
+			obj = new protocol.pAchievementUpdatedEvent();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -767,9 +732,8 @@ public sealed partial class LorleTix : TypeModel {
 		// The Specified flag decides presence, so a specified action_type of 0 is still written.
 		// When the flag is false, field 2 is omitted whatever the stored value.
 		if (obj.action_typeSpecified)  {
-			int actionType = obj.action_type;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(actionType, writer);
+			ProtoWriter.WriteInt32(obj.action_type, writer);
 		}
 		// Extension data goes last, after the fixed fields 1 and 2, which keeps unknown fields
 		// from incoming messages in the output.
