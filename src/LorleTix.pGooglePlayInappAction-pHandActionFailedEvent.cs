@@ -20,29 +20,27 @@ public sealed partial class LorleTix : TypeModel {
 	/// ReadString leaves any receipt already on the instance unchanged.
 	/// </summary>
 	private static protocol.pGooglePlayInappAction Read(protocol.pGooglePlayInappAction instance, ProtoReader source) {
-		int num;
+		int field;
 		// ReadFieldHeader returns zero or less at the end of the current message, which ends the
 		// loop.
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						global::protocol.pGooglePlayInappAction pGooglePlayInappAction = new global::protocol.pGooglePlayInappAction();
+						instance = new global::protocol.pGooglePlayInappAction();
 						// The new message is registered with the reader right after construction,
 						// before any field value is stored on it.
-						ProtoReader.NoteObject(pGooglePlayInappAction, source);
-						instance = pGooglePlayInappAction;
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null) {
-						instance.receipt = text;
+					string receipt = source.ReadString();
+					if (receipt != null) {
+						instance.receipt = receipt;
 					}
 					break;
 				default:
 					if (instance == null) {
-						global::protocol.pGooglePlayInappAction pGooglePlayInappAction2 = new global::protocol.pGooglePlayInappAction();
-						ProtoReader.NoteObject(pGooglePlayInappAction2, source);
-						instance = pGooglePlayInappAction2;
+						instance = new global::protocol.pGooglePlayInappAction();
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData(instance);
 					break;
@@ -51,9 +49,8 @@ public sealed partial class LorleTix : TypeModel {
 		// Reached only when no field was read and no instance was passed in, so callers always get
 		// a non-null message back.
 		if (instance == null) {
-			global::protocol.pGooglePlayInappAction pGooglePlayInappAction3 = new global::protocol.pGooglePlayInappAction();
-			ProtoReader.NoteObject(pGooglePlayInappAction3, source);
-			instance = pGooglePlayInappAction3;
+			instance = new global::protocol.pGooglePlayInappAction();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -63,37 +60,34 @@ public sealed partial class LorleTix : TypeModel {
 	/// optional device id tracked by a Specified flag.
 	/// </summary>
 	private static protocol.pGuestLoginCredentials Read(protocol.pGuestLoginCredentials instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						global::protocol.pGuestLoginCredentials pGuestLoginCredentials = new global::protocol.pGuestLoginCredentials();
-						ProtoReader.NoteObject(pGuestLoginCredentials, source);
-						instance = pGuestLoginCredentials;
+						instance = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
 					instance.id = source.ReadInt64();
 					break;
 				case 2:
 					if (instance == null) {
-						global::protocol.pGuestLoginCredentials pGuestLoginCredentials2 = new global::protocol.pGuestLoginCredentials();
-						ProtoReader.NoteObject(pGuestLoginCredentials2, source);
-						instance = pGuestLoginCredentials2;
+						instance = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null) {
-						instance.auth_key = text;
+					string authKey = source.ReadString();
+					if (authKey != null) {
+						instance.auth_key = authKey;
 					}
 					break;
 				case 3:
 					if (instance == null) {
-						global::protocol.pGuestLoginCredentials pGuestLoginCredentials3 = new global::protocol.pGuestLoginCredentials();
-						ProtoReader.NoteObject(pGuestLoginCredentials3, source);
-						instance = pGuestLoginCredentials3;
+						instance = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null) {
-						instance.device_id = text2;
+					string deviceId = source.ReadString();
+					if (deviceId != null) {
+						instance.device_id = deviceId;
 					}
 					// The flag is set even when ReadString returned null. Write still omits a null
 					// device id because it also checks the value.
@@ -101,18 +95,16 @@ public sealed partial class LorleTix : TypeModel {
 					break;
 				default:
 					if (instance == null) {
-						global::protocol.pGuestLoginCredentials pGuestLoginCredentials4 = new global::protocol.pGuestLoginCredentials();
-						ProtoReader.NoteObject(pGuestLoginCredentials4, source);
-						instance = pGuestLoginCredentials4;
+						instance = new global::protocol.pGuestLoginCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null) {
-			global::protocol.pGuestLoginCredentials pGuestLoginCredentials5 = new global::protocol.pGuestLoginCredentials();
-			ProtoReader.NoteObject(pGuestLoginCredentials5, source);
-			instance = pGuestLoginCredentials5;
+			instance = new global::protocol.pGuestLoginCredentials();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -122,46 +114,42 @@ public sealed partial class LorleTix : TypeModel {
 	/// nickname tracked by a Specified flag.
 	/// </summary>
 	private static protocol.pGuestRegisterCredentials Read(protocol.pGuestRegisterCredentials instance, ProtoReader source) {
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials = new global::protocol.pGuestRegisterCredentials();
-						ProtoReader.NoteObject(pGuestRegisterCredentials, source);
-						instance = pGuestRegisterCredentials;
+						instance = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null) {
-						instance.device_id = text;
+					string deviceId = source.ReadString();
+					if (deviceId != null) {
+						instance.device_id = deviceId;
 					}
 					break;
 				case 2:
 					if (instance == null) {
-						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials2 = new global::protocol.pGuestRegisterCredentials();
-						ProtoReader.NoteObject(pGuestRegisterCredentials2, source);
-						instance = pGuestRegisterCredentials2;
+						instance = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null) {
-						instance.nickname = text2;
+					string nickname = source.ReadString();
+					if (nickname != null) {
+						instance.nickname = nickname;
 					}
 					instance.nicknameSpecified = true;
 					break;
 				default:
 					if (instance == null) {
-						global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials3 = new global::protocol.pGuestRegisterCredentials();
-						ProtoReader.NoteObject(pGuestRegisterCredentials3, source);
-						instance = pGuestRegisterCredentials3;
+						instance = new global::protocol.pGuestRegisterCredentials();
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null) {
-			global::protocol.pGuestRegisterCredentials pGuestRegisterCredentials4 = new global::protocol.pGuestRegisterCredentials();
-			ProtoReader.NoteObject(pGuestRegisterCredentials4, source);
-			instance = pGuestRegisterCredentials4;
+			instance = new global::protocol.pGuestRegisterCredentials();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -170,14 +158,14 @@ public sealed partial class LorleTix : TypeModel {
 		// Declared outside the loop, so a repeated field 1 overwrites the gesture read earlier.
 		protocol.HandGesture gesture = 0;
 
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			switch (num) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) {
+			switch (field) {
 				case 1:
 					if (instance == null) {
-						global::protocol.pHandAction pHandAction = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(pHandAction, source);
-						instance = pHandAction;
+						global::protocol.pHandAction created = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					int gestureValue = source.ReadInt32();
 					// Accepts raw values 0 through 9 inclusive. For example, 9 is cast directly,
@@ -193,47 +181,46 @@ public sealed partial class LorleTix : TypeModel {
 					break;
 				case 2:
 					if (instance == null) {
-						global::protocol.pHandAction pHandAction2 = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(pHandAction2, source);
-						instance = pHandAction2;
+						global::protocol.pHandAction created = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.item_slot = source.ReadInt32();
 					instance.item_slotSpecified = true;
 					break;
 				case 3:
 					if (instance == null) {
-						global::protocol.pHandAction pHandAction3 = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(pHandAction3, source);
-						instance = pHandAction3;
+						global::protocol.pHandAction created = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// The current item, which may be null, is handed to the pItem Read overload.
 					// Its result replaces the property only when it is non-null.
-					protocol.pItem item = instance.item;
+					protocol.pItem currentItem = instance.item;
 					// StartSubItem limits reading to the length-prefixed nested message, and
 					// EndSubItem must be called with the same token to return to the outer
 					// message.
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					protocol.pItem pItem = Read(item, source);
+					protocol.pItem item = Read(currentItem, source);
 					ProtoReader.EndSubItem(token, source);
-					global::protocol.pItem pItem2 = pItem;
-					if (pItem2 != null) {
-						instance.item = pItem2;
+					if (item != null) {
+						instance.item = item;
 					}
 					break;
 				default:
 					if (instance == null) {
-						global::protocol.pHandAction pHandAction4 = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(pHandAction4, source);
-						instance = pHandAction4;
+						global::protocol.pHandAction created = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null) {
-			global::protocol.pHandAction pHandAction5 = new global::protocol.pHandAction();
-			ProtoReader.NoteObject(pHandAction5, source);
-			instance = pHandAction5;
+			global::protocol.pHandAction created = new global::protocol.pHandAction();
+			ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -248,11 +235,10 @@ public sealed partial class LorleTix : TypeModel {
 		if (instance.GetType() != typeof(protocol.pGuestLoginCredentials)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGuestLoginCredentials), instance.GetType());
 		}
-		long id = instance.id;
 		// The id is written without a presence check, so an id of zero still appears on the wire
 		// as field 1.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(id, dest);
+		ProtoWriter.WriteInt64(instance.id, dest);
 		string auth_key = instance.auth_key;
 		if (auth_key != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -314,9 +300,8 @@ public sealed partial class LorleTix : TypeModel {
 		// The item slot is guarded only by its flag, so a slot of zero is still written when the
 		// flag is set.
 		if (instance.item_slotSpecified) {
-			int item_slot = instance.item_slot;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(item_slot, dest);
+			ProtoWriter.WriteInt32(instance.item_slot, dest);
 		}
 		protocol.pItem item = instance.item;
 		if (item != null) {
