@@ -22,61 +22,59 @@ public sealed partial class LorleTix : TypeModel {
 /// </summary>
 private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
 {
-    int num;
+    int field;
     // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which ends
     // the loop; for a length-delimited player, the end of that length stops the loop without
     // consuming the next sibling field.
-    while ((num = reader.ReadFieldHeader()) > 0) {
-        switch (num) {
+    while ((field = reader.ReadFieldHeader()) > 0) {
+        switch (field) {
             case 1: {
                 // The object is created lazily on the first field. NoteObject registers it with
                 // the reader, so reference tracking sees the same instance that is later returned.
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // The current position is passed in, so a repeated field 1 merges into the
                 // existing value instead of replacing it; on a fresh object this is whatever the
                 // constructor left there.
-                protocol.pMapPosition sub = obj.position;
+                protocol.pMapPosition position = obj.position;
                 // StartSubItem bounds the reader to the nested message's length prefix, and
                 // EndSubItem checks that exactly that many bytes were consumed, so the pair must
                 // not be split or reordered.
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pMapPosition val = sub;
-                // The field is assigned only when the nested read returns non-null; otherwise the
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                position = Read(position, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                // The field is assigned only when the nested read returns non-null; otherwise the
                 // previous value stays.
-                if(val != null) obj.position = val;
+                if(position != null) obj.position = position;
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pInventory sub = obj.inventory;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pInventory val = sub;
-                if(val != null) obj.inventory = val;
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pInventory inventory = obj.inventory;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                inventory = Read(inventory, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(inventory != null) obj.inventory = inventory;
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // The Specified flag is set alongside the value, so an explicit health of 0 from
                 // the wire can be told apart from a field that never arrived.
                 obj.health = reader.ReadInt32(); obj.healthSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.hand_slot = reader.ReadInt32(); obj.hand_slotSpecified = true;
                 break;
             }
             case 5: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.in_battle = reader.ReadBoolean(); obj.in_battleSpecified = true;
                 break;
             }
             case 6: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 List<int> list = obj.hotbar;
                 if (list == null) list = new List<int>();
                 // Repeated int32 values can arrive in two layouts. A length-delimited wire type
@@ -85,9 +83,9 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 if (reader.WireType == WireType.String) {
                 // HasSubValue keeps returning true while bytes remain inside the packed block, so
                 // every varint up to the prefixed length is read.
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
+                SubItemToken token = ProtoReader.StartSubItem(reader);
                 while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
-                ProtoReader.EndSubItem(tkn, reader);
+                ProtoReader.EndSubItem(token, reader);
                 } else {
                 // In unpacked form each element carries its own header, and the first element's
                 // header is already consumed. TryReadFieldHeader consumes the next header only if
@@ -99,116 +97,111 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 7: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.armor_points = reader.ReadInt32(); obj.armor_pointsSpecified = true;
                 break;
             }
             case 8: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.food_points = reader.ReadInt32(); obj.food_pointsSpecified = true;
                 break;
             }
             case 9: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.oxygen_points = reader.ReadInt32(); obj.oxygen_pointsSpecified = true;
                 break;
             }
             case 10: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.is_burning = reader.ReadBoolean(); obj.is_burningSpecified = true;
                 break;
             }
             case 11: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.absorption = reader.ReadInt32(); obj.absorptionSpecified = true;
                 break;
             }
             case 12: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.movement_speed = reader.ReadDouble(); obj.movement_speedSpecified = true;
                 break;
             }
             case 13: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.dig_speed = reader.ReadDouble(); obj.dig_speedSpecified = true;
                 break;
             }
             case 14: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.hit_speed = reader.ReadDouble(); obj.hit_speedSpecified = true;
                 break;
             }
             case 15: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pStatusEffects sub = obj.status_effects;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pStatusEffects val = sub;
-                if(val != null) obj.status_effects = val;
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pStatusEffects statusEffects = obj.status_effects;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                statusEffects = Read(statusEffects, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(statusEffects != null) obj.status_effects = statusEffects;
                 break;
             }
             case 16: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.jump_velocity = reader.ReadDouble(); obj.jump_velocitySpecified = true;
                 break;
             }
             case 17: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // in_battle_till_tick is read as a 64-bit integer, so tick counts beyond the
                 // 32-bit range keep their full value.
                 obj.in_battle_till_tick = reader.ReadInt64(); obj.in_battle_till_tickSpecified = true;
                 break;
             }
             case 18: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // private_chest uses the same inventory reader as field 2. The two fields are
                 // decoded independently, each merging into its own existing instance.
-                protocol.pInventory sub = obj.private_chest;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pInventory val = sub;
-                if(val != null) obj.private_chest = val;
+                protocol.pInventory privateChest = obj.private_chest;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                privateChest = Read(privateChest, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(privateChest != null) obj.private_chest = privateChest;
                 break;
             }
             case 19: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.max_jump_height = reader.ReadDouble(); obj.max_jump_heightSpecified = true;
                 break;
             }
             case 20: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pAchievements sub = obj.achievements;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pAchievements val = sub;
-                if(val != null) obj.achievements = val;
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pAchievements achievements = obj.achievements;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                achievements = Read(achievements, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(achievements != null) obj.achievements = achievements;
                 break;
             }
             case 21: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pItem sub = obj.old_hand_item;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pItem val = sub;
-                if(val != null) obj.old_hand_item = val;
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pItem oldHandItem = obj.old_hand_item;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                oldHandItem = Read(oldHandItem, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(oldHandItem != null) obj.old_hand_item = oldHandItem;
                 break;
             }
             case 22: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pUserInfo sub = obj.user;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pUserInfo val = sub;
-                if(val != null) obj.user = val;
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pUserInfo user = obj.user;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                user = Read(user, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(user != null) obj.user = user;
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // Unknown field numbers are not dropped. AppendExtensionData stores their raw
                 // bytes on the object, so a writer that calls ProtoWriter.AppendExtensionData, as
                 // the writers below do, emits them again.
@@ -219,7 +212,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
     }
     // Reached when the message had no fields at all, such as a zero-length nested player, so
     // callers get an empty instance rather than null.
-    if (obj == null) { protocol.pPlayer tmp = new protocol.pPlayer(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+    if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
 }
     
@@ -238,16 +231,16 @@ private static void Write(protocol.pPlayerListEvent obj, ProtoWriter dest) {
     {
         // Each element is written as its own length-delimited field rather than packed, because
         // packing applies only to scalar values.
-        foreach (var val in (List<protocol.pPlayer>)(obj.players))
+        foreach (var player in obj.players)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken tkn;
+            SubItemToken token;
             // StartSubItem sets up the length prefix before the nested player is written, and
-            // EndSubItem completes it once the size is known, so Write(val, dest) must sit between
+            // EndSubItem completes it once the size is known, so Write(player, dest) must sit between
             // the two.
-            tkn = ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
-            ProtoWriter.EndSubItem(tkn, dest);
+            token = ProtoWriter.StartSubItem(player, dest);
+            Write(player, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
     }
     // Extension data captured when this object was read is appended after the known fields, so
@@ -261,35 +254,35 @@ private static void Write(protocol.pPlayerListEvent obj, ProtoWriter dest) {
 /// </summary>
 private static protocol.pPlayerListEvent Read(protocol.pPlayerListEvent obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-        switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+        switch (field) {
             case 1: {
-                if (obj == null) { protocol.pPlayerListEvent tmp = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { obj = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(obj, reader); }
                 List<protocol.pPlayer> list = obj.players;
                 if (list == null) list = new List<protocol.pPlayer>();
-                // getFieldNumber is 1 here. TryReadFieldHeader ends the do-while at the first
+                // fieldNumber is 1 here. TryReadFieldHeader ends the do-while at the first
                 // header with another number, and that header then returns to the outer switch.
-                int getFieldNumber = reader.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do {
-                    SubItemToken tkn = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Passing null makes each element a fresh pPlayer, so players never merge into
                     // one another even if the list already holds items.
-                    protocol.pPlayer item = Read((protocol.pPlayer) null, (ProtoReader) reader);
-                    ProtoReader.EndSubItem(tkn, reader);
+                    protocol.pPlayer item = Read((protocol.pPlayer) null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
-                } while(reader.TryReadFieldHeader(getFieldNumber));
+                } while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayerListEvent tmp = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { obj = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(obj, reader); }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
     }
     // A message with no fields yields an empty list event rather than null.
-    if (obj == null) { protocol.pPlayerListEvent tmp = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+    if (obj == null) { obj = new protocol.pPlayerListEvent(); ProtoReader.NoteObject(obj, reader); }
     return obj;
 }
     
@@ -305,11 +298,11 @@ private static void Write(protocol.pPlayerMoveAction obj, ProtoWriter dest) {
     if (obj.player_position != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            var tmp = obj.player_position;
-            SubItemToken tkn;
-            tkn = ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
-            ProtoWriter.EndSubItem(tkn, dest);
+            var position = obj.player_position;
+            SubItemToken token;
+            token = ProtoWriter.StartSubItem(position, dest);
+            Write(position, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
 
     // int64 moved_at
@@ -317,55 +310,52 @@ private static void Write(protocol.pPlayerMoveAction obj, ProtoWriter dest) {
         {
             // moved_at has no Specified flag and is written even when zero. For example, 0 becomes
             // header byte 0x10 followed by 0x00, costing two bytes.
-            long val = obj.moved_at;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(obj.moved_at, dest);
         }
     // bool is_landing
     // Field 3
     if(obj.is_landingSpecified) {
         // is_landing is emitted only when its flag is set, so a set false writes a 0 varint while
         // an unset flag writes nothing.
-        bool val = (bool)(obj.is_landing);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoWriter.WriteBoolean(val, dest);
+ProtoWriter.WriteBoolean(obj.is_landing, dest);
     }
 
     // pMovementType type
     // Field 4
     if (obj.typeSpecified)
         {
-        protocol.pMovementType val = (protocol.pMovementType)(obj.type);
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            protocol.pMovementType @enum = (protocol.pMovementType)(val);
+            protocol.pMovementType movementType = obj.type;
                     // The enum is mapped to wire numbers by explicit comparisons rather than a
                     // cast, so the wire values are fixed by this table: sprint writes 1 and
                     // walk_occluded writes 10. A value outside the eleven listed members, such as
                     // an arbitrary integer cast to the enum, reaches ThrowEnumException and stops
                     // the write.
-                    if(@enum == protocol.pMovementType.walk)
+                    if(movementType == protocol.pMovementType.walk)
                         ProtoWriter.WriteInt32(0, dest);
-                    else if(@enum == protocol.pMovementType.sprint)
+                    else if(movementType == protocol.pMovementType.sprint)
                         ProtoWriter.WriteInt32(1, dest);
-                    else if(@enum == protocol.pMovementType.auto_walk)
+                    else if(movementType == protocol.pMovementType.auto_walk)
                         ProtoWriter.WriteInt32(2, dest);
-                    else if(@enum == protocol.pMovementType.jump)
+                    else if(movementType == protocol.pMovementType.jump)
                         ProtoWriter.WriteInt32(3, dest);
-                    else if(@enum == protocol.pMovementType.fall)
+                    else if(movementType == protocol.pMovementType.fall)
                         ProtoWriter.WriteInt32(4, dest);
-                    else if(@enum == protocol.pMovementType.dash)
+                    else if(movementType == protocol.pMovementType.dash)
                         ProtoWriter.WriteInt32(5, dest);
-                    else if(@enum == protocol.pMovementType.jetpack)
+                    else if(movementType == protocol.pMovementType.jetpack)
                         ProtoWriter.WriteInt32(6, dest);
-                    else if(@enum == protocol.pMovementType.vehicle)
+                    else if(movementType == protocol.pMovementType.vehicle)
                         ProtoWriter.WriteInt32(7, dest);
-                    else if(@enum == protocol.pMovementType.down)
+                    else if(movementType == protocol.pMovementType.down)
                         ProtoWriter.WriteInt32(8, dest);
-                    else if(@enum == protocol.pMovementType.knockback)
+                    else if(movementType == protocol.pMovementType.knockback)
                         ProtoWriter.WriteInt32(9, dest);
-                    else if(@enum == protocol.pMovementType.walk_occluded)
+                    else if(movementType == protocol.pMovementType.walk_occluded)
                         ProtoWriter.WriteInt32(10, dest);
-                    else ProtoWriter.ThrowEnumException(dest, @enum);
+                    else ProtoWriter.ThrowEnumException(dest, movementType);
         }
 
 
@@ -376,20 +366,19 @@ ProtoWriter.WriteBoolean(val, dest);
             // bodyContacts is written under field 5 only when non-null, using the same
             // length-prefixed nesting as the position.
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            var tmp = obj.bodyContacts;
-            SubItemToken tkn;
-            tkn = ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
-            ProtoWriter.EndSubItem(tkn, dest);
+            var bodyContacts = obj.bodyContacts;
+            SubItemToken token;
+            token = ProtoWriter.StartSubItem(bodyContacts, dest);
+            Write(bodyContacts, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
     // float fall_height
     // Field 6
     if(obj.fall_heightSpecified) {
-        float val = (float)(obj.fall_height);
         // fall_height uses the Fixed32 wire type, which is always four bytes of IEEE 754 single
         // precision after header byte 0x35, whatever the value.
         ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
-ProtoWriter.WriteSingle(val, dest);
+ProtoWriter.WriteSingle(obj.fall_height, dest);
     }
     // Kept unknown fields go after all known ones.
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -401,33 +390,32 @@ ProtoWriter.WriteSingle(val, dest);
 /// </summary>
 private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-        switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+        switch (field) {
             case 1: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pMapPosition sub = obj.player_position;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pMapPosition val = sub;
-                if(val != null) obj.player_position = val;
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pMapPosition playerPosition = obj.player_position;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                playerPosition = Read(playerPosition, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(playerPosition != null) obj.player_position = playerPosition;
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // moved_at has no presence flag, so a message lacking field 2 leaves the value the
                 // object already held.
                 obj.moved_at = reader.ReadInt64(); 
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.is_landing = reader.ReadBoolean(); obj.is_landingSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
                 protocol.pMovementType value = default(protocol.pMovementType);
                 int raw = reader.ReadInt32();
                 // Each raw number from 0 to 10 maps to its member, mirroring the writer's table.
@@ -452,31 +440,30 @@ private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, P
                 break;
             }
             case 5: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                protocol.pBodyContacts sub = obj.bodyContacts;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                protocol.pBodyContacts bodyContacts = obj.bodyContacts;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
                 // Body contacts merge into any existing instance, just like the position in field
                 // 1.
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pBodyContacts val = sub;
-                if(val != null) obj.bodyContacts = val;
+                bodyContacts = Read(bodyContacts, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(bodyContacts != null) obj.bodyContacts = bodyContacts;
                 break;
             }
             case 6: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // ReadSingle reads the four-byte value that the Fixed32 write of field 6 produced.
                 obj.fall_height = reader.ReadSingle(); obj.fall_heightSpecified = true;
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
     }
-    if (obj == null) { protocol.pPlayerMoveAction tmp = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+    if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
 }
     
@@ -492,9 +479,8 @@ private static void Write(protocol.pPlayerMoveEvent obj, ProtoWriter dest) {
         {
             // user_id is written as a 64-bit varint even when zero. A negative id takes ten bytes
             // because int64 varints are not zig-zag encoded.
-            long val = obj.user_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val, dest);
+            ProtoWriter.WriteInt64(obj.user_id, dest);
         }
 
     // pMapPosition player_position
@@ -504,53 +490,51 @@ private static void Write(protocol.pPlayerMoveEvent obj, ProtoWriter dest) {
             // Position is field 2 here but field 1 in the move action, so the two message types
             // cannot be read with each other's readers without fields landing in the wrong place.
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            var tmp = obj.player_position;
-            SubItemToken tkn;
-            tkn = ProtoWriter.StartSubItem(tmp, dest);
-            Write(tmp, dest);
-            ProtoWriter.EndSubItem(tkn, dest);
+            var position = obj.player_position;
+            SubItemToken token;
+            token = ProtoWriter.StartSubItem(position, dest);
+            Write(position, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
     // bool is_instant
     // Field 3
     if(obj.is_instantSpecified) {
-        bool val = (bool)(obj.is_instant);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-ProtoWriter.WriteBoolean(val, dest);
+ProtoWriter.WriteBoolean(obj.is_instant, dest);
     }
 
     // pMovementType type
     // Field 4
     if (obj.typeSpecified)
         {
-        protocol.pMovementType val = (protocol.pMovementType)(obj.type);
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            protocol.pMovementType @enum = (protocol.pMovementType)(val);
+            protocol.pMovementType movementType = obj.type;
                     // Uses the same explicit wire table as the move action. The reader below must
                     // keep an identical table, or values will decode as different movement types
                     // or fail.
-                    if(@enum == protocol.pMovementType.walk)
+                    if(movementType == protocol.pMovementType.walk)
                         ProtoWriter.WriteInt32(0, dest);
-                    else if(@enum == protocol.pMovementType.sprint)
+                    else if(movementType == protocol.pMovementType.sprint)
                         ProtoWriter.WriteInt32(1, dest);
-                    else if(@enum == protocol.pMovementType.auto_walk)
+                    else if(movementType == protocol.pMovementType.auto_walk)
                         ProtoWriter.WriteInt32(2, dest);
-                    else if(@enum == protocol.pMovementType.jump)
+                    else if(movementType == protocol.pMovementType.jump)
                         ProtoWriter.WriteInt32(3, dest);
-                    else if(@enum == protocol.pMovementType.fall)
+                    else if(movementType == protocol.pMovementType.fall)
                         ProtoWriter.WriteInt32(4, dest);
-                    else if(@enum == protocol.pMovementType.dash)
+                    else if(movementType == protocol.pMovementType.dash)
                         ProtoWriter.WriteInt32(5, dest);
-                    else if(@enum == protocol.pMovementType.jetpack)
+                    else if(movementType == protocol.pMovementType.jetpack)
                         ProtoWriter.WriteInt32(6, dest);
-                    else if(@enum == protocol.pMovementType.vehicle)
+                    else if(movementType == protocol.pMovementType.vehicle)
                         ProtoWriter.WriteInt32(7, dest);
-                    else if(@enum == protocol.pMovementType.down)
+                    else if(movementType == protocol.pMovementType.down)
                         ProtoWriter.WriteInt32(8, dest);
-                    else if(@enum == protocol.pMovementType.knockback)
+                    else if(movementType == protocol.pMovementType.knockback)
                         ProtoWriter.WriteInt32(9, dest);
-                    else if(@enum == protocol.pMovementType.walk_occluded)
+                    else if(movementType == protocol.pMovementType.walk_occluded)
                         ProtoWriter.WriteInt32(10, dest);
-                    else ProtoWriter.ThrowEnumException(dest, @enum);
+                    else ProtoWriter.ThrowEnumException(dest, movementType);
         }
 
     // Unknown fields captured on read are appended last, after all known fields.
@@ -563,33 +547,32 @@ ProtoWriter.WriteBoolean(val, dest);
 /// </summary>
 private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, ProtoReader reader)
 {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-        switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+        switch (field) {
             case 1: {
-                if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.user_id = reader.ReadInt64(); 
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // The existing position is passed in so repeated field 2 occurrences merge rather
                 // than replace.
-                protocol.pMapPosition sub = obj.player_position;
-                SubItemToken tkn = ProtoReader.StartSubItem(reader);
-                sub = Read(sub, reader);
-                ProtoReader.EndSubItem(tkn, reader);
-                protocol.pMapPosition val = sub;
-                if(val != null) obj.player_position = val;
+                protocol.pMapPosition playerPosition = obj.player_position;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                playerPosition = Read(playerPosition, reader);
+                ProtoReader.EndSubItem(token, reader);
+                                if(playerPosition != null) obj.player_position = playerPosition;
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.is_instant = reader.ReadBoolean(); obj.is_instantSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
                 protocol.pMovementType value = default(protocol.pMovementType);
                 int raw = reader.ReadInt32();
                 // Raw numbers outside 0 to 10 go to ThrowEnumException instead of being stored as
@@ -612,7 +595,7 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
                 // Unknown fields are kept on the object so the writer above can emit them again.
                 reader.AppendExtensionData(obj);
                 break;
@@ -620,7 +603,7 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
         }
     }
     // A zero-length event still yields an object, so callers never receive null.
-    if (obj == null) { protocol.pPlayerMoveEvent tmp = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+    if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
     return obj;
 }
 
