@@ -7,18 +7,17 @@ public sealed partial class LorleTix : TypeModel
 {
     private static protocol.pPlayerTestAction Read(protocol.pPlayerTestAction obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
-                if (i != 2)
+                if (field != 2)
                 {
                     if (obj == null)
                     {
-                        protocol.pPlayerTestAction pTestAction = new protocol.pPlayerTestAction();
-                        ProtoReader.NoteObject(pTestAction, reader);
-                        obj = pTestAction;
+                        obj = new protocol.pPlayerTestAction();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -27,14 +26,13 @@ public sealed partial class LorleTix : TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.pPlayerTestAction pTestAction3 = new protocol.pPlayerTestAction();
-                        ProtoReader.NoteObject(pTestAction3, reader);
-                        obj = pTestAction3;
+                        obj = new protocol.pPlayerTestAction();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string text = reader.ReadString();
-                    if (text != null)
+                    string message = reader.ReadString();
+                    if (message != null)
                     {
-                        obj.message = text;
+                        obj.message = message;
                     }
                     obj.messageSpecified = true;
                     continue;
@@ -44,26 +42,22 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPlayerTestAction pTestAction2 = new protocol.pPlayerTestAction();
-                    ProtoReader.NoteObject(pTestAction2, reader);
-                    obj = pTestAction2;
+                    obj = new protocol.pPlayerTestAction();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                protocol.pChunkPosition pChunkPosition = obj.chunk_position;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                protocol.pChunkPosition pChunkPosition2 = LorleTix.Read(pChunkPosition, reader);
+                protocol.pChunkPosition chunk_position = LorleTix.Read(obj.chunk_position, reader);
                 ProtoReader.EndSubItem(token, reader);
-                protocol.pChunkPosition pChunkPosition3 = pChunkPosition2;
-                if (pChunkPosition3 != null)
+                if (chunk_position != null)
                 {
-                    obj.chunk_position = pChunkPosition3;
+                    obj.chunk_position = chunk_position;
                 }
             }
         }
         if (obj == null)
         {
-            protocol.pPlayerTestAction pTestAction4 = new protocol.pPlayerTestAction();
-            ProtoReader.NoteObject(pTestAction4, reader);
-            obj = pTestAction4;
+            obj = new protocol.pPlayerTestAction();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -74,27 +68,26 @@ public sealed partial class LorleTix : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPlayerTestEvent), obj.GetType());
         }
-        string text = obj.message;
-        if (text != null)
+        string message = obj.message;
+        if (message != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            ProtoWriter.WriteString(text, writer);
+            ProtoWriter.WriteString(message, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pPlayerTestEvent Read(protocol.pPlayerTestEvent obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
                 if (obj == null)
                 {
-                    protocol.pPlayerTestEvent pTestEvent = new protocol.pPlayerTestEvent();
-                    ProtoReader.NoteObject(pTestEvent, reader);
-                    obj = pTestEvent;
+                    obj = new protocol.pPlayerTestEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -102,22 +95,20 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPlayerTestEvent pTestEvent2 = new protocol.pPlayerTestEvent();
-                    ProtoReader.NoteObject(pTestEvent2, reader);
-                    obj = pTestEvent2;
+                    obj = new protocol.pPlayerTestEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                string text = reader.ReadString();
-                if (text != null)
+                string message = reader.ReadString();
+                if (message != null)
                 {
-                    obj.message = text;
+                    obj.message = message;
                 }
             }
         }
         if (obj == null)
         {
-            protocol.pPlayerTestEvent pTestEvent3 = new protocol.pPlayerTestEvent();
-            ProtoReader.NoteObject(pTestEvent3, reader);
-            obj = pTestEvent3;
+            obj = new protocol.pPlayerTestEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -130,17 +121,16 @@ public sealed partial class LorleTix : TypeModel
         }
         if (obj.old_user_idSpecified)
         {
-            long old_user_id = obj.old_user_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(old_user_id, writer);
+            ProtoWriter.WriteInt64(obj.old_user_id, writer);
         }
         protocol.pMapPosition old_player_position = obj.old_player_position;
         if (old_player_position != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken value = ProtoWriter.StartSubItem(old_player_position, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(old_player_position, writer);
             LorleTix.Write(old_player_position, writer);
-            ProtoWriter.EndSubItem(value, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.old_player_nicknameSpecified)
         {
@@ -153,95 +143,91 @@ public sealed partial class LorleTix : TypeModel
         }
         if (obj.old_player_skinSpecified)
         {
-            long old_player_skin = obj.old_player_skin;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(old_player_skin, writer);
+            ProtoWriter.WriteInt64(obj.old_player_skin, writer);
         }
         protocol.pArmor deprecated_armor = obj.deprecated_armor;
         if (deprecated_armor != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            SubItemToken value2 = ProtoWriter.StartSubItem(deprecated_armor, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(deprecated_armor, writer);
             LorleTix.Write(deprecated_armor, writer);
-            ProtoWriter.EndSubItem(value2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.old_is_aliveSpecified)
         {
-            bool old_is_alive = obj.old_is_alive;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(old_is_alive, writer);
+            ProtoWriter.WriteBoolean(obj.old_is_alive, writer);
         }
         if (obj.old_is_burningSpecified)
         {
-            bool old_is_burning = obj.old_is_burning;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(old_is_burning, writer);
+            ProtoWriter.WriteBoolean(obj.old_is_burning, writer);
         }
         protocol.pItem old_hand_item = obj.old_hand_item;
         if (old_hand_item != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            SubItemToken value3 = ProtoWriter.StartSubItem(old_hand_item, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(old_hand_item, writer);
             LorleTix.Write(old_hand_item, writer);
-            ProtoWriter.EndSubItem(value3, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         if (obj.is_newSpecified)
         {
-            bool is_new = obj.is_new;
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(is_new, writer);
+            ProtoWriter.WriteBoolean(obj.is_new, writer);
         }
         protocol.pStatusEffects old_status_effects = obj.old_status_effects;
         if (old_status_effects != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-            SubItemToken value4 = ProtoWriter.StartSubItem(old_status_effects, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(old_status_effects, writer);
             LorleTix.Write(old_status_effects, writer);
-            ProtoWriter.EndSubItem(value4, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         protocol.pPlayer player = obj.player;
         if (player != null)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-            SubItemToken value5 = ProtoWriter.StartSubItem(player, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(player, writer);
             LorleTix.Write(player, writer);
-            ProtoWriter.EndSubItem(value5, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pPlayerUpdatedEvent Read(protocol.pPlayerUpdatedEvent obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
-                if (i != 2)
+                if (field != 2)
                 {
-                    if (i != 3)
+                    if (field != 3)
                     {
-                        if (i != 5)
+                        if (field != 5)
                         {
-                            if (i != 6)
+                            if (field != 6)
                             {
-                                if (i != 7)
+                                if (field != 7)
                                 {
-                                    if (i != 8)
+                                    if (field != 8)
                                     {
-                                        if (i != 9)
+                                        if (field != 9)
                                         {
-                                            if (i != 10)
+                                            if (field != 10)
                                             {
-                                                if (i != 11)
+                                                if (field != 11)
                                                 {
-                                                    if (i != 12)
+                                                    if (field != 12)
                                                     {
                                                         if (obj == null)
                                                         {
-                                                            protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent = new protocol.pPlayerUpdatedEvent();
-                                                            ProtoReader.NoteObject(pPlayerUpdatedEvent, reader);
-                                                            obj = pPlayerUpdatedEvent;
+                                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                                            ProtoReader.NoteObject(created, reader);
+                                                            obj = created;
                                                         }
                                                         reader.AppendExtensionData(obj);
                                                     }
@@ -249,18 +235,17 @@ public sealed partial class LorleTix : TypeModel
                                                     {
                                                         if (obj == null)
                                                         {
-                                                            protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent12 = new protocol.pPlayerUpdatedEvent();
-                                                            ProtoReader.NoteObject(pPlayerUpdatedEvent12, reader);
-                                                            obj = pPlayerUpdatedEvent12;
+                                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                                            ProtoReader.NoteObject(created, reader);
+                                                            obj = created;
                                                         }
                                                         protocol.pPlayer player = obj.player;
                                                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                                                        protocol.pPlayer pPlayer = LorleTix.Read(player, reader);
+                                                        protocol.pPlayer readPlayer = LorleTix.Read(player, reader);
                                                         ProtoReader.EndSubItem(token, reader);
-                                                        protocol.pPlayer pPlayer2 = pPlayer;
-                                                        if (pPlayer2 != null)
+                                                        if (readPlayer != null)
                                                         {
-                                                            obj.player = pPlayer2;
+                                                            obj.player = readPlayer;
                                                         }
                                                     }
                                                 }
@@ -268,18 +253,17 @@ public sealed partial class LorleTix : TypeModel
                                                 {
                                                     if (obj == null)
                                                     {
-                                                        protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent11 = new protocol.pPlayerUpdatedEvent();
-                                                        ProtoReader.NoteObject(pPlayerUpdatedEvent11, reader);
-                                                        obj = pPlayerUpdatedEvent11;
+                                                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                                        ProtoReader.NoteObject(created, reader);
+                                                        obj = created;
                                                     }
                                                     protocol.pStatusEffects old_status_effects = obj.old_status_effects;
-                                                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                                                    protocol.pStatusEffects pStatusEffects = LorleTix.Read(old_status_effects, reader);
-                                                    ProtoReader.EndSubItem(token2, reader);
-                                                    protocol.pStatusEffects pStatusEffects2 = pStatusEffects;
-                                                    if (pStatusEffects2 != null)
+                                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                                    protocol.pStatusEffects readOldStatusEffects = LorleTix.Read(old_status_effects, reader);
+                                                    ProtoReader.EndSubItem(token, reader);
+                                                    if (readOldStatusEffects != null)
                                                     {
-                                                        obj.old_status_effects = pStatusEffects2;
+                                                        obj.old_status_effects = readOldStatusEffects;
                                                     }
                                                 }
                                             }
@@ -287,9 +271,9 @@ public sealed partial class LorleTix : TypeModel
                                             {
                                                 if (obj == null)
                                                 {
-                                                    protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent10 = new protocol.pPlayerUpdatedEvent();
-                                                    ProtoReader.NoteObject(pPlayerUpdatedEvent10, reader);
-                                                    obj = pPlayerUpdatedEvent10;
+                                                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                                    ProtoReader.NoteObject(created, reader);
+                                                    obj = created;
                                                 }
                                                 bool is_new = reader.ReadBoolean();
                                                 obj.is_new = is_new;
@@ -300,18 +284,17 @@ public sealed partial class LorleTix : TypeModel
                                         {
                                             if (obj == null)
                                             {
-                                                protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent9 = new protocol.pPlayerUpdatedEvent();
-                                                ProtoReader.NoteObject(pPlayerUpdatedEvent9, reader);
-                                                obj = pPlayerUpdatedEvent9;
+                                                protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                                ProtoReader.NoteObject(created, reader);
+                                                obj = created;
                                             }
                                             protocol.pItem old_hand_item = obj.old_hand_item;
-                                            SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                                            protocol.pItem pItem = LorleTix.Read(old_hand_item, reader);
-                                            ProtoReader.EndSubItem(token3, reader);
-                                            protocol.pItem pItem2 = pItem;
-                                            if (pItem2 != null)
+                                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                                            protocol.pItem readOldHandItem = LorleTix.Read(old_hand_item, reader);
+                                            ProtoReader.EndSubItem(token, reader);
+                                            if (readOldHandItem != null)
                                             {
-                                                obj.old_hand_item = pItem2;
+                                                obj.old_hand_item = readOldHandItem;
                                             }
                                         }
                                     }
@@ -319,9 +302,9 @@ public sealed partial class LorleTix : TypeModel
                                     {
                                         if (obj == null)
                                         {
-                                            protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent8 = new protocol.pPlayerUpdatedEvent();
-                                            ProtoReader.NoteObject(pPlayerUpdatedEvent8, reader);
-                                            obj = pPlayerUpdatedEvent8;
+                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                            ProtoReader.NoteObject(created, reader);
+                                            obj = created;
                                         }
                                         bool old_is_burning = reader.ReadBoolean();
                                         obj.old_is_burning = old_is_burning;
@@ -332,9 +315,9 @@ public sealed partial class LorleTix : TypeModel
                                 {
                                     if (obj == null)
                                     {
-                                        protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent7 = new protocol.pPlayerUpdatedEvent();
-                                        ProtoReader.NoteObject(pPlayerUpdatedEvent7, reader);
-                                        obj = pPlayerUpdatedEvent7;
+                                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                        ProtoReader.NoteObject(created, reader);
+                                        obj = created;
                                     }
                                     bool old_is_alive = reader.ReadBoolean();
                                     obj.old_is_alive = old_is_alive;
@@ -345,18 +328,17 @@ public sealed partial class LorleTix : TypeModel
                             {
                                 if (obj == null)
                                 {
-                                    protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent6 = new protocol.pPlayerUpdatedEvent();
-                                    ProtoReader.NoteObject(pPlayerUpdatedEvent6, reader);
-                                    obj = pPlayerUpdatedEvent6;
+                                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                    ProtoReader.NoteObject(created, reader);
+                                    obj = created;
                                 }
                                 protocol.pArmor deprecated_armor = obj.deprecated_armor;
-                                SubItemToken token4 = ProtoReader.StartSubItem(reader);
-                                protocol.pArmor pArmor = LorleTix.Read(deprecated_armor, reader);
-                                ProtoReader.EndSubItem(token4, reader);
-                                protocol.pArmor pArmor2 = pArmor;
-                                if (pArmor2 != null)
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                protocol.pArmor readDeprecatedArmor = LorleTix.Read(deprecated_armor, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                if (readDeprecatedArmor != null)
                                 {
-                                    obj.deprecated_armor = pArmor2;
+                                    obj.deprecated_armor = readDeprecatedArmor;
                                 }
                             }
                         }
@@ -364,9 +346,9 @@ public sealed partial class LorleTix : TypeModel
                         {
                             if (obj == null)
                             {
-                                protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent5 = new protocol.pPlayerUpdatedEvent();
-                                ProtoReader.NoteObject(pPlayerUpdatedEvent5, reader);
-                                obj = pPlayerUpdatedEvent5;
+                                protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             long old_player_skin = reader.ReadInt64();
                             obj.old_player_skin = old_player_skin;
@@ -377,9 +359,9 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (obj == null)
                         {
-                            protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent4 = new protocol.pPlayerUpdatedEvent();
-                            ProtoReader.NoteObject(pPlayerUpdatedEvent4, reader);
-                            obj = pPlayerUpdatedEvent4;
+                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         string old_player_nickname = reader.ReadString();
                         if (old_player_nickname != null)
@@ -393,18 +375,17 @@ public sealed partial class LorleTix : TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent3 = new protocol.pPlayerUpdatedEvent();
-                        ProtoReader.NoteObject(pPlayerUpdatedEvent3, reader);
-                        obj = pPlayerUpdatedEvent3;
+                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     protocol.pMapPosition old_player_position = obj.old_player_position;
-                    SubItemToken token5 = ProtoReader.StartSubItem(reader);
-                    protocol.pMapPosition pMapPosition = LorleTix.Read(old_player_position, reader);
-                    ProtoReader.EndSubItem(token5, reader);
-                    protocol.pMapPosition pMapPosition2 = pMapPosition;
-                    if (pMapPosition2 != null)
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    protocol.pMapPosition readOldPlayerPosition = LorleTix.Read(old_player_position, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if (readOldPlayerPosition != null)
                     {
-                        obj.old_player_position = pMapPosition2;
+                        obj.old_player_position = readOldPlayerPosition;
                     }
                 }
             }
@@ -412,9 +393,9 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent2 = new protocol.pPlayerUpdatedEvent();
-                    ProtoReader.NoteObject(pPlayerUpdatedEvent2, reader);
-                    obj = pPlayerUpdatedEvent2;
+                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 long old_user_id = reader.ReadInt64();
                 obj.old_user_id = old_user_id;
@@ -423,9 +404,9 @@ public sealed partial class LorleTix : TypeModel
         }
         if (obj == null)
         {
-            protocol.pPlayerUpdatedEvent pPlayerUpdatedEvent13 = new protocol.pPlayerUpdatedEvent();
-            ProtoReader.NoteObject(pPlayerUpdatedEvent13, reader);
-            obj = pPlayerUpdatedEvent13;
+            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -436,24 +417,22 @@ public sealed partial class LorleTix : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPortalStatusEvent), obj.GetType());
         }
-        bool is_available = obj.is_available;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(is_available, writer);
+        ProtoWriter.WriteBoolean(obj.is_available, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pPortalStatusEvent Read(protocol.pPortalStatusEvent obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
                 if (obj == null)
                 {
-                    protocol.pPortalStatusEvent pPortalStatusEvent = new protocol.pPortalStatusEvent();
-                    ProtoReader.NoteObject(pPortalStatusEvent, reader);
-                    obj = pPortalStatusEvent;
+                    obj = new protocol.pPortalStatusEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -461,19 +440,16 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPortalStatusEvent pPortalStatusEvent2 = new protocol.pPortalStatusEvent();
-                    ProtoReader.NoteObject(pPortalStatusEvent2, reader);
-                    obj = pPortalStatusEvent2;
+                    obj = new protocol.pPortalStatusEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                bool is_available = reader.ReadBoolean();
-                obj.is_available = is_available;
+                obj.is_available = reader.ReadBoolean();
             }
         }
         if (obj == null)
         {
-            protocol.pPortalStatusEvent pPortalStatusEvent3 = new protocol.pPortalStatusEvent();
-            ProtoReader.NoteObject(pPortalStatusEvent3, reader);
-            obj = pPortalStatusEvent3;
+            obj = new protocol.pPortalStatusEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -488,25 +464,24 @@ public sealed partial class LorleTix : TypeModel
         if (player_position != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken value = ProtoWriter.StartSubItem(player_position, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(player_position, writer);
             LorleTix.Write(player_position, writer);
-            ProtoWriter.EndSubItem(value, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pPositionChangedEvent Read(protocol.pPositionChangedEvent obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
                 if (obj == null)
                 {
-                    protocol.pPositionChangedEvent pPositionChangedEvent = new protocol.pPositionChangedEvent();
-                    ProtoReader.NoteObject(pPositionChangedEvent, reader);
-                    obj = pPositionChangedEvent;
+                    obj = new protocol.pPositionChangedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -514,26 +489,22 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPositionChangedEvent pPositionChangedEvent2 = new protocol.pPositionChangedEvent();
-                    ProtoReader.NoteObject(pPositionChangedEvent2, reader);
-                    obj = pPositionChangedEvent2;
+                    obj = new protocol.pPositionChangedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                protocol.pMapPosition player_position = obj.player_position;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                protocol.pMapPosition pMapPosition = LorleTix.Read(player_position, reader);
+                protocol.pMapPosition player_position = LorleTix.Read(obj.player_position, reader);
                 ProtoReader.EndSubItem(token, reader);
-                protocol.pMapPosition pMapPosition2 = pMapPosition;
-                if (pMapPosition2 != null)
+                if (player_position != null)
                 {
-                    obj.player_position = pMapPosition2;
+                    obj.player_position = player_position;
                 }
             }
         }
         if (obj == null)
         {
-            protocol.pPositionChangedEvent pPositionChangedEvent3 = new protocol.pPositionChangedEvent();
-            ProtoReader.NoteObject(pPositionChangedEvent3, reader);
-            obj = pPositionChangedEvent3;
+            obj = new protocol.pPositionChangedEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -544,34 +515,32 @@ public sealed partial class LorleTix : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pPrivateChestUpdatedEvent), obj.GetType());
         }
-        int slot = obj.slot;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(slot, writer);
+        ProtoWriter.WriteInt32(obj.slot, writer);
         protocol.pItemStack item_stack = obj.item_stack;
         if (item_stack != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken value = ProtoWriter.StartSubItem(item_stack, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(item_stack, writer);
             LorleTix.Write(item_stack, writer);
-            ProtoWriter.EndSubItem(value, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pPrivateChestUpdatedEvent Read(protocol.pPrivateChestUpdatedEvent obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
-                if (i != 2)
+                if (field != 2)
                 {
                     if (obj == null)
                     {
-                        protocol.pPrivateChestUpdatedEvent pPrivateChestUpdatedEvent = new protocol.pPrivateChestUpdatedEvent();
-                        ProtoReader.NoteObject(pPrivateChestUpdatedEvent, reader);
-                        obj = pPrivateChestUpdatedEvent;
+                        obj = new protocol.pPrivateChestUpdatedEvent();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -580,18 +549,15 @@ public sealed partial class LorleTix : TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.pPrivateChestUpdatedEvent pPrivateChestUpdatedEvent3 = new protocol.pPrivateChestUpdatedEvent();
-                        ProtoReader.NoteObject(pPrivateChestUpdatedEvent3, reader);
-                        obj = pPrivateChestUpdatedEvent3;
+                        obj = new protocol.pPrivateChestUpdatedEvent();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    protocol.pItemStack item_stack = obj.item_stack;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    protocol.pItemStack pItemStack = LorleTix.Read(item_stack, reader);
+                    protocol.pItemStack item_stack = LorleTix.Read(obj.item_stack, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    protocol.pItemStack pItemStack2 = pItemStack;
-                    if (pItemStack2 != null)
+                    if (item_stack != null)
                     {
-                        obj.item_stack = pItemStack2;
+                        obj.item_stack = item_stack;
                     }
                     continue;
                 }
@@ -600,19 +566,16 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPrivateChestUpdatedEvent pPrivateChestUpdatedEvent2 = new protocol.pPrivateChestUpdatedEvent();
-                    ProtoReader.NoteObject(pPrivateChestUpdatedEvent2, reader);
-                    obj = pPrivateChestUpdatedEvent2;
+                    obj = new protocol.pPrivateChestUpdatedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                int slot = reader.ReadInt32();
-                obj.slot = slot;
+                obj.slot = reader.ReadInt32();
             }
         }
         if (obj == null)
         {
-            protocol.pPrivateChestUpdatedEvent pPrivateChestUpdatedEvent4 = new protocol.pPrivateChestUpdatedEvent();
-            ProtoReader.NoteObject(pPrivateChestUpdatedEvent4, reader);
-            obj = pPrivateChestUpdatedEvent4;
+            obj = new protocol.pPrivateChestUpdatedEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -623,40 +586,36 @@ public sealed partial class LorleTix : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pProcess), obj.GetType());
         }
-        bool is_active = obj.is_active;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(is_active, writer);
+        ProtoWriter.WriteBoolean(obj.is_active, writer);
         if (obj.start_timeSpecified)
         {
-            long start_time = obj.start_time;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(start_time, writer);
+            ProtoWriter.WriteInt64(obj.start_time, writer);
         }
         if (obj.end_timeSpecified)
         {
-            long end_time = obj.end_time;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(end_time, writer);
+            ProtoWriter.WriteInt64(obj.end_time, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static protocol.pProcess Read(protocol.pProcess obj, ProtoReader reader)
     {
-        int i;
-        while ((i = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (i != 1)
+            if (field != 1)
             {
-                if (i != 2)
+                if (field != 2)
                 {
-                    if (i != 3)
+                    if (field != 3)
                     {
                         if (obj == null)
                         {
-                            protocol.pProcess pProcess = new protocol.pProcess();
-                            ProtoReader.NoteObject(pProcess, reader);
-                            obj = pProcess;
+                            obj = new protocol.pProcess();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData(obj);
                         continue;
@@ -665,12 +624,10 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (obj == null)
                         {
-                            protocol.pProcess pProcess3 = new protocol.pProcess();
-                            ProtoReader.NoteObject(pProcess3, reader);
-                            obj = pProcess3;
+                            obj = new protocol.pProcess();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        long end_time = reader.ReadInt64();
-                        obj.end_time = end_time;
+                        obj.end_time = reader.ReadInt64();
                         obj.end_timeSpecified = true;
                         continue;
                     }
@@ -679,12 +636,10 @@ public sealed partial class LorleTix : TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.pProcess pProcess2 = new protocol.pProcess();
-                        ProtoReader.NoteObject(pProcess2, reader);
-                        obj = pProcess2;
+                        obj = new protocol.pProcess();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    long start_time = reader.ReadInt64();
-                    obj.start_time = start_time;
+                    obj.start_time = reader.ReadInt64();
                     obj.start_timeSpecified = true;
                     continue;
                 }
@@ -693,19 +648,16 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pProcess pProcess4 = new protocol.pProcess();
-                    ProtoReader.NoteObject(pProcess4, reader);
-                    obj = pProcess4;
+                    obj = new protocol.pProcess();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                bool is_active = reader.ReadBoolean();
-                obj.is_active = is_active;
+                obj.is_active = reader.ReadBoolean();
             }
         }
         if (obj == null)
         {
-            protocol.pProcess pProcess5 = new protocol.pProcess();
-            ProtoReader.NoteObject(pProcess5, reader);
-            obj = pProcess5;
+            obj = new protocol.pProcess();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -789,28 +741,28 @@ public sealed partial class LorleTix : TypeModel
     private static protocol.pProductType Read(protocol.pProductType value, ProtoReader reader)
     {
         protocol.pProductType result = default(protocol.pProductType);
-        int num = reader.ReadInt32();
-        if (num != 0)
+        int rawValue = reader.ReadInt32();
+        if (rawValue != 0)
         {
-            if (num != 1)
+            if (rawValue != 1)
             {
-                if (num != 2)
+                if (rawValue != 2)
                 {
-                    if (num != 3)
+                    if (rawValue != 3)
                     {
-                        if (num != 4)
+                        if (rawValue != 4)
                         {
-                            if (num != 5)
+                            if (rawValue != 5)
                             {
-                                if (num != 6)
+                                if (rawValue != 6)
                                 {
-                                    if (num != 7)
+                                    if (rawValue != 7)
                                     {
-                                        if (num != 8)
+                                        if (rawValue != 8)
                                         {
-                                            if (num != 9)
+                                            if (rawValue != 9)
                                             {
-                                                reader.ThrowEnumException(typeof(protocol.pProductType), num);
+                                                reader.ThrowEnumException(typeof(protocol.pProductType), rawValue);
                                             }
                                             else
                                             {
@@ -874,17 +826,17 @@ public sealed partial class LorleTix : TypeModel
         if (initial_position != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken value = ProtoWriter.StartSubItem(initial_position, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(initial_position, writer);
             LorleTix.Write(initial_position, writer);
-            ProtoWriter.EndSubItem(value, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         protocol.pVector initial_velocity = obj.initial_velocity;
         if (initial_velocity != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken value2 = ProtoWriter.StartSubItem(initial_velocity, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(initial_velocity, writer);
             LorleTix.Write(initial_velocity, writer);
-            ProtoWriter.EndSubItem(value2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         double ticks_since_shot = obj.ticks_since_shot;
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
