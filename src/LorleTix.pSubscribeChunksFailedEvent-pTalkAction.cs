@@ -1179,7 +1179,6 @@ public sealed partial class LorleTix : TypeModel
                 // returns to this branch the next time field 2 appears.
                 do
                 {
-                    List<protocol.pChunkPosition> list = chunks;
                     // Each entry is a length-prefixed sub-message. StartSubItem limits the reader
                     // to that length, so the nested Read sees a field header of 0 at its end, and
                     // EndSubItem then moves the reader past the entry.
@@ -1188,7 +1187,7 @@ public sealed partial class LorleTix : TypeModel
                     // build a fresh position for every entry.
                     protocol.pChunkPosition chunk = LorleTix.Read((protocol.pChunkPosition)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list.Add(chunk);
+                    chunks.Add(chunk);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
             }
@@ -1276,9 +1275,8 @@ public sealed partial class LorleTix : TypeModel
         // The id is a signed 64-bit value written as a plain varint, without zigzag encoding. A
         // negative id is therefore encoded as its 64-bit two's-complement form and always takes
         // ten bytes.
-        long entityId = obj.entity_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(entityId, writer);
+        ProtoWriter.WriteInt64(obj.entity_id, writer);
         // A null chunk_position omits field 2 entirely, so a reader cannot tell it apart from a
         // message that never had one.
         protocol.pChunkPosition chunkPosition = obj.chunk_position;
