@@ -410,24 +410,20 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItem created = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // A repeated field 1 simply overwrites the earlier type, so the last occurrence on the
           // wire wins.
-          var itemType = source.ReadInt32();
-          instance.type = itemType;
+          instance.type = source.ReadInt32();
           continue;
         case 2:
           if(instance == null)
           {
-              global::protocol.pItem created = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var metadata = source.ReadInt32();
-          instance.metadata = metadata;
+          instance.metadata = source.ReadInt32();
           // Marking metadata as specified keeps it present on re-Write even when its value is
           // zero.
           instance.metadataSpecified = true;
@@ -435,30 +431,26 @@ using ProtoBuf.Meta;
         case 3:
           if(instance == null)
           {
-              global::protocol.pItem created = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var rgb = source.ReadInt32();
-          instance.rgb = rgb;
+          instance.rgb = source.ReadInt32();
           // The rgb flag is set the same way, so a received rgb of 0 is still written back out.
           instance.rgbSpecified = true;
           continue;
         default:
           if(instance == null)
           {
-              global::protocol.pItem created = new global::protocol.pItem();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItem();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItem created = new global::protocol.pItem();
-          global::ProtoBuf.ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new global::protocol.pItem();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -545,9 +537,8 @@ using ProtoBuf.Meta;
           global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pItemStack), instance.GetType());
       }
       // size has no Specified flag, so a size of 0 is still written.
-      var size = instance.size;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(size, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.size, dest);
 
       {
           var item = instance.item;
@@ -575,25 +566,21 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItemStack created = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var size = source.ReadInt32();
-          instance.size = size;
+          instance.size = source.ReadInt32();
           continue;
         case 2:
           if(instance == null)
           {
-              global::protocol.pItemStack created = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var existingItem = instance.item;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           // The existing item is handed to the pItem Read, so fields absent from this entry keep
           // their earlier values.
-          var item = LorleTix.Read(existingItem, source);
+          var item = LorleTix.Read(instance.item, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if(item != null)
           {
@@ -603,18 +590,16 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pItemStack created = new global::protocol.pItemStack();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItemStack();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItemStack created = new global::protocol.pItemStack();
-          global::ProtoBuf.ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new global::protocol.pItemStack();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -651,17 +636,15 @@ using ProtoBuf.Meta;
       }
       if(instance.room_idSpecified)
       {
-          var roomId = instance.room_id;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           // room_id is written as a 64-bit varint, and the reader uses ReadInt64 to match; a
           // 32-bit read would not fit values beyond the int range.
-          global::ProtoBuf.ProtoWriter.WriteInt64(roomId, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(instance.room_id, dest);
       }
       if(instance.client_modeSpecified)
       {
-          var clientMode = instance.client_mode;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(clientMode, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(instance.client_mode, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -679,26 +662,22 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var restoreLastPosition = source.ReadBoolean();
-          instance.deprecated_should_restore_last_position = restoreLastPosition;
+          instance.deprecated_should_restore_last_position = source.ReadBoolean();
           // Setting the flag ensures a re-Write keeps this boolean even when its value is false.
           instance.deprecated_should_restore_last_positionSpecified = true;
           continue;
         case 2:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // The existing chunk position is merged with the incoming fields rather than replaced.
-          var existingChunkPosition = instance.deprecated_chunk_position;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var chunkPosition = LorleTix.Read(existingChunkPosition, source);
+          var chunkPosition = LorleTix.Read(instance.deprecated_chunk_position, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if(chunkPosition != null)
           {
@@ -708,42 +687,36 @@ using ProtoBuf.Meta;
         case 3:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var roomId = source.ReadInt64();
-          instance.room_id = roomId;
+          instance.room_id = source.ReadInt64();
           // room_id becomes present once read, even if the value on the wire is 0.
           instance.room_idSpecified = true;
           continue;
         case 4:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // client_mode is read as Int32, matching the writer's WriteInt32 for field 4.
-          var clientMode = source.ReadInt32();
-          instance.client_mode = clientMode;
+          instance.client_mode = source.ReadInt32();
           instance.client_modeSpecified = true;
           continue;
         default:
           if(instance == null)
           {
-              global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pJoinMapAction();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pJoinMapAction created = new global::protocol.pJoinMapAction();
-          global::ProtoBuf.ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new global::protocol.pJoinMapAction();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       // Always returns a non-null object, including for an empty message.
       return instance;
