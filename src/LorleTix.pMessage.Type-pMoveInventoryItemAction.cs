@@ -451,13 +451,11 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        global::protocol.pChunkPosition existingChunkPosition = instance.chunk_position;
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var chunkPosition = Read(existingChunkPosition, source);
+                        var chunkPosition = Read(instance.chunk_position, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (chunkPosition != null) { instance.chunk_position = chunkPosition; }
                         break;
@@ -466,72 +464,60 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int value = source.ReadInt32();
-                        instance.block_index = value;
+                        instance.block_index = source.ReadInt32();
                         break;
                     }
                 case 3:
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int value = source.ReadInt32();
-                        instance.source_slot = value;
+                        instance.source_slot = source.ReadInt32();
                         break;
                     }
                 case 4:
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int value = source.ReadInt32();
-                        instance.item_type = value;
+                        instance.item_type = source.ReadInt32();
                         break;
                     }
                 case 5:
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int value = source.ReadInt32();
-                        instance.count = value;
+                        instance.count = source.ReadInt32();
                         break;
                     }
                 case 6:
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        bool value = source.ReadBoolean();
-                        instance.to_player_inventory = value;
+                        instance.to_player_inventory = source.ReadBoolean();
                         break;
                     }
                 case 7:
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int value = source.ReadInt32();
-                        instance.target_slot = value;
+                        instance.target_slot = source.ReadInt32();
                         instance.target_slotSpecified = true;
                         break;
                     }
@@ -539,9 +525,8 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (instance == null)
                         {
-                            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new global::protocol.pMoveInventoryItemAction();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -549,9 +534,8 @@ public sealed partial class LorleTix : TypeModel
             }
         if (instance == null)
         {
-            global::protocol.pMoveInventoryItemAction created = new global::protocol.pMoveInventoryItemAction();
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new global::protocol.pMoveInventoryItemAction();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
