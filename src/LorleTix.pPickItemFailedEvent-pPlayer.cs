@@ -162,28 +162,25 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // nothing, while a set health of 0 sends field 3 with value 0.
         if(instance.healthSpecified)
         {
-            int health = instance.health;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 on a negative value yields a ten-byte varint, because protobuf
                 // sign-extends int32 to 64 bits.
-                global::ProtoBuf.ProtoWriter.WriteInt32(health, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.health, dest);
             }
         }
         if(instance.hand_slotSpecified)
         {
-            int handSlot = instance.hand_slot;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(handSlot, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.hand_slot, dest);
             }
         }
         if(instance.in_battleSpecified)
         {
-            bool inBattle = instance.in_battle;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(inBattle, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(instance.in_battle, dest);
             }
         }
         System.Collections.Generic.List<int> hotbar;
@@ -205,68 +202,60 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         }
         if(instance.armor_pointsSpecified)
         {
-            int armorPoints = instance.armor_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(armorPoints, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.armor_points, dest);
             }
         }
         if(instance.food_pointsSpecified)
         {
-            int foodPoints = instance.food_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(foodPoints, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.food_points, dest);
             }
         }
         if(instance.oxygen_pointsSpecified)
         {
-            int oxygenPoints = instance.oxygen_points;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(oxygenPoints, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.oxygen_points, dest);
             }
         }
         if(instance.is_burningSpecified)
         {
-            bool isBurning = instance.is_burning;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(isBurning, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_burning, dest);
             }
         }
         if(instance.absorptionSpecified)
         {
-            int absorption = instance.absorption;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(absorption, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instance.absorption, dest);
             }
         }
         if(instance.movement_speedSpecified)
         {
-            double movementSpeed = instance.movement_speed;
             {
                 // Speeds are written as 8-byte fixed64 IEEE doubles, so for fields 12 to 14 each
                 // value costs one header byte plus eight, whatever its magnitude.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(movementSpeed, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(instance.movement_speed, dest);
             }
         }
         if(instance.dig_speedSpecified)
         {
-            double digSpeed = instance.dig_speed;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(digSpeed, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(instance.dig_speed, dest);
             }
         }
         if(instance.hit_speedSpecified)
         {
-            double hitSpeed = instance.hit_speed;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(hitSpeed, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(instance.hit_speed, dest);
             }
         }
         global::protocol.pStatusEffects statusEffects;
@@ -284,22 +273,20 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         }
         if(instance.jump_velocitySpecified)
         {
-            double jumpVelocity = instance.jump_velocity;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed64, dest);
                 // Field numbers from 16 upward need a two-byte header, so this double takes ten
                 // bytes on the wire.
-                global::ProtoBuf.ProtoWriter.WriteDouble(jumpVelocity, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(instance.jump_velocity, dest);
             }
         }
         if(instance.in_battle_till_tickSpecified)
         {
-            long inBattleTillTick = instance.in_battle_till_tick;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                 // Written as a 64-bit varint: small non-negative tick counts stay short, while
                 // negative values take ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt64(inBattleTillTick, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(instance.in_battle_till_tick, dest);
             }
         }
         global::protocol.pInventory privateChest;
@@ -317,10 +304,9 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         }
         if(instance.max_jump_heightSpecified)
         {
-            double maxJumpHeight = instance.max_jump_height;
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Fixed64, dest);
-                global::ProtoBuf.ProtoWriter.WriteDouble(maxJumpHeight, dest);
+                global::ProtoBuf.ProtoWriter.WriteDouble(instance.max_jump_height, dest);
             }
         }
         global::protocol.pAchievements achievements;
