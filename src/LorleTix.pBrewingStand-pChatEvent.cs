@@ -238,27 +238,25 @@ public sealed partial class LorleTix : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
-                    long friendId = source.ReadInt64();
-                    obj.friend_id = friendId;
+                    if (obj == null) { obj = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(obj, source); }
+                    obj.friend_id = source.ReadInt64();
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
-                    int permissions = source.ReadInt32();
-                    obj.permissions = permissions;
+                    if (obj == null) { obj = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(obj, source); }
+                    obj.permissions = source.ReadInt32();
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChangeFriendPermissionsAction created = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(created, source); obj = created; }
+        if (obj == null) { obj = new protocol.pChangeFriendPermissionsAction(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -289,27 +287,27 @@ public sealed partial class LorleTix : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(obj, source); }
                     string oldPassword = source.ReadString();
                     if (oldPassword != null) { obj.old_password = oldPassword; }
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(obj, source); }
                     string newPassword = source.ReadString();
                     if (newPassword != null) { obj.new_password = newPassword; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChangePasswordAction created = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(created, source); obj = created; }
+        if (obj == null) { obj = new protocol.pChangePasswordAction(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -334,20 +332,20 @@ public sealed partial class LorleTix : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatAction(); ProtoReader.NoteObject(obj, source); }
                     string message = source.ReadString();
                     if (message != null) { obj.message = message; }
                     break;
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatAction(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChatAction created = new protocol.pChatAction(); ProtoReader.NoteObject(created, source); obj = created; }
+        if (obj == null) { obj = new protocol.pChatAction(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 
@@ -394,22 +392,21 @@ public sealed partial class LorleTix : TypeModel
             {
                 case 1:
                 {
-                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
-                    long oldUserId = source.ReadInt64();
-                    obj.old_user_id = oldUserId;
+                    if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
+                    obj.old_user_id = source.ReadInt64();
                     obj.old_user_idSpecified = true;
                     break;
                 }
                 case 2:
                 {
-                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
                     string message = source.ReadString();
                     if (message != null) { obj.message = message; }
                     break;
                 }
                 case 3:
                 {
-                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
                     string oldLanguage = source.ReadString();
                     if (oldLanguage != null) { obj.old_language = oldLanguage; }
                     obj.old_languageSpecified = true;
@@ -417,7 +414,7 @@ public sealed partial class LorleTix : TypeModel
                 }
                 case 4:
                 {
-                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
                     protocol.pPlayer oldSourcePlayer = obj.source;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     var sourcePlayer = Read(oldSourcePlayer, source);
@@ -427,13 +424,13 @@ public sealed partial class LorleTix : TypeModel
                 }
                 default:
                 {
-                    if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+                    if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
-        if (obj == null) { protocol.pChatEvent created = new protocol.pChatEvent(); ProtoReader.NoteObject(created, source); obj = created; }
+        if (obj == null) { obj = new protocol.pChatEvent(); ProtoReader.NoteObject(obj, source); }
         return obj;
     }
 }
