@@ -16,18 +16,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             Write(sourceUser, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        bool isAccepted = instance.is_accepted;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(isAccepted, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(instance.is_accepted, dest);
         if (instance.target_idSpecified) {
-            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.target_id, dest);
         }
         if (instance.permissionsSpecified) {
-            int permissions = instance.permissions;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.permissions, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -36,62 +33,52 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pUserInfo existing = instance.source;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo merged = Read(existing, source);
+                protocol.pUserInfo sourceUser = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                protocol.pUserInfo sourceUser = merged;
                 if (sourceUser != null) {
                     instance.source = sourceUser;
                 }
                 continue;
             } case 2: {
                 if (instance == null) {
-                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool isAccepted = source.ReadBoolean();
-                instance.is_accepted = isAccepted;
+                instance.is_accepted = source.ReadBoolean();
                 continue;
             } case 3: {
                 if (instance == null) {
-                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long targetId = source.ReadInt64();
-                instance.target_id = targetId;
+                instance.target_id = source.ReadInt64();
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
                 if (instance == null) {
-                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int permissions = source.ReadInt32();
-                instance.permissions = permissions;
+                instance.permissions = source.ReadInt32();
                 instance.permissionsSpecified = true;
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipReplyEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFriendshipReplyEvent created = new protocol.pFriendshipReplyEvent();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFriendshipReplyEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -99,9 +86,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         if (instance.GetType() != typeof(protocol.pFriendshipRequestAction)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pFriendshipRequestAction), instance.GetType());
         }
-        long targetUserId = instance.target_user_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(targetUserId, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(instance.target_user_id, dest);
         if (instance.messageSpecified) {
             string message = instance.message;
             if (message == null) {
@@ -111,9 +97,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             }
         }
         if (instance.permissionsSpecified) {
-            int permissions = instance.permissions;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.permissions, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -122,18 +107,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long targetUserId = source.ReadInt64();
-                instance.target_user_id = targetUserId;
+                instance.target_user_id = source.ReadInt64();
                 continue;
             } case 2: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 string message = source.ReadString();
                 if (message != null) {
@@ -143,28 +125,24 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 3: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int permissions = source.ReadInt32();
-                instance.permissions = permissions;
+                instance.permissions = source.ReadInt32();
                 instance.permissionsSpecified = true;
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFriendshipRequestAction created = new protocol.pFriendshipRequestAction();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFriendshipRequestAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -189,13 +167,11 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             }
         }
         if (instance.target_idSpecified) {
-            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.target_id, dest);
         }
-        int permissions = instance.permissions;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(permissions, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.permissions, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pFriendshipRequestEvent Read(protocol.pFriendshipRequestEvent instance, ProtoBuf.ProtoReader source) {
@@ -203,24 +179,21 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         while ((field = source.ReadFieldHeader()) > 0) {
         switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pUserInfo existing = instance.source;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo merged = Read(existing, source);
+                protocol.pUserInfo sourceUser = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                protocol.pUserInfo sourceUser = merged;
                 if (sourceUser != null) {
                     instance.source = sourceUser;
                 }
                 continue;
             } case 2: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 string message = source.ReadString();
                 if (message != null) {
@@ -230,37 +203,31 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 3: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long targetId = source.ReadInt64();
-                instance.target_id = targetId;
+                instance.target_id = source.ReadInt64();
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int permissions = source.ReadInt32();
-                instance.permissions = permissions;
+                instance.permissions = source.ReadInt32();
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendshipRequestEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFriendshipRequestEvent created = new protocol.pFriendshipRequestEvent();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFriendshipRequestEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -305,24 +272,20 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (instance.is_onlineSpecified) {
-            bool isOnline = instance.is_online;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(isOnline, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.is_online, dest);
         }
         if (instance.target_idSpecified) {
-            long targetId = instance.target_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(targetId, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.target_id, dest);
         }
         if (instance.should_answerSpecified) {
-            bool shouldAnswer = instance.should_answer;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(shouldAnswer, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.should_answer, dest);
         }
         if (instance.show_alertSpecified) {
-            bool showAlert = instance.show_alert;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(showAlert, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.show_alert, dest);
         }
         protocol.pFriend friend = instance.friend;
         if (friend == null) {
@@ -338,28 +301,26 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
                         ProtoBuf.SubItemToken token;
-                        protocol.pUserInfo oldSource;
             switch (field) { case 1: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pUserInfo existing = instance.old_source;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pUserInfo merged = Read(existing, source);
+                protocol.pUserInfo oldSource = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                oldSource = merged;
-                if (((object)oldSource) != null) {
+                if (oldSource != null) {
                     instance.old_source = oldSource;
                 }
                 continue;
             } 
                         bool flag;
                         case 2: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 flag = source.ReadBoolean();
@@ -367,9 +328,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 instance.is_onlineSpecified = true;
                 continue;
             } case 3: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 long targetId = source.ReadInt64();
@@ -377,9 +338,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 instance.target_idSpecified = true;
                 continue;
             } case 4: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 flag = source.ReadBoolean();
@@ -387,9 +348,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 instance.should_answerSpecified = true;
                 continue;
             } case 5: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 flag = source.ReadBoolean();
@@ -397,33 +358,32 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 instance.show_alertSpecified = true;
                 continue;
             } case 6: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pFriend existing = instance.friend;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pFriend merged = Read(existing, source);
+                protocol.pFriend friend = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                protocol.pFriend friend = merged;
-                if (((object)friend) != null) {
+                if (friend != null) {
                     instance.friend = friend;
                 }
                 continue;
             } default: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
+        if (instance == null) {
             protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -455,50 +415,47 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
                         ProtoBuf.SubItemToken token;
-                        protocol.pProcess process;
             switch (field) { case 1: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pProcess existing = instance.fuel_burning_process;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pProcess merged = Read(existing, source);
+                protocol.pProcess process = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                process = merged;
-                if (((object)process) != null) {
+                if (process != null) {
                     instance.fuel_burning_process = process;
                 }
                 continue;
             } case 2: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pProcess existing = instance.item_burning_process;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pProcess merged = Read(existing, source);
+                protocol.pProcess process = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                process = merged;
-                if (((object)process) != null) {
+                if (process != null) {
                     instance.item_burning_process = process;
                 }
                 continue;
             } default: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
+        if (instance == null) {
             protocol.pFurnace created = new protocol.pFurnace();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -524,68 +481,64 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
             Write(result, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        bool ingredientRequiresMetadata = instance.ingredient_requires_metadata;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(ingredientRequiresMetadata, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(instance.ingredient_requires_metadata, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static protocol.pFurnaceRecipe Read(protocol.pFurnaceRecipe instance, ProtoBuf.ProtoReader source) {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
                         ProtoBuf.SubItemToken token;
-                        protocol.pItem item;
             switch (field) { case 1: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pItem existing = instance.ingredient;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pItem merged = Read(existing, source);
+                protocol.pItem item = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                item = merged;
-                if (((object)item) != null) {
+                if (item != null) {
                     instance.ingredient = item;
                 }
                 continue;
             } case 2: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 protocol.pItem existing = instance.result;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pItem merged = Read(existing, source);
+                protocol.pItem item = Read(existing, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                item = merged;
-                if (((object)item) != null) {
+                if (item != null) {
                     instance.result = item;
                 }
                 continue;
             } case 3: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 bool ingredientRequiresMetadata = source.ReadBoolean();
                 instance.ingredient_requires_metadata = ingredientRequiresMetadata;
                 continue;
             } default: {
-                if (((object)instance) == null) {
+                if (instance == null) {
                     protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
+        if (instance == null) {
             protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -618,36 +571,33 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
         if (instance == null) {
-            protocol.pGetMapRegionsAction created = new protocol.pGetMapRegionsAction();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pGetMapRegionsAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
             source.AppendExtensionData(instance);
         }
         if (instance == null) {
-            protocol.pGetMapRegionsAction created = new protocol.pGetMapRegionsAction();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pGetMapRegionsAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
     private static void Write(protocol.pGetPortalStatusAction instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pGetPortalStatusAction)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetPortalStatusAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pGetPortalStatusAction)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetPortalStatusAction), instance.GetType());
         }
         protocol.pDirection direction = instance.direction;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        protocol.pDirection checkedDirection = direction;
-        if (checkedDirection == protocol.pDirection.Forward) {
+        if (direction == protocol.pDirection.Forward) {
         ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
-        } else if (checkedDirection == protocol.pDirection.Backward) {
+        } else if (direction == protocol.pDirection.Backward) {
         ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
-        } else if (checkedDirection == protocol.pDirection.Left) {
+        } else if (direction == protocol.pDirection.Left) {
         ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
-        } else if (checkedDirection == protocol.pDirection.Right) {
+        } else if (direction == protocol.pDirection.Right) {
         ProtoBuf.ProtoWriter.WriteInt32((int) direction, dest);
         } else {
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, checkedDirection);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, direction);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -656,10 +606,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) { case 1: {
-                if (((object)instance) == null) {
-                    protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-                    instance = created;
+                if (instance == null) {
+                    instance = new protocol.pGetPortalStatusAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 int rawValue = source.ReadInt32();
                 if (rawValue == ((int) protocol.pDirection.Forward)) direction = protocol.pDirection.Forward;
@@ -671,30 +620,27 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 instance.direction = direction;
                 continue;
             } default: {
-                if (((object)instance) == null) {
-                    protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-                    instance = created;
+                if (instance == null) {
+                    instance = new protocol.pGetPortalStatusAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
-            protocol.pGetPortalStatusAction created = new protocol.pGetPortalStatusAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-            instance = created;
+        if (instance == null) {
+            instance = new protocol.pGetPortalStatusAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
     private static void Write(protocol.pGetShopDataAction instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pGetShopDataAction)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetShopDataAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pGetShopDataAction)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGetShopDataAction), instance.GetType());
         }
         if (instance.shop_idSpecified) {
-            int shopId = instance.shop_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(shopId, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.shop_id, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -702,38 +648,34 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = source.ReadFieldHeader()) > 0) {
             switch (field) { case 1: {
-                if (((object)instance) == null) {
-                    protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-                    instance = created;
+                if (instance == null) {
+                    instance = new protocol.pGetShopDataAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int shopId = source.ReadInt32();
-                instance.shop_id = shopId;
+                instance.shop_id = source.ReadInt32();
                 instance.shop_idSpecified = true;
                 continue;
             } default: {
-                if (((object)instance) == null) {
-                    protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
-                    ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-                    instance = created;
+                if (instance == null) {
+                    instance = new protocol.pGetShopDataAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
-        if (((object)instance) == null) {
-            protocol.pGetShopDataAction created = new protocol.pGetShopDataAction();
-            ProtoBuf.ProtoReader.NoteObject(((object)created), source);
-            instance = created;
+        if (instance == null) {
+            instance = new protocol.pGetShopDataAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
     private static void Write(protocol.pGooglePlayInappAction instance, ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(protocol.pGooglePlayInappAction)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGooglePlayInappAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protocol.pGooglePlayInappAction)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGooglePlayInappAction), instance.GetType());
         }
         string receipt = instance.receipt;
-        if (((object)receipt) == null) {
+        if (receipt == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receipt, dest);
