@@ -491,15 +491,13 @@ using ProtoBuf.Meta;
         case 1:
           if(instance == null)
           {
-              global::protocol.pItemEntity created = new global::protocol.pItemEntity();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItemEntity();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Passing the current stack to Read merges the incoming fields into it instead of
           // replacing it, so a second field-1 occurrence updates the first.
-          var existingStack = instance.item_stack;
           var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          var itemStack = LorleTix.Read(existingStack, source);
+          var itemStack = LorleTix.Read(instance.item_stack, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // The stack is assigned only when a non-null result comes back from the nested Read.
           if(itemStack != null)
@@ -510,18 +508,16 @@ using ProtoBuf.Meta;
         default:
           if(instance == null)
           {
-              global::protocol.pItemEntity created = new global::protocol.pItemEntity();
-              global::ProtoBuf.ProtoReader.NoteObject(created, source);
-              instance = created;
+              instance = new global::protocol.pItemEntity();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
       }}
       if (instance == null)
       {
-          global::protocol.pItemEntity created = new global::protocol.pItemEntity();
-          global::ProtoBuf.ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new global::protocol.pItemEntity();
+          global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
