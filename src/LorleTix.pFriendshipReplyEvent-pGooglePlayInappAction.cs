@@ -303,9 +303,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token;
             switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pUserInfo existing = instance.old_source;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -319,9 +318,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         bool flag;
                         case 2: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 flag = source.ReadBoolean();
                 instance.is_online = flag;
@@ -329,9 +327,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 3: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 long targetId = source.ReadInt64();
                 instance.target_id = targetId;
@@ -339,9 +336,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 4: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 flag = source.ReadBoolean();
                 instance.should_answer = flag;
@@ -349,9 +345,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 5: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 flag = source.ReadBoolean();
                 instance.show_alert = flag;
@@ -359,9 +354,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 6: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pFriend existing = instance.friend;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -373,18 +367,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFriendUpdatedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFriendUpdatedEvent created = new protocol.pFriendUpdatedEvent();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFriendUpdatedEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -417,9 +409,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token;
             switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pProcess existing = instance.fuel_burning_process;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -431,9 +422,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 2: {
                 if (instance == null) {
-                    protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pProcess existing = instance.item_burning_process;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -445,18 +435,16 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFurnace created = new protocol.pFurnace();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnace();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFurnace created = new protocol.pFurnace();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFurnace();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -491,9 +479,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token;
             switch (field) { case 1: {
                 if (instance == null) {
-                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pItem existing = instance.ingredient;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -505,9 +492,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 2: {
                 if (instance == null) {
-                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 protocol.pItem existing = instance.result;
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -519,27 +505,23 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel {
                 continue;
             } case 3: {
                 if (instance == null) {
-                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool ingredientRequiresMetadata = source.ReadBoolean();
-                instance.ingredient_requires_metadata = ingredientRequiresMetadata;
+                instance.ingredient_requires_metadata = source.ReadBoolean();
                 continue;
             } default: {
                 if (instance == null) {
-                    protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    instance = new protocol.pFurnaceRecipe();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
             } }
         }
         if (instance == null) {
-            protocol.pFurnaceRecipe created = new protocol.pFurnaceRecipe();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            instance = new protocol.pFurnaceRecipe();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
