@@ -570,7 +570,7 @@ using protocol;
         {
             // Starts as the default value, which is returned unchanged only if the default branch
             // does not end the call.
-            ActionError key = default(ActionError);
+            ActionError errorCode = default(ActionError);
             // The value is read as a signed 32-bit varint, so a negative number on the wire
             // reaches the switch as a negative int and hits the default branch.
             int value = source.ReadInt32();
@@ -578,312 +578,312 @@ using protocol;
             {
                 // Wire 1 decodes to None; a zero on the wire is not treated as None.
                 case 1:
-                    key = ActionError.None;
+                    errorCode = ActionError.None;
                     break;
                 case 2:
-                    key = ActionError.UsernameTaken;
+                    errorCode = ActionError.UsernameTaken;
                     break;
                 case 3:
-                    key = ActionError.UsernameRequired;
+                    errorCode = ActionError.UsernameRequired;
                     break;
                 case 4:
-                    key = ActionError.UsernameTooLong;
+                    errorCode = ActionError.UsernameTooLong;
                     break;
                 case 5:
-                    key = ActionError.UsernameNotAlphaNumeric;
+                    errorCode = ActionError.UsernameNotAlphaNumeric;
                     break;
                 // Worked example: a wire value of 7 gives UsernameTooShort, while 6 falls through
                 // to the default branch because it has no case.
                 case 7:
-                    key = ActionError.UsernameTooShort;
+                    errorCode = ActionError.UsernameTooShort;
                     break;
                 case 8:
-                    key = ActionError.PasswordRequired;
+                    errorCode = ActionError.PasswordRequired;
                     break;
                 case 9:
-                    key = ActionError.PasswordTooLong;
+                    errorCode = ActionError.PasswordTooLong;
                     break;
                 case 10:
-                    key = ActionError.PasswordNoLowercase;
+                    errorCode = ActionError.PasswordNoLowercase;
                     break;
                 case 11:
-                    key = ActionError.PasswordNoUppercase;
+                    errorCode = ActionError.PasswordNoUppercase;
                     break;
                 case 12:
-                    key = ActionError.PasswordNoDigit;
+                    errorCode = ActionError.PasswordNoDigit;
                     break;
                 case 13:
-                    key = ActionError.PasswordNoSpecialChar;
+                    errorCode = ActionError.PasswordNoSpecialChar;
                     break;
                 case 14:
-                    key = ActionError.PasswordTooShort;
+                    errorCode = ActionError.PasswordTooShort;
                     break;
                 case 15:
-                    key = ActionError.EmailRequired;
+                    errorCode = ActionError.EmailRequired;
                     break;
                 case 16:
-                    key = ActionError.EmailInvalid;
+                    errorCode = ActionError.EmailInvalid;
                     break;
                 case 17:
-                    key = ActionError.EmailTooLong;
+                    errorCode = ActionError.EmailTooLong;
                     break;
                 case 18:
-                    key = ActionError.EmailTaken;
+                    errorCode = ActionError.EmailTaken;
                     break;
                 case 19:
-                    key = ActionError.VerificationCodeRequired;
+                    errorCode = ActionError.VerificationCodeRequired;
                     break;
                 case 20:
-                    key = ActionError.Invalid;
+                    errorCode = ActionError.Invalid;
                     break;
                 case 21:
-                    key = ActionError.InvalidRequest;
+                    errorCode = ActionError.InvalidRequest;
                     break;
                 case 22:
-                    key = ActionError.Mismatch;
+                    errorCode = ActionError.Mismatch;
                     break;
                 case 23:
-                    key = ActionError.LoginFailed;
+                    errorCode = ActionError.LoginFailed;
                     break;
                 case 24:
-                    key = ActionError.NotFound;
+                    errorCode = ActionError.NotFound;
                     break;
                 case 25:
-                    key = ActionError.TokenRequired;
+                    errorCode = ActionError.TokenRequired;
                     break;
                 case 26:
-                    key = ActionError.TooManyRoles;
+                    errorCode = ActionError.TooManyRoles;
                     break;
                 case 27:
-                    key = ActionError.InvalidCategory;
+                    errorCode = ActionError.InvalidCategory;
                     break;
                 case 28:
-                    key = ActionError.InvalidDTGRegion;
+                    errorCode = ActionError.InvalidDTGRegion;
                     break;
                 case 29:
-                    key = ActionError.InvalidSubRegion;
+                    errorCode = ActionError.InvalidSubRegion;
                     break;
                 case 30:
-                    key = ActionError.IncorrectVerificationCode;
+                    errorCode = ActionError.IncorrectVerificationCode;
                     break;
                 case 31:
-                    key = ActionError.DTGRegionRequired;
+                    errorCode = ActionError.DTGRegionRequired;
                     break;
                 case 32:
-                    key = ActionError.EmailLinkRetryLimit;
+                    errorCode = ActionError.EmailLinkRetryLimit;
                     break;
                 case 33:
-                    key = ActionError.EmailAlreadyVerified;
+                    errorCode = ActionError.EmailAlreadyVerified;
                     break;
                 case 34:
-                    key = ActionError.IncorrectSecureVerificationCode;
+                    errorCode = ActionError.IncorrectSecureVerificationCode;
                     break;
                 case 35:
-                    key = ActionError.NotLoggedInToFirebase;
+                    errorCode = ActionError.NotLoggedInToFirebase;
                     break;
                 case 36:
-                    key = ActionError.MissingTeamRole;
+                    errorCode = ActionError.MissingTeamRole;
                     break;
                 case 37:
-                    key = ActionError.AlreadyHasTeamRole;
+                    errorCode = ActionError.AlreadyHasTeamRole;
                     break;
                 case 38:
-                    key = ActionError.NotTeamManager;
+                    errorCode = ActionError.NotTeamManager;
                     break;
                 case 39:
-                    key = ActionError.DuplicateTeamName;
+                    errorCode = ActionError.DuplicateTeamName;
                     break;
                 case 40:
-                    key = ActionError.TooManyTeams;
+                    errorCode = ActionError.TooManyTeams;
                     break;
                 case 41:
-                    key = ActionError.NotTeamLeader;
+                    errorCode = ActionError.NotTeamLeader;
                     break;
                 case 42:
-                    key = ActionError.UserAlreadyInTeam;
+                    errorCode = ActionError.UserAlreadyInTeam;
                     break;
                 case 43:
-                    key = ActionError.NotTeamMember;
+                    errorCode = ActionError.NotTeamMember;
                     break;
                 case 44:
-                    key = ActionError.TeamNotFound;
+                    errorCode = ActionError.TeamNotFound;
                     break;
                 case 45:
-                    key = ActionError.InvalidTeamRequest;
+                    errorCode = ActionError.InvalidTeamRequest;
                     break;
                 case 46:
-                    key = ActionError.OutstandingTeamJoinRequest;
+                    errorCode = ActionError.OutstandingTeamJoinRequest;
                     break;
                 case 47:
-                    key = ActionError.OutstandingTeamInvite;
+                    errorCode = ActionError.OutstandingTeamInvite;
                     break;
                 case 48:
-                    key = ActionError.OutstandingTeamCreateRequest;
+                    errorCode = ActionError.OutstandingTeamCreateRequest;
                     break;
                 case 49:
-                    key = ActionError.CouldNotVerifyReceipt;
+                    errorCode = ActionError.CouldNotVerifyReceipt;
                     break;
                 // Case 51 follows case 49 directly, matching the gap left at 50 by the Write
                 // overload.
                 case 51:
-                    key = ActionError.InvalidDeviceId;
+                    errorCode = ActionError.InvalidDeviceId;
                     break;
                 case 52:
-                    key = ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+                    errorCode = ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                     break;
                 case 53:
-                    key = ActionError.SystemSoftLocked;
+                    errorCode = ActionError.SystemSoftLocked;
                     break;
                 case 54:
-                    key = ActionError.CannotAffordPurchase;
+                    errorCode = ActionError.CannotAffordPurchase;
                     break;
                 case 55:
-                    key = ActionError.CapeCollection;
+                    errorCode = ActionError.CapeCollection;
                     break;
                 case 56:
-                    key = ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+                    errorCode = ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                     break;
                 case 57:
-                    key = ActionError.LootBoxOutOfScope;
+                    errorCode = ActionError.LootBoxOutOfScope;
                     break;
                 case 58:
-                    key = ActionError.GameVersionMissmatch;
+                    errorCode = ActionError.GameVersionMissmatch;
                     break;
                 case 59:
-                    key = ActionError.PlatformNotSupportedForCrossplayBeta;
+                    errorCode = ActionError.PlatformNotSupportedForCrossplayBeta;
                     break;
                 case 60:
-                    key = ActionError.IncorrectPasswordToken;
+                    errorCode = ActionError.IncorrectPasswordToken;
                     break;
                 case 61:
-                    key = ActionError.AttemptLimitReached;
+                    errorCode = ActionError.AttemptLimitReached;
                     break;
                 case 62:
-                    key = ActionError.OfferNotAvailable;
+                    errorCode = ActionError.OfferNotAvailable;
                     break;
                 case 63:
-                    key = ActionError.PlayerHasNoCrafts;
+                    errorCode = ActionError.PlayerHasNoCrafts;
                     break;
                 case 64:
-                    key = ActionError.InvalidOrMissingCraftId;
+                    errorCode = ActionError.InvalidOrMissingCraftId;
                     break;
                 case 65:
-                    key = ActionError.EmailInvalidHost;
+                    errorCode = ActionError.EmailInvalidHost;
                     break;
                 case 66:
-                    key = ActionError.GameVersionRequired;
+                    errorCode = ActionError.GameVersionRequired;
                     break;
                 case 67:
-                    key = ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+                    errorCode = ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                     break;
                 case 68:
-                    key = ActionError.IpNotAllowed;
+                    errorCode = ActionError.IpNotAllowed;
                     break;
                 case 69:
-                    key = ActionError.ServerInMaintenance;
+                    errorCode = ActionError.ServerInMaintenance;
                     break;
                 case 70:
-                    key = ActionError.VerificationCodeNotMatched;
+                    errorCode = ActionError.VerificationCodeNotMatched;
                     break;
                 case 71:
-                    key = ActionError.OutOfDailyOrWeeklyEvent;
+                    errorCode = ActionError.OutOfDailyOrWeeklyEvent;
                     break;
                 case 72:
-                    key = ActionError.OutOfAchievementScope;
+                    errorCode = ActionError.OutOfAchievementScope;
                     break;
                 case 73:
-                    key = ActionError.ItemRecordNotFound;
+                    errorCode = ActionError.ItemRecordNotFound;
                     break;
                 case 74:
-                    key = ActionError.ClientVerificationCodeMismatch;
+                    errorCode = ActionError.ClientVerificationCodeMismatch;
                     break;
                 case 75:
-                    key = ActionError.GracePeriod;
+                    errorCode = ActionError.GracePeriod;
                     break;
                 case 76:
-                    key = ActionError.IllegalCharacter;
+                    errorCode = ActionError.IllegalCharacter;
                     break;
                 case 77:
-                    key = ActionError.OutOfSeasonalEvent;
+                    errorCode = ActionError.OutOfSeasonalEvent;
                     break;
                 case 78:
-                    key = ActionError.ServerTimeOut;
+                    errorCode = ActionError.ServerTimeOut;
                     break;
                 case 79:
-                    key = ActionError.ServerNotAvailable;
+                    errorCode = ActionError.ServerNotAvailable;
                     break;
                 case 80:
-                    key = ActionError.InternalServerOperationFailure;
+                    errorCode = ActionError.InternalServerOperationFailure;
                     break;
                 case 81:
-                    key = ActionError.Terver1bpLastMonthRequired;
+                    errorCode = ActionError.Terver1bpLastMonthRequired;
                     break;
                 case 82:
-                    key = ActionError.Terver1bpTiersPurchased;
+                    errorCode = ActionError.Terver1bpTiersPurchased;
                     break;
                 case 83:
-                    key = ActionError.Terver1bpTiersRequired;
+                    errorCode = ActionError.Terver1bpTiersRequired;
                     break;
                 case 84:
-                    key = ActionError.FriendLimit;
+                    errorCode = ActionError.FriendLimit;
                     break;
                 case 85:
-                    key = ActionError.ReceivedFriendRequestLimit;
+                    errorCode = ActionError.ReceivedFriendRequestLimit;
                     break;
                 case 86:
-                    key = ActionError.FriendNotFound;
+                    errorCode = ActionError.FriendNotFound;
                     break;
                 case 87:
-                    key = ActionError.BlockedByMatchmaking;
+                    errorCode = ActionError.BlockedByMatchmaking;
                     break;
                 case 88:
-                    key = ActionError.MaxPartySize;
+                    errorCode = ActionError.MaxPartySize;
                     break;
                 case 89:
-                    key = ActionError.KickMemberNoPermission;
+                    errorCode = ActionError.KickMemberNoPermission;
                     break;
                 case 90:
-                    key = ActionError.KickMemberTargetNotFound;
+                    errorCode = ActionError.KickMemberTargetNotFound;
                     break;
                 case 91:
-                    key = ActionError.LossOfPresence;
+                    errorCode = ActionError.LossOfPresence;
                     break;
                 case 92:
-                    key = ActionError.SentFriendRequestLimit;
+                    errorCode = ActionError.SentFriendRequestLimit;
                     break;
                 case 93:
-                    key = ActionError.NoFriendshipIntent;
+                    errorCode = ActionError.NoFriendshipIntent;
                     break;
                 case 94:
-                    key = ActionError.NoPresence;
+                    errorCode = ActionError.NoPresence;
                     break;
                 case 95:
-                    key = ActionError.TooManyGifts;
+                    errorCode = ActionError.TooManyGifts;
                     break;
                 case 96:
-                    key = ActionError.NotEnoughItems;
+                    errorCode = ActionError.NotEnoughItems;
                     break;
                 case 97:
-                    key = ActionError.InvalidGift;
+                    errorCode = ActionError.InvalidGift;
                     break;
                 case 98:
-                    key = ActionError.GiftGracePeriod;
+                    errorCode = ActionError.GiftGracePeriod;
                     break;
                 case 99:
-                    key = ActionError.PlayersNotFriends;
+                    errorCode = ActionError.PlayersNotFriends;
                     break;
                 case 100:
-                    key = ActionError.ProspectClosed;
+                    errorCode = ActionError.ProspectClosed;
                     break;
                 case 101:
-                    key = ActionError.NotFriend;
+                    errorCode = ActionError.NotFriend;
                     break;
                 case 102:
-                    key = ActionError.AlreadySubscribedToV2Battlepass;
+                    errorCode = ActionError.AlreadySubscribedToV2Battlepass;
                     break;
                 // 103 is the last case; any larger value is unknown.
                 case 103:
-                    key = ActionError.GateMissing;
+                    errorCode = ActionError.GateMissing;
                     break;
                 // Covers every value missing from the cases above; the reader and the raw number
                 // are passed on so the error can name both.
@@ -892,7 +892,7 @@ using protocol;
                     break;
             }
             // For every matched case this is the code set in the switch.
-            return key;
+            return errorCode;
         }
 
         /// <summary>
@@ -914,21 +914,21 @@ using protocol;
             if (obj.block_entity != null)
             {
                 int i = 0;
-                List<pBlockEntity> obj2 = obj.block_entity;
+                List<pBlockEntity> blockEntities = obj.block_entity;
                 // The count is captured once before the loop, so the number of elements written is
                 // fixed when the loop starts.
-                for (int count = obj2.Count; i < count; i++)
+                for (int count = blockEntities.Count; i < count; i++)
                 {
-                    pBlockEntity obj3 = obj2[i];
+                    pBlockEntity blockEntity = blockEntities[i];
                     // WireType.String means length-delimited, the wire type for a nested message.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     // StartSubItem and EndSubItem bracket the element's body so the writer can
                     // place its length before it. The order is fixed: header, then StartSubItem,
                     // then the body, then EndSubItem with the same token.
-                    SubItemToken token = ProtoWriter.StartSubItem(obj3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(blockEntity, dest);
                     // Resolves to the pBlockEntity overload of Write, which encodes the element's
                     // own fields inside the sub-item.
-                    Write(obj3, dest);
+                    Write(blockEntity, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -936,16 +936,16 @@ using protocol;
             // header, sub-item and body sequence.
             if (obj.map_entity != null)
             {
-                int k = 0;
-                List<pMapEntity> obj4 = obj.map_entity;
-                for (int count2 = obj4.Count; k < count2; k++)
+                int i = 0;
+                List<pMapEntity> mapEntities = obj.map_entity;
+                for (int count = mapEntities.Count; i < count; i++)
                 {
-                    pMapEntity obj5 = obj4[k];
+                    pMapEntity mapEntity = mapEntities[i];
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(obj5, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(mapEntity, dest);
                     // Resolves to the pMapEntity overload of Write.
-                    Write(obj5, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    Write(mapEntity, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Appends whatever unknown fields were stored on obj when it was read, so fields this
@@ -963,12 +963,12 @@ using protocol;
         /// </summary>
         private static dChunkExtraData Read(dChunkExtraData obj, ProtoReader source)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns zero when the current message or stream ends, which ends the
             // loop.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -977,9 +977,8 @@ using protocol;
                             // read, so reference tracking sees the parent first.
                             if (obj == null)
                             {
-                                dChunkExtraData data = new dChunkExtraData();
-                                ProtoReader.NoteObject(data, source);
-                                obj = data;
+                                obj = new dChunkExtraData();
+                                ProtoReader.NoteObject(obj, source);
                             }
                             List<pBlockEntity> list = obj.block_entity;
                             if (list == null)
@@ -996,7 +995,6 @@ using protocol;
                             // outer iteration.
                             do
                             {
-                                List<pBlockEntity> list2 = list;
                                 // Each element is a length-delimited sub-message; StartSubItem
                                 // limits the nested read to that length, and EndSubItem moves past
                                 // the end of it.
@@ -1005,7 +1003,7 @@ using protocol;
                                 // element for each entry instead of merging into an existing one.
                                 pBlockEntity item = Read((pBlockEntity)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                list2.Add(item);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
                             // Continue goes back to the outer loop so a recognised field is never
@@ -1018,27 +1016,25 @@ using protocol;
                             // field in the input.
                             if (obj == null)
                             {
-                                dChunkExtraData data2 = new dChunkExtraData();
-                                ProtoReader.NoteObject(data2, source);
-                                obj = data2;
+                                obj = new dChunkExtraData();
+                                ProtoReader.NoteObject(obj, source);
                             }
-                            List<pMapEntity> list3 = obj.map_entity;
-                            if (list3 == null)
+                            List<pMapEntity> list = obj.map_entity;
+                            if (list == null)
                             {
-                                list3 = new List<pMapEntity>();
+                                list = new List<pMapEntity>();
                             }
                             // Field 2 entries are read in a run in the same way as field 1, ending
                             // when the next header has a different number.
                             int fieldNumber = source.FieldNumber;
                             do
                             {
-                                List<pMapEntity> list4 = list3;
-                                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 // Each map entity is read into a fresh pMapEntity through its own
                                 // Read overload.
-                                pMapEntity item2 = Read((pMapEntity)null, source);
-                                ProtoReader.EndSubItem(token2, source);
-                                list4.Add(item2);
+                                pMapEntity item = Read((pMapEntity)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
                             continue;
@@ -1048,9 +1044,8 @@ using protocol;
                 // object to hold the stored data.
                 if (obj == null)
                 {
-                    dChunkExtraData data3 = new dChunkExtraData();
-                    ProtoReader.NoteObject(data3, source);
-                    obj = data3;
+                    obj = new dChunkExtraData();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 // Keeps the unknown field as extension data on obj; the Write overload above emits
                 // it again through AppendExtensionData.
@@ -1060,9 +1055,8 @@ using protocol;
             // and returned.
             if (obj == null)
             {
-                dChunkExtraData data4 = new dChunkExtraData();
-                ProtoReader.NoteObject(data4, source);
-                obj = data4;
+                obj = new dChunkExtraData();
+                ProtoReader.NoteObject(obj, source);
             }
             return obj;
         }
