@@ -20,16 +20,16 @@ public sealed partial class LorleTix : TypeModel {
     /// written. No branch skips field 1, so every call that completes emits exactly one error_code
     /// field.
     /// </summary>
-    private static void Write(protocol.pChatFailedEvent protocolpChatFailedEvent, ProtoBuf.ProtoWriter writer) {
+    private static void Write(protocol.pChatFailedEvent instance, ProtoBuf.ProtoWriter writer) {
         // Only the exact pChatFailedEvent type is accepted, and an instance of a derived type is
         // rejected through ThrowUnexpectedSubtype. The body below writes only this type's field 1
         // and its extension data, and nothing else the derived type might add.
-        if ((object)protocolpChatFailedEvent.GetType() != (object)typeof(protocol.pChatFailedEvent)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pChatFailedEvent), protocolpChatFailedEvent.GetType());
+        if (instance.GetType() != typeof(protocol.pChatFailedEvent)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pChatFailedEvent), instance.GetType());
         }
         // The field is read once into a local, so the switch and the error report in its default
         // branch see the same value.
-        protocol.ActionError protocolpChatFailedEventerror_code = protocolpChatFailedEvent.error_code;
+        protocol.ActionError errorCode = instance.error_code;
         // Writes the tag for field 1 with the varint wire type. In the protobuf encoding this is
         // the single byte (1 << 3) | 0 = 0x08. It is written before the value is checked against
         // the known codes.
@@ -39,7 +39,7 @@ public sealed partial class LorleTix : TypeModel {
         // default. Example: error_code 42 takes case 42, and WriteInt32(42) adds the varint byte
         // 0x2A, so the whole field is 08 2A. Every listed code is at most 103, which is below 128,
         // so the value always fits in one varint byte.
-        switch (protocolpChatFailedEventerror_code) {
+        switch (errorCode) {
         case (protocol.ActionError)1:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
@@ -353,13 +353,12 @@ public sealed partial class LorleTix : TypeModel {
         // serialization of this event with an exception, so the extension data is never appended
         // for it.
         default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)protocolpChatFailedEventerror_code);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
             break;
         }
-        // Appends the unknown fields that Read kept on the event, after field 1. The cast to
-        // IExtensible requires the event type to implement that interface. An event with no stored
-        // extension data adds no bytes here.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)protocolpChatFailedEvent, writer);
+        // Appends the unknown fields that Read kept on the event, after field 1. An event with no
+        // stored extension data adds no bytes here.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Deserializes fields from reader into the given event and returns it; when the given event is
@@ -368,30 +367,29 @@ public sealed partial class LorleTix : TypeModel {
     /// Fields are handled in the order they arrive, so a repeated field 1 keeps the last code read.
     /// For example, the bytes 08 07 08 2A end with error_code 42.
     /// </summary>
-    private static protocol.pChatFailedEvent Read(protocol.pChatFailedEvent protocolpChatFailedEvent, ProtoBuf.ProtoReader reader) {
+    private static protocol.pChatFailedEvent Read(protocol.pChatFailedEvent instance, ProtoBuf.ProtoReader reader) {
         // Holds the code being decoded. It starts at the enum default 0, but it is copied to the
         // event only after a field 1 value passes the switch, so input without field 1 never
         // writes this starting value onto the event.
-        protocol.ActionError protocolpChatFailedEventerror_code = default(protocol.ActionError);
-        int num;
+        protocol.ActionError errorCode = default(protocol.ActionError);
+        int field;
         // ReadFieldHeader returns the next field number and returns zero when the message ends,
         // which ends the loop. Each pass consumes exactly one field: case 1 decodes it, and
         // default hands it to the extension store.
-        while ((num = reader.ReadFieldHeader()) > 0) {
+        while ((field = reader.ReadFieldHeader()) > 0) {
             // Dispatches on the field number alone. Field 1 is the only number this type
             // interprets.
-            switch (num) {
+            switch (field) {
             // Field 1 is error_code. The event is created here, not before the loop, so an
             // instance is made only once a field is actually seen and only if the caller passed
             // none.
             case 1:
-                if ((object)protocolpChatFailedEvent == null) {
-                    global::protocol.pChatFailedEvent rentedInstance = new global::protocol.pChatFailedEvent();
+                if (instance == null) {
+                    instance = new global::protocol.pChatFailedEvent();
                     // NoteObject registers the new event with the reader as soon as it exists,
                     // before any field is stored on it. All three creation points in this method
                     // do the same.
-                    ProtoBuf.ProtoReader.NoteObject((object)rentedInstance, reader);
-                    protocolpChatFailedEvent = rentedInstance;
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 // Reads the field's varint as a signed 32-bit integer. The switch below then
                 // decides whether it is a known code.
@@ -402,310 +400,310 @@ public sealed partial class LorleTix : TypeModel {
                 // no case 6.
                 switch (rawValue) {
                 case 1:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)1;
+                    errorCode = (protocol.ActionError)1;
                     break;
                 case 2:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)2;
+                    errorCode = (protocol.ActionError)2;
                     break;
                 case 3:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)3;
+                    errorCode = (protocol.ActionError)3;
                     break;
                 case 4:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)4;
+                    errorCode = (protocol.ActionError)4;
                     break;
                 case 5:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)5;
+                    errorCode = (protocol.ActionError)5;
                     break;
                 case 7:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)7;
+                    errorCode = (protocol.ActionError)7;
                     break;
                 case 8:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)8;
+                    errorCode = (protocol.ActionError)8;
                     break;
                 case 9:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)9;
+                    errorCode = (protocol.ActionError)9;
                     break;
                 case 10:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)10;
+                    errorCode = (protocol.ActionError)10;
                     break;
                 case 11:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)11;
+                    errorCode = (protocol.ActionError)11;
                     break;
                 case 12:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)12;
+                    errorCode = (protocol.ActionError)12;
                     break;
                 case 13:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)13;
+                    errorCode = (protocol.ActionError)13;
                     break;
                 case 14:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)14;
+                    errorCode = (protocol.ActionError)14;
                     break;
                 case 15:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)15;
+                    errorCode = (protocol.ActionError)15;
                     break;
                 case 16:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)16;
+                    errorCode = (protocol.ActionError)16;
                     break;
                 case 17:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)17;
+                    errorCode = (protocol.ActionError)17;
                     break;
                 case 18:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)18;
+                    errorCode = (protocol.ActionError)18;
                     break;
                 case 19:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)19;
+                    errorCode = (protocol.ActionError)19;
                     break;
                 case 20:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)20;
+                    errorCode = (protocol.ActionError)20;
                     break;
                 case 21:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)21;
+                    errorCode = (protocol.ActionError)21;
                     break;
                 case 22:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)22;
+                    errorCode = (protocol.ActionError)22;
                     break;
                 case 23:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)23;
+                    errorCode = (protocol.ActionError)23;
                     break;
                 case 24:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)24;
+                    errorCode = (protocol.ActionError)24;
                     break;
                 case 25:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)25;
+                    errorCode = (protocol.ActionError)25;
                     break;
                 case 26:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)26;
+                    errorCode = (protocol.ActionError)26;
                     break;
                 case 27:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)27;
+                    errorCode = (protocol.ActionError)27;
                     break;
                 case 28:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)28;
+                    errorCode = (protocol.ActionError)28;
                     break;
                 case 29:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)29;
+                    errorCode = (protocol.ActionError)29;
                     break;
                 case 30:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)30;
+                    errorCode = (protocol.ActionError)30;
                     break;
                 case 31:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)31;
+                    errorCode = (protocol.ActionError)31;
                     break;
                 case 32:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)32;
+                    errorCode = (protocol.ActionError)32;
                     break;
                 case 33:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)33;
+                    errorCode = (protocol.ActionError)33;
                     break;
                 case 34:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)34;
+                    errorCode = (protocol.ActionError)34;
                     break;
                 case 35:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)35;
+                    errorCode = (protocol.ActionError)35;
                     break;
                 case 36:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)36;
+                    errorCode = (protocol.ActionError)36;
                     break;
                 case 37:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)37;
+                    errorCode = (protocol.ActionError)37;
                     break;
                 case 38:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)38;
+                    errorCode = (protocol.ActionError)38;
                     break;
                 case 39:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)39;
+                    errorCode = (protocol.ActionError)39;
                     break;
                 case 40:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)40;
+                    errorCode = (protocol.ActionError)40;
                     break;
                 case 41:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)41;
+                    errorCode = (protocol.ActionError)41;
                     break;
                 case 42:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)42;
+                    errorCode = (protocol.ActionError)42;
                     break;
                 case 43:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)43;
+                    errorCode = (protocol.ActionError)43;
                     break;
                 case 44:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)44;
+                    errorCode = (protocol.ActionError)44;
                     break;
                 case 45:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)45;
+                    errorCode = (protocol.ActionError)45;
                     break;
                 case 46:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)46;
+                    errorCode = (protocol.ActionError)46;
                     break;
                 case 47:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)47;
+                    errorCode = (protocol.ActionError)47;
                     break;
                 case 48:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)48;
+                    errorCode = (protocol.ActionError)48;
                     break;
                 case 49:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)49;
+                    errorCode = (protocol.ActionError)49;
                     break;
                 // There is no case 50, so a raw value of 50 falls to default and throws. This is
                 // the same set of codes the writer rejects.
                 case 51:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)51;
+                    errorCode = (protocol.ActionError)51;
                     break;
                 case 52:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)52;
+                    errorCode = (protocol.ActionError)52;
                     break;
                 case 53:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)53;
+                    errorCode = (protocol.ActionError)53;
                     break;
                 case 54:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)54;
+                    errorCode = (protocol.ActionError)54;
                     break;
                 case 55:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)55;
+                    errorCode = (protocol.ActionError)55;
                     break;
                 case 56:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)56;
+                    errorCode = (protocol.ActionError)56;
                     break;
                 case 57:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)57;
+                    errorCode = (protocol.ActionError)57;
                     break;
                 case 58:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)58;
+                    errorCode = (protocol.ActionError)58;
                     break;
                 case 59:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)59;
+                    errorCode = (protocol.ActionError)59;
                     break;
                 case 60:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)60;
+                    errorCode = (protocol.ActionError)60;
                     break;
                 case 61:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)61;
+                    errorCode = (protocol.ActionError)61;
                     break;
                 case 62:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)62;
+                    errorCode = (protocol.ActionError)62;
                     break;
                 case 63:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)63;
+                    errorCode = (protocol.ActionError)63;
                     break;
                 case 64:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)64;
+                    errorCode = (protocol.ActionError)64;
                     break;
                 case 65:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)65;
+                    errorCode = (protocol.ActionError)65;
                     break;
                 case 66:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)66;
+                    errorCode = (protocol.ActionError)66;
                     break;
                 case 67:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)67;
+                    errorCode = (protocol.ActionError)67;
                     break;
                 case 68:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)68;
+                    errorCode = (protocol.ActionError)68;
                     break;
                 case 69:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)69;
+                    errorCode = (protocol.ActionError)69;
                     break;
                 case 70:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)70;
+                    errorCode = (protocol.ActionError)70;
                     break;
                 case 71:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)71;
+                    errorCode = (protocol.ActionError)71;
                     break;
                 case 72:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)72;
+                    errorCode = (protocol.ActionError)72;
                     break;
                 case 73:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)73;
+                    errorCode = (protocol.ActionError)73;
                     break;
                 case 74:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)74;
+                    errorCode = (protocol.ActionError)74;
                     break;
                 case 75:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)75;
+                    errorCode = (protocol.ActionError)75;
                     break;
                 case 76:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)76;
+                    errorCode = (protocol.ActionError)76;
                     break;
                 case 77:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)77;
+                    errorCode = (protocol.ActionError)77;
                     break;
                 case 78:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)78;
+                    errorCode = (protocol.ActionError)78;
                     break;
                 case 79:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)79;
+                    errorCode = (protocol.ActionError)79;
                     break;
                 case 80:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)80;
+                    errorCode = (protocol.ActionError)80;
                     break;
                 case 81:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)81;
+                    errorCode = (protocol.ActionError)81;
                     break;
                 case 82:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)82;
+                    errorCode = (protocol.ActionError)82;
                     break;
                 case 83:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)83;
+                    errorCode = (protocol.ActionError)83;
                     break;
                 case 84:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)84;
+                    errorCode = (protocol.ActionError)84;
                     break;
                 case 85:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)85;
+                    errorCode = (protocol.ActionError)85;
                     break;
                 case 86:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)86;
+                    errorCode = (protocol.ActionError)86;
                     break;
                 case 87:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)87;
+                    errorCode = (protocol.ActionError)87;
                     break;
                 case 88:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)88;
+                    errorCode = (protocol.ActionError)88;
                     break;
                 case 89:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)89;
+                    errorCode = (protocol.ActionError)89;
                     break;
                 case 90:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)90;
+                    errorCode = (protocol.ActionError)90;
                     break;
                 case 91:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)91;
+                    errorCode = (protocol.ActionError)91;
                     break;
                 case 92:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)92;
+                    errorCode = (protocol.ActionError)92;
                     break;
                 case 93:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)93;
+                    errorCode = (protocol.ActionError)93;
                     break;
                 case 94:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)94;
+                    errorCode = (protocol.ActionError)94;
                     break;
                 case 95:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)95;
+                    errorCode = (protocol.ActionError)95;
                     break;
                 case 96:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)96;
+                    errorCode = (protocol.ActionError)96;
                     break;
                 case 97:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)97;
+                    errorCode = (protocol.ActionError)97;
                     break;
                 case 98:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)98;
+                    errorCode = (protocol.ActionError)98;
                     break;
                 case 99:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)99;
+                    errorCode = (protocol.ActionError)99;
                     break;
                 case 100:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)100;
+                    errorCode = (protocol.ActionError)100;
                     break;
                 case 101:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)101;
+                    errorCode = (protocol.ActionError)101;
                     break;
                 case 102:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)102;
+                    errorCode = (protocol.ActionError)102;
                     break;
                 // 103 is the highest accepted raw value; 104 and above go to default.
                 case 103:
-                    protocolpChatFailedEventerror_code = (protocol.ActionError)103;
+                    errorCode = (protocol.ActionError)103;
                     break;
                 default:
                     // Unknown codes raise an exception that names ActionError and the raw value;
@@ -717,22 +715,21 @@ public sealed partial class LorleTix : TypeModel {
                 }
                 // Assigned only after a code is accepted, so a later valid field 1 replaces an
                 // earlier one on the same event.
-                protocolpChatFailedEvent.error_code = protocolpChatFailedEventerror_code;
+                instance.error_code = errorCode;
                 break;
             // Every field number other than 1 comes here, whatever its wire type.
             default:
                 // Unknown fields also need an event to be stored on, so the same lazy creation
                 // runs here. A message made only of unknown fields therefore still produces a new
                 // event that carries them.
-                if ((object)protocolpChatFailedEvent == null) {
-                    global::protocol.pChatFailedEvent rentedInstance = new global::protocol.pChatFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject((object)rentedInstance, reader);
-                    protocolpChatFailedEvent = rentedInstance;
+                if (instance == null) {
+                    instance = new global::protocol.pChatFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 // Copies the current unrecognised field, both its tag and its payload, into the
                 // event's extension data without interpreting it. Write later appends these bytes
                 // after field 1.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)protocolpChatFailedEvent);
+                reader.AppendExtensionData(instance);
                 break;
             }
         }
@@ -740,13 +737,12 @@ public sealed partial class LorleTix : TypeModel {
         // this final check creates one, so the caller never gets null. With zero input bytes the
         // result is a new event whose error_code is whatever its constructor sets, because this
         // method assigns nothing to it.
-        if ((object)protocolpChatFailedEvent == null) {
-            global::protocol.pChatFailedEvent rentedInstance = new global::protocol.pChatFailedEvent();
-            ProtoBuf.ProtoReader.NoteObject((object)rentedInstance, reader);
-            protocolpChatFailedEvent = rentedInstance;
+        if (instance == null) {
+            instance = new global::protocol.pChatFailedEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         // Returns the caller's own instance when one was passed in, otherwise the instance created
         // in this call.
-        return protocolpChatFailedEvent;
+        return instance;
     }
 }
