@@ -2,1004 +2,965 @@ using ProtoBuf;
 using System;
     public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     {
-        private static protocol.pOldChangeSkinFailedEvent Read(protocol.pOldChangeSkinFailedEvent a__, ProtoBuf.ProtoReader reader__)
+        private static protocol.pOldChangeSkinFailedEvent Read(protocol.pOldChangeSkinFailedEvent instance, ProtoBuf.ProtoReader reader)
         {
-            global::protocol.ActionError val__ = default(global::protocol.ActionError);
-            int field__;
-            while ((field__ = reader__.ReadFieldHeader()) > 0)
+            global::protocol.ActionError errorCode = default(global::protocol.ActionError);
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (field__)
+                switch (field)
                 {
                     case 1:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldChangeSkinFailedEvent local__ = new global::protocol.pOldChangeSkinFailedEvent();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldChangeSkinFailedEvent();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            int num__ = reader__.ReadInt32();
-                            switch (num__)
+                            int rawValue = reader.ReadInt32();
+                            switch (rawValue)
                             {
                                 case 1:
                                     {
-                                        val__ = global::protocol.ActionError.None;
+                                        errorCode = global::protocol.ActionError.None;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameTaken;
+                                        errorCode = global::protocol.ActionError.UsernameTaken;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameRequired;
+                                        errorCode = global::protocol.ActionError.UsernameRequired;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameTooLong;
+                                        errorCode = global::protocol.ActionError.UsernameTooLong;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameNotAlphaNumeric;
+                                        errorCode = global::protocol.ActionError.UsernameNotAlphaNumeric;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameTooShort;
+                                        errorCode = global::protocol.ActionError.UsernameTooShort;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordRequired;
+                                        errorCode = global::protocol.ActionError.PasswordRequired;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordTooLong;
+                                        errorCode = global::protocol.ActionError.PasswordTooLong;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordNoLowercase;
+                                        errorCode = global::protocol.ActionError.PasswordNoLowercase;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordNoUppercase;
+                                        errorCode = global::protocol.ActionError.PasswordNoUppercase;
                                         break;
                                     }
                                 case 12:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordNoDigit;
+                                        errorCode = global::protocol.ActionError.PasswordNoDigit;
                                         break;
                                     }
                                 case 13:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordNoSpecialChar;
+                                        errorCode = global::protocol.ActionError.PasswordNoSpecialChar;
                                         break;
                                     }
                                 case 14:
                                     {
-                                        val__ = global::protocol.ActionError.PasswordTooShort;
+                                        errorCode = global::protocol.ActionError.PasswordTooShort;
                                         break;
                                     }
                                 case 15:
                                     {
-                                        val__ = global::protocol.ActionError.EmailRequired;
+                                        errorCode = global::protocol.ActionError.EmailRequired;
                                         break;
                                     }
                                 case 16:
                                     {
-                                        val__ = global::protocol.ActionError.EmailInvalid;
+                                        errorCode = global::protocol.ActionError.EmailInvalid;
                                         break;
                                     }
                                 case 17:
                                     {
-                                        val__ = global::protocol.ActionError.EmailTooLong;
+                                        errorCode = global::protocol.ActionError.EmailTooLong;
                                         break;
                                     }
                                 case 18:
                                     {
-                                        val__ = global::protocol.ActionError.EmailTaken;
+                                        errorCode = global::protocol.ActionError.EmailTaken;
                                         break;
                                     }
                                 case 19:
                                     {
-                                        val__ = global::protocol.ActionError.VerificationCodeRequired;
+                                        errorCode = global::protocol.ActionError.VerificationCodeRequired;
                                         break;
                                     }
                                 case 20:
                                     {
-                                        val__ = global::protocol.ActionError.Invalid;
+                                        errorCode = global::protocol.ActionError.Invalid;
                                         break;
                                     }
                                 case 21:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidRequest;
+                                        errorCode = global::protocol.ActionError.InvalidRequest;
                                         break;
                                     }
                                 case 22:
                                     {
-                                        val__ = global::protocol.ActionError.Mismatch;
+                                        errorCode = global::protocol.ActionError.Mismatch;
                                         break;
                                     }
                                 case 23:
                                     {
-                                        val__ = global::protocol.ActionError.LoginFailed;
+                                        errorCode = global::protocol.ActionError.LoginFailed;
                                         break;
                                     }
                                 case 24:
                                     {
-                                        val__ = global::protocol.ActionError.NotFound;
+                                        errorCode = global::protocol.ActionError.NotFound;
                                         break;
                                     }
                                 case 25:
                                     {
-                                        val__ = global::protocol.ActionError.TokenRequired;
+                                        errorCode = global::protocol.ActionError.TokenRequired;
                                         break;
                                     }
                                 case 26:
                                     {
-                                        val__ = global::protocol.ActionError.TooManyRoles;
+                                        errorCode = global::protocol.ActionError.TooManyRoles;
                                         break;
                                     }
                                 case 27:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidCategory;
+                                        errorCode = global::protocol.ActionError.InvalidCategory;
                                         break;
                                     }
                                 case 28:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidDTGRegion;
+                                        errorCode = global::protocol.ActionError.InvalidDTGRegion;
                                         break;
                                     }
                                 case 29:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidSubRegion;
+                                        errorCode = global::protocol.ActionError.InvalidSubRegion;
                                         break;
                                     }
                                 case 30:
                                     {
-                                        val__ = global::protocol.ActionError.IncorrectVerificationCode;
+                                        errorCode = global::protocol.ActionError.IncorrectVerificationCode;
                                         break;
                                     }
                                 case 31:
                                     {
-                                        val__ = global::protocol.ActionError.DTGRegionRequired;
+                                        errorCode = global::protocol.ActionError.DTGRegionRequired;
                                         break;
                                     }
                                 case 32:
                                     {
-                                        val__ = global::protocol.ActionError.EmailLinkRetryLimit;
+                                        errorCode = global::protocol.ActionError.EmailLinkRetryLimit;
                                         break;
                                     }
                                 case 33:
                                     {
-                                        val__ = global::protocol.ActionError.EmailAlreadyVerified;
+                                        errorCode = global::protocol.ActionError.EmailAlreadyVerified;
                                         break;
                                     }
                                 case 34:
                                     {
-                                        val__ = global::protocol.ActionError.IncorrectSecureVerificationCode;
+                                        errorCode = global::protocol.ActionError.IncorrectSecureVerificationCode;
                                         break;
                                     }
                                 case 35:
                                     {
-                                        val__ = global::protocol.ActionError.NotLoggedInToFirebase;
+                                        errorCode = global::protocol.ActionError.NotLoggedInToFirebase;
                                         break;
                                     }
                                 case 36:
                                     {
-                                        val__ = global::protocol.ActionError.MissingTeamRole;
+                                        errorCode = global::protocol.ActionError.MissingTeamRole;
                                         break;
                                     }
                                 case 37:
                                     {
-                                        val__ = global::protocol.ActionError.AlreadyHasTeamRole;
+                                        errorCode = global::protocol.ActionError.AlreadyHasTeamRole;
                                         break;
                                     }
                                 case 38:
                                     {
-                                        val__ = global::protocol.ActionError.NotTeamManager;
+                                        errorCode = global::protocol.ActionError.NotTeamManager;
                                         break;
                                     }
                                 case 39:
                                     {
-                                        val__ = global::protocol.ActionError.DuplicateTeamName;
+                                        errorCode = global::protocol.ActionError.DuplicateTeamName;
                                         break;
                                     }
                                 case 40:
                                     {
-                                        val__ = global::protocol.ActionError.TooManyTeams;
+                                        errorCode = global::protocol.ActionError.TooManyTeams;
                                         break;
                                     }
                                 case 41:
                                     {
-                                        val__ = global::protocol.ActionError.NotTeamLeader;
+                                        errorCode = global::protocol.ActionError.NotTeamLeader;
                                         break;
                                     }
                                 case 42:
                                     {
-                                        val__ = global::protocol.ActionError.UserAlreadyInTeam;
+                                        errorCode = global::protocol.ActionError.UserAlreadyInTeam;
                                         break;
                                     }
                                 case 43:
                                     {
-                                        val__ = global::protocol.ActionError.NotTeamMember;
+                                        errorCode = global::protocol.ActionError.NotTeamMember;
                                         break;
                                     }
                                 case 44:
                                     {
-                                        val__ = global::protocol.ActionError.TeamNotFound;
+                                        errorCode = global::protocol.ActionError.TeamNotFound;
                                         break;
                                     }
                                 case 45:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidTeamRequest;
+                                        errorCode = global::protocol.ActionError.InvalidTeamRequest;
                                         break;
                                     }
                                 case 46:
                                     {
-                                        val__ = global::protocol.ActionError.OutstandingTeamJoinRequest;
+                                        errorCode = global::protocol.ActionError.OutstandingTeamJoinRequest;
                                         break;
                                     }
                                 case 47:
                                     {
-                                        val__ = global::protocol.ActionError.OutstandingTeamInvite;
+                                        errorCode = global::protocol.ActionError.OutstandingTeamInvite;
                                         break;
                                     }
                                 case 48:
                                     {
-                                        val__ = global::protocol.ActionError.OutstandingTeamCreateRequest;
+                                        errorCode = global::protocol.ActionError.OutstandingTeamCreateRequest;
                                         break;
                                     }
                                 case 49:
                                     {
-                                        val__ = global::protocol.ActionError.CouldNotVerifyReceipt;
+                                        errorCode = global::protocol.ActionError.CouldNotVerifyReceipt;
                                         break;
                                     }
                                 case 51:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidDeviceId;
+                                        errorCode = global::protocol.ActionError.InvalidDeviceId;
                                         break;
                                     }
                                 case 52:
                                     {
-                                        val__ = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+                                        errorCode = global::protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                                         break;
                                     }
                                 case 53:
                                     {
-                                        val__ = global::protocol.ActionError.SystemSoftLocked;
+                                        errorCode = global::protocol.ActionError.SystemSoftLocked;
                                         break;
                                     }
                                 case 54:
                                     {
-                                        val__ = global::protocol.ActionError.CannotAffordPurchase;
+                                        errorCode = global::protocol.ActionError.CannotAffordPurchase;
                                         break;
                                     }
                                 case 55:
                                     {
-                                        val__ = global::protocol.ActionError.CapeCollection;
+                                        errorCode = global::protocol.ActionError.CapeCollection;
                                         break;
                                     }
                                 case 56:
                                     {
-                                        val__ = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+                                        errorCode = global::protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                                         break;
                                     }
                                 case 57:
                                     {
-                                        val__ = global::protocol.ActionError.LootBoxOutOfScope;
+                                        errorCode = global::protocol.ActionError.LootBoxOutOfScope;
                                         break;
                                     }
                                 case 58:
                                     {
-                                        val__ = global::protocol.ActionError.GameVersionMissmatch;
+                                        errorCode = global::protocol.ActionError.GameVersionMissmatch;
                                         break;
                                     }
                                 case 59:
                                     {
-                                        val__ = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+                                        errorCode = global::protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                                         break;
                                     }
                                 case 60:
                                     {
-                                        val__ = global::protocol.ActionError.IncorrectPasswordToken;
+                                        errorCode = global::protocol.ActionError.IncorrectPasswordToken;
                                         break;
                                     }
                                 case 61:
                                     {
-                                        val__ = global::protocol.ActionError.AttemptLimitReached;
+                                        errorCode = global::protocol.ActionError.AttemptLimitReached;
                                         break;
                                     }
                                 case 62:
                                     {
-                                        val__ = global::protocol.ActionError.OfferNotAvailable;
+                                        errorCode = global::protocol.ActionError.OfferNotAvailable;
                                         break;
                                     }
                                 case 63:
                                     {
-                                        val__ = global::protocol.ActionError.PlayerHasNoCrafts;
+                                        errorCode = global::protocol.ActionError.PlayerHasNoCrafts;
                                         break;
                                     }
                                 case 64:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidOrMissingCraftId;
+                                        errorCode = global::protocol.ActionError.InvalidOrMissingCraftId;
                                         break;
                                     }
                                 case 65:
                                     {
-                                        val__ = global::protocol.ActionError.EmailInvalidHost;
+                                        errorCode = global::protocol.ActionError.EmailInvalidHost;
                                         break;
                                     }
                                 case 66:
                                     {
-                                        val__ = global::protocol.ActionError.GameVersionRequired;
+                                        errorCode = global::protocol.ActionError.GameVersionRequired;
                                         break;
                                     }
                                 case 67:
                                     {
-                                        val__ = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+                                        errorCode = global::protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                                         break;
                                     }
                                 case 68:
                                     {
-                                        val__ = global::protocol.ActionError.IpNotAllowed;
+                                        errorCode = global::protocol.ActionError.IpNotAllowed;
                                         break;
                                     }
                                 case 69:
                                     {
-                                        val__ = global::protocol.ActionError.ServerInMaintenance;
+                                        errorCode = global::protocol.ActionError.ServerInMaintenance;
                                         break;
                                     }
                                 case 70:
                                     {
-                                        val__ = global::protocol.ActionError.VerificationCodeNotMatched;
+                                        errorCode = global::protocol.ActionError.VerificationCodeNotMatched;
                                         break;
                                     }
                                 case 71:
                                     {
-                                        val__ = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
+                                        errorCode = global::protocol.ActionError.OutOfDailyOrWeeklyEvent;
                                         break;
                                     }
                                 case 72:
                                     {
-                                        val__ = global::protocol.ActionError.OutOfAchievementScope;
+                                        errorCode = global::protocol.ActionError.OutOfAchievementScope;
                                         break;
                                     }
                                 case 73:
                                     {
-                                        val__ = global::protocol.ActionError.ItemRecordNotFound;
+                                        errorCode = global::protocol.ActionError.ItemRecordNotFound;
                                         break;
                                     }
                                 case 74:
                                     {
-                                        val__ = global::protocol.ActionError.ClientVerificationCodeMismatch;
+                                        errorCode = global::protocol.ActionError.ClientVerificationCodeMismatch;
                                         break;
                                     }
                                 case 75:
                                     {
-                                        val__ = global::protocol.ActionError.GracePeriod;
+                                        errorCode = global::protocol.ActionError.GracePeriod;
                                         break;
                                     }
                                 case 76:
                                     {
-                                        val__ = global::protocol.ActionError.IllegalCharacter;
+                                        errorCode = global::protocol.ActionError.IllegalCharacter;
                                         break;
                                     }
                                 case 77:
                                     {
-                                        val__ = global::protocol.ActionError.OutOfSeasonalEvent;
+                                        errorCode = global::protocol.ActionError.OutOfSeasonalEvent;
                                         break;
                                     }
                                 case 78:
                                     {
-                                        val__ = global::protocol.ActionError.ServerTimeOut;
+                                        errorCode = global::protocol.ActionError.ServerTimeOut;
                                         break;
                                     }
                                 case 79:
                                     {
-                                        val__ = global::protocol.ActionError.ServerNotAvailable;
+                                        errorCode = global::protocol.ActionError.ServerNotAvailable;
                                         break;
                                     }
                                 case 80:
                                     {
-                                        val__ = global::protocol.ActionError.InternalServerOperationFailure;
+                                        errorCode = global::protocol.ActionError.InternalServerOperationFailure;
                                         break;
                                     }
                                 case 81:
                                     {
-                                        val__ = global::protocol.ActionError.Terver1bpLastMonthRequired;
+                                        errorCode = global::protocol.ActionError.Terver1bpLastMonthRequired;
                                         break;
                                     }
                                 case 82:
                                     {
-                                        val__ = global::protocol.ActionError.Terver1bpTiersPurchased;
+                                        errorCode = global::protocol.ActionError.Terver1bpTiersPurchased;
                                         break;
                                     }
                                 case 83:
                                     {
-                                        val__ = global::protocol.ActionError.Terver1bpTiersRequired;
+                                        errorCode = global::protocol.ActionError.Terver1bpTiersRequired;
                                         break;
                                     }
                                 case 84:
                                     {
-                                        val__ = global::protocol.ActionError.FriendLimit;
+                                        errorCode = global::protocol.ActionError.FriendLimit;
                                         break;
                                     }
                                 case 85:
                                     {
-                                        val__ = global::protocol.ActionError.ReceivedFriendRequestLimit;
+                                        errorCode = global::protocol.ActionError.ReceivedFriendRequestLimit;
                                         break;
                                     }
                                 case 86:
                                     {
-                                        val__ = global::protocol.ActionError.FriendNotFound;
+                                        errorCode = global::protocol.ActionError.FriendNotFound;
                                         break;
                                     }
                                 case 87:
                                     {
-                                        val__ = global::protocol.ActionError.BlockedByMatchmaking;
+                                        errorCode = global::protocol.ActionError.BlockedByMatchmaking;
                                         break;
                                     }
                                 case 88:
                                     {
-                                        val__ = global::protocol.ActionError.MaxPartySize;
+                                        errorCode = global::protocol.ActionError.MaxPartySize;
                                         break;
                                     }
                                 case 89:
                                     {
-                                        val__ = global::protocol.ActionError.KickMemberNoPermission;
+                                        errorCode = global::protocol.ActionError.KickMemberNoPermission;
                                         break;
                                     }
                                 case 90:
                                     {
-                                        val__ = global::protocol.ActionError.KickMemberTargetNotFound;
+                                        errorCode = global::protocol.ActionError.KickMemberTargetNotFound;
                                         break;
                                     }
                                 case 91:
                                     {
-                                        val__ = global::protocol.ActionError.LossOfPresence;
+                                        errorCode = global::protocol.ActionError.LossOfPresence;
                                         break;
                                     }
                                 case 92:
                                     {
-                                        val__ = global::protocol.ActionError.SentFriendRequestLimit;
+                                        errorCode = global::protocol.ActionError.SentFriendRequestLimit;
                                         break;
                                     }
                                 case 93:
                                     {
-                                        val__ = global::protocol.ActionError.NoFriendshipIntent;
+                                        errorCode = global::protocol.ActionError.NoFriendshipIntent;
                                         break;
                                     }
                                 case 94:
                                     {
-                                        val__ = global::protocol.ActionError.NoPresence;
+                                        errorCode = global::protocol.ActionError.NoPresence;
                                         break;
                                     }
                                 case 95:
                                     {
-                                        val__ = global::protocol.ActionError.TooManyGifts;
+                                        errorCode = global::protocol.ActionError.TooManyGifts;
                                         break;
                                     }
                                 case 96:
                                     {
-                                        val__ = global::protocol.ActionError.NotEnoughItems;
+                                        errorCode = global::protocol.ActionError.NotEnoughItems;
                                         break;
                                     }
                                 case 97:
                                     {
-                                        val__ = global::protocol.ActionError.InvalidGift;
+                                        errorCode = global::protocol.ActionError.InvalidGift;
                                         break;
                                     }
                                 case 98:
                                     {
-                                        val__ = global::protocol.ActionError.GiftGracePeriod;
+                                        errorCode = global::protocol.ActionError.GiftGracePeriod;
                                         break;
                                     }
                                 case 99:
                                     {
-                                        val__ = global::protocol.ActionError.PlayersNotFriends;
+                                        errorCode = global::protocol.ActionError.PlayersNotFriends;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        val__ = global::protocol.ActionError.ProspectClosed;
+                                        errorCode = global::protocol.ActionError.ProspectClosed;
                                         break;
                                     }
                                 case 101:
                                     {
-                                        val__ = global::protocol.ActionError.NotFriend;
+                                        errorCode = global::protocol.ActionError.NotFriend;
                                         break;
                                     }
                                 case 102:
                                     {
-                                        val__ = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
+                                        errorCode = global::protocol.ActionError.AlreadySubscribedToV2Battlepass;
                                         break;
                                     }
                                 case 103:
                                     {
-                                        val__ = global::protocol.ActionError.GateMissing;
+                                        errorCode = global::protocol.ActionError.GateMissing;
                                         break;
                                     }
                                 default:
                                     {
-                                        reader__.ThrowEnumException(typeof(global::protocol.ActionError), num__);
+                                        reader.ThrowEnumException(typeof(global::protocol.ActionError), rawValue);
                                         break;
                                     }
                             }
-                            a__.error_code = val__;
+                            instance.error_code = errorCode;
 
                             break;
                         }
                     default:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldChangeSkinFailedEvent local__ = new global::protocol.pOldChangeSkinFailedEvent();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldChangeSkinFailedEvent();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            reader__.AppendExtensionData(a__);
+                            reader.AppendExtensionData(instance);
                             break;
                         }
                 }
             }
-            if (a__ == null)
+            if (instance == null)
             {
-                global::protocol.pOldChangeSkinFailedEvent local__ = new global::protocol.pOldChangeSkinFailedEvent();
-                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                a__ = local__;
+                instance = new global::protocol.pOldChangeSkinFailedEvent();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return a__;
+            return instance;
         }
 
-        private static void Write(protocol.pOldChangeSkinSucceededEvent a__, ProtoBuf.ProtoWriter writer__)
+        private static void Write(protocol.pOldChangeSkinSucceededEvent instance, ProtoBuf.ProtoWriter writer)
         {
-            Type tB__ = ((object)a__).GetType();
+            Type actualType = instance.GetType();
 
-                if (tB__ != typeof(protocol.pOldChangeSkinSucceededEvent)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinSucceededEvent), ((object)a__).GetType());
+                if (actualType != typeof(protocol.pOldChangeSkinSucceededEvent)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinSucceededEvent), instance.GetType());
             }
-            long num__ = a__.skin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer__);
-            ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
-            ProtoBuf.ProtoWriter.AppendExtensionData(a__, writer__);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.skin, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static protocol.pOldChangeSkinSucceededEvent Read(protocol.pOldChangeSkinSucceededEvent a__, ProtoBuf.ProtoReader reader__)
+        private static protocol.pOldChangeSkinSucceededEvent Read(protocol.pOldChangeSkinSucceededEvent instance, ProtoBuf.ProtoReader reader)
         {
-            int field__;
-            while ((field__ = reader__.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (field__)
+                switch (field)
                 {
                     case 1:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldChangeSkinSucceededEvent local__ = new global::protocol.pOldChangeSkinSucceededEvent();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldChangeSkinSucceededEvent();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long val__ = reader__.ReadInt64();
-                            a__.skin = val__;
+                            instance.skin = reader.ReadInt64();
 
                             break;
                         }
                     default:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldChangeSkinSucceededEvent local__ = new global::protocol.pOldChangeSkinSucceededEvent();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldChangeSkinSucceededEvent();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            reader__.AppendExtensionData(a__);
+                            reader.AppendExtensionData(instance);
                             break;
                         }
                 }
             }
-            if (a__ == null)
+            if (instance == null)
             {
-                global::protocol.pOldChangeSkinSucceededEvent local__ = new global::protocol.pOldChangeSkinSucceededEvent();
-                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                a__ = local__;
+                instance = new global::protocol.pOldChangeSkinSucceededEvent();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return a__;
+            return instance;
         }
 
-        private static void Write(protocol.pOldFriendPermissionsAction a__, ProtoBuf.ProtoWriter writer__)
+        private static void Write(protocol.pOldFriendPermissionsAction instance, ProtoBuf.ProtoWriter writer)
         {
-            Type tB__ = ((object)a__).GetType();
+            Type actualType = instance.GetType();
 
-                if (tB__ != typeof(protocol.pOldFriendPermissionsAction)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldFriendPermissionsAction), ((object)a__).GetType());
+                if (actualType != typeof(protocol.pOldFriendPermissionsAction)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldFriendPermissionsAction), instance.GetType());
             }
-            if (a__.old_permit_chunks_editSpecified)
+            if (instance.old_permit_chunks_editSpecified)
             {
-                bool num__ = a__.old_permit_chunks_edit;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteBoolean(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(instance.old_permit_chunks_edit, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a__, writer__);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static protocol.pOldFriendPermissionsAction Read(protocol.pOldFriendPermissionsAction a__, ProtoBuf.ProtoReader reader__)
+        private static protocol.pOldFriendPermissionsAction Read(protocol.pOldFriendPermissionsAction instance, ProtoBuf.ProtoReader reader)
         {
-            int field__;
-            while ((field__ = reader__.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (field__)
+                switch (field)
                 {
                     case 1:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldFriendPermissionsAction local__ = new global::protocol.pOldFriendPermissionsAction();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldFriendPermissionsAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            bool val__ = reader__.ReadBoolean();
-                            a__.old_permit_chunks_edit = val__;
-                            a__.old_permit_chunks_editSpecified = true;
+                            instance.old_permit_chunks_edit = reader.ReadBoolean();
+                            instance.old_permit_chunks_editSpecified = true;
 
                             break;
                         }
                     default:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldFriendPermissionsAction local__ = new global::protocol.pOldFriendPermissionsAction();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldFriendPermissionsAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            reader__.AppendExtensionData(a__);
+                            reader.AppendExtensionData(instance);
                             break;
                         }
                 }
             }
-            if (a__ == null)
+            if (instance == null)
             {
-                global::protocol.pOldFriendPermissionsAction local__ = new global::protocol.pOldFriendPermissionsAction();
-                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                a__ = local__;
+                instance = new global::protocol.pOldFriendPermissionsAction();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return a__;
+            return instance;
         }
 
-        private static void Write(protocol.pOldProduct a__, ProtoBuf.ProtoWriter writer__)
+        private static void Write(protocol.pOldProduct instance, ProtoBuf.ProtoWriter writer)
         {
-            Type tB__ = ((object)a__).GetType();
+            Type actualType = instance.GetType();
 
-                if (tB__ != typeof(protocol.pOldProduct)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldProduct), ((object)a__).GetType());
+                if (actualType != typeof(protocol.pOldProduct)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldProduct), instance.GetType());
             }
             {
-                long num__ = a__.id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(instance.id, writer);
             }
             {
-                string val__ = a__.key;
-                if (val__ != null)
+                string key = instance.key;
+                if (key != null)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer__);
-                    ProtoBuf.ProtoWriter.WriteString(val__, writer__);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(key, writer);
                 }
             }
             {
-                long num__ = a__.price;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(instance.price, writer);
             }
             {
-                global::protocol.OldProductType val__ = a__.type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer__);
-                switch (val__)
+                global::protocol.OldProductType productType = instance.type;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                switch (productType)
                 {
                     case global::protocol.OldProductType.CURRENCY:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(1, writer__);
+                            ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                             break;
                         }
                     case global::protocol.OldProductType.EXPERIENCE:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(2, writer__);
+                            ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                             break;
                         }
                     case global::protocol.OldProductType.ITEM:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(3, writer__);
+                            ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                             break;
                         }
                     case global::protocol.OldProductType.UPGRADE:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(4, writer__);
+                            ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                             break;
                         }
                     case global::protocol.OldProductType.ITEM_PACK:
                         {
-                            ProtoBuf.ProtoWriter.WriteInt32(5, writer__);
+                            ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                             break;
                         }
                     default:
                         {
-                            ProtoBuf.ProtoWriter.ThrowEnumException(writer__, val__);
+                            ProtoBuf.ProtoWriter.ThrowEnumException(writer, productType);
                             break;
                         }
                 }
             }
-            if (a__.revenue_amountSpecified)
+            if (instance.revenue_amountSpecified)
             {
-                long num__ = a__.revenue_amount;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(instance.revenue_amount, writer);
             }
-            if (a__.parent_idSpecified)
+            if (instance.parent_idSpecified)
             {
-                long num__ = a__.parent_id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(instance.parent_id, writer);
             }
             {
-                protocol.pItem val__ = a__.item;
-                if (val__ != null)
+                protocol.pItem item = instance.item;
+                if (item != null)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer__);
-                    ProtoBuf.SubItemToken token__ = ProtoBuf.ProtoWriter.StartSubItem(val__, writer__);
-                    Write(val__, writer__);
-                    ProtoBuf.ProtoWriter.EndSubItem(token__, writer__);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a__, writer__);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static protocol.pOldProduct Read(protocol.pOldProduct a__, ProtoBuf.ProtoReader reader__)
+        private static protocol.pOldProduct Read(protocol.pOldProduct instance, ProtoBuf.ProtoReader reader)
         {
-            global::protocol.OldProductType val__ = default(global::protocol.OldProductType);
-            int field__;
-            while ((field__ = reader__.ReadFieldHeader()) > 0)
+            global::protocol.OldProductType productType = default(global::protocol.OldProductType);
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (field__)
+                switch (field)
                 {
                     case 1:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long num__ = reader__.ReadInt64();
-                            a__.id = num__;
+                            instance.id = reader.ReadInt64();
 
                             break;
                         }
                     case 2:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            string str__ = reader__.ReadString();
-                            if (str__ != null)
+                            string key = reader.ReadString();
+                            if (key != null)
                             {
-                                a__.key = str__;
+                                instance.key = key;
                             }
 
                             break;
                         }
                     case 3:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long num__ = reader__.ReadInt64();
-                            a__.price = num__;
+                            instance.price = reader.ReadInt64();
 
                             break;
                         }
                     case 4:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            int num__ = reader__.ReadInt32();
-                            switch (num__)
+                            int rawValue = reader.ReadInt32();
+                            switch (rawValue)
                             {
                                 case 1:
                                     {
-                                        val__ = global::protocol.OldProductType.CURRENCY;
+                                        productType = global::protocol.OldProductType.CURRENCY;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        val__ = global::protocol.OldProductType.EXPERIENCE;
+                                        productType = global::protocol.OldProductType.EXPERIENCE;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        val__ = global::protocol.OldProductType.ITEM;
+                                        productType = global::protocol.OldProductType.ITEM;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        val__ = global::protocol.OldProductType.UPGRADE;
+                                        productType = global::protocol.OldProductType.UPGRADE;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        val__ = global::protocol.OldProductType.ITEM_PACK;
+                                        productType = global::protocol.OldProductType.ITEM_PACK;
                                         break;
                                     }
                                 default:
                                     {
-                                        reader__.ThrowEnumException(typeof(global::protocol.OldProductType), num__);
+                                        reader.ThrowEnumException(typeof(global::protocol.OldProductType), rawValue);
                                         break;
                                     }
                             }
-                            a__.type = val__;
+                            instance.type = productType;
 
                             break;
                         }
                     case 5:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long num__ = reader__.ReadInt64();
-                            a__.revenue_amount = num__;
-                            a__.revenue_amountSpecified = true;
+                            instance.revenue_amount = reader.ReadInt64();
+                            instance.revenue_amountSpecified = true;
 
                             break;
                         }
                     case 6:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long num__ = reader__.ReadInt64();
-                            a__.parent_id = num__;
-                            a__.parent_idSpecified = true;
+                            instance.parent_id = reader.ReadInt64();
+                            instance.parent_idSpecified = true;
 
                             break;
                         }
                     case 8:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            protocol.pItem val = a__.item;
-                            ProtoBuf.SubItemToken token__ = ProtoBuf.ProtoReader.StartSubItem(reader__);
-                            protocol.pItem item__ = Read(val, reader__);
-                            ProtoBuf.ProtoReader.EndSubItem(token__, reader__);
-                            val = item__;
-                            if (val != null)
+                            protocol.pItem existingItem = instance.item;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            protocol.pItem item = Read(existingItem, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                            if (item != null)
                             {
-                                a__.item = val;
+                                instance.item = item;
                             }
 
                             break;
                         }
                     default:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldProduct();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            reader__.AppendExtensionData(a__);
+                            reader.AppendExtensionData(instance);
                             break;
                         }
                 }
             }
-            if (a__ == null)
+            if (instance == null)
             {
-                global::protocol.pOldProduct local__ = new global::protocol.pOldProduct();
-                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                a__ = local__;
+                instance = new global::protocol.pOldProduct();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return a__;
+            return instance;
         }
 
-        private static void Write(protocol.pOldPurchaseAction a__, ProtoBuf.ProtoWriter writer__)
+        private static void Write(protocol.pOldPurchaseAction instance, ProtoBuf.ProtoWriter writer)
         {
-            Type tB__ = ((object)a__).GetType();
+            Type actualType = instance.GetType();
 
-                if (tB__ != typeof(protocol.pOldPurchaseAction)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseAction), ((object)a__).GetType());
+                if (actualType != typeof(protocol.pOldPurchaseAction)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldPurchaseAction), instance.GetType());
             }
             {
-                long num__ = a__.product_id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt64(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(instance.product_id, writer);
             }
-            if (a__.amountSpecified)
+            if (instance.amountSpecified)
             {
-                int num__ = a__.amount;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer__);
-                ProtoBuf.ProtoWriter.WriteInt32(num__, writer__);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(instance.amount, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a__, writer__);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static protocol.pOldPurchaseAction Read(protocol.pOldPurchaseAction a__, ProtoBuf.ProtoReader reader__)
+        private static protocol.pOldPurchaseAction Read(protocol.pOldPurchaseAction instance, ProtoBuf.ProtoReader reader)
         {
-            int field__;
-            while ((field__ = reader__.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (field__)
+                switch (field)
                 {
                     case 1:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldPurchaseAction local__ = new global::protocol.pOldPurchaseAction();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldPurchaseAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            long val__ = reader__.ReadInt64();
-                            a__.product_id = val__;
+                            instance.product_id = reader.ReadInt64();
 
                             break;
                         }
                     case 2:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldPurchaseAction local__ = new global::protocol.pOldPurchaseAction();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldPurchaseAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            int val__ = reader__.ReadInt32();
-                            a__.amount = val__;
-                            a__.amountSpecified = true;
+                            instance.amount = reader.ReadInt32();
+                            instance.amountSpecified = true;
 
                             break;
                         }
                     default:
                         {
-                            if (a__ == null)
+                            if (instance == null)
                             {
-                                global::protocol.pOldPurchaseAction local__ = new global::protocol.pOldPurchaseAction();
-                                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                                a__ = local__;
+                                instance = new global::protocol.pOldPurchaseAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            reader__.AppendExtensionData(a__);
+                            reader.AppendExtensionData(instance);
                             break;
                         }
                 }
             }
-            if (a__ == null)
+            if (instance == null)
             {
-                global::protocol.pOldPurchaseAction local__ = new global::protocol.pOldPurchaseAction();
-                ProtoBuf.ProtoReader.NoteObject(local__, reader__);
-                a__ = local__;
+                instance = new global::protocol.pOldPurchaseAction();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            return a__;
+            return instance;
         }
     }
 
