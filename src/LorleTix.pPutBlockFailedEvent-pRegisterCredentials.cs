@@ -9,9 +9,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (fieldNumber) {
                 case 1: {
                     if (instance == null) {
-                        object created = new global::protocol.pPutBlockFailedEvent();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pPutBlockFailedEvent)created;
+                        instance = new global::protocol.pPutBlockFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     int errorValue = reader.ReadInt32();
                     if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50)
@@ -23,9 +22,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (instance == null) {
-                        object created = new global::protocol.pPutBlockFailedEvent();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pPutBlockFailedEvent)created;
+                        instance = new global::protocol.pPutBlockFailedEvent();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     reader.AppendExtensionData(instance);
                     continue;
@@ -33,17 +31,16 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (instance == null) {
-            object created = new global::protocol.pPutBlockFailedEvent();
-            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            instance = (global::protocol.pPutBlockFailedEvent)created;
+            instance = new global::protocol.pPutBlockFailedEvent();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
 
     private static void Write(global::protocol.pRegisterAction instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::protocol.pRegisterAction))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterAction), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::protocol.pRegisterAction))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterAction), instance.GetType());
         if (instance.old_typeSpecified) {
             global::protocol.pCredentialsType oldType = instance.old_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -83,9 +80,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (fieldNumber) {
                 case 1: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterAction)created;
+                        instance = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     int typeValue = reader.ReadInt32();
                     if (typeValue >= 1 && typeValue <= 3)
@@ -98,13 +94,11 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterAction)created;
+                        instance = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    global::protocol.pGuestRegisterCredentials old_guest_register_credentials = instance.old_guest_register_credentials;
                     global::ProtoBuf.SubItemToken guestToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::protocol.pGuestRegisterCredentials guestCredentials = Read(old_guest_register_credentials, reader);
+                    global::protocol.pGuestRegisterCredentials guestCredentials = Read(instance.old_guest_register_credentials, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(guestToken, reader);
                     if (guestCredentials != null) {
                         instance.old_guest_register_credentials = guestCredentials;
@@ -113,13 +107,11 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterAction)created;
+                        instance = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    global::protocol.pFacebookRegisterCredentials old_facebook_register_credentials = instance.old_facebook_register_credentials;
                     global::ProtoBuf.SubItemToken facebookToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::protocol.pFacebookRegisterCredentials facebookCredentials = Read(old_facebook_register_credentials, reader);
+                    global::protocol.pFacebookRegisterCredentials facebookCredentials = Read(instance.old_facebook_register_credentials, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(facebookToken, reader);
                     if (facebookCredentials != null) {
                         instance.old_facebook_register_credentials = facebookCredentials;
@@ -128,13 +120,11 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 case 4: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterAction)created;
+                        instance = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    global::protocol.pRegisterCredentials register_credentials = instance.register_credentials;
                     global::ProtoBuf.SubItemToken registerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    global::protocol.pRegisterCredentials registerCredentials = Read(register_credentials, reader);
+                    global::protocol.pRegisterCredentials registerCredentials = Read(instance.register_credentials, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(registerToken, reader);
                     if (registerCredentials != null) {
                         instance.register_credentials = registerCredentials;
@@ -143,9 +133,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterAction();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterAction)created;
+                        instance = new global::protocol.pRegisterAction();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     reader.AppendExtensionData(instance);
                     continue;
@@ -153,17 +142,16 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (instance == null) {
-            object created = new global::protocol.pRegisterAction();
-            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            instance = (global::protocol.pRegisterAction)created;
+            instance = new global::protocol.pRegisterAction();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
 
     private static void Write(global::protocol.pRegisterCredentials instance, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::protocol.pRegisterCredentials))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterCredentials), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::protocol.pRegisterCredentials))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protocol.pRegisterCredentials), instance.GetType());
         {
             global::protocol.pCredentialsType credentialsType = instance.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -174,45 +162,45 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, credentialsType);
         }
         {
-            string device_id0 = instance.device_id;
-            if (device_id0 != null) {
+            string deviceId = instance.device_id;
+            if (deviceId != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(device_id0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(deviceId, writer);
             }
         }
         if (instance.nicknameSpecified) {
-            string nickname0 = instance.nickname;
-            if (nickname0 != null) {
+            string nickname = instance.nickname;
+            if (nickname != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(nickname0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
             }
         }
         if (instance.fb_idSpecified) {
-            string fb_id0 = instance.fb_id;
-            if (fb_id0 != null) {
+            string fbId = instance.fb_id;
+            if (fbId != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(fb_id0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(fbId, writer);
             }
         }
         if (instance.fb_access_tokenSpecified) {
-            string fb_access_token0 = instance.fb_access_token;
-            if (fb_access_token0 != null) {
+            string fbAccessToken = instance.fb_access_token;
+            if (fbAccessToken != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(fb_access_token0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(fbAccessToken, writer);
             }
         }
         if (instance.emailSpecified) {
-            string email0 = instance.email;
-            if (email0 != null) {
+            string email = instance.email;
+            if (email != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(email0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(email, writer);
             }
         }
         if (instance.passwordSpecified) {
-            string password0 = instance.password;
-            if (password0 != null) {
+            string password = instance.password;
+            if (password != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(password0, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(password, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -224,9 +212,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (fieldNumber) {
                 case 1: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     int typeValue = reader.ReadInt32();
                     if (typeValue >= 1 && typeValue <= 3)
@@ -238,86 +225,79 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string device_id0 = reader.ReadString();
-                    if (device_id0 != null) {
-                        instance.device_id = device_id0;
+                    string deviceId = reader.ReadString();
+                    if (deviceId != null) {
+                        instance.device_id = deviceId;
                     }
                     continue;
                 }
                 case 3: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string nickname0 = reader.ReadString();
-                    if (nickname0 != null) {
-                        instance.nickname = nickname0;
+                    string nickname = reader.ReadString();
+                    if (nickname != null) {
+                        instance.nickname = nickname;
                     }
                     instance.nicknameSpecified = true;
                     continue;
                 }
                 case 4: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string fb_id0 = reader.ReadString();
-                    if (fb_id0 != null) {
-                        instance.fb_id = fb_id0;
+                    string fbId = reader.ReadString();
+                    if (fbId != null) {
+                        instance.fb_id = fbId;
                     }
                     instance.fb_idSpecified = true;
                     continue;
                 }
                 case 5: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string fb_access_token0 = reader.ReadString();
-                    if (fb_access_token0 != null) {
-                        instance.fb_access_token = fb_access_token0;
+                    string fbAccessToken = reader.ReadString();
+                    if (fbAccessToken != null) {
+                        instance.fb_access_token = fbAccessToken;
                     }
                     instance.fb_access_tokenSpecified = true;
                     continue;
                 }
                 case 6: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string email0 = reader.ReadString();
-                    if (email0 != null) {
-                        instance.email = email0;
+                    string email = reader.ReadString();
+                    if (email != null) {
+                        instance.email = email;
                     }
                     instance.emailSpecified = true;
                     continue;
                 }
                 case 7: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
-                    string password0 = reader.ReadString();
-                    if (password0 != null) {
-                        instance.password = password0;
+                    string password = reader.ReadString();
+                    if (password != null) {
+                        instance.password = password;
                     }
                     instance.passwordSpecified = true;
                     continue;
                 }
                 default: {
                     if (instance == null) {
-                        object created = new global::protocol.pRegisterCredentials();
-                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        instance = (global::protocol.pRegisterCredentials)created;
+                        instance = new global::protocol.pRegisterCredentials();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     reader.AppendExtensionData(instance);
                     continue;
@@ -325,9 +305,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (instance == null) {
-            object created = new global::protocol.pRegisterCredentials();
-            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            instance = (global::protocol.pRegisterCredentials)created;
+            instance = new global::protocol.pRegisterCredentials();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
