@@ -19,24 +19,24 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(protocol.pRegisterFailedEvent))
                 TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRegisterFailedEvent), obj.GetType());
 
-            protocol.ActionError val;
-            val = obj.error_code;
+            protocol.ActionError errorCode;
+            errorCode = obj.error_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // An error code that is not a defined ActionError member throws, so no number outside
             // the enum is ever sent.
-            if (Enum.IsDefined(typeof(protocol.ActionError), val))
-                ProtoWriter.WriteInt32((int)val, writer);
+            if (Enum.IsDefined(typeof(protocol.ActionError), errorCode))
+                ProtoWriter.WriteInt32((int)errorCode, writer);
             else
-                ProtoWriter.ThrowEnumException(writer, val);
+                ProtoWriter.ThrowEnumException(writer, errorCode);
             // Each nickname gets its own field-2 header, so a null list and an empty list both
             // write nothing.
             if (obj.suggested_nicknames != null)
             {
-                List<string>.Enumerator en = obj.suggested_nicknames.GetEnumerator();
-                while (en.MoveNext())
+                List<string>.Enumerator enumerator = obj.suggested_nicknames.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    ProtoWriter.WriteString(en.Current, writer);
+                    ProtoWriter.WriteString(enumerator.Current, writer);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -44,7 +44,7 @@ using ProtoBuf.Meta;
 
         static protocol.pRegisterFailedEvent Read(protocol.pRegisterFailedEvent obj, ProtoReader reader)
         {
-            ActionError val = default(ActionError);
+            ActionError errorCode = default(ActionError);
 
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -60,23 +60,23 @@ using ProtoBuf.Meta;
                         // A number the enum does not define throws, so error_code only ever holds
                         // a defined member.
                         if (Enum.IsDefined(typeof(protocol.ActionError), raw))
-                            val = (protocol.ActionError)raw;
+                            errorCode = (protocol.ActionError)raw;
                         else
                             reader.ThrowEnumException(typeof(protocol.ActionError), raw);
 
-                        obj.error_code = val;
+                        obj.error_code = errorCode;
                         break;
                     case 2:
                         if (obj == null) ProtoReader.NoteObject(obj = new protocol.pRegisterFailedEvent(), reader);
                         List<string> nicknames = obj.suggested_nicknames;
                         if (nicknames == null) nicknames = new List<string>();
 
-                        int num = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         // A run of consecutive field-2 strings is read in one pass:
                         // TryReadFieldHeader consumes the next header only when it carries the
                         // same field number, so three back-to-back nicknames take one trip through
                         // this case.
-                        do { nicknames.Add(reader.ReadString()); } while (reader.TryReadFieldHeader(num));
+                        do { nicknames.Add(reader.ReadString()); } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null) ProtoReader.NoteObject(obj = new protocol.pRegisterFailedEvent(), reader);
@@ -96,14 +96,14 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(protocol.pRegisterSucceededEvent))
                 TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRegisterSucceededEvent), obj.GetType());
 
-            protocol.pCredentialsType val;
+            protocol.pCredentialsType oldType;
             // old_type is written only when its Specified flag is set; the switch lets through
             // only GUEST_LOGIN, FACEBOOK_LOGIN and CREDENTIALS_LOGIN and throws on any other value.
             if (obj.old_typeSpecified)
             {
-                val = obj.old_type;
+                oldType = obj.old_type;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                switch (val)
+                switch (oldType)
                 {
                     case protocol.pCredentialsType.GUEST_LOGIN:
                         ProtoWriter.WriteInt32((int)protocol.pCredentialsType.GUEST_LOGIN, writer);
@@ -115,7 +115,7 @@ using ProtoBuf.Meta;
                         ProtoWriter.WriteInt32((int)protocol.pCredentialsType.CREDENTIALS_LOGIN, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, val);
+                        ProtoWriter.ThrowEnumException(writer, oldType);
                         break;
                 }
             }
