@@ -115,9 +115,8 @@ public sealed partial class LorleTix : TypeModel
     // from an absent one.
     if (zone.is_forcedSpecified)
     {
-      bool isForced = zone.is_forced;
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteBoolean(isForced, writer);
+      ProtoWriter.WriteBoolean(zone.is_forced, writer);
     }
     ProtoWriter.AppendExtensionData(zone, writer);
   }
@@ -203,9 +202,8 @@ public sealed partial class LorleTix : TypeModel
       ProtoWriter.EndSubItem(token, writer);
     }
     // Written unconditionally, so a zero metadata still costs a header and one byte.
-    int potionMetadata = splash.potion_metadata;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(potionMetadata, writer);
+    ProtoWriter.WriteInt32(splash.potion_metadata, writer);
     ProtoWriter.AppendExtensionData(splash, writer);
   }
 
@@ -267,12 +265,10 @@ public sealed partial class LorleTix : TypeModel
       ProtoWriter.ThrowEnumException(writer, type);
     }
     // ticks_left and level are always written, zero included, as plain varints.
-    int ticksLeft = effect.ticks_left;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(ticksLeft, writer);
-    int level = effect.level;
+    ProtoWriter.WriteInt32(effect.ticks_left, writer);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(level, writer);
+    ProtoWriter.WriteInt32(effect.level, writer);
     ProtoWriter.AppendExtensionData(effect, writer);
   }
 
