@@ -24,10 +24,9 @@ public sealed partial class LorleTix : TypeModel {
         // Only the exact type is accepted. A derived instance is rejected through
         // ThrowUnexpectedSubtype, because this writer knows only the base type's fields and would
         // drop anything a subtype adds.
-        if (((object)obj).GetType() != typeof(protocol.pUnsubscribeChunksFailedEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pUnsubscribeChunksFailedEvent), ((object)obj).GetType()); }
-        // The cast is a no-op after the exact-type check above. The value is copied into a local
-        // so the switch below tests one stable value.
-        protocol.ActionError val = ((protocol.pUnsubscribeChunksFailedEvent)obj).error_code;
+        if (obj.GetType() != typeof(protocol.pUnsubscribeChunksFailedEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pUnsubscribeChunksFailedEvent), obj.GetType()); }
+        // The value is copied into a local so the switch below tests one stable value.
+        protocol.ActionError errorCode = obj.error_code;
         // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 0x08. That byte goes out
         // before the value, whatever the switch below then does.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -35,7 +34,7 @@ public sealed partial class LorleTix : TypeModel {
         // numeric value. Accepted codes are 1 to 5, 7 to 49 and 51 to 103. The codes 0, 6 and 50,
         // negative codes and codes above 103 fall to default. For example, code 42 becomes the two
         // bytes 0x08 0x2A, and the reader below maps 42 back to the same member.
-        switch (val)
+        switch (errorCode)
         {
             case (protocol.ActionError)1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -344,12 +343,12 @@ public sealed partial class LorleTix : TypeModel {
                 // Unlisted codes throw through ThrowEnumException, so no value outside the
                 // accepted set is written. Because default(ActionError) is numeric 0, an
                 // error_code that was never assigned also throws here.
-                ProtoWriter.ThrowEnumException(dest, val);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
                 break;
         }
         // Extension data goes after field 1, so fields a reader stored but did not understand are
         // sent again unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Fills obj when the caller passes one, and otherwise creates an instance the first time a
@@ -358,7 +357,7 @@ public sealed partial class LorleTix : TypeModel {
     /// constructed value.
     /// </summary>
     private static protocol.pUnsubscribeChunksFailedEvent Read(protocol.pUnsubscribeChunksFailedEvent obj, global::ProtoBuf.ProtoReader source) {
-        protocol.ActionError val = default(protocol.ActionError);
+        protocol.ActionError errorCode = default(protocol.ActionError);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Any positive
         // field number is handled by the switch, and both of its branches return here for the next
@@ -369,7 +368,7 @@ public sealed partial class LorleTix : TypeModel {
                 // The instance is created at most once. Later fields then find obj non-null and
                 // reuse it, and a caller-supplied obj is never replaced. NoteObject registers the
                 // new instance with the reader before any field is assigned to it.
-                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUnsubscribeChunksFailedEvent()), source); }
+                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUnsubscribeChunksFailedEvent(), source); }
                 // The varint is read as a 32-bit signed int, so a negative or large code arrives
                 // here as that int and reaches the default branch below.
                 int value = source.ReadInt32();
@@ -379,307 +378,307 @@ public sealed partial class LorleTix : TypeModel {
                 switch (value)
                 {
                     case 1:
-                        val = (protocol.ActionError)1;
+                        errorCode = (protocol.ActionError)1;
                         break;
                     case 2:
-                        val = (protocol.ActionError)2;
+                        errorCode = (protocol.ActionError)2;
                         break;
                     case 3:
-                        val = (protocol.ActionError)3;
+                        errorCode = (protocol.ActionError)3;
                         break;
                     case 4:
-                        val = (protocol.ActionError)4;
+                        errorCode = (protocol.ActionError)4;
                         break;
                     case 5:
-                        val = (protocol.ActionError)5;
+                        errorCode = (protocol.ActionError)5;
                         break;
                     case 7:
-                        val = (protocol.ActionError)7;
+                        errorCode = (protocol.ActionError)7;
                         break;
                     case 8:
-                        val = (protocol.ActionError)8;
+                        errorCode = (protocol.ActionError)8;
                         break;
                     case 9:
-                        val = (protocol.ActionError)9;
+                        errorCode = (protocol.ActionError)9;
                         break;
                     case 10:
-                        val = (protocol.ActionError)10;
+                        errorCode = (protocol.ActionError)10;
                         break;
                     case 11:
-                        val = (protocol.ActionError)11;
+                        errorCode = (protocol.ActionError)11;
                         break;
                     case 12:
-                        val = (protocol.ActionError)12;
+                        errorCode = (protocol.ActionError)12;
                         break;
                     case 13:
-                        val = (protocol.ActionError)13;
+                        errorCode = (protocol.ActionError)13;
                         break;
                     case 14:
-                        val = (protocol.ActionError)14;
+                        errorCode = (protocol.ActionError)14;
                         break;
                     case 15:
-                        val = (protocol.ActionError)15;
+                        errorCode = (protocol.ActionError)15;
                         break;
                     case 16:
-                        val = (protocol.ActionError)16;
+                        errorCode = (protocol.ActionError)16;
                         break;
                     case 17:
-                        val = (protocol.ActionError)17;
+                        errorCode = (protocol.ActionError)17;
                         break;
                     case 18:
-                        val = (protocol.ActionError)18;
+                        errorCode = (protocol.ActionError)18;
                         break;
                     case 19:
-                        val = (protocol.ActionError)19;
+                        errorCode = (protocol.ActionError)19;
                         break;
                     case 20:
-                        val = (protocol.ActionError)20;
+                        errorCode = (protocol.ActionError)20;
                         break;
                     case 21:
-                        val = (protocol.ActionError)21;
+                        errorCode = (protocol.ActionError)21;
                         break;
                     case 22:
-                        val = (protocol.ActionError)22;
+                        errorCode = (protocol.ActionError)22;
                         break;
                     case 23:
-                        val = (protocol.ActionError)23;
+                        errorCode = (protocol.ActionError)23;
                         break;
                     case 24:
-                        val = (protocol.ActionError)24;
+                        errorCode = (protocol.ActionError)24;
                         break;
                     case 25:
-                        val = (protocol.ActionError)25;
+                        errorCode = (protocol.ActionError)25;
                         break;
                     case 26:
-                        val = (protocol.ActionError)26;
+                        errorCode = (protocol.ActionError)26;
                         break;
                     case 27:
-                        val = (protocol.ActionError)27;
+                        errorCode = (protocol.ActionError)27;
                         break;
                     case 28:
-                        val = (protocol.ActionError)28;
+                        errorCode = (protocol.ActionError)28;
                         break;
                     case 29:
-                        val = (protocol.ActionError)29;
+                        errorCode = (protocol.ActionError)29;
                         break;
                     case 30:
-                        val = (protocol.ActionError)30;
+                        errorCode = (protocol.ActionError)30;
                         break;
                     case 31:
-                        val = (protocol.ActionError)31;
+                        errorCode = (protocol.ActionError)31;
                         break;
                     case 32:
-                        val = (protocol.ActionError)32;
+                        errorCode = (protocol.ActionError)32;
                         break;
                     case 33:
-                        val = (protocol.ActionError)33;
+                        errorCode = (protocol.ActionError)33;
                         break;
                     case 34:
-                        val = (protocol.ActionError)34;
+                        errorCode = (protocol.ActionError)34;
                         break;
                     case 35:
-                        val = (protocol.ActionError)35;
+                        errorCode = (protocol.ActionError)35;
                         break;
                     case 36:
-                        val = (protocol.ActionError)36;
+                        errorCode = (protocol.ActionError)36;
                         break;
                     case 37:
-                        val = (protocol.ActionError)37;
+                        errorCode = (protocol.ActionError)37;
                         break;
                     case 38:
-                        val = (protocol.ActionError)38;
+                        errorCode = (protocol.ActionError)38;
                         break;
                     case 39:
-                        val = (protocol.ActionError)39;
+                        errorCode = (protocol.ActionError)39;
                         break;
                     case 40:
-                        val = (protocol.ActionError)40;
+                        errorCode = (protocol.ActionError)40;
                         break;
                     case 41:
-                        val = (protocol.ActionError)41;
+                        errorCode = (protocol.ActionError)41;
                         break;
                     case 42:
-                        val = (protocol.ActionError)42;
+                        errorCode = (protocol.ActionError)42;
                         break;
                     case 43:
-                        val = (protocol.ActionError)43;
+                        errorCode = (protocol.ActionError)43;
                         break;
                     case 44:
-                        val = (protocol.ActionError)44;
+                        errorCode = (protocol.ActionError)44;
                         break;
                     case 45:
-                        val = (protocol.ActionError)45;
+                        errorCode = (protocol.ActionError)45;
                         break;
                     case 46:
-                        val = (protocol.ActionError)46;
+                        errorCode = (protocol.ActionError)46;
                         break;
                     case 47:
-                        val = (protocol.ActionError)47;
+                        errorCode = (protocol.ActionError)47;
                         break;
                     case 48:
-                        val = (protocol.ActionError)48;
+                        errorCode = (protocol.ActionError)48;
                         break;
                     case 49:
-                        val = (protocol.ActionError)49;
+                        errorCode = (protocol.ActionError)49;
                         break;
                     case 51:
-                        val = (protocol.ActionError)51;
+                        errorCode = (protocol.ActionError)51;
                         break;
                     case 52:
-                        val = (protocol.ActionError)52;
+                        errorCode = (protocol.ActionError)52;
                         break;
                     case 53:
-                        val = (protocol.ActionError)53;
+                        errorCode = (protocol.ActionError)53;
                         break;
                     case 54:
-                        val = (protocol.ActionError)54;
+                        errorCode = (protocol.ActionError)54;
                         break;
                     case 55:
-                        val = (protocol.ActionError)55;
+                        errorCode = (protocol.ActionError)55;
                         break;
                     case 56:
-                        val = (protocol.ActionError)56;
+                        errorCode = (protocol.ActionError)56;
                         break;
                     case 57:
-                        val = (protocol.ActionError)57;
+                        errorCode = (protocol.ActionError)57;
                         break;
                     case 58:
-                        val = (protocol.ActionError)58;
+                        errorCode = (protocol.ActionError)58;
                         break;
                     case 59:
-                        val = (protocol.ActionError)59;
+                        errorCode = (protocol.ActionError)59;
                         break;
                     case 60:
-                        val = (protocol.ActionError)60;
+                        errorCode = (protocol.ActionError)60;
                         break;
                     case 61:
-                        val = (protocol.ActionError)61;
+                        errorCode = (protocol.ActionError)61;
                         break;
                     case 62:
-                        val = (protocol.ActionError)62;
+                        errorCode = (protocol.ActionError)62;
                         break;
                     case 63:
-                        val = (protocol.ActionError)63;
+                        errorCode = (protocol.ActionError)63;
                         break;
                     case 64:
-                        val = (protocol.ActionError)64;
+                        errorCode = (protocol.ActionError)64;
                         break;
                     case 65:
-                        val = (protocol.ActionError)65;
+                        errorCode = (protocol.ActionError)65;
                         break;
                     case 66:
-                        val = (protocol.ActionError)66;
+                        errorCode = (protocol.ActionError)66;
                         break;
                     case 67:
-                        val = (protocol.ActionError)67;
+                        errorCode = (protocol.ActionError)67;
                         break;
                     case 68:
-                        val = (protocol.ActionError)68;
+                        errorCode = (protocol.ActionError)68;
                         break;
                     case 69:
-                        val = (protocol.ActionError)69;
+                        errorCode = (protocol.ActionError)69;
                         break;
                     case 70:
-                        val = (protocol.ActionError)70;
+                        errorCode = (protocol.ActionError)70;
                         break;
                     case 71:
-                        val = (protocol.ActionError)71;
+                        errorCode = (protocol.ActionError)71;
                         break;
                     case 72:
-                        val = (protocol.ActionError)72;
+                        errorCode = (protocol.ActionError)72;
                         break;
                     case 73:
-                        val = (protocol.ActionError)73;
+                        errorCode = (protocol.ActionError)73;
                         break;
                     case 74:
-                        val = (protocol.ActionError)74;
+                        errorCode = (protocol.ActionError)74;
                         break;
                     case 75:
-                        val = (protocol.ActionError)75;
+                        errorCode = (protocol.ActionError)75;
                         break;
                     case 76:
-                        val = (protocol.ActionError)76;
+                        errorCode = (protocol.ActionError)76;
                         break;
                     case 77:
-                        val = (protocol.ActionError)77;
+                        errorCode = (protocol.ActionError)77;
                         break;
                     case 78:
-                        val = (protocol.ActionError)78;
+                        errorCode = (protocol.ActionError)78;
                         break;
                     case 79:
-                        val = (protocol.ActionError)79;
+                        errorCode = (protocol.ActionError)79;
                         break;
                     case 80:
-                        val = (protocol.ActionError)80;
+                        errorCode = (protocol.ActionError)80;
                         break;
                     case 81:
-                        val = (protocol.ActionError)81;
+                        errorCode = (protocol.ActionError)81;
                         break;
                     case 82:
-                        val = (protocol.ActionError)82;
+                        errorCode = (protocol.ActionError)82;
                         break;
                     case 83:
-                        val = (protocol.ActionError)83;
+                        errorCode = (protocol.ActionError)83;
                         break;
                     case 84:
-                        val = (protocol.ActionError)84;
+                        errorCode = (protocol.ActionError)84;
                         break;
                     case 85:
-                        val = (protocol.ActionError)85;
+                        errorCode = (protocol.ActionError)85;
                         break;
                     case 86:
-                        val = (protocol.ActionError)86;
+                        errorCode = (protocol.ActionError)86;
                         break;
                     case 87:
-                        val = (protocol.ActionError)87;
+                        errorCode = (protocol.ActionError)87;
                         break;
                     case 88:
-                        val = (protocol.ActionError)88;
+                        errorCode = (protocol.ActionError)88;
                         break;
                     case 89:
-                        val = (protocol.ActionError)89;
+                        errorCode = (protocol.ActionError)89;
                         break;
                     case 90:
-                        val = (protocol.ActionError)90;
+                        errorCode = (protocol.ActionError)90;
                         break;
                     case 91:
-                        val = (protocol.ActionError)91;
+                        errorCode = (protocol.ActionError)91;
                         break;
                     case 92:
-                        val = (protocol.ActionError)92;
+                        errorCode = (protocol.ActionError)92;
                         break;
                     case 93:
-                        val = (protocol.ActionError)93;
+                        errorCode = (protocol.ActionError)93;
                         break;
                     case 94:
-                        val = (protocol.ActionError)94;
+                        errorCode = (protocol.ActionError)94;
                         break;
                     case 95:
-                        val = (protocol.ActionError)95;
+                        errorCode = (protocol.ActionError)95;
                         break;
                     case 96:
-                        val = (protocol.ActionError)96;
+                        errorCode = (protocol.ActionError)96;
                         break;
                     case 97:
-                        val = (protocol.ActionError)97;
+                        errorCode = (protocol.ActionError)97;
                         break;
                     case 98:
-                        val = (protocol.ActionError)98;
+                        errorCode = (protocol.ActionError)98;
                         break;
                     case 99:
-                        val = (protocol.ActionError)99;
+                        errorCode = (protocol.ActionError)99;
                         break;
                     case 100:
-                        val = (protocol.ActionError)100;
+                        errorCode = (protocol.ActionError)100;
                         break;
                     case 101:
-                        val = (protocol.ActionError)101;
+                        errorCode = (protocol.ActionError)101;
                         break;
                     case 102:
-                        val = (protocol.ActionError)102;
+                        errorCode = (protocol.ActionError)102;
                         break;
                     case 103:
-                        val = (protocol.ActionError)103;
+                        errorCode = (protocol.ActionError)103;
                         break;
                     default:
                         // A code of 0, 6, 50, a negative number or a number above 103 throws here,
@@ -689,22 +688,22 @@ public sealed partial class LorleTix : TypeModel {
                 }
                 // If field 1 appears more than once, each occurrence overwrites the last, so the
                 // final one on the wire wins.
-                obj.error_code = val;
+                obj.error_code = errorCode;
                 // continue skips the code after the switch and goes straight back to
                 // ReadFieldHeader for the next field.
                 continue;
             default:
                 // Unknown field numbers still cause the instance to be created, so their data has
                 // an object to attach to even when no field 1 comes before them.
-                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUnsubscribeChunksFailedEvent()), source); }
+                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUnsubscribeChunksFailedEvent(), source); }
                 // The raw bytes of the unknown field are stored on the IExtensible object. That
                 // lets the matching Write emit them again instead of losing them.
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
                 break;
         }
         // An empty message, such as a zero-length payload, never enters the loop body. This line
         // then still gives the caller a fresh instance rather than null.
-        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUnsubscribeChunksFailedEvent()), source); }
+        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUnsubscribeChunksFailedEvent(), source); }
         return obj;
     }
     /// <summary>
@@ -715,22 +714,22 @@ public sealed partial class LorleTix : TypeModel {
     private static void Write(protocol.pUpdateHotbarAction obj, global::ProtoBuf.ProtoWriter dest) {
         // As in the other writers, only the exact type is accepted, and subtypes are rejected
         // through ThrowUnexpectedSubtype.
-        if (((object)obj).GetType() != typeof(protocol.pUpdateHotbarAction)) { ThrowUnexpectedSubtype(typeof(protocol.pUpdateHotbarAction), ((object)obj).GetType()); }
-        { global::System.Collections.Generic.List<int> tmp = ((protocol.pUpdateHotbarAction)obj).hotbar; if (tmp != null) { global::System.Collections.Generic.List<int>.Enumerator en = tmp.GetEnumerator(); try { while (en.MoveNext()) { int i = en.Current;
+        if (obj.GetType() != typeof(protocol.pUpdateHotbarAction)) { ThrowUnexpectedSubtype(typeof(protocol.pUpdateHotbarAction), obj.GetType()); }
+        { global::System.Collections.Generic.List<int> hotbar = obj.hotbar; if (hotbar != null) { global::System.Collections.Generic.List<int>.Enumerator enumerator = hotbar.GetEnumerator(); try { while (enumerator.MoveNext()) { int slot = enumerator.Current;
                     // Each entry gets its own header (the unpacked form). For example, hotbar [3,
                     // 7] is written as 0x08 0x03 0x08 0x07. The reader below accepts this form and
                     // also the packed form.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 uses a plain varint, so a small non-negative slot value takes one
                     // byte. Protobuf's int32 encoding makes any negative value take ten bytes.
-                    global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(slot, dest);
                 }
                 }
-                finally { en.Dispose(); }
+                finally { enumerator.Dispose(); }
             } }
         // Extension data is appended after all hotbar entries, so fields kept from an earlier read
         // go out again.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads field 1 in either protobuf repeated form and appends the values in wire order. Unknown
@@ -742,10 +741,10 @@ public sealed partial class LorleTix : TypeModel {
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             case 1:
-                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUpdateHotbarAction()), source); }
+                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUpdateHotbarAction(), source); }
                 // New values are added after the entries already in obj.hotbar, not in place of
                 // them. Several runs of field 1 in one message therefore add up in arrival order.
-                var tmp = obj.hotbar ?? new global::System.Collections.Generic.List<int>();
+                var hotbar = obj.hotbar ?? new global::System.Collections.Generic.List<int>();
                 // A repeated varint field can arrive one value per header or packed as one
                 // length-delimited block with wire type String. The wire type of the header just
                 // read decides which loop consumes it.
@@ -755,24 +754,24 @@ public sealed partial class LorleTix : TypeModel {
                     // while the next header is the same field. For example, with 0x08 0x03 0x08
                     // 0x07 the loop adds 3, TryReadFieldHeader(1) succeeds, it adds 7, and then
                     // the check fails at the end of input.
-                    int num = source.FieldNumber;
+                    int field = source.FieldNumber;
                     // When TryReadFieldHeader meets a different field number, it returns false and
                     // leaves that header for the outer loop. A different field in the middle of
                     // the run is therefore handled normally, and a later field 1 starts a new run.
-                    do tmp.Add(source.ReadInt32());
-                    while (source.TryReadFieldHeader(num));
+                    do hotbar.Add(source.ReadInt32());
+                    while (source.TryReadFieldHeader(field));
                 }
                 else
                 {
                     // In the packed form, a length prefix wraps the varints. StartSubItem limits
                     // reading to that length, so HasSubValue stops at the end of the block and not
                     // at the end of the message.
-                    global::ProtoBuf.SubItemToken __tok2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadInt32());
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) hotbar.Add(source.ReadInt32());
                     // EndSubItem must get the same token that StartSubItem returned. It checks
                     // that the block was consumed exactly and restores the outer reading position,
                     // so it must run before the next header is read.
-                    global::ProtoBuf.ProtoReader.EndSubItem(__tok2, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
                 // Both forms return to the outer loop here, which then reads the header that
                 // follows the run or the block.
@@ -780,15 +779,15 @@ public sealed partial class LorleTix : TypeModel {
             default:
                 // An unknown field arriving first still creates the instance, so its bytes can be
                 // kept on it.
-                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUpdateHotbarAction()), source); }
+                if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUpdateHotbarAction(), source); }
                 // The unrecognized field is stored as extension data for the writer above to emit
                 // again.
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
                 break;
         }
         // A message with no fields at all still produces an instance, so callers never receive
         // null.
-        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject((global::System.Object)(obj = new protocol.pUpdateHotbarAction()), source); }
+        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pUpdateHotbarAction(), source); }
         return obj;
     }
     /// <summary>
@@ -799,16 +798,15 @@ public sealed partial class LorleTix : TypeModel {
     private static void Write(protocol.pUpdateTickEvent obj, global::ProtoBuf.ProtoWriter dest) {
         // Exact-type check as in the other writers: a subtype is rejected before any bytes are
         // written.
-        if (((object)obj).GetType() != typeof(protocol.pUpdateTickEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pUpdateTickEvent), ((object)obj).GetType()); }
-        // The tick value is copied out once and then written as a signed 64-bit varint.
-        long val = ((protocol.pUpdateTickEvent)obj).tick;
+        if (obj.GetType() != typeof(protocol.pUpdateTickEvent)) { ThrowUnexpectedSubtype(typeof(protocol.pUpdateTickEvent), obj.GetType()); }
+        // The tick value is written once as a signed 64-bit varint.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt64 writes a plain varint. For example, tick 300 follows header 0x08 as 0xAC
         // 0x02: the low seven bits 0x2C with the continuation bit set, then the remaining bits
         // 0x02. Protobuf's varint encoding makes a negative tick take ten bytes.
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(obj.tick, dest);
         // Extension data follows the tick field, so unknown fields from an earlier read are
         // written out again unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
