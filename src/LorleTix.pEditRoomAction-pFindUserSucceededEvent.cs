@@ -67,15 +67,14 @@ using ProtoBuf.Meta;
                             // The room already on obj is handed to the nested Read, so repeated
                             // field-1 occurrences merge into one room rather than replacing each
                             // other.
-                            var tmp = obj.room;
                             var token = ProtoReader.StartSubItem(source);
-                            var tmp2 = Read(tmp, source);
+                            var readRoom = Read(obj.room, source);
                             ProtoReader.EndSubItem(token, source);
                             // The nested result replaces the room only when it is non-null, so a
                             // present object is never overwritten with null.
-                            if(tmp2 != null)
+                            if(readRoom != null)
                             {
-                                obj.room = tmp2;
+                                obj.room = readRoom;
                             }
                         }
                         break;
@@ -118,7 +117,7 @@ using ProtoBuf.Meta;
             // Field 1 uses the varint wire type (tag byte 0x08); as a varint, a value of 5 takes
             // one byte, but a negative long takes ten.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)obj.entity_id, dest);
+            ProtoWriter.WriteInt64(obj.entity_id, dest);
             // A null chunk position writes nothing, so the receiver keeps its existing position
             // for that field.
             if(obj.chunk_position != null)
@@ -156,13 +155,12 @@ using ProtoBuf.Meta;
                             }
                             // The existing chunk position is passed into the nested Read so that
                             // later occurrences merge into it.
-                            var tmp = obj.chunk_position;
                             var token = ProtoReader.StartSubItem(source);
-                            var tmp2 = Read(tmp, source);
+                            var readChunkPosition = Read(obj.chunk_position, source);
                             ProtoReader.EndSubItem(token, source);
-                            if(tmp2 != null)
+                            if(readChunkPosition != null)
                             {
-                                obj.chunk_position = tmp2;
+                                obj.chunk_position = readChunkPosition;
                             }
                         }
                         break;
@@ -198,13 +196,13 @@ using ProtoBuf.Meta;
         {
             if(obj.GetType() != typeof(protocol.pEntityDamagedEvent)) ThrowUnexpectedSubtype(typeof(protocol.pEntityDamagedEvent), obj.GetType());
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)obj.entity_id, dest);
+            ProtoWriter.WriteInt64(obj.entity_id, dest);
             // attacker_id is gated by attacker_idSpecified instead of by its value, so an attacker
             // id of 0 is still sent when the flag is set.
             if(obj.attacker_idSpecified)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt64((long)obj.attacker_id, dest);
+                ProtoWriter.WriteInt64(obj.attacker_id, dest);
             }
             if(obj.isFatalSpecified)
             {
@@ -295,7 +293,7 @@ using ProtoBuf.Meta;
         {
             // The enum holder is declared once outside the loop; every path that reaches the
             // assignment below first sets it from the switch, because the default branch throws.
-            protocol.pDamageType tmp8 = default(protocol.pDamageType);
+            protocol.pDamageType damageType = default(protocol.pDamageType);
             int field;
             while((field = source.ReadFieldHeader()) > 0)
             {
@@ -339,73 +337,73 @@ using ProtoBuf.Meta;
                             // The damage type arrives as a plain int32 and is translated back
                             // through the same table Write uses. For example, 16 becomes Force,
                             // and 0 becomes Blunt.
-                            int tmp9 = source.ReadInt32();
-                            switch (tmp9)
+                            int rawValue = source.ReadInt32();
+                            switch (rawValue)
                             {
                                 case 0:
-                                    tmp8 = protocol.pDamageType.Blunt;
+                                    damageType = protocol.pDamageType.Blunt;
                                     break;
                                 case 1:
-                                    tmp8 = protocol.pDamageType.Sweeping;
+                                    damageType = protocol.pDamageType.Sweeping;
                                     break;
                                 case 2:
-                                    tmp8 = protocol.pDamageType.Buckshot;
+                                    damageType = protocol.pDamageType.Buckshot;
                                     break;
                                 case 3:
-                                    tmp8 = protocol.pDamageType.Rifle;
+                                    damageType = protocol.pDamageType.Rifle;
                                     break;
                                 case 4:
-                                    tmp8 = protocol.pDamageType.Burn;
+                                    damageType = protocol.pDamageType.Burn;
                                     break;
                                 case 5:
-                                    tmp8 = protocol.pDamageType.Electric;
+                                    damageType = protocol.pDamageType.Electric;
                                     break;
                                 case 6:
-                                    tmp8 = protocol.pDamageType.Acid;
+                                    damageType = protocol.pDamageType.Acid;
                                     break;
                                 case 7:
-                                    tmp8 = protocol.pDamageType.Ice;
+                                    damageType = protocol.pDamageType.Ice;
                                     break;
                                 case 8:
-                                    tmp8 = protocol.pDamageType.Guillotine;
+                                    damageType = protocol.pDamageType.Guillotine;
                                     break;
                                 case 9:
-                                    tmp8 = protocol.pDamageType.Fire;
+                                    damageType = protocol.pDamageType.Fire;
                                     break;
                                 case 10:
-                                    tmp8 = protocol.pDamageType.Create;
+                                    damageType = protocol.pDamageType.Create;
                                     break;
                                 case 11:
-                                    tmp8 = protocol.pDamageType.Crush;
+                                    damageType = protocol.pDamageType.Crush;
                                     break;
                                 case 12:
-                                    tmp8 = protocol.pDamageType.Slam;
+                                    damageType = protocol.pDamageType.Slam;
                                     break;
                                 case 13:
-                                    tmp8 = protocol.pDamageType.Rotary;
+                                    damageType = protocol.pDamageType.Rotary;
                                     break;
                                 case 14:
-                                    tmp8 = protocol.pDamageType.Cannon;
+                                    damageType = protocol.pDamageType.Cannon;
                                     break;
                                 case 15:
-                                    tmp8 = protocol.pDamageType.Slice;
+                                    damageType = protocol.pDamageType.Slice;
                                     break;
                                 case 16:
-                                    tmp8 = protocol.pDamageType.Force;
+                                    damageType = protocol.pDamageType.Force;
                                     break;
                                 case 17:
-                                    tmp8 = protocol.pDamageType.Impact;
+                                    damageType = protocol.pDamageType.Impact;
                                     break;
                                 // A number with no enum member, such as 18 or -1, throws instead
                                 // of storing an undefined value, so a peer using a larger
                                 // damage-type table cannot get one through.
                                 default:
-                                    source.ThrowEnumException(typeof(protocol.pDamageType), tmp9);
+                                    source.ThrowEnumException(typeof(protocol.pDamageType), rawValue);
                                     break;
                             }
                             // The assignment and the Specified flag are set together, so after
                             // this case a damage type of Blunt (0) is still seen as present.
-                            obj.damage_type = tmp8;
+                            obj.damage_type = damageType;
                             obj.damage_typeSpecified = true;
                         }
                         break;
@@ -475,13 +473,12 @@ using ProtoBuf.Meta;
                             }
                             // The current position is given to the nested Read so that repeated
                             // field-1 occurrences merge into it.
-                            var tmp = obj.position;
                             var token = ProtoReader.StartSubItem(source);
-                            var tmp2 = Read(tmp, source);
+                            var readPosition = Read(obj.position, source);
                             ProtoReader.EndSubItem(token, source);
-                            if(tmp2 != null)
+                            if(readPosition != null)
                             {
-                                obj.position = tmp2;
+                                obj.position = readPosition;
                             }
                         }
                         break;
@@ -528,7 +525,7 @@ using ProtoBuf.Meta;
         {
             if(obj.GetType() != typeof(protocol.pFacebookLoginCredentials)) ThrowUnexpectedSubtype(typeof(protocol.pFacebookLoginCredentials), obj.GetType());
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64((long)obj.id, dest);
+            ProtoWriter.WriteInt64(obj.id, dest);
             // Only a null auth key is skipped; an empty string is still written, as a header
             // followed by a length byte of 0.
             if(obj.auth_key != default(string))
@@ -565,7 +562,7 @@ using ProtoBuf.Meta;
         {
             // One string temporary is shared by every case, because each case reads into it and
             // consumes it before the loop moves on.
-            string tmp2;
+            string text;
             int field;
             while((field = source.ReadFieldHeader()) > 0)
             {
@@ -588,9 +585,9 @@ using ProtoBuf.Meta;
                             }
                             // An empty string on the wire is assigned as the empty string, not as
                             // null, so a round-trip of an empty auth key stays empty.
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.auth_key = tmp2;
+                                obj.auth_key = text;
                             }
                         }
                         break;
@@ -600,9 +597,9 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFacebookLoginCredentials(), source);
                             }
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.device_id = tmp2;
+                                obj.device_id = text;
                             }
                             // The flag is set whenever field 3 occurs, separately from the null
                             // check above, so its presence is recorded even if no value was
@@ -616,9 +613,9 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFacebookLoginCredentials(), source);
                             }
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.facebook_id = tmp2;
+                                obj.facebook_id = text;
                             }
                             obj.facebook_idSpecified = true;
                         }
@@ -690,7 +687,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static protocol.pFacebookRegisterCredentials Read(protocol.pFacebookRegisterCredentials obj, ProtoReader source)
         {
-            string tmp2;
+            string text;
             int field;
             while((field = source.ReadFieldHeader()) > 0)
             {
@@ -704,9 +701,9 @@ using ProtoBuf.Meta;
                             }
                             // A non-null string read for field 1 replaces any device id already on
                             // obj, so the last occurrence in the stream wins.
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.device_id = tmp2;
+                                obj.device_id = text;
                             }
                         }
                         break;
@@ -716,9 +713,9 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFacebookRegisterCredentials(), source);
                             }
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.nickname = tmp2;
+                                obj.nickname = text;
                             }
                             // The nickname flag is set when field 2 is present, regardless of the
                             // string's contents.
@@ -731,9 +728,9 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFacebookRegisterCredentials(), source);
                             }
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.facebook_id = tmp2;
+                                obj.facebook_id = text;
                             }
                         }
                         break;
@@ -743,9 +740,9 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFacebookRegisterCredentials(), source);
                             }
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((text = source.ReadString()) != default(string))
                             {
-                                obj.access_token = tmp2;
+                                obj.access_token = text;
                             }
                         }
                         break;
@@ -822,13 +819,12 @@ using ProtoBuf.Meta;
                             }
                             // The existing landing position is passed to the nested Read so that
                             // repeated occurrences merge into it.
-                            var tmp = obj.landing_position;
                             var token = ProtoReader.StartSubItem(source);
-                            var tmp2 = Read(tmp, source);
+                            var readLandingPosition = Read(obj.landing_position, source);
                             ProtoReader.EndSubItem(token, source);
-                            if(tmp2 != null)
+                            if(readLandingPosition != null)
                             {
-                                obj.landing_position = tmp2;
+                                obj.landing_position = readLandingPosition;
                             }
                         }
                         break;
@@ -888,14 +884,13 @@ using ProtoBuf.Meta;
                             {
                                 ProtoReader.NoteObject(obj = new protocol.pFindRoomsAction(), source);
                             }
-                            var tmp = obj.filter;
                             var token = ProtoReader.StartSubItem(source);
-                            var tmp2 = Read(tmp, source);
+                            var readFilter = Read(obj.filter, source);
                             ProtoReader.EndSubItem(token, source);
                             // The filter is replaced only by a non-null nested result.
-                            if(tmp2 != null)
+                            if(readFilter != null)
                             {
-                                obj.filter = tmp2;
+                                obj.filter = readFilter;
                             }
                         }
                         break;
@@ -941,7 +936,7 @@ using ProtoBuf.Meta;
         /// </summary>
         private static protocol.pFindUserAction Read(protocol.pFindUserAction obj, ProtoReader source)
         {
-            string tmp2;
+            string nickname;
             int field;
             while((field = source.ReadFieldHeader()) > 0)
             {
@@ -955,9 +950,9 @@ using ProtoBuf.Meta;
                             }
                             // The nickname is assigned only when the read string is non-null, so
                             // an earlier value is never cleared by this path.
-                            if((tmp2 = source.ReadString()) != default(string))
+                            if((nickname = source.ReadString()) != default(string))
                             {
-                                obj.nickname = tmp2;
+                                obj.nickname = nickname;
                             }
                         }
                         break;
@@ -995,17 +990,16 @@ using ProtoBuf.Meta;
             // list and an empty list look the same.
             if(obj.result != default(global::System.Collections.Generic.List<protocol.pUserInfo>))
             {
-                var tmp2 = obj.result;
                 // The list's enumerator is walked directly, so elements are sent in list order and
                 // each one becomes a separate field-1 occurrence.
-                var tmp3 = tmp2.GetEnumerator();
-                while(tmp3.MoveNext())
+                var enumerator = obj.result.GetEnumerator();
+                while(enumerator.MoveNext())
                 {
                     // Each element gets its own header and its own sub-item, so three users give
                     // three field-1 entries, each with its own length prefix.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    var token = ProtoWriter.StartSubItem(tmp3.Current, dest);
-                    Write(tmp3.Current, dest);
+                    var token = ProtoWriter.StartSubItem(enumerator.Current, dest);
+                    Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -1031,7 +1025,7 @@ using ProtoBuf.Meta;
                             }
                             // The list is get-only, so entries are added to the one already on
                             // obj, after any users it holds.
-                            var tmp2 = obj.result;
+                            var list = obj.result;
                             // Adjacent field-1 entries are read in one pass: TryReadFieldHeader
                             // consumes the next header only when it is field 1 again.
                             do
@@ -1039,9 +1033,9 @@ using ProtoBuf.Meta;
                                 // Each entry is read from null, so every user becomes a new
                                 // object rather than merging into the previous one.
                                 var token = ProtoReader.StartSubItem(source);
-                                var tmp3 = Read((protocol.pUserInfo)null, source);
+                                var user = Read((protocol.pUserInfo)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                tmp2.Add(tmp3);
+                                list.Add(user);
                             } while(source.TryReadFieldHeader(field));
                         }
                         break;
