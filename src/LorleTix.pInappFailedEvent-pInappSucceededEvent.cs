@@ -19,14 +19,14 @@ public sealed partial class LorleTix : TypeModel
 		// The layout below knows only this exact type's members, so an instance of a derived type
 		// is rejected instead of losing its extra data silently.
 		if(runtimeType != typeof(protocol.pInappFailedEvent)) ThrowUnexpectedSubtype(typeof(protocol.pInappFailedEvent), runtimeType);
-		protocol.ActionError _error_code = ((protocol.pInappFailedEvent)obj).error_code;
+		protocol.ActionError errorCode = obj.error_code;
 		// The header is always emitted before the value is checked, so when the switch below
 		// throws, dest already holds a dangling field 1 header.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Each accepted code is written as its own number, for example code 42 becomes header byte
 		// 0x08 (field 1, varint) followed by 0x2A. Only 1–5, 7–49 and 51–103 are accepted, so 0
 		// (the enum default), 6, 50 and anything above 103 all fall to the default branch.
-		switch((int)_error_code) {
+		switch((int)errorCode) {
 			case 1: {
 				ProtoWriter.WriteInt32(1, dest);
 			} break;
@@ -333,25 +333,24 @@ public sealed partial class LorleTix : TypeModel
 			// Reports the rejected value through protobuf-net, which throws, so a failed event
 			// holding an unlisted code can never be serialized.
 			default: {
-				ProtoWriter.ThrowEnumException(dest, (object)_error_code);
+				ProtoWriter.ThrowEnumException(dest, errorCode);
 			} break;
 		}
 		// The receipt is optional on the wire: null omits field 2 entirely, while an empty string
 		// still writes the header followed by a zero length.
-		string _receipt = ((protocol.pInappFailedEvent)obj).receipt;
-		if(_receipt != null) {
+		string receipt = obj.receipt;
+		if(receipt != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(_receipt, dest);
+			ProtoWriter.WriteString(receipt, dest);
 		}
 		// Unlike the receipt, the flag is written every time, even when false, as field 3 with a
 		// varint of 0 or 1.
-		bool _should_retry = ((protocol.pInappFailedEvent)obj).should_retry;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(_should_retry, dest);
+		ProtoWriter.WriteBoolean(obj.should_retry, dest);
 		// Re-emits unknown fields that Read stored through its default branch, so a message read
-		// and written again keeps fields this code does not understand. The cast requires the type
-		// to implement IExtensible.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		// and written again keeps fields this code does not understand. This requires the type to
+		// implement IExtensible.
+		ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Merges into obj when a caller passes an instance; otherwise obj stays null until the first
@@ -361,7 +360,7 @@ public sealed partial class LorleTix : TypeModel
     private static protocol.pInappFailedEvent Read(protocol.pInappFailedEvent obj, ProtoReader source) {
 		// Starts at 0, which is not an accepted code. If field 1 is absent, this local is never
 		// stored, and the object keeps whatever error_code it already had.
-		protocol.ActionError _error_code = default(protocol.ActionError);
+		protocol.ActionError errorCode = default(protocol.ActionError);
 		int fieldNumber;
 		// ReadFieldHeader returns 0 when the message has no more fields, which ends the loop; each
 		// branch must consume its field's value or the next header read would be misaligned.
@@ -372,343 +371,342 @@ public sealed partial class LorleTix : TypeModel
 					// with the reader through NoteObject before any member is set; the same guard
 					// is repeated in every branch for this reason.
 					if(obj == null) ProtoReader.NoteObject(obj = new protocol.pInappFailedEvent(), source);
-					int _value = source.ReadInt32();
+					int rawValue = source.ReadInt32();
 					// Accepts exactly the same set of codes as Write, so anything Write can
 					// produce is readable. An incoming 0, 6, 50 or a value above 103 throws
 					// instead of being stored as an unnamed enum value.
-					switch(_value) {
+					switch(rawValue) {
 						case 1: {
-							_error_code = (protocol.ActionError)1;
+							errorCode = (protocol.ActionError)1;
 						} break;
 						case 2: {
-							_error_code = (protocol.ActionError)2;
+							errorCode = (protocol.ActionError)2;
 						} break;
 						case 3: {
-							_error_code = (protocol.ActionError)3;
+							errorCode = (protocol.ActionError)3;
 						} break;
 						case 4: {
-							_error_code = (protocol.ActionError)4;
+							errorCode = (protocol.ActionError)4;
 						} break;
 						case 5: {
-							_error_code = (protocol.ActionError)5;
+							errorCode = (protocol.ActionError)5;
 						} break;
 						case 7: {
-							_error_code = (protocol.ActionError)7;
+							errorCode = (protocol.ActionError)7;
 						} break;
 						case 8: {
-							_error_code = (protocol.ActionError)8;
+							errorCode = (protocol.ActionError)8;
 						} break;
 						case 9: {
-							_error_code = (protocol.ActionError)9;
+							errorCode = (protocol.ActionError)9;
 						} break;
 						case 10: {
-							_error_code = (protocol.ActionError)10;
+							errorCode = (protocol.ActionError)10;
 						} break;
 						case 11: {
-							_error_code = (protocol.ActionError)11;
+							errorCode = (protocol.ActionError)11;
 						} break;
 						case 12: {
-							_error_code = (protocol.ActionError)12;
+							errorCode = (protocol.ActionError)12;
 						} break;
 						case 13: {
-							_error_code = (protocol.ActionError)13;
+							errorCode = (protocol.ActionError)13;
 						} break;
 						case 14: {
-							_error_code = (protocol.ActionError)14;
+							errorCode = (protocol.ActionError)14;
 						} break;
 						case 15: {
-							_error_code = (protocol.ActionError)15;
+							errorCode = (protocol.ActionError)15;
 						} break;
 						case 16: {
-							_error_code = (protocol.ActionError)16;
+							errorCode = (protocol.ActionError)16;
 						} break;
 						case 17: {
-							_error_code = (protocol.ActionError)17;
+							errorCode = (protocol.ActionError)17;
 						} break;
 						case 18: {
-							_error_code = (protocol.ActionError)18;
+							errorCode = (protocol.ActionError)18;
 						} break;
 						case 19: {
-							_error_code = (protocol.ActionError)19;
+							errorCode = (protocol.ActionError)19;
 						} break;
 						case 20: {
-							_error_code = (protocol.ActionError)20;
+							errorCode = (protocol.ActionError)20;
 						} break;
 						case 21: {
-							_error_code = (protocol.ActionError)21;
+							errorCode = (protocol.ActionError)21;
 						} break;
 						case 22: {
-							_error_code = (protocol.ActionError)22;
+							errorCode = (protocol.ActionError)22;
 						} break;
 						case 23: {
-							_error_code = (protocol.ActionError)23;
+							errorCode = (protocol.ActionError)23;
 						} break;
 						case 24: {
-							_error_code = (protocol.ActionError)24;
+							errorCode = (protocol.ActionError)24;
 						} break;
 						case 25: {
-							_error_code = (protocol.ActionError)25;
+							errorCode = (protocol.ActionError)25;
 						} break;
 						case 26: {
-							_error_code = (protocol.ActionError)26;
+							errorCode = (protocol.ActionError)26;
 						} break;
 						case 27: {
-							_error_code = (protocol.ActionError)27;
+							errorCode = (protocol.ActionError)27;
 						} break;
 						case 28: {
-							_error_code = (protocol.ActionError)28;
+							errorCode = (protocol.ActionError)28;
 						} break;
 						case 29: {
-							_error_code = (protocol.ActionError)29;
+							errorCode = (protocol.ActionError)29;
 						} break;
 						case 30: {
-							_error_code = (protocol.ActionError)30;
+							errorCode = (protocol.ActionError)30;
 						} break;
 						case 31: {
-							_error_code = (protocol.ActionError)31;
+							errorCode = (protocol.ActionError)31;
 						} break;
 						case 32: {
-							_error_code = (protocol.ActionError)32;
+							errorCode = (protocol.ActionError)32;
 						} break;
 						case 33: {
-							_error_code = (protocol.ActionError)33;
+							errorCode = (protocol.ActionError)33;
 						} break;
 						case 34: {
-							_error_code = (protocol.ActionError)34;
+							errorCode = (protocol.ActionError)34;
 						} break;
 						case 35: {
-							_error_code = (protocol.ActionError)35;
+							errorCode = (protocol.ActionError)35;
 						} break;
 						case 36: {
-							_error_code = (protocol.ActionError)36;
+							errorCode = (protocol.ActionError)36;
 						} break;
 						case 37: {
-							_error_code = (protocol.ActionError)37;
+							errorCode = (protocol.ActionError)37;
 						} break;
 						case 38: {
-							_error_code = (protocol.ActionError)38;
+							errorCode = (protocol.ActionError)38;
 						} break;
 						case 39: {
-							_error_code = (protocol.ActionError)39;
+							errorCode = (protocol.ActionError)39;
 						} break;
 						case 40: {
-							_error_code = (protocol.ActionError)40;
+							errorCode = (protocol.ActionError)40;
 						} break;
 						case 41: {
-							_error_code = (protocol.ActionError)41;
+							errorCode = (protocol.ActionError)41;
 						} break;
 						case 42: {
-							_error_code = (protocol.ActionError)42;
+							errorCode = (protocol.ActionError)42;
 						} break;
 						case 43: {
-							_error_code = (protocol.ActionError)43;
+							errorCode = (protocol.ActionError)43;
 						} break;
 						case 44: {
-							_error_code = (protocol.ActionError)44;
+							errorCode = (protocol.ActionError)44;
 						} break;
 						case 45: {
-							_error_code = (protocol.ActionError)45;
+							errorCode = (protocol.ActionError)45;
 						} break;
 						case 46: {
-							_error_code = (protocol.ActionError)46;
+							errorCode = (protocol.ActionError)46;
 						} break;
 						case 47: {
-							_error_code = (protocol.ActionError)47;
+							errorCode = (protocol.ActionError)47;
 						} break;
 						case 48: {
-							_error_code = (protocol.ActionError)48;
+							errorCode = (protocol.ActionError)48;
 						} break;
 						case 49: {
-							_error_code = (protocol.ActionError)49;
+							errorCode = (protocol.ActionError)49;
 						} break;
 						case 51: {
-							_error_code = (protocol.ActionError)51;
+							errorCode = (protocol.ActionError)51;
 						} break;
 						case 52: {
-							_error_code = (protocol.ActionError)52;
+							errorCode = (protocol.ActionError)52;
 						} break;
 						case 53: {
-							_error_code = (protocol.ActionError)53;
+							errorCode = (protocol.ActionError)53;
 						} break;
 						case 54: {
-							_error_code = (protocol.ActionError)54;
+							errorCode = (protocol.ActionError)54;
 						} break;
 						case 55: {
-							_error_code = (protocol.ActionError)55;
+							errorCode = (protocol.ActionError)55;
 						} break;
 						case 56: {
-							_error_code = (protocol.ActionError)56;
+							errorCode = (protocol.ActionError)56;
 						} break;
 						case 57: {
-							_error_code = (protocol.ActionError)57;
+							errorCode = (protocol.ActionError)57;
 						} break;
 						case 58: {
-							_error_code = (protocol.ActionError)58;
+							errorCode = (protocol.ActionError)58;
 						} break;
 						case 59: {
-							_error_code = (protocol.ActionError)59;
+							errorCode = (protocol.ActionError)59;
 						} break;
 						case 60: {
-							_error_code = (protocol.ActionError)60;
+							errorCode = (protocol.ActionError)60;
 						} break;
 						case 61: {
-							_error_code = (protocol.ActionError)61;
+							errorCode = (protocol.ActionError)61;
 						} break;
 						case 62: {
-							_error_code = (protocol.ActionError)62;
+							errorCode = (protocol.ActionError)62;
 						} break;
 						case 63: {
-							_error_code = (protocol.ActionError)63;
+							errorCode = (protocol.ActionError)63;
 						} break;
 						case 64: {
-							_error_code = (protocol.ActionError)64;
+							errorCode = (protocol.ActionError)64;
 						} break;
 						case 65: {
-							_error_code = (protocol.ActionError)65;
+							errorCode = (protocol.ActionError)65;
 						} break;
 						case 66: {
-							_error_code = (protocol.ActionError)66;
+							errorCode = (protocol.ActionError)66;
 						} break;
 						case 67: {
-							_error_code = (protocol.ActionError)67;
+							errorCode = (protocol.ActionError)67;
 						} break;
 						case 68: {
-							_error_code = (protocol.ActionError)68;
+							errorCode = (protocol.ActionError)68;
 						} break;
 						case 69: {
-							_error_code = (protocol.ActionError)69;
+							errorCode = (protocol.ActionError)69;
 						} break;
 						case 70: {
-							_error_code = (protocol.ActionError)70;
+							errorCode = (protocol.ActionError)70;
 						} break;
 						case 71: {
-							_error_code = (protocol.ActionError)71;
+							errorCode = (protocol.ActionError)71;
 						} break;
 						case 72: {
-							_error_code = (protocol.ActionError)72;
+							errorCode = (protocol.ActionError)72;
 						} break;
 						case 73: {
-							_error_code = (protocol.ActionError)73;
+							errorCode = (protocol.ActionError)73;
 						} break;
 						case 74: {
-							_error_code = (protocol.ActionError)74;
+							errorCode = (protocol.ActionError)74;
 						} break;
 						case 75: {
-							_error_code = (protocol.ActionError)75;
+							errorCode = (protocol.ActionError)75;
 						} break;
 						case 76: {
-							_error_code = (protocol.ActionError)76;
+							errorCode = (protocol.ActionError)76;
 						} break;
 						case 77: {
-							_error_code = (protocol.ActionError)77;
+							errorCode = (protocol.ActionError)77;
 						} break;
 						case 78: {
-							_error_code = (protocol.ActionError)78;
+							errorCode = (protocol.ActionError)78;
 						} break;
 						case 79: {
-							_error_code = (protocol.ActionError)79;
+							errorCode = (protocol.ActionError)79;
 						} break;
 						case 80: {
-							_error_code = (protocol.ActionError)80;
+							errorCode = (protocol.ActionError)80;
 						} break;
 						case 81: {
-							_error_code = (protocol.ActionError)81;
+							errorCode = (protocol.ActionError)81;
 						} break;
 						case 82: {
-							_error_code = (protocol.ActionError)82;
+							errorCode = (protocol.ActionError)82;
 						} break;
 						case 83: {
-							_error_code = (protocol.ActionError)83;
+							errorCode = (protocol.ActionError)83;
 						} break;
 						case 84: {
-							_error_code = (protocol.ActionError)84;
+							errorCode = (protocol.ActionError)84;
 						} break;
 						case 85: {
-							_error_code = (protocol.ActionError)85;
+							errorCode = (protocol.ActionError)85;
 						} break;
 						case 86: {
-							_error_code = (protocol.ActionError)86;
+							errorCode = (protocol.ActionError)86;
 						} break;
 						case 87: {
-							_error_code = (protocol.ActionError)87;
+							errorCode = (protocol.ActionError)87;
 						} break;
 						case 88: {
-							_error_code = (protocol.ActionError)88;
+							errorCode = (protocol.ActionError)88;
 						} break;
 						case 89: {
-							_error_code = (protocol.ActionError)89;
+							errorCode = (protocol.ActionError)89;
 						} break;
 						case 90: {
-							_error_code = (protocol.ActionError)90;
+							errorCode = (protocol.ActionError)90;
 						} break;
 						case 91: {
-							_error_code = (protocol.ActionError)91;
+							errorCode = (protocol.ActionError)91;
 						} break;
 						case 92: {
-							_error_code = (protocol.ActionError)92;
+							errorCode = (protocol.ActionError)92;
 						} break;
 						case 93: {
-							_error_code = (protocol.ActionError)93;
+							errorCode = (protocol.ActionError)93;
 						} break;
 						case 94: {
-							_error_code = (protocol.ActionError)94;
+							errorCode = (protocol.ActionError)94;
 						} break;
 						case 95: {
-							_error_code = (protocol.ActionError)95;
+							errorCode = (protocol.ActionError)95;
 						} break;
 						case 96: {
-							_error_code = (protocol.ActionError)96;
+							errorCode = (protocol.ActionError)96;
 						} break;
 						case 97: {
-							_error_code = (protocol.ActionError)97;
+							errorCode = (protocol.ActionError)97;
 						} break;
 						case 98: {
-							_error_code = (protocol.ActionError)98;
+							errorCode = (protocol.ActionError)98;
 						} break;
 						case 99: {
-							_error_code = (protocol.ActionError)99;
+							errorCode = (protocol.ActionError)99;
 						} break;
 						case 100: {
-							_error_code = (protocol.ActionError)100;
+							errorCode = (protocol.ActionError)100;
 						} break;
 						case 101: {
-							_error_code = (protocol.ActionError)101;
+							errorCode = (protocol.ActionError)101;
 						} break;
 						case 102: {
-							_error_code = (protocol.ActionError)102;
+							errorCode = (protocol.ActionError)102;
 						} break;
 						case 103: {
-							_error_code = (protocol.ActionError)103;
+							errorCode = (protocol.ActionError)103;
 						} break;
 						default: {
 							// Throws through the reader, so the object is left without this
 							// field's value and the rest of the message is not read.
-							source.ThrowEnumException(typeof(protocol.ActionError), _value);
+							source.ThrowEnumException(typeof(protocol.ActionError), rawValue);
 						} break;
 					}
-					((protocol.pInappFailedEvent)obj).error_code = (protocol.ActionError)_error_code;
+					obj.error_code = errorCode;
 				} break;
 				// Field 2 here is the receipt; in the succeeded event the receipt is field 1, so
 				// the two message types cannot be decoded with each other's reader.
 				case 2: {
 					if(obj == null) ProtoReader.NoteObject(obj = new protocol.pInappFailedEvent(), source);
-					string _receipt = source.ReadString();
+					string receipt = source.ReadString();
 					// Assigns only a non-null string, so the receipt on a reused instance is
 					// replaced rather than cleared when field 2 is present.
-					if(_receipt != null) ((protocol.pInappFailedEvent)obj).receipt = _receipt;
+					if(receipt != null) obj.receipt = receipt;
 				} break;
 				case 3: {
 					if(obj == null) ProtoReader.NoteObject(obj = new protocol.pInappFailedEvent(), source);
 					// Decodes the varint as a boolean; Write only ever emits 0 or 1 here.
-					bool _should_retry = source.ReadBoolean();
-					((protocol.pInappFailedEvent)obj).should_retry = (bool)_should_retry;
+					obj.should_retry = source.ReadBoolean();
 				} break;
 				// Any other field number, for example a field 4 added by another sender, is kept
 				// as extension data on the object rather than dropped, and Write's
 				// AppendExtensionData later emits it again.
 				default: {
 					if(obj == null) ProtoReader.NoteObject(obj = new protocol.pInappFailedEvent(), source);
-					source.AppendExtensionData((IExtensible)obj);
+					source.AppendExtensionData(obj);
 				} break;
 			}
 		}
@@ -724,29 +722,28 @@ public sealed partial class LorleTix : TypeModel
     private static void Write(protocol.pInappSucceededEvent obj, ProtoWriter dest) {
 		Type runtimeType = obj.GetType();
 		if(runtimeType != typeof(protocol.pInappSucceededEvent)) ThrowUnexpectedSubtype(typeof(protocol.pInappSucceededEvent), runtimeType);
-		string _receipt = ((protocol.pInappSucceededEvent)obj).receipt;
+		string receipt = obj.receipt;
 		// A null receipt leaves out field 1 altogether, which a reader cannot tell apart from a
 		// receipt that was never set.
-		if(_receipt != null) {
+		if(receipt != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(_receipt, dest);
+			ProtoWriter.WriteString(receipt, dest);
 		}
-		List<int> _inapp_id = ((protocol.pInappSucceededEvent)obj).inapp_id;
+		List<int> inappIds = obj.inapp_id;
 		// A null list and an empty list both write nothing for field 2, so they look the same on
 		// the wire.
-		if(_inapp_id != null) {
-			List<int> list = _inapp_id;
+		if(inappIds != null) {
 			// Items are written unpacked, one header per element and in list order. For example,
 			// the list [3, 300] becomes 0x10 0x03 0x10 0xAC 0x02, where 0x10 is field 2 as a
 			// varint and 300 takes two bytes. Under the protobuf varint rules, a negative number
 			// takes ten bytes.
-			foreach(int item in list) {
+			foreach(int item in inappIds) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
 		// Appends previously captured unknown fields after the known ones, as in the failed
 		// event's Write.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
