@@ -19,9 +19,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pJoinMapFailedEvent), obj.GetType());
 		}
-		protocol.ActionError val = obj.error_code;
+		protocol.ActionError errorCode = obj.error_code;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		int errorValue = (int)val;
+		int errorValue = (int)errorCode;
 		// Only values 1 through 103, excluding 6 and 50, are accepted: 7 is written as a plain
 		// int32, while 0 or 6 throws.
 		if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50)
@@ -30,58 +30,54 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 		}
 		// Extension data goes after the known field, so unknown fields that were read in are
 		// written back out.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static protocol.pJoinMapFailedEvent Read(protocol.pJoinMapFailedEvent obj, ProtoBuf.ProtoReader reader)
 	{
-		protocol.ActionError val = default(protocol.ActionError);
-		int num;
+		protocol.ActionError errorCode = default(protocol.ActionError);
+		int field;
 		// ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Any field other than 1 is stored as extension data, not skipped.
-			if (num != 1)
+			if (field != 1)
 			{
 				if (obj == null)
 				{
-					protocol.pJoinMapFailedEvent val2 = new protocol.pJoinMapFailedEvent();
-					ProtoBuf.ProtoReader.NoteObject(val2, reader);
-					obj = val2;
+					obj = new protocol.pJoinMapFailedEvent();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				protocol.pJoinMapFailedEvent created = new protocol.pJoinMapFailedEvent();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pJoinMapFailedEvent();
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
-			int num2 = reader.ReadInt32();
+			int rawValue = reader.ReadInt32();
 			// The same range check as in Write applies, so an incoming error code of 0 or 50 makes
 			// the read throw.
-			if (num2 >= 1 && num2 <= 103 && num2 != 6 && num2 != 50)
+			if (rawValue >= 1 && rawValue <= 103 && rawValue != 6 && rawValue != 50)
 			{
-				val = (protocol.ActionError)num2;
+				errorCode = (protocol.ActionError)rawValue;
 			}
 			else
 			{
-				reader.ThrowEnumException(typeof(protocol.ActionError), num2);
+				reader.ThrowEnumException(typeof(protocol.ActionError), rawValue);
 			}
-			protocol.ActionError val3 = val;
-			obj.error_code = val3;
+			obj.error_code = errorCode;
 		}
 		// A message with no fields still yields an object, and error_code keeps its constructor
 		// value.
 		if (obj == null)
 		{
-			protocol.pJoinMapFailedEvent val4 = new protocol.pJoinMapFailedEvent();
-			ProtoBuf.ProtoReader.NoteObject(val4, reader);
-			obj = val4;
+			obj = new protocol.pJoinMapFailedEvent();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -91,10 +87,9 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pJoinMapSucceededEvent), obj.GetType());
 		}
-		long tick = obj.tick;
 		// Tick is always written as field 2, even when it is zero.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt64(tick, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(obj.tick, writer);
 		protocol.pPlayer player = obj.player;
 		// A null player is left out of the output, and Read then keeps whatever player the object
 		// already has.
@@ -103,63 +98,62 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			// The token from StartSubItem must be passed to EndSubItem to close the
 			// length-delimited nested message.
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(player, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, writer);
 			Write(player, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(val, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static protocol.pJoinMapSucceededEvent Read(protocol.pJoinMapSucceededEvent obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 2)
+			if (field == 2)
 			{
 				if (obj == null)
 				{
-					protocol.pJoinMapSucceededEvent val = new protocol.pJoinMapSucceededEvent();
-					ProtoBuf.ProtoReader.NoteObject(val, reader);
-					obj = val;
+					protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long tick = reader.ReadInt64();
 				obj.tick = tick;
 				continue;
 			}
-			if (num == 3)
+			if (field == 3)
 			{
 				if (obj == null)
 				{
-					protocol.pJoinMapSucceededEvent val2 = new protocol.pJoinMapSucceededEvent();
-					ProtoBuf.ProtoReader.NoteObject(val2, reader);
-					obj = val2;
+					protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The current player is passed in, so a repeated field 3 merges into the same
 				// instance instead of replacing it.
-				protocol.pPlayer val3 = obj.player;
-				ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				protocol.pPlayer val5 = Read(val3, reader);
-				ProtoBuf.ProtoReader.EndSubItem(val4, reader);
-				protocol.pPlayer val6 = val5;
-				if (val6 != null)
+				protocol.pPlayer player = obj.player;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				protocol.pPlayer readPlayer = Read(player, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (readPlayer != null)
 				{
-					obj.player = val6;
+					obj.player = readPlayer;
 				}
 				continue;
 			}
 			if (obj == null)
 			{
-				protocol.pJoinMapSucceededEvent val7 = new protocol.pJoinMapSucceededEvent();
-				ProtoBuf.ProtoReader.NoteObject(val7, reader);
-				obj = val7;
+				protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pJoinMapSucceededEvent val8 = new protocol.pJoinMapSucceededEvent();
-			ProtoBuf.ProtoReader.NoteObject(val8, reader);
-			obj = val8;
+			protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -170,27 +164,27 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pLeaveMapAction), obj.GetType());
 		}
 		// The leave action has no fields of its own, so only extension data is written.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static protocol.pLeaveMapAction Read(protocol.pLeaveMapAction obj, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
 			// Every field is unknown to this type, so each one is kept as extension data.
 			if (obj == null)
 			{
-				protocol.pLeaveMapAction val = new protocol.pLeaveMapAction();
-				ProtoBuf.ProtoReader.NoteObject(val, reader);
-				obj = val;
+				protocol.pLeaveMapAction created = new protocol.pLeaveMapAction();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pLeaveMapAction val2 = new protocol.pLeaveMapAction();
-			ProtoBuf.ProtoReader.NoteObject(val2, reader);
-			obj = val2;
+			protocol.pLeaveMapAction created = new protocol.pLeaveMapAction();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
