@@ -10,10 +10,10 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. For a derived instance ThrowUnexpectedSubtype throws,
         // because this writer knows the layout of this one class and would drop anything a
         // subclass added.
-        if (((object) instance).GetType() != typeof (protocol.pListPlayersAction)) ThrowUnexpectedSubtype(typeof (protocol.pListPlayersAction), ((object) instance).GetType());
+        if (instance.GetType() != typeof (protocol.pListPlayersAction)) ThrowUnexpectedSubtype(typeof (protocol.pListPlayersAction), instance.GetType());
         // Writes back the fields that Read preserved as extension data, so a message passed
         // through unchanged keeps fields this code does not declare.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -22,17 +22,17 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pListPlayersAction Read(protocol.pListPlayersAction instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns the next field number, or 0 at the end of the message or
         // enclosing sub-item, which is what ends this loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // The object is created on the first field and registered with NoteObject, so the
             // reader's object tracking knows it before any of its content is consumed.
             if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListPlayersAction(), source);
             // Every field number is unknown to this type, so each is kept as extension data rather
             // than skipped. The Write above emits these fields again.
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
 
         // An empty message with zero fields still produces a new object, so callers never get null
@@ -49,7 +49,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     {
         // The exact-type check works as in the other writers: a subclass instance makes
         // ThrowUnexpectedSubtype throw before anything is written.
-        if (((object) instance).GetType() != typeof (protocol.pListRoomsAction)) ThrowUnexpectedSubtype(typeof (protocol.pListRoomsAction), ((object) instance).GetType());
+        if (instance.GetType() != typeof (protocol.pListRoomsAction)) ThrowUnexpectedSubtype(typeof (protocol.pListRoomsAction), instance.GetType());
         {
             // Field 1 is written even for PUBLIC, whose wire value is 0, so the receiver always
             // gets an explicit list type. For FRIEND_ONLY the bytes are the tag 0x08 ((1 << 3) |
@@ -61,23 +61,23 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (instance.type)
             {
                 case protocol.pRoomListType.PUBLIC:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
 
                 case protocol.pRoomListType.SPECTATOR_ONLY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
 
                 case protocol.pRoomListType.PRIVATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
                 case protocol.pRoomListType.FRIEND_ONLY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
                 case protocol.pRoomListType.ALL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
 
                 default:
@@ -88,7 +88,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -97,9 +97,9 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pListRoomsAction Read(protocol.pListRoomsAction instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                 {
@@ -157,7 +157,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pListRoomsAction(), source);
                     // Unknown fields are kept verbatim, so a later Write of this instance emits
                     // them again after field 1.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -173,7 +173,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.pLoginAction instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof (protocol.pLoginAction)) ThrowUnexpectedSubtype(typeof (protocol.pLoginAction), ((object) instance).GetType());
+        if (instance.GetType() != typeof (protocol.pLoginAction)) ThrowUnexpectedSubtype(typeof (protocol.pLoginAction), instance.GetType());
         // Unlike the room list type, this enum is written only when typeSpecified is set. An
         // action whose flag was never set omits field 1 entirely, whatever value type holds.
         if (instance.typeSpecified)
@@ -184,15 +184,15 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (instance.type)
             {
                 case protocol.pCredentialsType.GUEST_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
 
                 case protocol.pCredentialsType.FACEBOOK_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
                 case protocol.pCredentialsType.CREDENTIALS_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
                 default:
@@ -205,8 +205,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
 
         // Each credential block is written only when its reference is non-null. Nothing here
         // compares it with type, so an action can carry none, one or several blocks.
-        protocol.pGuestLoginCredentials field1 = instance.guest_login_credentials;
-        if (null != field1)
+        protocol.pGuestLoginCredentials guestLoginCredentials = instance.guest_login_credentials;
+        if (null != guestLoginCredentials)
         {
             // Nested messages use the length-delimited wire type. For field 2 the tag byte is 0x12
             // ((2 << 3) | 2).
@@ -214,39 +214,39 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             // StartSubItem and EndSubItem bracket the nested write so the writer can give the
             // nested bytes their length prefix. Each token must be ended exactly once, after the
             // inner Write has finished.
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field1, dest);
-            // The overload is picked by the static type of field1, so this writes the body of a
-            // pGuestLoginCredentials.
-            Write(field1, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(guestLoginCredentials, dest);
+            // The overload is picked by the static type of guestLoginCredentials, so this writes the
+            // body of a pGuestLoginCredentials.
+            Write(guestLoginCredentials, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        protocol.pFacebookLoginCredentials field2 = instance.facebook_login_credentials;
-        if (null != field2)
+        protocol.pFacebookLoginCredentials facebookLoginCredentials = instance.facebook_login_credentials;
+        if (null != facebookLoginCredentials)
         {
             // Field 3 uses the same length-delimited framing; its tag byte is 0x1A ((3 << 3) | 2).
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field2, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(facebookLoginCredentials, dest);
             // This calls the pFacebookLoginCredentials overload of Write.
-            Write(field2, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            Write(facebookLoginCredentials, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        protocol.pLoginCredentials field3 = instance.login_credentials;
-        if (null != field3)
+        protocol.pLoginCredentials loginCredentials = instance.login_credentials;
+        if (null != loginCredentials)
         {
             // Field 4, tag byte 0x22, carries a pLoginCredentials written by the overload defined
             // further down in this class.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem((object) field3, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(loginCredentials, dest);
             // The nested type's own enum and strings are framed inside this sub-item, so its field
             // numbers 1 to 5 do not clash with this message's fields 1 to 4.
-            Write(field3, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            Write(loginCredentials, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
         // Extension data always comes last, after all declared fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -256,9 +256,9 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pLoginAction Read(protocol.pLoginAction instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                 {
@@ -305,18 +305,16 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                         // Read's loop therefore sees 0 from ReadFieldHeader at the end of that
                         // block instead of running into the outer message's fields.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pGuestLoginCredentials field = instance.guest_login_credentials;
                         // The current value is passed in, so if field 2 occurs twice the second
                         // block is merged into the object built from the first rather than
                         // replacing it.
-                        protocol.pGuestLoginCredentials initialized = Read(field, source);
+                        protocol.pGuestLoginCredentials credentials = Read(instance.guest_login_credentials, source);
                         // EndSubItem must come after the inner Read and before the next outer
                         // ReadFieldHeader, so the reader resumes at the outer message's position.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        protocol.pGuestLoginCredentials assigned = initialized;
                         // The null check keeps an existing value from being replaced when the
                         // inner Read produces no object.
-                        if (null != assigned) instance.guest_login_credentials = assigned;
+                        if (null != credentials) instance.guest_login_credentials = credentials;
                     }
                     break;
                 }
@@ -326,14 +324,12 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pFacebookLoginCredentials field = instance.facebook_login_credentials;
                         // Same pattern for field 3: the current facebook_login_credentials is
                         // handed to the inner Read so repeated blocks merge.
-                        protocol.pFacebookLoginCredentials initialized = Read(field, source);
+                        protocol.pFacebookLoginCredentials credentials = Read(instance.facebook_login_credentials, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        protocol.pFacebookLoginCredentials assigned = initialized;
                         // Only a non-null result replaces the stored reference.
-                        if (null != assigned) instance.facebook_login_credentials = assigned;
+                        if (null != credentials) instance.facebook_login_credentials = credentials;
                     }
                     break;
                 }
@@ -343,14 +339,12 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pLoginCredentials field = instance.login_credentials;
                         // Field 4 is read by the pLoginCredentials overload of Read defined below,
                         // which accepts the existing object for merging.
-                        protocol.pLoginCredentials initialized = Read(field, source);
+                        protocol.pLoginCredentials credentials = Read(instance.login_credentials, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        protocol.pLoginCredentials assigned = initialized;
                         // The same null guard applies to login_credentials.
-                        if (null != assigned) instance.login_credentials = assigned;
+                        if (null != credentials) instance.login_credentials = credentials;
                     }
                     break;
                 }
@@ -360,7 +354,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginAction(), source);
                     // Unknown field numbers are preserved for a later Write instead of being
                     // discarded.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -378,7 +372,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.pLoginCredentials instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof (protocol.pLoginCredentials)) ThrowUnexpectedSubtype(typeof (protocol.pLoginCredentials), ((object) instance).GetType());
+        if (instance.GetType() != typeof (protocol.pLoginCredentials)) ThrowUnexpectedSubtype(typeof (protocol.pLoginCredentials), instance.GetType());
         {
             // This type field has no Specified flag, so it is always present. It uses the same
             // wire mapping as pLoginAction, 1 to 3.
@@ -386,15 +380,15 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (instance.type)
             {
                 case protocol.pCredentialsType.GUEST_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
 
                 case protocol.pCredentialsType.FACEBOOK_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
                 case protocol.pCredentialsType.CREDENTIALS_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
                 default:
@@ -407,19 +401,18 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             // id is written even when it is 0, which costs a tag byte plus one varint byte. A
             // negative id takes ten varint bytes, because WriteInt64 encodes it as a 64-bit
             // two's-complement number.
-            long val = instance.id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         }
 
         {
             // auth_key has no Specified flag, so only null leaves it out. An empty string is still
             // written as a zero-length field.
-            string val = instance.auth_key;
-            if (null != val)
+            string authKey = instance.auth_key;
+            if (null != authKey)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(authKey, dest);
             }
         }
 
@@ -427,27 +420,27 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // string with the flag clear writes nothing as well.
         if (instance.device_idSpecified)
         {
-            string val = instance.device_id;
-            if (null != val)
+            string deviceId = instance.device_id;
+            if (null != deviceId)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(deviceId, dest);
             }
         }
 
         // The same two-condition rule applies to fb_id in field 5.
         if (instance.fb_idSpecified)
         {
-            string val = instance.fb_id;
-            if (null != val)
+            string fbId = instance.fb_id;
+            if (null != fbId)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(fbId, dest);
             }
         }
 
         // Unknown fields captured by Read are emitted after field 5.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -456,9 +449,9 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pLoginCredentials Read(protocol.pLoginCredentials instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
             {
                 case 1:
                 {
@@ -546,7 +539,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new protocol.pLoginCredentials(), source);
                     // Unrecognised fields are kept rather than skipped, so a relayed credentials
                     // block loses nothing.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
@@ -996,11 +989,10 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
         // therefore differ on the wire only through ban_time_leftSpecified.
         if (instance.ban_time_leftSpecified)
         {
-            long val = instance.ban_time_left;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Written as a signed 64-bit varint: 3600 takes two bytes (0x90 0x1C), while any
             // negative value takes ten.
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(instance.ban_time_left, dest);
         }
 
         // Preserved unknown fields follow the declared ones, matching every other writer in this
