@@ -28,27 +28,22 @@ public sealed partial class LorleTix : TypeModel {
         {
             ThrowUnexpectedSubtype(typeof(protocol.pMovePrivateChestItemAction), type);
         }
-        int local_slot = instance.source_slot;
         // Int32 values are written as varints, so a negative slot or count takes ten bytes on the
         // wire rather than one or two.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local_slot, dest);
-        int local_type = instance.item_type;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.source_slot, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local_type, dest);
-        int local_count = instance.count;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.item_type, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local_count, dest);
-        bool local_player_inventory = instance.to_player_inventory;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(local_player_inventory, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(instance.to_player_inventory, dest);
         // The target_slot value is ignored unless its flag is set. A target of 0 is sent only when
         // target_slotSpecified is true.
         if (instance.target_slotSpecified)
         {
-            int local_target_slot = instance.target_slot;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(local_target_slot, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(instance.target_slot, dest);
         }
         // Unknown fields kept by a previous Read are appended after the known ones, so a message
         // can pass through this code without losing data.
@@ -78,8 +73,7 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMovePrivateChestItemAction();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int local_slot  = (int)(source.ReadInt32());
-                    instance.source_slot = local_slot;
+                    instance.source_slot = source.ReadInt32();
                     break;
                 }
                 case 2:
@@ -89,8 +83,7 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMovePrivateChestItemAction();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int local_type  = (int)(source.ReadInt32());
-                    instance.item_type = local_type;
+                    instance.item_type = source.ReadInt32();
                     break;
                 }
                 case 3:
@@ -100,8 +93,7 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMovePrivateChestItemAction();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int local_count  = (int)(source.ReadInt32());
-                    instance.count = local_count;
+                    instance.count = source.ReadInt32();
                     break;
                 }
                 case 4:
@@ -111,8 +103,7 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMovePrivateChestItemAction();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    bool local_player_inventory  = (bool)(source.ReadBoolean());
-                    instance.to_player_inventory = local_player_inventory;
+                    instance.to_player_inventory = source.ReadBoolean();
                     break;
                 }
                 case 5:
@@ -122,8 +113,7 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMovePrivateChestItemAction();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int local_target_slot  = (int)(source.ReadInt32());
-                    instance.target_slot = local_target_slot;
+                    instance.target_slot = source.ReadInt32();
                     // Setting the flag makes a later Write emit field 5 again. Without it, the
                     // target slot just read would be dropped on the next write.
                     instance.target_slotSpecified = true;
@@ -163,15 +153,15 @@ public sealed partial class LorleTix : TypeModel {
         {
             ThrowUnexpectedSubtype(typeof(protocol.pMyPlayerUpdatedEvent), type);
         }
-        protocol.pPlayer local_player = instance.player;
-        if (!(local_player is null))
+        protocol.pPlayer player = instance.player;
+        if (!(player is null))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem reserves room for the length prefix, and EndSubItem fills it in once
             // the nested Write has finished. The token from StartSubItem must go to the matching
             // EndSubItem call.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(local_player, dest);
-            Write(local_player, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+            Write(player, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -194,19 +184,18 @@ public sealed partial class LorleTix : TypeModel {
                         instance = new protocol.pMyPlayerUpdatedEvent();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    // Passing the existing player, which may be null, lets the nested Read either
-                    // fill that object or create a new one.
-                    protocol.pPlayer local_player = instance.player;
                     // StartSubItem limits the reader to the sub-message's length prefix, so the
                     // nested Read loop stops at its end and does not run into the outer fields.
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    protocol.pPlayer local_read_player = Read(local_player, source);
+                    // Passing the existing player, which may be null, lets the nested Read either
+                    // fill that object or create a new one.
+                    protocol.pPlayer readPlayer = Read(instance.player, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The player is replaced only when the nested Read returned an object, so an
                     // existing player is never cleared here.
-                    if (!(local_read_player is null))
+                    if (!(readPlayer is null))
                     {
-                        instance.player = local_read_player;
+                        instance.player = readPlayer;
                     }
                     break;
                 }
@@ -240,20 +229,20 @@ public sealed partial class LorleTix : TypeModel {
         // with its flag set is still written, as a zero-length field.
         if (instance.new_valueSpecified)
         {
-            string local_new_value = instance.new_value;
-            if (!(local_new_value is null))
+            string newValue = instance.new_value;
+            if (!(newValue is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(local_new_value, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(newValue, dest);
             }
         }
         if (instance.old_valueSpecified)
         {
-            string local_old_value = instance.old_value;
-            if (!(local_old_value is null))
+            string oldValue = instance.old_value;
+            if (!(oldValue is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(local_old_value, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(oldValue, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -274,10 +263,10 @@ public sealed partial class LorleTix : TypeModel {
                     }
                     // The flag is set after every occurrence of field 1, so a later Write will
                     // emit the value again. If the field repeats, the last value wins.
-                    string local_new_value  = (string)(source.ReadString());
-                    if (!(local_new_value is null))
+                    string newValue = source.ReadString();
+                    if (!(newValue is null))
                     {
-                        instance.new_value = local_new_value;
+                        instance.new_value = newValue;
                     }
                     instance.new_valueSpecified = true;
                     break;
@@ -291,10 +280,10 @@ public sealed partial class LorleTix : TypeModel {
                     }
                     // Field 2 follows the same rule as field 1. The old value and its flag are set
                     // independently, so either one can be present without the other.
-                    string local_old_value  = (string)(source.ReadString());
-                    if (!(local_old_value is null))
+                    string oldValue = source.ReadString();
+                    if (!(oldValue is null))
                     {
-                        instance.old_value = local_old_value;
+                        instance.old_value = oldValue;
                     }
                     instance.old_valueSpecified = true;
                     break;
@@ -329,11 +318,11 @@ public sealed partial class LorleTix : TypeModel {
         {
             ThrowUnexpectedSubtype(typeof(protocol.pNotificationMessageEvent), type);
         }
-        string local_message = instance.message;
-        if (!(local_message is null))
+        string message = instance.message;
+        if (!(message is null))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(local_message, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -352,10 +341,10 @@ public sealed partial class LorleTix : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // If field 1 repeats, the last string read replaces the earlier ones.
-                    string local_message  = (string)(source.ReadString());
-                    if (!(local_message is null))
+                    string message = source.ReadString();
+                    if (!(message is null))
                     {
-                        instance.message = local_message;
+                        instance.message = message;
                     }
                     break;
                 }
@@ -389,11 +378,11 @@ public sealed partial class LorleTix : TypeModel {
         {
             ThrowUnexpectedSubtype(typeof(protocol.pOldChangeNicknameAction), type);
         }
-        string local_nickname = instance.nickname;
-        if (!(local_nickname is null))
+        string nickname = instance.nickname;
+        if (!(nickname is null))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(local_nickname, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -413,10 +402,10 @@ public sealed partial class LorleTix : TypeModel {
                     }
                     // The nickname read here overwrites any value already on an instance passed in
                     // by the caller.
-                    string local_nickname  = (string)(source.ReadString());
-                    if (!(local_nickname is null))
+                    string nickname = source.ReadString();
+                    if (!(nickname is null))
                     {
-                        instance.nickname = local_nickname;
+                        instance.nickname = nickname;
                     }
                     break;
                 }
@@ -451,20 +440,20 @@ public sealed partial class LorleTix : TypeModel {
         }
         // An error_code that was never assigned holds the enum default, which is 0 after the cast.
         // The check below rejects it.
-        protocol.ActionError local_error_code = instance.error_code;
+        protocol.ActionError errorCode = instance.error_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        int local_error_value = (int)local_error_code;
+        int errorValue = (int)errorCode;
         // Accepted values are 1 to 103, except 6 and 50. For example, 5 is written as the varint
         // 5, while 0, 6, 50 or 104 go to ThrowEnumException.
-        if (local_error_value >= 1 && local_error_value <= 103 && local_error_value != 6 && local_error_value != 50)
+        if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50)
         {
-            global::ProtoBuf.ProtoWriter.WriteInt32(local_error_value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(errorValue, dest);
         }
         else
         {
             // ThrowEnumException raises an exception, so for a rejected code the extension data
             // below is never written.
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, local_error_code);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
