@@ -92,22 +92,22 @@ public sealed partial class LorleTix : TypeModel
         // A set flag with a null url writes nothing, and the reader then sees the field as absent.
         if (obj.urlSpecified)
         {
-            string tmp = obj.url;
+            string url = obj.url;
             // The value is copied to a local once, so the null check and the write use the same
             // reference.
-            if (tmp != null)
+            if (url != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(url, writer);
             }
         }
         if (obj.image_urlSpecified)
         {
-            string tmp = obj.image_url;
-            if (tmp != null)
+            string imageUrl = obj.image_url;
+            if (imageUrl != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                ProtoBuf.ProtoWriter.WriteString(imageUrl, writer);
             }
         }
         // This comes after the known fields, so unrecognised fields that Read stored are
@@ -134,10 +134,10 @@ public sealed partial class LorleTix : TypeModel
                     // with the reader through NoteObject. Every case repeats this guard because
                     // any field may be the first one.
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pPayableTask(), reader);
-                    int tmp_1 = reader.ReadInt32();
+                    int rawValue = reader.ReadInt32();
                     // Maps the wire code back to the enum, the inverse of the Write table; for
                     // example 11 becomes aSetBlock.
-                    switch (tmp_1)
+                    switch (rawValue)
                     {
                         case 1: obj.type = protocol.pPayableTaskType.setAvatar; break;
                         case 2: obj.type = protocol.pPayableTaskType.setMyLand; break;
@@ -153,7 +153,7 @@ public sealed partial class LorleTix : TypeModel
                         // An unknown code, for example 12 or 0, raises an enum exception and stops
                         // the read instead of storing an undefined enum value.
                         default:
-                        	reader.ThrowEnumException(typeof(protocol.pPayableTaskType), tmp_1);
+                        	reader.ThrowEnumException(typeof(protocol.pPayableTaskType), rawValue);
                         	break;
                     }
                     break;
@@ -165,9 +165,9 @@ public sealed partial class LorleTix : TypeModel
                     // ReadString gives the field's bytes decoded as text; when the field is
                     // present with zero length the url becomes an empty string rather than staying
                     // as before.
-                    string tmp_3 = reader.ReadString();
-                    if (tmp_3 != null)
-                        obj.url = tmp_3;
+                    string url = reader.ReadString();
+                    if (url != null)
+                        obj.url = url;
                     // The flag is set after the field is read, even in the branch where a null
                     // result leaves url unchanged, so a message that was read writes the url back
                     // out when it is non-null.
@@ -175,9 +175,9 @@ public sealed partial class LorleTix : TypeModel
                     break;
                 case 4: 
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new protocol.pPayableTask(), reader);
-                    string tmp_4 = reader.ReadString();
-                    if (tmp_4 != null)
-                        obj.image_url = tmp_4;
+                    string imageUrl = reader.ReadString();
+                    if (imageUrl != null)
+                        obj.image_url = imageUrl;
                     // The same rule as for url applies: the presence of field 4 alone marks
                     // image_url as specified.
                     obj.image_urlSpecified = true;
@@ -344,15 +344,15 @@ public sealed partial class LorleTix : TypeModel
                     // The current chunk_position is passed in, so a repeated field 2 or an
                     // existing value is merged into rather than replaced; with null, the inner
                     // Read makes a new one.
-                    protocol.pChunkPosition tmp_2 = Read(obj.chunk_position, reader);
+                    protocol.pChunkPosition readChunkPosition = Read(obj.chunk_position, reader);
                     // EndSubItem must get the token from StartSubItem, which moves the reader back
                     // to the outer message so the loop can continue.
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // This keeps the existing value if the inner read ever gives null; the inner
                     // reader shown in this file always returns an instance, even for an empty
                     // nested message.
-                    if (tmp_2 != null)
-                        obj.chunk_position = tmp_2;
+                    if (readChunkPosition != null)
+                        obj.chunk_position = readChunkPosition;
                     break;
                 // Unrecognised fields are stored on the object as extension data, so Write emits
                 // them again after the known fields.
