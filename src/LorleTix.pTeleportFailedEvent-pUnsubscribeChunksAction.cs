@@ -22,12 +22,12 @@ public sealed partial class LorleTix : TypeModel
         // Holds the decoded code until it is stored; it only reaches the message when field 1 is
         // present, so a message without field 1 leaves error_code unchanged.
         protocol.ActionError actionError = default(protocol.ActionError);
-        int id;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop; each pass handles exactly one field.
-        while ((id = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (id)
+            switch (field)
             {
                 case 1:
                     // The instance is created lazily, so a caller that passes an existing object
@@ -42,11 +42,11 @@ public sealed partial class LorleTix : TypeModel
                     #pragma warning disable CS0612, CS0618
                     // The error code travels as a plain varint integer and is only checked against
                     // the enum in the switch below.
-                    int value = source.ReadInt32();
+                    int rawValue = source.ReadInt32();
                     // Only the values listed in the cases are accepted, and each is cast straight
                     // to ActionError, so the numbers on the wire and the enum values must stay
                     // equal; adding an enum member means adding a case here.
-                    switch(value)
+                    switch(rawValue)
                     {
                         case 1: actionError = (protocol.ActionError)1; break;
                         case 2: actionError = (protocol.ActionError)2; break;
@@ -151,7 +151,7 @@ public sealed partial class LorleTix : TypeModel
                         case 103: actionError = (protocol.ActionError)103; break;
                         // Any value without a case throws instead of storing an unknown code; for
                         // example a 0 or a 6 on the wire stops the whole read here.
-                        default: source.ThrowEnumException(typeof(protocol.ActionError), value); break;
+                        default: source.ThrowEnumException(typeof(protocol.ActionError), rawValue); break;
                     }
                     #pragma warning restore CS0612, CS0618
                     // If field 1 occurs more than once, each occurrence overwrites the last, so
@@ -185,11 +185,11 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static void Write(protocol.pTeleportSucceededEvent instance, ProtoBuf.ProtoWriter dest)
     {
-        var t = instance.GetType();
+        var type = instance.GetType();
         // Only the exact type is accepted; an instance of a derived type throws, because this
         // writer knows only this type's fields.
-        if (t != typeof(protocol.pTeleportSucceededEvent))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pTeleportSucceededEvent), t);
+        if (type != typeof(protocol.pTeleportSucceededEvent))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pTeleportSucceededEvent), type);
         // A null position is simply omitted, and a reader then leaves player_position as it was.
         if (instance.player_position != null)
         {
@@ -198,9 +198,9 @@ public sealed partial class LorleTix : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // The token brackets the nested message so the writer can put in its length prefix
             // when EndSubItem is called; both calls must be paired.
-            ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(instance.player_position, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.player_position, dest);
             Write(instance.player_position, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(st, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Writes back unknown fields collected by an earlier Read on this instance, after the
         // known field.
@@ -212,10 +212,10 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pTeleportSucceededEvent Read(protocol.pTeleportSucceededEvent instance, ProtoBuf.ProtoReader source)
     {
-        int id;
-        while ((id = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (id)
+            switch (field)
             {
                 case 1:
                     if (instance == null)
@@ -223,19 +223,18 @@ public sealed partial class LorleTix : TypeModel
                         instance = new protocol.pTeleportSucceededEvent();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    // Passing the current position lets the nested Read merge the new data into
-                    // it; when it is null, the nested Read creates a fresh position.
-                    var tmp1 = instance.player_position;
                     // Limits reading to the sub-message's length, so the nested Read's header loop
                     // stops at its end and not at the end of the outer message.
-                    ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var tmpInstance1 = Read(tmp1, source);
-                    ProtoBuf.ProtoReader.EndSubItem(token1, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    // Passing the current position lets the nested Read merge the new data into
+                    // it; when it is null, the nested Read creates a fresh position.
+                    var readPosition = Read(instance.player_position, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The position is only replaced when the nested Read produced an object, so an
                     // existing value is never cleared here.
-                    if (tmpInstance1 != null)
+                    if (readPosition != null)
                     {
-                        instance.player_position = tmpInstance1;
+                        instance.player_position = readPosition;
                     }
                     break;
                 default:
@@ -262,21 +261,21 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static void Write(protocol.pUnsubscribeChunksAction instance, ProtoBuf.ProtoWriter dest)
     {
-        var t = instance.GetType();
-        if (t != typeof(protocol.pUnsubscribeChunksAction))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pUnsubscribeChunksAction), t);
+        var type = instance.GetType();
+        if (type != typeof(protocol.pUnsubscribeChunksAction))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pUnsubscribeChunksAction), type);
         // A null list writes nothing, and so does an empty one, since the loop then has no
         // elements; the reader cannot tell the two apart.
         if (instance.chunk_positions != null)
         {
-            foreach (var expandedVar1 in instance.chunk_positions)
+            foreach (var chunkPosition in instance.chunk_positions)
             {
                 // Each element repeats the field 1 header rather than sharing one packed block;
                 // three positions produce three length-delimited entries, one after another.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(expandedVar1, dest);
-                Write(expandedVar1, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(st, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(chunkPosition, dest);
+                Write(chunkPosition, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -287,10 +286,10 @@ public sealed partial class LorleTix : TypeModel
     /// </summary>
     private static protocol.pUnsubscribeChunksAction Read(protocol.pUnsubscribeChunksAction instance, ProtoBuf.ProtoReader source)
     {
-        int id;
-        while ((id = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (id)
+            switch (field)
             {
                 case 1:
                     if (instance == null)
@@ -298,22 +297,22 @@ public sealed partial class LorleTix : TypeModel
                         instance = new protocol.pUnsubscribeChunksAction();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var tmp1 = instance.chunk_positions;
+                    var list = instance.chunk_positions;
                     // When the instance already holds a list, new entries are added after the ones
                     // it has.
-                    if (tmp1 == null) tmp1 = new System.Collections.Generic.List<protocol.pChunkPosition>();
+                    if (list == null) list = new System.Collections.Generic.List<protocol.pChunkPosition>();
                     // Remembers the field number so the loop below keeps reading only while the
                     // following headers repeat it.
-                    int key1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a new position, so entries never merge into
                         // one another.
-                        var expandedVar1 = Read((protocol.pChunkPosition)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        tmp1.Add(expandedVar1);
-                    } while (source.TryReadFieldHeader(key1));
+                        var chunkPosition = Read((protocol.pChunkPosition)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(chunkPosition);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (instance == null)
