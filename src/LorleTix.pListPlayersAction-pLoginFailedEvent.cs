@@ -556,7 +556,7 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protocol.pLoginFailedEvent instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object) instance).GetType() != typeof (protocol.pLoginFailedEvent)) ThrowUnexpectedSubtype(typeof (protocol.pLoginFailedEvent), ((object) instance).GetType());
+        if (instance.GetType() != typeof (protocol.pLoginFailedEvent)) ThrowUnexpectedSubtype(typeof (protocol.pLoginFailedEvent), instance.GetType());
         {
             // Field 1 has no Specified flag, so every failure event carries an error code on the
             // wire.
@@ -566,414 +566,414 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             switch (instance.error_code)
             {
                 case protocol.ActionError.None:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
 
                 case protocol.ActionError.UsernameTaken:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
 
                 case protocol.ActionError.UsernameRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
 
                 case protocol.ActionError.UsernameTooLong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
 
                 case protocol.ActionError.UsernameNotAlphaNumeric:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
 
                 case protocol.ActionError.UsernameTooShort:
                     // Wire number 6 is skipped: the previous member writes 5 and this one writes
                     // 7.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
 
                 case protocol.ActionError.PasswordRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
 
                 case protocol.ActionError.PasswordTooLong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
 
                 case protocol.ActionError.PasswordNoLowercase:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
 
                 case protocol.ActionError.PasswordNoUppercase:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
 
                 case protocol.ActionError.PasswordNoDigit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
 
                 case protocol.ActionError.PasswordNoSpecialChar:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
 
                 case protocol.ActionError.PasswordTooShort:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
 
                 case protocol.ActionError.EmailRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
 
                 case protocol.ActionError.EmailInvalid:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
 
                 case protocol.ActionError.EmailTooLong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
 
                 case protocol.ActionError.EmailTaken:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
 
                 case protocol.ActionError.VerificationCodeRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
 
                 case protocol.ActionError.Invalid:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
 
                 case protocol.ActionError.InvalidRequest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
 
                 case protocol.ActionError.Mismatch:
                     // Mismatch is the code written alongside a ban time when
                     // ban_time_leftSpecified is set, though nothing here links the two.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
 
                 case protocol.ActionError.LoginFailed:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
 
                 case protocol.ActionError.NotFound:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
 
                 case protocol.ActionError.TokenRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
 
                 case protocol.ActionError.TooManyRoles:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
 
                 case protocol.ActionError.InvalidCategory:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
 
                 case protocol.ActionError.InvalidDTGRegion:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
 
                 case protocol.ActionError.InvalidSubRegion:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
 
                 case protocol.ActionError.IncorrectVerificationCode:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
 
                 case protocol.ActionError.DTGRegionRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
 
                 case protocol.ActionError.EmailLinkRetryLimit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
 
                 case protocol.ActionError.EmailAlreadyVerified:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
 
                 case protocol.ActionError.IncorrectSecureVerificationCode:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
 
                 case protocol.ActionError.NotLoggedInToFirebase:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
 
                 case protocol.ActionError.MissingTeamRole:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
 
                 case protocol.ActionError.AlreadyHasTeamRole:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
 
                 case protocol.ActionError.NotTeamManager:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
 
                 case protocol.ActionError.DuplicateTeamName:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
 
                 case protocol.ActionError.TooManyTeams:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
 
                 case protocol.ActionError.NotTeamLeader:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
 
                 case protocol.ActionError.UserAlreadyInTeam:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
 
                 case protocol.ActionError.NotTeamMember:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
 
                 case protocol.ActionError.TeamNotFound:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
 
                 case protocol.ActionError.InvalidTeamRequest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
 
                 case protocol.ActionError.OutstandingTeamJoinRequest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
 
                 case protocol.ActionError.OutstandingTeamInvite:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
 
                 case protocol.ActionError.OutstandingTeamCreateRequest:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
 
                 case protocol.ActionError.CouldNotVerifyReceipt:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
 
                 case protocol.ActionError.InvalidDeviceId:
                     // The sequence jumps from 49 to 51 at this member.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
 
                 case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
 
                 case protocol.ActionError.SystemSoftLocked:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
 
                 case protocol.ActionError.CannotAffordPurchase:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
 
                 case protocol.ActionError.CapeCollection:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
 
                 case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
 
                 case protocol.ActionError.LootBoxOutOfScope:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
 
                 case protocol.ActionError.GameVersionMissmatch:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
 
                 case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
 
                 case protocol.ActionError.IncorrectPasswordToken:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
 
                 case protocol.ActionError.AttemptLimitReached:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
 
                 case protocol.ActionError.OfferNotAvailable:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
 
                 case protocol.ActionError.PlayerHasNoCrafts:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
 
                 case protocol.ActionError.InvalidOrMissingCraftId:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
 
                 case protocol.ActionError.EmailInvalidHost:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
 
                 case protocol.ActionError.GameVersionRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
 
                 case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
 
                 case protocol.ActionError.IpNotAllowed:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
 
                 case protocol.ActionError.ServerInMaintenance:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
 
                 case protocol.ActionError.VerificationCodeNotMatched:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
 
                 case protocol.ActionError.OutOfDailyOrWeeklyEvent:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
 
                 case protocol.ActionError.OutOfAchievementScope:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
 
                 case protocol.ActionError.ItemRecordNotFound:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
 
                 case protocol.ActionError.ClientVerificationCodeMismatch:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
 
                 case protocol.ActionError.GracePeriod:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
 
                 case protocol.ActionError.IllegalCharacter:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
 
                 case protocol.ActionError.OutOfSeasonalEvent:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
 
                 case protocol.ActionError.ServerTimeOut:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
 
                 case protocol.ActionError.ServerNotAvailable:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
 
                 case protocol.ActionError.InternalServerOperationFailure:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
 
                 case protocol.ActionError.Terver1bpLastMonthRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
 
                 case protocol.ActionError.Terver1bpTiersPurchased:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
 
                 case protocol.ActionError.Terver1bpTiersRequired:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
 
                 case protocol.ActionError.FriendLimit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
 
                 case protocol.ActionError.ReceivedFriendRequestLimit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
 
                 case protocol.ActionError.FriendNotFound:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
 
                 case protocol.ActionError.BlockedByMatchmaking:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
 
                 case protocol.ActionError.MaxPartySize:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
 
                 case protocol.ActionError.KickMemberNoPermission:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
 
                 case protocol.ActionError.KickMemberTargetNotFound:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
 
                 case protocol.ActionError.LossOfPresence:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
 
                 case protocol.ActionError.SentFriendRequestLimit:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
 
                 case protocol.ActionError.NoFriendshipIntent:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
 
                 case protocol.ActionError.NoPresence:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
 
                 case protocol.ActionError.TooManyGifts:
                     // Numbering continues without gaps from 95 through 103 for the remaining
                     // members.
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
 
                 case protocol.ActionError.NotEnoughItems:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
 
                 case protocol.ActionError.InvalidGift:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
 
                 case protocol.ActionError.GiftGracePeriod:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
 
                 case protocol.ActionError.PlayersNotFriends:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                     break;
 
                 case protocol.ActionError.ProspectClosed:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
 
                 case protocol.ActionError.NotFriend:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
 
                 case protocol.ActionError.AlreadySubscribedToV2Battlepass:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
 
                 case protocol.ActionError.GateMissing:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
 
                 default:
@@ -997,6 +997,6 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
 
         // Preserved unknown fields follow the declared ones, matching every other writer in this
         // class.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
