@@ -113,21 +113,18 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new protocol.pJoinMapSucceededEvent();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				long tick = reader.ReadInt64();
-				obj.tick = tick;
+				obj.tick = reader.ReadInt64();
 				continue;
 			}
 			if (field == 3)
 			{
 				if (obj == null)
 				{
-					protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					obj = created;
+					obj = new protocol.pJoinMapSucceededEvent();
+					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				// The current player is passed in, so a repeated field 3 merges into the same
 				// instance instead of replacing it.
@@ -143,17 +140,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pJoinMapSucceededEvent();
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pJoinMapSucceededEvent created = new protocol.pJoinMapSucceededEvent();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new protocol.pJoinMapSucceededEvent();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -174,17 +169,15 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 			// Every field is unknown to this type, so each one is kept as extension data.
 			if (obj == null)
 			{
-				protocol.pLeaveMapAction created = new protocol.pLeaveMapAction();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				obj = created;
+				obj = new protocol.pLeaveMapAction();
+				ProtoBuf.ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pLeaveMapAction created = new protocol.pLeaveMapAction();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			obj = created;
+			obj = new protocol.pLeaveMapAction();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
