@@ -377,307 +377,307 @@ public sealed partial class LorleTix : TypeModel
 					// instead of being stored as an unnamed enum value.
 					switch(rawValue) {
 						case 1: {
-							errorCode = (protocol.ActionError)1;
+							errorCode = protocol.ActionError.None;
 						} break;
 						case 2: {
-							errorCode = (protocol.ActionError)2;
+							errorCode = protocol.ActionError.UsernameTaken;
 						} break;
 						case 3: {
-							errorCode = (protocol.ActionError)3;
+							errorCode = protocol.ActionError.UsernameRequired;
 						} break;
 						case 4: {
-							errorCode = (protocol.ActionError)4;
+							errorCode = protocol.ActionError.UsernameTooLong;
 						} break;
 						case 5: {
-							errorCode = (protocol.ActionError)5;
+							errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
 						} break;
 						case 7: {
-							errorCode = (protocol.ActionError)7;
+							errorCode = protocol.ActionError.UsernameTooShort;
 						} break;
 						case 8: {
-							errorCode = (protocol.ActionError)8;
+							errorCode = protocol.ActionError.PasswordRequired;
 						} break;
 						case 9: {
-							errorCode = (protocol.ActionError)9;
+							errorCode = protocol.ActionError.PasswordTooLong;
 						} break;
 						case 10: {
-							errorCode = (protocol.ActionError)10;
+							errorCode = protocol.ActionError.PasswordNoLowercase;
 						} break;
 						case 11: {
-							errorCode = (protocol.ActionError)11;
+							errorCode = protocol.ActionError.PasswordNoUppercase;
 						} break;
 						case 12: {
-							errorCode = (protocol.ActionError)12;
+							errorCode = protocol.ActionError.PasswordNoDigit;
 						} break;
 						case 13: {
-							errorCode = (protocol.ActionError)13;
+							errorCode = protocol.ActionError.PasswordNoSpecialChar;
 						} break;
 						case 14: {
-							errorCode = (protocol.ActionError)14;
+							errorCode = protocol.ActionError.PasswordTooShort;
 						} break;
 						case 15: {
-							errorCode = (protocol.ActionError)15;
+							errorCode = protocol.ActionError.EmailRequired;
 						} break;
 						case 16: {
-							errorCode = (protocol.ActionError)16;
+							errorCode = protocol.ActionError.EmailInvalid;
 						} break;
 						case 17: {
-							errorCode = (protocol.ActionError)17;
+							errorCode = protocol.ActionError.EmailTooLong;
 						} break;
 						case 18: {
-							errorCode = (protocol.ActionError)18;
+							errorCode = protocol.ActionError.EmailTaken;
 						} break;
 						case 19: {
-							errorCode = (protocol.ActionError)19;
+							errorCode = protocol.ActionError.VerificationCodeRequired;
 						} break;
 						case 20: {
-							errorCode = (protocol.ActionError)20;
+							errorCode = protocol.ActionError.Invalid;
 						} break;
 						case 21: {
-							errorCode = (protocol.ActionError)21;
+							errorCode = protocol.ActionError.InvalidRequest;
 						} break;
 						case 22: {
-							errorCode = (protocol.ActionError)22;
+							errorCode = protocol.ActionError.Mismatch;
 						} break;
 						case 23: {
-							errorCode = (protocol.ActionError)23;
+							errorCode = protocol.ActionError.LoginFailed;
 						} break;
 						case 24: {
-							errorCode = (protocol.ActionError)24;
+							errorCode = protocol.ActionError.NotFound;
 						} break;
 						case 25: {
-							errorCode = (protocol.ActionError)25;
+							errorCode = protocol.ActionError.TokenRequired;
 						} break;
 						case 26: {
-							errorCode = (protocol.ActionError)26;
+							errorCode = protocol.ActionError.TooManyRoles;
 						} break;
 						case 27: {
-							errorCode = (protocol.ActionError)27;
+							errorCode = protocol.ActionError.InvalidCategory;
 						} break;
 						case 28: {
-							errorCode = (protocol.ActionError)28;
+							errorCode = protocol.ActionError.InvalidDTGRegion;
 						} break;
 						case 29: {
-							errorCode = (protocol.ActionError)29;
+							errorCode = protocol.ActionError.InvalidSubRegion;
 						} break;
 						case 30: {
-							errorCode = (protocol.ActionError)30;
+							errorCode = protocol.ActionError.IncorrectVerificationCode;
 						} break;
 						case 31: {
-							errorCode = (protocol.ActionError)31;
+							errorCode = protocol.ActionError.DTGRegionRequired;
 						} break;
 						case 32: {
-							errorCode = (protocol.ActionError)32;
+							errorCode = protocol.ActionError.EmailLinkRetryLimit;
 						} break;
 						case 33: {
-							errorCode = (protocol.ActionError)33;
+							errorCode = protocol.ActionError.EmailAlreadyVerified;
 						} break;
 						case 34: {
-							errorCode = (protocol.ActionError)34;
+							errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
 						} break;
 						case 35: {
-							errorCode = (protocol.ActionError)35;
+							errorCode = protocol.ActionError.NotLoggedInToFirebase;
 						} break;
 						case 36: {
-							errorCode = (protocol.ActionError)36;
+							errorCode = protocol.ActionError.MissingTeamRole;
 						} break;
 						case 37: {
-							errorCode = (protocol.ActionError)37;
+							errorCode = protocol.ActionError.AlreadyHasTeamRole;
 						} break;
 						case 38: {
-							errorCode = (protocol.ActionError)38;
+							errorCode = protocol.ActionError.NotTeamManager;
 						} break;
 						case 39: {
-							errorCode = (protocol.ActionError)39;
+							errorCode = protocol.ActionError.DuplicateTeamName;
 						} break;
 						case 40: {
-							errorCode = (protocol.ActionError)40;
+							errorCode = protocol.ActionError.TooManyTeams;
 						} break;
 						case 41: {
-							errorCode = (protocol.ActionError)41;
+							errorCode = protocol.ActionError.NotTeamLeader;
 						} break;
 						case 42: {
-							errorCode = (protocol.ActionError)42;
+							errorCode = protocol.ActionError.UserAlreadyInTeam;
 						} break;
 						case 43: {
-							errorCode = (protocol.ActionError)43;
+							errorCode = protocol.ActionError.NotTeamMember;
 						} break;
 						case 44: {
-							errorCode = (protocol.ActionError)44;
+							errorCode = protocol.ActionError.TeamNotFound;
 						} break;
 						case 45: {
-							errorCode = (protocol.ActionError)45;
+							errorCode = protocol.ActionError.InvalidTeamRequest;
 						} break;
 						case 46: {
-							errorCode = (protocol.ActionError)46;
+							errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
 						} break;
 						case 47: {
-							errorCode = (protocol.ActionError)47;
+							errorCode = protocol.ActionError.OutstandingTeamInvite;
 						} break;
 						case 48: {
-							errorCode = (protocol.ActionError)48;
+							errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
 						} break;
 						case 49: {
-							errorCode = (protocol.ActionError)49;
+							errorCode = protocol.ActionError.CouldNotVerifyReceipt;
 						} break;
 						case 51: {
-							errorCode = (protocol.ActionError)51;
+							errorCode = protocol.ActionError.InvalidDeviceId;
 						} break;
 						case 52: {
-							errorCode = (protocol.ActionError)52;
+							errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
 						} break;
 						case 53: {
-							errorCode = (protocol.ActionError)53;
+							errorCode = protocol.ActionError.SystemSoftLocked;
 						} break;
 						case 54: {
-							errorCode = (protocol.ActionError)54;
+							errorCode = protocol.ActionError.CannotAffordPurchase;
 						} break;
 						case 55: {
-							errorCode = (protocol.ActionError)55;
+							errorCode = protocol.ActionError.CapeCollection;
 						} break;
 						case 56: {
-							errorCode = (protocol.ActionError)56;
+							errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
 						} break;
 						case 57: {
-							errorCode = (protocol.ActionError)57;
+							errorCode = protocol.ActionError.LootBoxOutOfScope;
 						} break;
 						case 58: {
-							errorCode = (protocol.ActionError)58;
+							errorCode = protocol.ActionError.GameVersionMissmatch;
 						} break;
 						case 59: {
-							errorCode = (protocol.ActionError)59;
+							errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
 						} break;
 						case 60: {
-							errorCode = (protocol.ActionError)60;
+							errorCode = protocol.ActionError.IncorrectPasswordToken;
 						} break;
 						case 61: {
-							errorCode = (protocol.ActionError)61;
+							errorCode = protocol.ActionError.AttemptLimitReached;
 						} break;
 						case 62: {
-							errorCode = (protocol.ActionError)62;
+							errorCode = protocol.ActionError.OfferNotAvailable;
 						} break;
 						case 63: {
-							errorCode = (protocol.ActionError)63;
+							errorCode = protocol.ActionError.PlayerHasNoCrafts;
 						} break;
 						case 64: {
-							errorCode = (protocol.ActionError)64;
+							errorCode = protocol.ActionError.InvalidOrMissingCraftId;
 						} break;
 						case 65: {
-							errorCode = (protocol.ActionError)65;
+							errorCode = protocol.ActionError.EmailInvalidHost;
 						} break;
 						case 66: {
-							errorCode = (protocol.ActionError)66;
+							errorCode = protocol.ActionError.GameVersionRequired;
 						} break;
 						case 67: {
-							errorCode = (protocol.ActionError)67;
+							errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
 						} break;
 						case 68: {
-							errorCode = (protocol.ActionError)68;
+							errorCode = protocol.ActionError.IpNotAllowed;
 						} break;
 						case 69: {
-							errorCode = (protocol.ActionError)69;
+							errorCode = protocol.ActionError.ServerInMaintenance;
 						} break;
 						case 70: {
-							errorCode = (protocol.ActionError)70;
+							errorCode = protocol.ActionError.VerificationCodeNotMatched;
 						} break;
 						case 71: {
-							errorCode = (protocol.ActionError)71;
+							errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
 						} break;
 						case 72: {
-							errorCode = (protocol.ActionError)72;
+							errorCode = protocol.ActionError.OutOfAchievementScope;
 						} break;
 						case 73: {
-							errorCode = (protocol.ActionError)73;
+							errorCode = protocol.ActionError.ItemRecordNotFound;
 						} break;
 						case 74: {
-							errorCode = (protocol.ActionError)74;
+							errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
 						} break;
 						case 75: {
-							errorCode = (protocol.ActionError)75;
+							errorCode = protocol.ActionError.GracePeriod;
 						} break;
 						case 76: {
-							errorCode = (protocol.ActionError)76;
+							errorCode = protocol.ActionError.IllegalCharacter;
 						} break;
 						case 77: {
-							errorCode = (protocol.ActionError)77;
+							errorCode = protocol.ActionError.OutOfSeasonalEvent;
 						} break;
 						case 78: {
-							errorCode = (protocol.ActionError)78;
+							errorCode = protocol.ActionError.ServerTimeOut;
 						} break;
 						case 79: {
-							errorCode = (protocol.ActionError)79;
+							errorCode = protocol.ActionError.ServerNotAvailable;
 						} break;
 						case 80: {
-							errorCode = (protocol.ActionError)80;
+							errorCode = protocol.ActionError.InternalServerOperationFailure;
 						} break;
 						case 81: {
-							errorCode = (protocol.ActionError)81;
+							errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
 						} break;
 						case 82: {
-							errorCode = (protocol.ActionError)82;
+							errorCode = protocol.ActionError.Terver1bpTiersPurchased;
 						} break;
 						case 83: {
-							errorCode = (protocol.ActionError)83;
+							errorCode = protocol.ActionError.Terver1bpTiersRequired;
 						} break;
 						case 84: {
-							errorCode = (protocol.ActionError)84;
+							errorCode = protocol.ActionError.FriendLimit;
 						} break;
 						case 85: {
-							errorCode = (protocol.ActionError)85;
+							errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
 						} break;
 						case 86: {
-							errorCode = (protocol.ActionError)86;
+							errorCode = protocol.ActionError.FriendNotFound;
 						} break;
 						case 87: {
-							errorCode = (protocol.ActionError)87;
+							errorCode = protocol.ActionError.BlockedByMatchmaking;
 						} break;
 						case 88: {
-							errorCode = (protocol.ActionError)88;
+							errorCode = protocol.ActionError.MaxPartySize;
 						} break;
 						case 89: {
-							errorCode = (protocol.ActionError)89;
+							errorCode = protocol.ActionError.KickMemberNoPermission;
 						} break;
 						case 90: {
-							errorCode = (protocol.ActionError)90;
+							errorCode = protocol.ActionError.KickMemberTargetNotFound;
 						} break;
 						case 91: {
-							errorCode = (protocol.ActionError)91;
+							errorCode = protocol.ActionError.LossOfPresence;
 						} break;
 						case 92: {
-							errorCode = (protocol.ActionError)92;
+							errorCode = protocol.ActionError.SentFriendRequestLimit;
 						} break;
 						case 93: {
-							errorCode = (protocol.ActionError)93;
+							errorCode = protocol.ActionError.NoFriendshipIntent;
 						} break;
 						case 94: {
-							errorCode = (protocol.ActionError)94;
+							errorCode = protocol.ActionError.NoPresence;
 						} break;
 						case 95: {
-							errorCode = (protocol.ActionError)95;
+							errorCode = protocol.ActionError.TooManyGifts;
 						} break;
 						case 96: {
-							errorCode = (protocol.ActionError)96;
+							errorCode = protocol.ActionError.NotEnoughItems;
 						} break;
 						case 97: {
-							errorCode = (protocol.ActionError)97;
+							errorCode = protocol.ActionError.InvalidGift;
 						} break;
 						case 98: {
-							errorCode = (protocol.ActionError)98;
+							errorCode = protocol.ActionError.GiftGracePeriod;
 						} break;
 						case 99: {
-							errorCode = (protocol.ActionError)99;
+							errorCode = protocol.ActionError.PlayersNotFriends;
 						} break;
 						case 100: {
-							errorCode = (protocol.ActionError)100;
+							errorCode = protocol.ActionError.ProspectClosed;
 						} break;
 						case 101: {
-							errorCode = (protocol.ActionError)101;
+							errorCode = protocol.ActionError.NotFriend;
 						} break;
 						case 102: {
-							errorCode = (protocol.ActionError)102;
+							errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
 						} break;
 						case 103: {
-							errorCode = (protocol.ActionError)103;
+							errorCode = protocol.ActionError.GateMissing;
 						} break;
 						default: {
 							// Throws through the reader, so the object is left without this
