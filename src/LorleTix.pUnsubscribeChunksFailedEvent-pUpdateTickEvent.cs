@@ -36,307 +36,307 @@ public sealed partial class LorleTix : TypeModel {
         // bytes 0x08 0x2A, and the reader below maps 42 back to the same member.
         switch (errorCode)
         {
-            case (protocol.ActionError)1:
+            case protocol.ActionError.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (protocol.ActionError)2:
+            case protocol.ActionError.UsernameTaken:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (protocol.ActionError)3:
+            case protocol.ActionError.UsernameRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (protocol.ActionError)4:
+            case protocol.ActionError.UsernameTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (protocol.ActionError)5:
+            case protocol.ActionError.UsernameNotAlphaNumeric:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (protocol.ActionError)7:
+            case protocol.ActionError.UsernameTooShort:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case (protocol.ActionError)8:
+            case protocol.ActionError.PasswordRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case (protocol.ActionError)9:
+            case protocol.ActionError.PasswordTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case (protocol.ActionError)10:
+            case protocol.ActionError.PasswordNoLowercase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case (protocol.ActionError)11:
+            case protocol.ActionError.PasswordNoUppercase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case (protocol.ActionError)12:
+            case protocol.ActionError.PasswordNoDigit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case (protocol.ActionError)13:
+            case protocol.ActionError.PasswordNoSpecialChar:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case (protocol.ActionError)14:
+            case protocol.ActionError.PasswordTooShort:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case (protocol.ActionError)15:
+            case protocol.ActionError.EmailRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case (protocol.ActionError)16:
+            case protocol.ActionError.EmailInvalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case (protocol.ActionError)17:
+            case protocol.ActionError.EmailTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case (protocol.ActionError)18:
+            case protocol.ActionError.EmailTaken:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case (protocol.ActionError)19:
+            case protocol.ActionError.VerificationCodeRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case (protocol.ActionError)20:
+            case protocol.ActionError.Invalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
-            case (protocol.ActionError)21:
+            case protocol.ActionError.InvalidRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
-            case (protocol.ActionError)22:
+            case protocol.ActionError.Mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
-            case (protocol.ActionError)23:
+            case protocol.ActionError.LoginFailed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
-            case (protocol.ActionError)24:
+            case protocol.ActionError.NotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
-            case (protocol.ActionError)25:
+            case protocol.ActionError.TokenRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
-            case (protocol.ActionError)26:
+            case protocol.ActionError.TooManyRoles:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
-            case (protocol.ActionError)27:
+            case protocol.ActionError.InvalidCategory:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
-            case (protocol.ActionError)28:
+            case protocol.ActionError.InvalidDTGRegion:
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
-            case (protocol.ActionError)29:
+            case protocol.ActionError.InvalidSubRegion:
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
-            case (protocol.ActionError)30:
+            case protocol.ActionError.IncorrectVerificationCode:
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
-            case (protocol.ActionError)31:
+            case protocol.ActionError.DTGRegionRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
-            case (protocol.ActionError)32:
+            case protocol.ActionError.EmailLinkRetryLimit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
-            case (protocol.ActionError)33:
+            case protocol.ActionError.EmailAlreadyVerified:
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
-            case (protocol.ActionError)34:
+            case protocol.ActionError.IncorrectSecureVerificationCode:
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
-            case (protocol.ActionError)35:
+            case protocol.ActionError.NotLoggedInToFirebase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
-            case (protocol.ActionError)36:
+            case protocol.ActionError.MissingTeamRole:
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
-            case (protocol.ActionError)37:
+            case protocol.ActionError.AlreadyHasTeamRole:
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
-            case (protocol.ActionError)38:
+            case protocol.ActionError.NotTeamManager:
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
-            case (protocol.ActionError)39:
+            case protocol.ActionError.DuplicateTeamName:
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
-            case (protocol.ActionError)40:
+            case protocol.ActionError.TooManyTeams:
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
-            case (protocol.ActionError)41:
+            case protocol.ActionError.NotTeamLeader:
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
-            case (protocol.ActionError)42:
+            case protocol.ActionError.UserAlreadyInTeam:
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
-            case (protocol.ActionError)43:
+            case protocol.ActionError.NotTeamMember:
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
-            case (protocol.ActionError)44:
+            case protocol.ActionError.TeamNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
-            case (protocol.ActionError)45:
+            case protocol.ActionError.InvalidTeamRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
-            case (protocol.ActionError)46:
+            case protocol.ActionError.OutstandingTeamJoinRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
-            case (protocol.ActionError)47:
+            case protocol.ActionError.OutstandingTeamInvite:
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
-            case (protocol.ActionError)48:
+            case protocol.ActionError.OutstandingTeamCreateRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
-            case (protocol.ActionError)49:
+            case protocol.ActionError.CouldNotVerifyReceipt:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
-            case (protocol.ActionError)51:
+            case protocol.ActionError.InvalidDeviceId:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
-            case (protocol.ActionError)52:
+            case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
-            case (protocol.ActionError)53:
+            case protocol.ActionError.SystemSoftLocked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
-            case (protocol.ActionError)54:
+            case protocol.ActionError.CannotAffordPurchase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
-            case (protocol.ActionError)55:
+            case protocol.ActionError.CapeCollection:
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
-            case (protocol.ActionError)56:
+            case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
-            case (protocol.ActionError)57:
+            case protocol.ActionError.LootBoxOutOfScope:
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
-            case (protocol.ActionError)58:
+            case protocol.ActionError.GameVersionMissmatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
-            case (protocol.ActionError)59:
+            case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
-            case (protocol.ActionError)60:
+            case protocol.ActionError.IncorrectPasswordToken:
                 global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
-            case (protocol.ActionError)61:
+            case protocol.ActionError.AttemptLimitReached:
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
-            case (protocol.ActionError)62:
+            case protocol.ActionError.OfferNotAvailable:
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
-            case (protocol.ActionError)63:
+            case protocol.ActionError.PlayerHasNoCrafts:
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
-            case (protocol.ActionError)64:
+            case protocol.ActionError.InvalidOrMissingCraftId:
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
-            case (protocol.ActionError)65:
+            case protocol.ActionError.EmailInvalidHost:
                 global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
-            case (protocol.ActionError)66:
+            case protocol.ActionError.GameVersionRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
-            case (protocol.ActionError)67:
+            case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
                 global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
-            case (protocol.ActionError)68:
+            case protocol.ActionError.IpNotAllowed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
-            case (protocol.ActionError)69:
+            case protocol.ActionError.ServerInMaintenance:
                 global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
-            case (protocol.ActionError)70:
+            case protocol.ActionError.VerificationCodeNotMatched:
                 global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
-            case (protocol.ActionError)71:
+            case protocol.ActionError.OutOfDailyOrWeeklyEvent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
-            case (protocol.ActionError)72:
+            case protocol.ActionError.OutOfAchievementScope:
                 global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
-            case (protocol.ActionError)73:
+            case protocol.ActionError.ItemRecordNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
-            case (protocol.ActionError)74:
+            case protocol.ActionError.ClientVerificationCodeMismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
-            case (protocol.ActionError)75:
+            case protocol.ActionError.GracePeriod:
                 global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
-            case (protocol.ActionError)76:
+            case protocol.ActionError.IllegalCharacter:
                 global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
-            case (protocol.ActionError)77:
+            case protocol.ActionError.OutOfSeasonalEvent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
-            case (protocol.ActionError)78:
+            case protocol.ActionError.ServerTimeOut:
                 global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
-            case (protocol.ActionError)79:
+            case protocol.ActionError.ServerNotAvailable:
                 global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
-            case (protocol.ActionError)80:
+            case protocol.ActionError.InternalServerOperationFailure:
                 global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
-            case (protocol.ActionError)81:
+            case protocol.ActionError.Terver1bpLastMonthRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
-            case (protocol.ActionError)82:
+            case protocol.ActionError.Terver1bpTiersPurchased:
                 global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
-            case (protocol.ActionError)83:
+            case protocol.ActionError.Terver1bpTiersRequired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
-            case (protocol.ActionError)84:
+            case protocol.ActionError.FriendLimit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
-            case (protocol.ActionError)85:
+            case protocol.ActionError.ReceivedFriendRequestLimit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
-            case (protocol.ActionError)86:
+            case protocol.ActionError.FriendNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
-            case (protocol.ActionError)87:
+            case protocol.ActionError.BlockedByMatchmaking:
                 global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
-            case (protocol.ActionError)88:
+            case protocol.ActionError.MaxPartySize:
                 global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
-            case (protocol.ActionError)89:
+            case protocol.ActionError.KickMemberNoPermission:
                 global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
-            case (protocol.ActionError)90:
+            case protocol.ActionError.KickMemberTargetNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
-            case (protocol.ActionError)91:
+            case protocol.ActionError.LossOfPresence:
                 global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
-            case (protocol.ActionError)92:
+            case protocol.ActionError.SentFriendRequestLimit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
-            case (protocol.ActionError)93:
+            case protocol.ActionError.NoFriendshipIntent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
-            case (protocol.ActionError)94:
+            case protocol.ActionError.NoPresence:
                 global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
-            case (protocol.ActionError)95:
+            case protocol.ActionError.TooManyGifts:
                 global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
-            case (protocol.ActionError)96:
+            case protocol.ActionError.NotEnoughItems:
                 global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
-            case (protocol.ActionError)97:
+            case protocol.ActionError.InvalidGift:
                 global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
-            case (protocol.ActionError)98:
+            case protocol.ActionError.GiftGracePeriod:
                 global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
-            case (protocol.ActionError)99:
+            case protocol.ActionError.PlayersNotFriends:
                 global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
-            case (protocol.ActionError)100:
+            case protocol.ActionError.ProspectClosed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case (protocol.ActionError)101:
+            case protocol.ActionError.NotFriend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case (protocol.ActionError)102:
+            case protocol.ActionError.AlreadySubscribedToV2Battlepass:
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case (protocol.ActionError)103:
+            case protocol.ActionError.GateMissing:
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
             default:
@@ -374,311 +374,311 @@ public sealed partial class LorleTix : TypeModel {
                 int value = source.ReadInt32();
                 // This is the exact mirror of the writer's switch: the same accepted set maps each
                 // number to the enum member with the same numeric value. For example, 0x08 0x2A
-                // reads as 42 and stores (ActionError)42.
+                // reads as 42 and stores ActionError.UserAlreadyInTeam.
                 switch (value)
                 {
                     case 1:
-                        errorCode = (protocol.ActionError)1;
+                        errorCode = protocol.ActionError.None;
                         break;
                     case 2:
-                        errorCode = (protocol.ActionError)2;
+                        errorCode = protocol.ActionError.UsernameTaken;
                         break;
                     case 3:
-                        errorCode = (protocol.ActionError)3;
+                        errorCode = protocol.ActionError.UsernameRequired;
                         break;
                     case 4:
-                        errorCode = (protocol.ActionError)4;
+                        errorCode = protocol.ActionError.UsernameTooLong;
                         break;
                     case 5:
-                        errorCode = (protocol.ActionError)5;
+                        errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
                         break;
                     case 7:
-                        errorCode = (protocol.ActionError)7;
+                        errorCode = protocol.ActionError.UsernameTooShort;
                         break;
                     case 8:
-                        errorCode = (protocol.ActionError)8;
+                        errorCode = protocol.ActionError.PasswordRequired;
                         break;
                     case 9:
-                        errorCode = (protocol.ActionError)9;
+                        errorCode = protocol.ActionError.PasswordTooLong;
                         break;
                     case 10:
-                        errorCode = (protocol.ActionError)10;
+                        errorCode = protocol.ActionError.PasswordNoLowercase;
                         break;
                     case 11:
-                        errorCode = (protocol.ActionError)11;
+                        errorCode = protocol.ActionError.PasswordNoUppercase;
                         break;
                     case 12:
-                        errorCode = (protocol.ActionError)12;
+                        errorCode = protocol.ActionError.PasswordNoDigit;
                         break;
                     case 13:
-                        errorCode = (protocol.ActionError)13;
+                        errorCode = protocol.ActionError.PasswordNoSpecialChar;
                         break;
                     case 14:
-                        errorCode = (protocol.ActionError)14;
+                        errorCode = protocol.ActionError.PasswordTooShort;
                         break;
                     case 15:
-                        errorCode = (protocol.ActionError)15;
+                        errorCode = protocol.ActionError.EmailRequired;
                         break;
                     case 16:
-                        errorCode = (protocol.ActionError)16;
+                        errorCode = protocol.ActionError.EmailInvalid;
                         break;
                     case 17:
-                        errorCode = (protocol.ActionError)17;
+                        errorCode = protocol.ActionError.EmailTooLong;
                         break;
                     case 18:
-                        errorCode = (protocol.ActionError)18;
+                        errorCode = protocol.ActionError.EmailTaken;
                         break;
                     case 19:
-                        errorCode = (protocol.ActionError)19;
+                        errorCode = protocol.ActionError.VerificationCodeRequired;
                         break;
                     case 20:
-                        errorCode = (protocol.ActionError)20;
+                        errorCode = protocol.ActionError.Invalid;
                         break;
                     case 21:
-                        errorCode = (protocol.ActionError)21;
+                        errorCode = protocol.ActionError.InvalidRequest;
                         break;
                     case 22:
-                        errorCode = (protocol.ActionError)22;
+                        errorCode = protocol.ActionError.Mismatch;
                         break;
                     case 23:
-                        errorCode = (protocol.ActionError)23;
+                        errorCode = protocol.ActionError.LoginFailed;
                         break;
                     case 24:
-                        errorCode = (protocol.ActionError)24;
+                        errorCode = protocol.ActionError.NotFound;
                         break;
                     case 25:
-                        errorCode = (protocol.ActionError)25;
+                        errorCode = protocol.ActionError.TokenRequired;
                         break;
                     case 26:
-                        errorCode = (protocol.ActionError)26;
+                        errorCode = protocol.ActionError.TooManyRoles;
                         break;
                     case 27:
-                        errorCode = (protocol.ActionError)27;
+                        errorCode = protocol.ActionError.InvalidCategory;
                         break;
                     case 28:
-                        errorCode = (protocol.ActionError)28;
+                        errorCode = protocol.ActionError.InvalidDTGRegion;
                         break;
                     case 29:
-                        errorCode = (protocol.ActionError)29;
+                        errorCode = protocol.ActionError.InvalidSubRegion;
                         break;
                     case 30:
-                        errorCode = (protocol.ActionError)30;
+                        errorCode = protocol.ActionError.IncorrectVerificationCode;
                         break;
                     case 31:
-                        errorCode = (protocol.ActionError)31;
+                        errorCode = protocol.ActionError.DTGRegionRequired;
                         break;
                     case 32:
-                        errorCode = (protocol.ActionError)32;
+                        errorCode = protocol.ActionError.EmailLinkRetryLimit;
                         break;
                     case 33:
-                        errorCode = (protocol.ActionError)33;
+                        errorCode = protocol.ActionError.EmailAlreadyVerified;
                         break;
                     case 34:
-                        errorCode = (protocol.ActionError)34;
+                        errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
                         break;
                     case 35:
-                        errorCode = (protocol.ActionError)35;
+                        errorCode = protocol.ActionError.NotLoggedInToFirebase;
                         break;
                     case 36:
-                        errorCode = (protocol.ActionError)36;
+                        errorCode = protocol.ActionError.MissingTeamRole;
                         break;
                     case 37:
-                        errorCode = (protocol.ActionError)37;
+                        errorCode = protocol.ActionError.AlreadyHasTeamRole;
                         break;
                     case 38:
-                        errorCode = (protocol.ActionError)38;
+                        errorCode = protocol.ActionError.NotTeamManager;
                         break;
                     case 39:
-                        errorCode = (protocol.ActionError)39;
+                        errorCode = protocol.ActionError.DuplicateTeamName;
                         break;
                     case 40:
-                        errorCode = (protocol.ActionError)40;
+                        errorCode = protocol.ActionError.TooManyTeams;
                         break;
                     case 41:
-                        errorCode = (protocol.ActionError)41;
+                        errorCode = protocol.ActionError.NotTeamLeader;
                         break;
                     case 42:
-                        errorCode = (protocol.ActionError)42;
+                        errorCode = protocol.ActionError.UserAlreadyInTeam;
                         break;
                     case 43:
-                        errorCode = (protocol.ActionError)43;
+                        errorCode = protocol.ActionError.NotTeamMember;
                         break;
                     case 44:
-                        errorCode = (protocol.ActionError)44;
+                        errorCode = protocol.ActionError.TeamNotFound;
                         break;
                     case 45:
-                        errorCode = (protocol.ActionError)45;
+                        errorCode = protocol.ActionError.InvalidTeamRequest;
                         break;
                     case 46:
-                        errorCode = (protocol.ActionError)46;
+                        errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
                         break;
                     case 47:
-                        errorCode = (protocol.ActionError)47;
+                        errorCode = protocol.ActionError.OutstandingTeamInvite;
                         break;
                     case 48:
-                        errorCode = (protocol.ActionError)48;
+                        errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
                         break;
                     case 49:
-                        errorCode = (protocol.ActionError)49;
+                        errorCode = protocol.ActionError.CouldNotVerifyReceipt;
                         break;
                     case 51:
-                        errorCode = (protocol.ActionError)51;
+                        errorCode = protocol.ActionError.InvalidDeviceId;
                         break;
                     case 52:
-                        errorCode = (protocol.ActionError)52;
+                        errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 53:
-                        errorCode = (protocol.ActionError)53;
+                        errorCode = protocol.ActionError.SystemSoftLocked;
                         break;
                     case 54:
-                        errorCode = (protocol.ActionError)54;
+                        errorCode = protocol.ActionError.CannotAffordPurchase;
                         break;
                     case 55:
-                        errorCode = (protocol.ActionError)55;
+                        errorCode = protocol.ActionError.CapeCollection;
                         break;
                     case 56:
-                        errorCode = (protocol.ActionError)56;
+                        errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 57:
-                        errorCode = (protocol.ActionError)57;
+                        errorCode = protocol.ActionError.LootBoxOutOfScope;
                         break;
                     case 58:
-                        errorCode = (protocol.ActionError)58;
+                        errorCode = protocol.ActionError.GameVersionMissmatch;
                         break;
                     case 59:
-                        errorCode = (protocol.ActionError)59;
+                        errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                         break;
                     case 60:
-                        errorCode = (protocol.ActionError)60;
+                        errorCode = protocol.ActionError.IncorrectPasswordToken;
                         break;
                     case 61:
-                        errorCode = (protocol.ActionError)61;
+                        errorCode = protocol.ActionError.AttemptLimitReached;
                         break;
                     case 62:
-                        errorCode = (protocol.ActionError)62;
+                        errorCode = protocol.ActionError.OfferNotAvailable;
                         break;
                     case 63:
-                        errorCode = (protocol.ActionError)63;
+                        errorCode = protocol.ActionError.PlayerHasNoCrafts;
                         break;
                     case 64:
-                        errorCode = (protocol.ActionError)64;
+                        errorCode = protocol.ActionError.InvalidOrMissingCraftId;
                         break;
                     case 65:
-                        errorCode = (protocol.ActionError)65;
+                        errorCode = protocol.ActionError.EmailInvalidHost;
                         break;
                     case 66:
-                        errorCode = (protocol.ActionError)66;
+                        errorCode = protocol.ActionError.GameVersionRequired;
                         break;
                     case 67:
-                        errorCode = (protocol.ActionError)67;
+                        errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                         break;
                     case 68:
-                        errorCode = (protocol.ActionError)68;
+                        errorCode = protocol.ActionError.IpNotAllowed;
                         break;
                     case 69:
-                        errorCode = (protocol.ActionError)69;
+                        errorCode = protocol.ActionError.ServerInMaintenance;
                         break;
                     case 70:
-                        errorCode = (protocol.ActionError)70;
+                        errorCode = protocol.ActionError.VerificationCodeNotMatched;
                         break;
                     case 71:
-                        errorCode = (protocol.ActionError)71;
+                        errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                         break;
                     case 72:
-                        errorCode = (protocol.ActionError)72;
+                        errorCode = protocol.ActionError.OutOfAchievementScope;
                         break;
                     case 73:
-                        errorCode = (protocol.ActionError)73;
+                        errorCode = protocol.ActionError.ItemRecordNotFound;
                         break;
                     case 74:
-                        errorCode = (protocol.ActionError)74;
+                        errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
                         break;
                     case 75:
-                        errorCode = (protocol.ActionError)75;
+                        errorCode = protocol.ActionError.GracePeriod;
                         break;
                     case 76:
-                        errorCode = (protocol.ActionError)76;
+                        errorCode = protocol.ActionError.IllegalCharacter;
                         break;
                     case 77:
-                        errorCode = (protocol.ActionError)77;
+                        errorCode = protocol.ActionError.OutOfSeasonalEvent;
                         break;
                     case 78:
-                        errorCode = (protocol.ActionError)78;
+                        errorCode = protocol.ActionError.ServerTimeOut;
                         break;
                     case 79:
-                        errorCode = (protocol.ActionError)79;
+                        errorCode = protocol.ActionError.ServerNotAvailable;
                         break;
                     case 80:
-                        errorCode = (protocol.ActionError)80;
+                        errorCode = protocol.ActionError.InternalServerOperationFailure;
                         break;
                     case 81:
-                        errorCode = (protocol.ActionError)81;
+                        errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
                         break;
                     case 82:
-                        errorCode = (protocol.ActionError)82;
+                        errorCode = protocol.ActionError.Terver1bpTiersPurchased;
                         break;
                     case 83:
-                        errorCode = (protocol.ActionError)83;
+                        errorCode = protocol.ActionError.Terver1bpTiersRequired;
                         break;
                     case 84:
-                        errorCode = (protocol.ActionError)84;
+                        errorCode = protocol.ActionError.FriendLimit;
                         break;
                     case 85:
-                        errorCode = (protocol.ActionError)85;
+                        errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
                         break;
                     case 86:
-                        errorCode = (protocol.ActionError)86;
+                        errorCode = protocol.ActionError.FriendNotFound;
                         break;
                     case 87:
-                        errorCode = (protocol.ActionError)87;
+                        errorCode = protocol.ActionError.BlockedByMatchmaking;
                         break;
                     case 88:
-                        errorCode = (protocol.ActionError)88;
+                        errorCode = protocol.ActionError.MaxPartySize;
                         break;
                     case 89:
-                        errorCode = (protocol.ActionError)89;
+                        errorCode = protocol.ActionError.KickMemberNoPermission;
                         break;
                     case 90:
-                        errorCode = (protocol.ActionError)90;
+                        errorCode = protocol.ActionError.KickMemberTargetNotFound;
                         break;
                     case 91:
-                        errorCode = (protocol.ActionError)91;
+                        errorCode = protocol.ActionError.LossOfPresence;
                         break;
                     case 92:
-                        errorCode = (protocol.ActionError)92;
+                        errorCode = protocol.ActionError.SentFriendRequestLimit;
                         break;
                     case 93:
-                        errorCode = (protocol.ActionError)93;
+                        errorCode = protocol.ActionError.NoFriendshipIntent;
                         break;
                     case 94:
-                        errorCode = (protocol.ActionError)94;
+                        errorCode = protocol.ActionError.NoPresence;
                         break;
                     case 95:
-                        errorCode = (protocol.ActionError)95;
+                        errorCode = protocol.ActionError.TooManyGifts;
                         break;
                     case 96:
-                        errorCode = (protocol.ActionError)96;
+                        errorCode = protocol.ActionError.NotEnoughItems;
                         break;
                     case 97:
-                        errorCode = (protocol.ActionError)97;
+                        errorCode = protocol.ActionError.InvalidGift;
                         break;
                     case 98:
-                        errorCode = (protocol.ActionError)98;
+                        errorCode = protocol.ActionError.GiftGracePeriod;
                         break;
                     case 99:
-                        errorCode = (protocol.ActionError)99;
+                        errorCode = protocol.ActionError.PlayersNotFriends;
                         break;
                     case 100:
-                        errorCode = (protocol.ActionError)100;
+                        errorCode = protocol.ActionError.ProspectClosed;
                         break;
                     case 101:
-                        errorCode = (protocol.ActionError)101;
+                        errorCode = protocol.ActionError.NotFriend;
                         break;
                     case 102:
-                        errorCode = (protocol.ActionError)102;
+                        errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                         break;
                     case 103:
-                        errorCode = (protocol.ActionError)103;
+                        errorCode = protocol.ActionError.GateMissing;
                         break;
                     default:
                         // A code of 0, 6, 50, a negative number or a number above 103 throws here,
