@@ -25,27 +25,23 @@ public sealed partial class LorleTix : TypeModel
             ProtoWriter.ThrowEnumException(writer, entity.type);
         if (entity.entity_idSpecified)
         {
-            long entityId = entity.entity_id;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(entityId, writer);
+            ProtoWriter.WriteInt64(entity.entity_id, writer);
         }
         if (entity.born_atSpecified)
         {
-            long bornAt = entity.born_at;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(bornAt, writer);
+            ProtoWriter.WriteInt64(entity.born_at, writer);
         }
         if (entity.colorSpecified)
         {
-            int color = entity.color;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(color, writer);
+            ProtoWriter.WriteInt32(entity.color, writer);
         }
         if (entity.is_burningSpecified)
         {
-            bool isBurning = entity.is_burning;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isBurning, writer);
+            ProtoWriter.WriteBoolean(entity.is_burning, writer);
         }
         if (entity.status_effects != null)
         {
@@ -66,33 +62,28 @@ public sealed partial class LorleTix : TypeModel
         }
         if (entity.mature_atSpecified)
         {
-            long matureAt = entity.mature_at;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(matureAt, writer);
+            ProtoWriter.WriteInt64(entity.mature_at, writer);
         }
         if (entity.is_hungrySpecified)
         {
-            bool isHungry = entity.is_hungry;
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isHungry, writer);
+            ProtoWriter.WriteBoolean(entity.is_hungry, writer);
         }
         if (entity.maturitySpecified)
         {
-            int maturity = entity.maturity;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(maturity, writer);
+            ProtoWriter.WriteInt32(entity.maturity, writer);
         }
         if (entity.is_shearedSpecified)
         {
-            bool isSheared = entity.is_sheared;
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isSheared, writer);
+            ProtoWriter.WriteBoolean(entity.is_sheared, writer);
         }
         if (entity.metadataSpecified)
         {
-            int metadata = entity.metadata;
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(metadata, writer);
+            ProtoWriter.WriteInt32(entity.metadata, writer);
         }
         if (entity.inventory != null)
         {
@@ -103,39 +94,33 @@ public sealed partial class LorleTix : TypeModel
         }
         if (entity.healthSpecified)
         {
-            double health = entity.health;
             ProtoWriter.WriteFieldHeader(15, WireType.Fixed64, writer);
-            ProtoWriter.WriteDouble(health, writer);
+            ProtoWriter.WriteDouble(entity.health, writer);
         }
         if (entity.is_newSpecified)
         {
-            bool isNew = entity.is_new;
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isNew, writer);
+            ProtoWriter.WriteBoolean(entity.is_new, writer);
         }
         if (entity.should_followSpecified)
         {
-            bool shouldFollow = entity.should_follow;
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(shouldFollow, writer);
+            ProtoWriter.WriteBoolean(entity.should_follow, writer);
         }
         if (entity.owner_idSpecified)
         {
-            long ownerId = entity.owner_id;
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(ownerId, writer);
+            ProtoWriter.WriteInt64(entity.owner_id, writer);
         }
         if (entity.is_chargedSpecified)
         {
-            bool isCharged = entity.is_charged;
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isCharged, writer);
+            ProtoWriter.WriteBoolean(entity.is_charged, writer);
         }
         if (entity.is_in_loveSpecified)
         {
-            bool isInLove = entity.is_in_love;
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isInLove, writer);
+            ProtoWriter.WriteBoolean(entity.is_in_love, writer);
         }
         if (entity.item_entity != null)
         {
@@ -146,15 +131,13 @@ public sealed partial class LorleTix : TypeModel
         }
         if (entity.shop_idSpecified)
         {
-            int shopId = entity.shop_id;
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(shopId, writer);
+            ProtoWriter.WriteInt32(entity.shop_id, writer);
         }
         if (entity.has_attack_targetSpecified)
         {
-            bool hasAttackTarget = entity.has_attack_target;
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(hasAttackTarget, writer);
+            ProtoWriter.WriteBoolean(entity.has_attack_target, writer);
         }
         if (entity.home_position != null)
         {
@@ -218,29 +201,25 @@ public sealed partial class LorleTix : TypeModel
                     }
                 case 3:
                     {
-                        long entityId = reader.ReadInt64();
-                        entity.entity_id = entityId;
+                        entity.entity_id = reader.ReadInt64();
                         entity.entity_idSpecified = true;
                         break;
                     }
                 case 4:
                     {
-                        long bornAt = reader.ReadInt64();
-                        entity.born_at = bornAt;
+                        entity.born_at = reader.ReadInt64();
                         entity.born_atSpecified = true;
                         break;
                     }
                 case 5:
                     {
-                        int color = reader.ReadInt32();
-                        entity.color = color;
+                        entity.color = reader.ReadInt32();
                         entity.colorSpecified = true;
                         break;
                     }
                 case 6:
                     {
-                        bool isBurning = reader.ReadBoolean();
-                        entity.is_burning = isBurning;
+                        entity.is_burning = reader.ReadBoolean();
                         entity.is_burningSpecified = true;
                         break;
                     }
@@ -265,36 +244,31 @@ public sealed partial class LorleTix : TypeModel
                     }
                 case 9:
                     {
-                        long matureAt = reader.ReadInt64();
-                        entity.mature_at = matureAt;
+                        entity.mature_at = reader.ReadInt64();
                         entity.mature_atSpecified = true;
                         break;
                     }
                 case 10:
                     {
-                        bool isHungry = reader.ReadBoolean();
-                        entity.is_hungry = isHungry;
+                        entity.is_hungry = reader.ReadBoolean();
                         entity.is_hungrySpecified = true;
                         break;
                     }
                 case 11:
                     {
-                        int maturity = reader.ReadInt32();
-                        entity.maturity = maturity;
+                        entity.maturity = reader.ReadInt32();
                         entity.maturitySpecified = true;
                         break;
                     }
                 case 12:
                     {
-                        bool isSheared = reader.ReadBoolean();
-                        entity.is_sheared = isSheared;
+                        entity.is_sheared = reader.ReadBoolean();
                         entity.is_shearedSpecified = true;
                         break;
                     }
                 case 13:
                     {
-                        int metadata = reader.ReadInt32();
-                        entity.metadata = metadata;
+                        entity.metadata = reader.ReadInt32();
                         entity.metadataSpecified = true;
                         break;
                     }
@@ -309,43 +283,37 @@ public sealed partial class LorleTix : TypeModel
                     }
                 case 15:
                     {
-                        double health = reader.ReadDouble();
-                        entity.health = health;
+                        entity.health = reader.ReadDouble();
                         entity.healthSpecified = true;
                         break;
                     }
                 case 16:
                     {
-                        bool isNew = reader.ReadBoolean();
-                        entity.is_new = isNew;
+                        entity.is_new = reader.ReadBoolean();
                         entity.is_newSpecified = true;
                         break;
                     }
                 case 17:
                     {
-                        bool shouldFollow = reader.ReadBoolean();
-                        entity.should_follow = shouldFollow;
+                        entity.should_follow = reader.ReadBoolean();
                         entity.should_followSpecified = true;
                         break;
                     }
                 case 18:
                     {
-                        long ownerId = reader.ReadInt64();
-                        entity.owner_id = ownerId;
+                        entity.owner_id = reader.ReadInt64();
                         entity.owner_idSpecified = true;
                         break;
                     }
                 case 19:
                     {
-                        bool isCharged = reader.ReadBoolean();
-                        entity.is_charged = isCharged;
+                        entity.is_charged = reader.ReadBoolean();
                         entity.is_chargedSpecified = true;
                         break;
                     }
                 case 20:
                     {
-                        bool isInLove = reader.ReadBoolean();
-                        entity.is_in_love = isInLove;
+                        entity.is_in_love = reader.ReadBoolean();
                         entity.is_in_loveSpecified = true;
                         break;
                     }
@@ -360,15 +328,13 @@ public sealed partial class LorleTix : TypeModel
                     }
                 case 22:
                     {
-                        int shopId = reader.ReadInt32();
-                        entity.shop_id = shopId;
+                        entity.shop_id = reader.ReadInt32();
                         entity.shop_idSpecified = true;
                         break;
                     }
                 case 23:
                     {
-                        bool hasAttackTarget = reader.ReadBoolean();
-                        entity.has_attack_target = hasAttackTarget;
+                        entity.has_attack_target = reader.ReadBoolean();
                         entity.has_attack_targetSpecified = true;
                         break;
                     }
