@@ -17,9 +17,8 @@ public sealed partial class LorleTix : TypeModel
                         entity = new pProjectileEntity();
                         ProtoReader.NoteObject(entity, reader);
                     }
-                    pMapPosition currentPosition = entity.initial_position;
                     SubItemToken positionToken = ProtoReader.StartSubItem(reader);
-                    pMapPosition position = Read(currentPosition, reader);
+                    pMapPosition position = Read(entity.initial_position, reader);
                     ProtoReader.EndSubItem(positionToken, reader);
                     if (position == null)
                         continue;
@@ -31,9 +30,8 @@ public sealed partial class LorleTix : TypeModel
                         entity = new pProjectileEntity();
                         ProtoReader.NoteObject(entity, reader);
                     }
-                    pVector currentVelocity = entity.initial_velocity;
                     SubItemToken velocityToken = ProtoReader.StartSubItem(reader);
-                    pVector velocity = Read(currentVelocity, reader);
+                    pVector velocity = Read(entity.initial_velocity, reader);
                     ProtoReader.EndSubItem(velocityToken, reader);
                     if (velocity == null)
                         continue;
@@ -93,38 +91,28 @@ public sealed partial class LorleTix : TypeModel
     {
         if (settings.GetType() != typeof (pProtocolSettings))
             TypeModel.ThrowUnexpectedSubtype(typeof (pProtocolSettings), settings.GetType());
-        int pingIntervalSec = settings.ping_interval_sec;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(pingIntervalSec, writer);
-        bool isUpdateNeeded = settings.is_update_needed;
+        ProtoWriter.WriteInt32(settings.ping_interval_sec, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(isUpdateNeeded, writer);
-        int messageLength = settings.max_chat_message_length;
+        ProtoWriter.WriteBoolean(settings.is_update_needed, writer);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(messageLength, writer);
-        int minNicknameLength = settings.min_nickname_length;
+        ProtoWriter.WriteInt32(settings.max_chat_message_length, writer);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(minNicknameLength, writer);
-        int maxNicknameLength = settings.max_nickname_length;
+        ProtoWriter.WriteInt32(settings.min_nickname_length, writer);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(maxNicknameLength, writer);
-        int actionsIntervalMs = settings.move_actions_interval_ms;
+        ProtoWriter.WriteInt32(settings.max_nickname_length, writer);
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(actionsIntervalMs, writer);
-        int subscribedChunks = settings.max_subscribed_chunks;
+        ProtoWriter.WriteInt32(settings.move_actions_interval_ms, writer);
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(subscribedChunks, writer);
-        int idleTimeoutSec = settings.idle_timeout_sec;
+        ProtoWriter.WriteInt32(settings.max_subscribed_chunks, writer);
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(idleTimeoutSec, writer);
-        int timeoutSec = settings.keep_alive_timeout_sec;
+        ProtoWriter.WriteInt32(settings.idle_timeout_sec, writer);
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(timeoutSec, writer);
+        ProtoWriter.WriteInt32(settings.keep_alive_timeout_sec, writer);
         if (settings.connect_to_facebook_bonusSpecified)
         {
-            long facebookBonus = settings.connect_to_facebook_bonus;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(facebookBonus, writer);
+            ProtoWriter.WriteInt64(settings.connect_to_facebook_bonus, writer);
         }
         if (settings.market_urlSpecified)
         {
@@ -143,37 +131,31 @@ public sealed partial class LorleTix : TypeModel
         }
         if (settings.max_put_block_distanceSpecified)
         {
-            float maxPutBlockDistance = settings.max_put_block_distance;
             ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(maxPutBlockDistance, writer);
+            ProtoWriter.WriteSingle(settings.max_put_block_distance, writer);
         }
         if (settings.max_hit_distanceSpecified)
         {
-            float maxHitDistance = settings.max_hit_distance;
             ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(maxHitDistance, writer);
+            ProtoWriter.WriteSingle(settings.max_hit_distance, writer);
         }
         if (settings.safe_height_to_fallSpecified)
         {
-            float safeHeightToFall = settings.safe_height_to_fall;
             ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(safeHeightToFall, writer);
+            ProtoWriter.WriteSingle(settings.safe_height_to_fall, writer);
         }
         if (settings.pick_up_radiusSpecified)
         {
-            float pickUpRadius = settings.pick_up_radius;
             ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(pickUpRadius, writer);
+            ProtoWriter.WriteSingle(settings.pick_up_radius, writer);
         }
         if (settings.minimize_gesturesSpecified)
         {
-            bool minimizeGestures = settings.minimize_gestures;
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(minimizeGestures, writer);
+            ProtoWriter.WriteBoolean(settings.minimize_gestures, writer);
         }
-        long retryInterval = settings.inapp_retry_interval;
         ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(retryInterval, writer);
+        ProtoWriter.WriteInt64(settings.inapp_retry_interval, writer);
         List<pInapp> inapps = settings.inapps;
         if (inapps != null)
         {
@@ -216,21 +198,18 @@ public sealed partial class LorleTix : TypeModel
         }
         if (settings.inapp_removes_adsSpecified)
         {
-            bool inappRemovesAds = settings.inapp_removes_ads;
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(inappRemovesAds, writer);
+            ProtoWriter.WriteBoolean(settings.inapp_removes_ads, writer);
         }
         if (settings.max_chunk_rent_daysSpecified)
         {
-            int maxChunkRentDays = settings.max_chunk_rent_days;
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(maxChunkRentDays, writer);
+            ProtoWriter.WriteInt32(settings.max_chunk_rent_days, writer);
         }
         if (settings.max_chunks_per_rent_actionSpecified)
         {
-            int chunksPerRentAction = settings.max_chunks_per_rent_action;
             ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(chunksPerRentAction, writer);
+            ProtoWriter.WriteInt32(settings.max_chunks_per_rent_action, writer);
         }
         List<int> validBlockTypes = settings.valid_block_types;
         if (validBlockTypes != null)
@@ -252,15 +231,13 @@ public sealed partial class LorleTix : TypeModel
         }
         if (settings.show_spawn_zone_borderSpecified)
         {
-            bool spawnZoneBorder = settings.show_spawn_zone_border;
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(spawnZoneBorder, writer);
+            ProtoWriter.WriteBoolean(settings.show_spawn_zone_border, writer);
         }
         if (settings.deprecated_chunk_heightSpecified)
         {
-            int chunkHeight = settings.deprecated_chunk_height;
             ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(chunkHeight, writer);
+            ProtoWriter.WriteInt32(settings.deprecated_chunk_height, writer);
         }
         List<int> validItemTypes = settings.valid_item_types;
         if (validItemTypes != null)
@@ -320,20 +297,17 @@ public sealed partial class LorleTix : TypeModel
                 enumerator.Dispose();
             }
         }
-        int movesIntervalMs = settings.entity_moves_interval_ms;
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(movesIntervalMs, writer);
+        ProtoWriter.WriteInt32(settings.entity_moves_interval_ms, writer);
         if (settings.max_inapp_coins_per_daySpecified)
         {
-            long coinsPerDay = settings.max_inapp_coins_per_day;
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(coinsPerDay, writer);
+            ProtoWriter.WriteInt64(settings.max_inapp_coins_per_day, writer);
         }
         if (settings.gravity_accelerationSpecified)
         {
-            float gravityAcceleration = settings.gravity_acceleration;
             ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(gravityAcceleration, writer);
+            ProtoWriter.WriteSingle(settings.gravity_acceleration, writer);
         }
         List<pSpawnZone> deprecatedSpawnZones = settings.deprecated_spawnZones;
         if (deprecatedSpawnZones != null)
@@ -357,21 +331,18 @@ public sealed partial class LorleTix : TypeModel
         }
         if (settings.deprecated_isMapRentableSpecified)
         {
-            bool isMapRentable = settings.deprecated_isMapRentable;
             ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(isMapRentable, writer);
+            ProtoWriter.WriteBoolean(settings.deprecated_isMapRentable, writer);
         }
         if (settings.minTicksBetweenHitsSpecified)
         {
-            int betweenHits = settings.minTicksBetweenHits;
             ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(betweenHits, writer);
+            ProtoWriter.WriteInt32(settings.minTicksBetweenHits, writer);
         }
         if (settings.dailyBonusShopIdSpecified)
         {
-            int bonusShopId = settings.dailyBonusShopId;
             ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(bonusShopId, writer);
+            ProtoWriter.WriteInt32(settings.dailyBonusShopId, writer);
         }
         List<int> supportedMapTemplates = settings.supported_map_templates;
         if (supportedMapTemplates != null)
