@@ -336,9 +336,7 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pResetPasswordAction created;
-					ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
-					obj = created;
+					ProtoReader.NoteObject(obj = new protocol.pResetPasswordAction(), reader);
 				}
 				// A null result leaves any email already on the target unchanged.
 				string email = reader.ReadString();
@@ -351,18 +349,14 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pResetPasswordAction created;
-					ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
-					obj = created;
+					ProtoReader.NoteObject(obj = new protocol.pResetPasswordAction(), reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			protocol.pResetPasswordAction created;
-			ProtoReader.NoteObject(created = new protocol.pResetPasswordAction(), reader);
-			obj = created;
+			ProtoReader.NoteObject(obj = new protocol.pResetPasswordAction(), reader);
 		}
 		return obj;
 	}
@@ -389,17 +383,13 @@ public sealed partial class LorleTix : TypeModel
 		{
 			if (obj == null)
 			{
-				protocol.pRespawnAction created;
-				ProtoReader.NoteObject(created = new protocol.pRespawnAction(), reader);
-				obj = created;
+				ProtoReader.NoteObject(obj = new protocol.pRespawnAction(), reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			protocol.pRespawnAction created;
-			ProtoReader.NoteObject(created = new protocol.pRespawnAction(), reader);
-			obj = created;
+			ProtoReader.NoteObject(obj = new protocol.pRespawnAction(), reader);
 		}
 		return obj;
 	}
@@ -414,12 +404,10 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pRestoreUserSessionAction), obj.GetType());
 		}
-		long userId = obj.user_id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(userId, dest);
-		long sessionSecret = obj.session_secret;
+		ProtoWriter.WriteInt64(obj.user_id, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt64(sessionSecret, dest);
+		ProtoWriter.WriteInt64(obj.session_secret, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
@@ -438,9 +426,7 @@ public sealed partial class LorleTix : TypeModel
 				{
 					if (obj == null)
 					{
-						protocol.pRestoreUserSessionAction created;
-						ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
-						obj = created;
+						ProtoReader.NoteObject(obj = new protocol.pRestoreUserSessionAction(), reader);
 					}
 					// Unknown numbers, including any beyond 2, are stored as extension data rather
 					// than dropped.
@@ -450,9 +436,7 @@ public sealed partial class LorleTix : TypeModel
 				{
 					if (obj == null)
 					{
-						protocol.pRestoreUserSessionAction created;
-						ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
-						obj = created;
+						ProtoReader.NoteObject(obj = new protocol.pRestoreUserSessionAction(), reader);
 					}
 					obj.session_secret = reader.ReadInt64();
 				}
@@ -461,9 +445,7 @@ public sealed partial class LorleTix : TypeModel
 			{
 				if (obj == null)
 				{
-					protocol.pRestoreUserSessionAction created;
-					ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
-					obj = created;
+					ProtoReader.NoteObject(obj = new protocol.pRestoreUserSessionAction(), reader);
 				}
 				// Reading field 1 into an existing object overwrites its user_id.
 				obj.user_id = reader.ReadInt64();
@@ -471,9 +453,7 @@ public sealed partial class LorleTix : TypeModel
 		}
 		if (obj == null)
 		{
-			protocol.pRestoreUserSessionAction created;
-			ProtoReader.NoteObject(created = new protocol.pRestoreUserSessionAction(), reader);
-			obj = created;
+			ProtoReader.NoteObject(obj = new protocol.pRestoreUserSessionAction(), reader);
 		}
 		return obj;
 	}
