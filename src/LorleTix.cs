@@ -409,7 +409,7 @@ public sealed partial class LorleTix : TypeModel {
 	/// check, and action_type is written as field 2 only when flagged as specified.
 	/// </summary>
 	private static void Write(protocol.pActionFailedEvent obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != typeof(protocol.pActionFailedEvent)) {
+		if (obj.GetType() != typeof(protocol.pActionFailedEvent)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActionFailedEvent), obj.GetType());
 		}
 		// The enum is copied to a local once, and the switch below translates each member to its
@@ -421,312 +421,312 @@ public sealed partial class LorleTix : TypeModel {
 		// InvalidDeviceId as 51, and no member is written as 6 or 50.
 		switch (errorCode) {
 		case protocol.ActionError.None:
-			ProtoWriter.WriteInt32((int)1, writer);
+			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case protocol.ActionError.UsernameTaken:
-			ProtoWriter.WriteInt32((int)2, writer);
+			ProtoWriter.WriteInt32(2, writer);
 			break;
 		case protocol.ActionError.UsernameRequired:
-			ProtoWriter.WriteInt32((int)3, writer);
+			ProtoWriter.WriteInt32(3, writer);
 			break;
 		case protocol.ActionError.UsernameTooLong:
-			ProtoWriter.WriteInt32((int)4, writer);
+			ProtoWriter.WriteInt32(4, writer);
 			break;
 		case protocol.ActionError.UsernameNotAlphaNumeric:
-			ProtoWriter.WriteInt32((int)5, writer);
+			ProtoWriter.WriteInt32(5, writer);
 			break;
 		case protocol.ActionError.UsernameTooShort:
-			ProtoWriter.WriteInt32((int)7, writer);
+			ProtoWriter.WriteInt32(7, writer);
 			break;
 		case protocol.ActionError.PasswordRequired:
-			ProtoWriter.WriteInt32((int)8, writer);
+			ProtoWriter.WriteInt32(8, writer);
 			break;
 		case protocol.ActionError.PasswordTooLong:
-			ProtoWriter.WriteInt32((int)9, writer);
+			ProtoWriter.WriteInt32(9, writer);
 			break;
 		case protocol.ActionError.PasswordNoLowercase:
-			ProtoWriter.WriteInt32((int)10, writer);
+			ProtoWriter.WriteInt32(10, writer);
 			break;
 		case protocol.ActionError.PasswordNoUppercase:
-			ProtoWriter.WriteInt32((int)11, writer);
+			ProtoWriter.WriteInt32(11, writer);
 			break;
 		case protocol.ActionError.PasswordNoDigit:
-			ProtoWriter.WriteInt32((int)12, writer);
+			ProtoWriter.WriteInt32(12, writer);
 			break;
 		case protocol.ActionError.PasswordNoSpecialChar:
-			ProtoWriter.WriteInt32((int)13, writer);
+			ProtoWriter.WriteInt32(13, writer);
 			break;
 		case protocol.ActionError.PasswordTooShort:
-			ProtoWriter.WriteInt32((int)14, writer);
+			ProtoWriter.WriteInt32(14, writer);
 			break;
 		case protocol.ActionError.EmailRequired:
-			ProtoWriter.WriteInt32((int)15, writer);
+			ProtoWriter.WriteInt32(15, writer);
 			break;
 		case protocol.ActionError.EmailInvalid:
-			ProtoWriter.WriteInt32((int)16, writer);
+			ProtoWriter.WriteInt32(16, writer);
 			break;
 		case protocol.ActionError.EmailTooLong:
-			ProtoWriter.WriteInt32((int)17, writer);
+			ProtoWriter.WriteInt32(17, writer);
 			break;
 		case protocol.ActionError.EmailTaken:
-			ProtoWriter.WriteInt32((int)18, writer);
+			ProtoWriter.WriteInt32(18, writer);
 			break;
 		case protocol.ActionError.VerificationCodeRequired:
-			ProtoWriter.WriteInt32((int)19, writer);
+			ProtoWriter.WriteInt32(19, writer);
 			break;
 		case protocol.ActionError.Invalid:
-			ProtoWriter.WriteInt32((int)20, writer);
+			ProtoWriter.WriteInt32(20, writer);
 			break;
 		case protocol.ActionError.InvalidRequest:
-			ProtoWriter.WriteInt32((int)21, writer);
+			ProtoWriter.WriteInt32(21, writer);
 			break;
 		case protocol.ActionError.Mismatch:
-			ProtoWriter.WriteInt32((int)22, writer);
+			ProtoWriter.WriteInt32(22, writer);
 			break;
 		case protocol.ActionError.LoginFailed:
-			ProtoWriter.WriteInt32((int)23, writer);
+			ProtoWriter.WriteInt32(23, writer);
 			break;
 		case protocol.ActionError.NotFound:
-			ProtoWriter.WriteInt32((int)24, writer);
+			ProtoWriter.WriteInt32(24, writer);
 			break;
 		case protocol.ActionError.TokenRequired:
-			ProtoWriter.WriteInt32((int)25, writer);
+			ProtoWriter.WriteInt32(25, writer);
 			break;
 		case protocol.ActionError.TooManyRoles:
-			ProtoWriter.WriteInt32((int)26, writer);
+			ProtoWriter.WriteInt32(26, writer);
 			break;
 		case protocol.ActionError.InvalidCategory:
-			ProtoWriter.WriteInt32((int)27, writer);
+			ProtoWriter.WriteInt32(27, writer);
 			break;
 		case protocol.ActionError.InvalidDTGRegion:
-			ProtoWriter.WriteInt32((int)28, writer);
+			ProtoWriter.WriteInt32(28, writer);
 			break;
 		case protocol.ActionError.InvalidSubRegion:
-			ProtoWriter.WriteInt32((int)29, writer);
+			ProtoWriter.WriteInt32(29, writer);
 			break;
 		case protocol.ActionError.IncorrectVerificationCode:
-			ProtoWriter.WriteInt32((int)30, writer);
+			ProtoWriter.WriteInt32(30, writer);
 			break;
 		case protocol.ActionError.DTGRegionRequired:
-			ProtoWriter.WriteInt32((int)31, writer);
+			ProtoWriter.WriteInt32(31, writer);
 			break;
 		case protocol.ActionError.EmailLinkRetryLimit:
-			ProtoWriter.WriteInt32((int)32, writer);
+			ProtoWriter.WriteInt32(32, writer);
 			break;
 		case protocol.ActionError.EmailAlreadyVerified:
-			ProtoWriter.WriteInt32((int)33, writer);
+			ProtoWriter.WriteInt32(33, writer);
 			break;
 		case protocol.ActionError.IncorrectSecureVerificationCode:
-			ProtoWriter.WriteInt32((int)34, writer);
+			ProtoWriter.WriteInt32(34, writer);
 			break;
 		case protocol.ActionError.NotLoggedInToFirebase:
-			ProtoWriter.WriteInt32((int)35, writer);
+			ProtoWriter.WriteInt32(35, writer);
 			break;
 		case protocol.ActionError.MissingTeamRole:
-			ProtoWriter.WriteInt32((int)36, writer);
+			ProtoWriter.WriteInt32(36, writer);
 			break;
 		case protocol.ActionError.AlreadyHasTeamRole:
-			ProtoWriter.WriteInt32((int)37, writer);
+			ProtoWriter.WriteInt32(37, writer);
 			break;
 		case protocol.ActionError.NotTeamManager:
-			ProtoWriter.WriteInt32((int)38, writer);
+			ProtoWriter.WriteInt32(38, writer);
 			break;
 		case protocol.ActionError.DuplicateTeamName:
-			ProtoWriter.WriteInt32((int)39, writer);
+			ProtoWriter.WriteInt32(39, writer);
 			break;
 		case protocol.ActionError.TooManyTeams:
-			ProtoWriter.WriteInt32((int)40, writer);
+			ProtoWriter.WriteInt32(40, writer);
 			break;
 		case protocol.ActionError.NotTeamLeader:
-			ProtoWriter.WriteInt32((int)41, writer);
+			ProtoWriter.WriteInt32(41, writer);
 			break;
 		case protocol.ActionError.UserAlreadyInTeam:
-			ProtoWriter.WriteInt32((int)42, writer);
+			ProtoWriter.WriteInt32(42, writer);
 			break;
 		case protocol.ActionError.NotTeamMember:
-			ProtoWriter.WriteInt32((int)43, writer);
+			ProtoWriter.WriteInt32(43, writer);
 			break;
 		case protocol.ActionError.TeamNotFound:
-			ProtoWriter.WriteInt32((int)44, writer);
+			ProtoWriter.WriteInt32(44, writer);
 			break;
 		case protocol.ActionError.InvalidTeamRequest:
-			ProtoWriter.WriteInt32((int)45, writer);
+			ProtoWriter.WriteInt32(45, writer);
 			break;
 		case protocol.ActionError.OutstandingTeamJoinRequest:
-			ProtoWriter.WriteInt32((int)46, writer);
+			ProtoWriter.WriteInt32(46, writer);
 			break;
 		case protocol.ActionError.OutstandingTeamInvite:
-			ProtoWriter.WriteInt32((int)47, writer);
+			ProtoWriter.WriteInt32(47, writer);
 			break;
 		case protocol.ActionError.OutstandingTeamCreateRequest:
-			ProtoWriter.WriteInt32((int)48, writer);
+			ProtoWriter.WriteInt32(48, writer);
 			break;
 		case protocol.ActionError.CouldNotVerifyReceipt:
-			ProtoWriter.WriteInt32((int)49, writer);
+			ProtoWriter.WriteInt32(49, writer);
 			break;
 		case protocol.ActionError.InvalidDeviceId:
-			ProtoWriter.WriteInt32((int)51, writer);
+			ProtoWriter.WriteInt32(51, writer);
 			break;
 		case protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems:
-			ProtoWriter.WriteInt32((int)52, writer);
+			ProtoWriter.WriteInt32(52, writer);
 			break;
 		case protocol.ActionError.SystemSoftLocked:
-			ProtoWriter.WriteInt32((int)53, writer);
+			ProtoWriter.WriteInt32(53, writer);
 			break;
 		case protocol.ActionError.CannotAffordPurchase:
-			ProtoWriter.WriteInt32((int)54, writer);
+			ProtoWriter.WriteInt32(54, writer);
 			break;
 		case protocol.ActionError.CapeCollection:
-			ProtoWriter.WriteInt32((int)55, writer);
+			ProtoWriter.WriteInt32(55, writer);
 			break;
 		case protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems:
-			ProtoWriter.WriteInt32((int)56, writer);
+			ProtoWriter.WriteInt32(56, writer);
 			break;
 		case protocol.ActionError.LootBoxOutOfScope:
-			ProtoWriter.WriteInt32((int)57, writer);
+			ProtoWriter.WriteInt32(57, writer);
 			break;
 		case protocol.ActionError.GameVersionMissmatch:
-			ProtoWriter.WriteInt32((int)58, writer);
+			ProtoWriter.WriteInt32(58, writer);
 			break;
 		case protocol.ActionError.PlatformNotSupportedForCrossplayBeta:
-			ProtoWriter.WriteInt32((int)59, writer);
+			ProtoWriter.WriteInt32(59, writer);
 			break;
 		case protocol.ActionError.IncorrectPasswordToken:
-			ProtoWriter.WriteInt32((int)60, writer);
+			ProtoWriter.WriteInt32(60, writer);
 			break;
 		case protocol.ActionError.AttemptLimitReached:
-			ProtoWriter.WriteInt32((int)61, writer);
+			ProtoWriter.WriteInt32(61, writer);
 			break;
 		case protocol.ActionError.OfferNotAvailable:
-			ProtoWriter.WriteInt32((int)62, writer);
+			ProtoWriter.WriteInt32(62, writer);
 			break;
 		case protocol.ActionError.PlayerHasNoCrafts:
-			ProtoWriter.WriteInt32((int)63, writer);
+			ProtoWriter.WriteInt32(63, writer);
 			break;
 		case protocol.ActionError.InvalidOrMissingCraftId:
-			ProtoWriter.WriteInt32((int)64, writer);
+			ProtoWriter.WriteInt32(64, writer);
 			break;
 		case protocol.ActionError.EmailInvalidHost:
-			ProtoWriter.WriteInt32((int)65, writer);
+			ProtoWriter.WriteInt32(65, writer);
 			break;
 		case protocol.ActionError.GameVersionRequired:
-			ProtoWriter.WriteInt32((int)66, writer);
+			ProtoWriter.WriteInt32(66, writer);
 			break;
 		case protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite:
-			ProtoWriter.WriteInt32((int)67, writer);
+			ProtoWriter.WriteInt32(67, writer);
 			break;
 		case protocol.ActionError.IpNotAllowed:
-			ProtoWriter.WriteInt32((int)68, writer);
+			ProtoWriter.WriteInt32(68, writer);
 			break;
 		case protocol.ActionError.ServerInMaintenance:
-			ProtoWriter.WriteInt32((int)69, writer);
+			ProtoWriter.WriteInt32(69, writer);
 			break;
 		case protocol.ActionError.VerificationCodeNotMatched:
-			ProtoWriter.WriteInt32((int)70, writer);
+			ProtoWriter.WriteInt32(70, writer);
 			break;
 		case protocol.ActionError.OutOfDailyOrWeeklyEvent:
-			ProtoWriter.WriteInt32((int)71, writer);
+			ProtoWriter.WriteInt32(71, writer);
 			break;
 		case protocol.ActionError.OutOfAchievementScope:
-			ProtoWriter.WriteInt32((int)72, writer);
+			ProtoWriter.WriteInt32(72, writer);
 			break;
 		case protocol.ActionError.ItemRecordNotFound:
-			ProtoWriter.WriteInt32((int)73, writer);
+			ProtoWriter.WriteInt32(73, writer);
 			break;
 		case protocol.ActionError.ClientVerificationCodeMismatch:
-			ProtoWriter.WriteInt32((int)74, writer);
+			ProtoWriter.WriteInt32(74, writer);
 			break;
 		case protocol.ActionError.GracePeriod:
-			ProtoWriter.WriteInt32((int)75, writer);
+			ProtoWriter.WriteInt32(75, writer);
 			break;
 		case protocol.ActionError.IllegalCharacter:
-			ProtoWriter.WriteInt32((int)76, writer);
+			ProtoWriter.WriteInt32(76, writer);
 			break;
 		case protocol.ActionError.OutOfSeasonalEvent:
-			ProtoWriter.WriteInt32((int)77, writer);
+			ProtoWriter.WriteInt32(77, writer);
 			break;
 		case protocol.ActionError.ServerTimeOut:
-			ProtoWriter.WriteInt32((int)78, writer);
+			ProtoWriter.WriteInt32(78, writer);
 			break;
 		case protocol.ActionError.ServerNotAvailable:
-			ProtoWriter.WriteInt32((int)79, writer);
+			ProtoWriter.WriteInt32(79, writer);
 			break;
 		case protocol.ActionError.InternalServerOperationFailure:
-			ProtoWriter.WriteInt32((int)80, writer);
+			ProtoWriter.WriteInt32(80, writer);
 			break;
 		case protocol.ActionError.Terver1bpLastMonthRequired:
-			ProtoWriter.WriteInt32((int)81, writer);
+			ProtoWriter.WriteInt32(81, writer);
 			break;
 		case protocol.ActionError.Terver1bpTiersPurchased:
-			ProtoWriter.WriteInt32((int)82, writer);
+			ProtoWriter.WriteInt32(82, writer);
 			break;
 		case protocol.ActionError.Terver1bpTiersRequired:
-			ProtoWriter.WriteInt32((int)83, writer);
+			ProtoWriter.WriteInt32(83, writer);
 			break;
 		case protocol.ActionError.FriendLimit:
-			ProtoWriter.WriteInt32((int)84, writer);
+			ProtoWriter.WriteInt32(84, writer);
 			break;
 		case protocol.ActionError.ReceivedFriendRequestLimit:
-			ProtoWriter.WriteInt32((int)85, writer);
+			ProtoWriter.WriteInt32(85, writer);
 			break;
 		case protocol.ActionError.FriendNotFound:
-			ProtoWriter.WriteInt32((int)86, writer);
+			ProtoWriter.WriteInt32(86, writer);
 			break;
 		case protocol.ActionError.BlockedByMatchmaking:
-			ProtoWriter.WriteInt32((int)87, writer);
+			ProtoWriter.WriteInt32(87, writer);
 			break;
 		case protocol.ActionError.MaxPartySize:
-			ProtoWriter.WriteInt32((int)88, writer);
+			ProtoWriter.WriteInt32(88, writer);
 			break;
 		case protocol.ActionError.KickMemberNoPermission:
-			ProtoWriter.WriteInt32((int)89, writer);
+			ProtoWriter.WriteInt32(89, writer);
 			break;
 		case protocol.ActionError.KickMemberTargetNotFound:
-			ProtoWriter.WriteInt32((int)90, writer);
+			ProtoWriter.WriteInt32(90, writer);
 			break;
 		case protocol.ActionError.LossOfPresence:
-			ProtoWriter.WriteInt32((int)91, writer);
+			ProtoWriter.WriteInt32(91, writer);
 			break;
 		case protocol.ActionError.SentFriendRequestLimit:
-			ProtoWriter.WriteInt32((int)92, writer);
+			ProtoWriter.WriteInt32(92, writer);
 			break;
 		case protocol.ActionError.NoFriendshipIntent:
-			ProtoWriter.WriteInt32((int)93, writer);
+			ProtoWriter.WriteInt32(93, writer);
 			break;
 		case protocol.ActionError.NoPresence:
-			ProtoWriter.WriteInt32((int)94, writer);
+			ProtoWriter.WriteInt32(94, writer);
 			break;
 		case protocol.ActionError.TooManyGifts:
-			ProtoWriter.WriteInt32((int)95, writer);
+			ProtoWriter.WriteInt32(95, writer);
 			break;
 		case protocol.ActionError.NotEnoughItems:
-			ProtoWriter.WriteInt32((int)96, writer);
+			ProtoWriter.WriteInt32(96, writer);
 			break;
 		case protocol.ActionError.InvalidGift:
-			ProtoWriter.WriteInt32((int)97, writer);
+			ProtoWriter.WriteInt32(97, writer);
 			break;
 		case protocol.ActionError.GiftGracePeriod:
-			ProtoWriter.WriteInt32((int)98, writer);
+			ProtoWriter.WriteInt32(98, writer);
 			break;
 		case protocol.ActionError.PlayersNotFriends:
-			ProtoWriter.WriteInt32((int)99, writer);
+			ProtoWriter.WriteInt32(99, writer);
 			break;
 		case protocol.ActionError.ProspectClosed:
-			ProtoWriter.WriteInt32((int)100, writer);
+			ProtoWriter.WriteInt32(100, writer);
 			break;
 		case protocol.ActionError.NotFriend:
-			ProtoWriter.WriteInt32((int)101, writer);
+			ProtoWriter.WriteInt32(101, writer);
 			break;
 		case protocol.ActionError.AlreadySubscribedToV2Battlepass:
-			ProtoWriter.WriteInt32((int)102, writer);
+			ProtoWriter.WriteInt32(102, writer);
 			break;
 		case protocol.ActionError.GateMissing:
-			ProtoWriter.WriteInt32((int)103, writer);
+			ProtoWriter.WriteInt32(103, writer);
 			break;
 		// Any value without a case, such as an integer cast to ActionError, reaches
 		// ThrowEnumException before field 2 or the extension data is written.
 		default:
-			ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+			ProtoWriter.ThrowEnumException(writer, errorCode);
 			break;
 		}
 		// The Specified flag decides presence, so a specified action_type of 0 is still written.
