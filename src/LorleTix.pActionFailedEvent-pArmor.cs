@@ -17,10 +17,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 {
     private static protocol.pActionFailedEvent Read(protocol.pActionFailedEvent @object, ProtoBuf.ProtoReader source)
     {
-        // @errorCode lives outside the loop, so if field 1 appears twice, the later value
+        // errorCode lives outside the loop, so if field 1 appears twice, the later value
         // replaces the earlier one. It is initialised to the enum default only so that it is
         // definitely assigned before use.
-        protocol.ActionError @errorCode = default(protocol.ActionError);
+        protocol.ActionError errorCode = default(protocol.ActionError);
         int field;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
         // sub-item's length, and that ends the loop. A positive result is the field number, and
@@ -73,307 +73,307 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 switch (rawValue)
                 {
                     case 1:
-                        @errorCode = protocol.ActionError.None;
+                        errorCode = protocol.ActionError.None;
                         break;
                     case 2:
-                        @errorCode = protocol.ActionError.UsernameTaken;
+                        errorCode = protocol.ActionError.UsernameTaken;
                         break;
                     case 3:
-                        @errorCode = protocol.ActionError.UsernameRequired;
+                        errorCode = protocol.ActionError.UsernameRequired;
                         break;
                     case 4:
-                        @errorCode = protocol.ActionError.UsernameTooLong;
+                        errorCode = protocol.ActionError.UsernameTooLong;
                         break;
                     case 5:
-                        @errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
+                        errorCode = protocol.ActionError.UsernameNotAlphaNumeric;
                         break;
                     case 7:
-                        @errorCode = protocol.ActionError.UsernameTooShort;
+                        errorCode = protocol.ActionError.UsernameTooShort;
                         break;
                     case 8:
-                        @errorCode = protocol.ActionError.PasswordRequired;
+                        errorCode = protocol.ActionError.PasswordRequired;
                         break;
                     case 9:
-                        @errorCode = protocol.ActionError.PasswordTooLong;
+                        errorCode = protocol.ActionError.PasswordTooLong;
                         break;
                     case 10:
-                        @errorCode = protocol.ActionError.PasswordNoLowercase;
+                        errorCode = protocol.ActionError.PasswordNoLowercase;
                         break;
                     case 11:
-                        @errorCode = protocol.ActionError.PasswordNoUppercase;
+                        errorCode = protocol.ActionError.PasswordNoUppercase;
                         break;
                     case 12:
-                        @errorCode = protocol.ActionError.PasswordNoDigit;
+                        errorCode = protocol.ActionError.PasswordNoDigit;
                         break;
                     case 13:
-                        @errorCode = protocol.ActionError.PasswordNoSpecialChar;
+                        errorCode = protocol.ActionError.PasswordNoSpecialChar;
                         break;
                     case 14:
-                        @errorCode = protocol.ActionError.PasswordTooShort;
+                        errorCode = protocol.ActionError.PasswordTooShort;
                         break;
                     case 15:
-                        @errorCode = protocol.ActionError.EmailRequired;
+                        errorCode = protocol.ActionError.EmailRequired;
                         break;
                     case 16:
-                        @errorCode = protocol.ActionError.EmailInvalid;
+                        errorCode = protocol.ActionError.EmailInvalid;
                         break;
                     case 17:
-                        @errorCode = protocol.ActionError.EmailTooLong;
+                        errorCode = protocol.ActionError.EmailTooLong;
                         break;
                     case 18:
-                        @errorCode = protocol.ActionError.EmailTaken;
+                        errorCode = protocol.ActionError.EmailTaken;
                         break;
                     case 19:
-                        @errorCode = protocol.ActionError.VerificationCodeRequired;
+                        errorCode = protocol.ActionError.VerificationCodeRequired;
                         break;
                     case 20:
-                        @errorCode = protocol.ActionError.Invalid;
+                        errorCode = protocol.ActionError.Invalid;
                         break;
                     case 21:
-                        @errorCode = protocol.ActionError.InvalidRequest;
+                        errorCode = protocol.ActionError.InvalidRequest;
                         break;
                     case 22:
-                        @errorCode = protocol.ActionError.Mismatch;
+                        errorCode = protocol.ActionError.Mismatch;
                         break;
                     case 23:
-                        @errorCode = protocol.ActionError.LoginFailed;
+                        errorCode = protocol.ActionError.LoginFailed;
                         break;
                     case 24:
-                        @errorCode = protocol.ActionError.NotFound;
+                        errorCode = protocol.ActionError.NotFound;
                         break;
                     case 25:
-                        @errorCode = protocol.ActionError.TokenRequired;
+                        errorCode = protocol.ActionError.TokenRequired;
                         break;
                     case 26:
-                        @errorCode = protocol.ActionError.TooManyRoles;
+                        errorCode = protocol.ActionError.TooManyRoles;
                         break;
                     case 27:
-                        @errorCode = protocol.ActionError.InvalidCategory;
+                        errorCode = protocol.ActionError.InvalidCategory;
                         break;
                     case 28:
-                        @errorCode = protocol.ActionError.InvalidDTGRegion;
+                        errorCode = protocol.ActionError.InvalidDTGRegion;
                         break;
                     case 29:
-                        @errorCode = protocol.ActionError.InvalidSubRegion;
+                        errorCode = protocol.ActionError.InvalidSubRegion;
                         break;
                     case 30:
-                        @errorCode = protocol.ActionError.IncorrectVerificationCode;
+                        errorCode = protocol.ActionError.IncorrectVerificationCode;
                         break;
                     case 31:
-                        @errorCode = protocol.ActionError.DTGRegionRequired;
+                        errorCode = protocol.ActionError.DTGRegionRequired;
                         break;
                     case 32:
-                        @errorCode = protocol.ActionError.EmailLinkRetryLimit;
+                        errorCode = protocol.ActionError.EmailLinkRetryLimit;
                         break;
                     case 33:
-                        @errorCode = protocol.ActionError.EmailAlreadyVerified;
+                        errorCode = protocol.ActionError.EmailAlreadyVerified;
                         break;
                     case 34:
-                        @errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
+                        errorCode = protocol.ActionError.IncorrectSecureVerificationCode;
                         break;
                     case 35:
-                        @errorCode = protocol.ActionError.NotLoggedInToFirebase;
+                        errorCode = protocol.ActionError.NotLoggedInToFirebase;
                         break;
                     case 36:
-                        @errorCode = protocol.ActionError.MissingTeamRole;
+                        errorCode = protocol.ActionError.MissingTeamRole;
                         break;
                     case 37:
-                        @errorCode = protocol.ActionError.AlreadyHasTeamRole;
+                        errorCode = protocol.ActionError.AlreadyHasTeamRole;
                         break;
                     case 38:
-                        @errorCode = protocol.ActionError.NotTeamManager;
+                        errorCode = protocol.ActionError.NotTeamManager;
                         break;
                     case 39:
-                        @errorCode = protocol.ActionError.DuplicateTeamName;
+                        errorCode = protocol.ActionError.DuplicateTeamName;
                         break;
                     case 40:
-                        @errorCode = protocol.ActionError.TooManyTeams;
+                        errorCode = protocol.ActionError.TooManyTeams;
                         break;
                     case 41:
-                        @errorCode = protocol.ActionError.NotTeamLeader;
+                        errorCode = protocol.ActionError.NotTeamLeader;
                         break;
                     case 42:
-                        @errorCode = protocol.ActionError.UserAlreadyInTeam;
+                        errorCode = protocol.ActionError.UserAlreadyInTeam;
                         break;
                     case 43:
-                        @errorCode = protocol.ActionError.NotTeamMember;
+                        errorCode = protocol.ActionError.NotTeamMember;
                         break;
                     case 44:
-                        @errorCode = protocol.ActionError.TeamNotFound;
+                        errorCode = protocol.ActionError.TeamNotFound;
                         break;
                     case 45:
-                        @errorCode = protocol.ActionError.InvalidTeamRequest;
+                        errorCode = protocol.ActionError.InvalidTeamRequest;
                         break;
                     case 46:
-                        @errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
+                        errorCode = protocol.ActionError.OutstandingTeamJoinRequest;
                         break;
                     case 47:
-                        @errorCode = protocol.ActionError.OutstandingTeamInvite;
+                        errorCode = protocol.ActionError.OutstandingTeamInvite;
                         break;
                     case 48:
-                        @errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
+                        errorCode = protocol.ActionError.OutstandingTeamCreateRequest;
                         break;
                     case 49:
-                        @errorCode = protocol.ActionError.CouldNotVerifyReceipt;
+                        errorCode = protocol.ActionError.CouldNotVerifyReceipt;
                         break;
                     case 51:
-                        @errorCode = protocol.ActionError.InvalidDeviceId;
+                        errorCode = protocol.ActionError.InvalidDeviceId;
                         break;
                     case 52:
-                        @errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
+                        errorCode = protocol.ActionError.DeviceRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 53:
-                        @errorCode = protocol.ActionError.SystemSoftLocked;
+                        errorCode = protocol.ActionError.SystemSoftLocked;
                         break;
                     case 54:
-                        @errorCode = protocol.ActionError.CannotAffordPurchase;
+                        errorCode = protocol.ActionError.CannotAffordPurchase;
                         break;
                     case 55:
-                        @errorCode = protocol.ActionError.CapeCollection;
+                        errorCode = protocol.ActionError.CapeCollection;
                         break;
                     case 56:
-                        @errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
+                        errorCode = protocol.ActionError.UsernameRestrictedFromTradingFromNonResalableItems;
                         break;
                     case 57:
-                        @errorCode = protocol.ActionError.LootBoxOutOfScope;
+                        errorCode = protocol.ActionError.LootBoxOutOfScope;
                         break;
                     case 58:
-                        @errorCode = protocol.ActionError.GameVersionMissmatch;
+                        errorCode = protocol.ActionError.GameVersionMissmatch;
                         break;
                     case 59:
-                        @errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
+                        errorCode = protocol.ActionError.PlatformNotSupportedForCrossplayBeta;
                         break;
                     case 60:
-                        @errorCode = protocol.ActionError.IncorrectPasswordToken;
+                        errorCode = protocol.ActionError.IncorrectPasswordToken;
                         break;
                     case 61:
-                        @errorCode = protocol.ActionError.AttemptLimitReached;
+                        errorCode = protocol.ActionError.AttemptLimitReached;
                         break;
                     case 62:
-                        @errorCode = protocol.ActionError.OfferNotAvailable;
+                        errorCode = protocol.ActionError.OfferNotAvailable;
                         break;
                     case 63:
-                        @errorCode = protocol.ActionError.PlayerHasNoCrafts;
+                        errorCode = protocol.ActionError.PlayerHasNoCrafts;
                         break;
                     case 64:
-                        @errorCode = protocol.ActionError.InvalidOrMissingCraftId;
+                        errorCode = protocol.ActionError.InvalidOrMissingCraftId;
                         break;
                     case 65:
-                        @errorCode = protocol.ActionError.EmailInvalidHost;
+                        errorCode = protocol.ActionError.EmailInvalidHost;
                         break;
                     case 66:
-                        @errorCode = protocol.ActionError.GameVersionRequired;
+                        errorCode = protocol.ActionError.GameVersionRequired;
                         break;
                     case 67:
-                        @errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
+                        errorCode = protocol.ActionError.CanOnlyRedeemBuildingCodeOncePerFortnite;
                         break;
                     case 68:
-                        @errorCode = protocol.ActionError.IpNotAllowed;
+                        errorCode = protocol.ActionError.IpNotAllowed;
                         break;
                     case 69:
-                        @errorCode = protocol.ActionError.ServerInMaintenance;
+                        errorCode = protocol.ActionError.ServerInMaintenance;
                         break;
                     case 70:
-                        @errorCode = protocol.ActionError.VerificationCodeNotMatched;
+                        errorCode = protocol.ActionError.VerificationCodeNotMatched;
                         break;
                     case 71:
-                        @errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
+                        errorCode = protocol.ActionError.OutOfDailyOrWeeklyEvent;
                         break;
                     case 72:
-                        @errorCode = protocol.ActionError.OutOfAchievementScope;
+                        errorCode = protocol.ActionError.OutOfAchievementScope;
                         break;
                     case 73:
-                        @errorCode = protocol.ActionError.ItemRecordNotFound;
+                        errorCode = protocol.ActionError.ItemRecordNotFound;
                         break;
                     case 74:
-                        @errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
+                        errorCode = protocol.ActionError.ClientVerificationCodeMismatch;
                         break;
                     case 75:
-                        @errorCode = protocol.ActionError.GracePeriod;
+                        errorCode = protocol.ActionError.GracePeriod;
                         break;
                     case 76:
-                        @errorCode = protocol.ActionError.IllegalCharacter;
+                        errorCode = protocol.ActionError.IllegalCharacter;
                         break;
                     case 77:
-                        @errorCode = protocol.ActionError.OutOfSeasonalEvent;
+                        errorCode = protocol.ActionError.OutOfSeasonalEvent;
                         break;
                     case 78:
-                        @errorCode = protocol.ActionError.ServerTimeOut;
+                        errorCode = protocol.ActionError.ServerTimeOut;
                         break;
                     case 79:
-                        @errorCode = protocol.ActionError.ServerNotAvailable;
+                        errorCode = protocol.ActionError.ServerNotAvailable;
                         break;
                     case 80:
-                        @errorCode = protocol.ActionError.InternalServerOperationFailure;
+                        errorCode = protocol.ActionError.InternalServerOperationFailure;
                         break;
                     case 81:
-                        @errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
+                        errorCode = protocol.ActionError.Terver1bpLastMonthRequired;
                         break;
                     case 82:
-                        @errorCode = protocol.ActionError.Terver1bpTiersPurchased;
+                        errorCode = protocol.ActionError.Terver1bpTiersPurchased;
                         break;
                     case 83:
-                        @errorCode = protocol.ActionError.Terver1bpTiersRequired;
+                        errorCode = protocol.ActionError.Terver1bpTiersRequired;
                         break;
                     case 84:
-                        @errorCode = protocol.ActionError.FriendLimit;
+                        errorCode = protocol.ActionError.FriendLimit;
                         break;
                     case 85:
-                        @errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
+                        errorCode = protocol.ActionError.ReceivedFriendRequestLimit;
                         break;
                     case 86:
-                        @errorCode = protocol.ActionError.FriendNotFound;
+                        errorCode = protocol.ActionError.FriendNotFound;
                         break;
                     case 87:
-                        @errorCode = protocol.ActionError.BlockedByMatchmaking;
+                        errorCode = protocol.ActionError.BlockedByMatchmaking;
                         break;
                     case 88:
-                        @errorCode = protocol.ActionError.MaxPartySize;
+                        errorCode = protocol.ActionError.MaxPartySize;
                         break;
                     case 89:
-                        @errorCode = protocol.ActionError.KickMemberNoPermission;
+                        errorCode = protocol.ActionError.KickMemberNoPermission;
                         break;
                     case 90:
-                        @errorCode = protocol.ActionError.KickMemberTargetNotFound;
+                        errorCode = protocol.ActionError.KickMemberTargetNotFound;
                         break;
                     case 91:
-                        @errorCode = protocol.ActionError.LossOfPresence;
+                        errorCode = protocol.ActionError.LossOfPresence;
                         break;
                     case 92:
-                        @errorCode = protocol.ActionError.SentFriendRequestLimit;
+                        errorCode = protocol.ActionError.SentFriendRequestLimit;
                         break;
                     case 93:
-                        @errorCode = protocol.ActionError.NoFriendshipIntent;
+                        errorCode = protocol.ActionError.NoFriendshipIntent;
                         break;
                     case 94:
-                        @errorCode = protocol.ActionError.NoPresence;
+                        errorCode = protocol.ActionError.NoPresence;
                         break;
                     case 95:
-                        @errorCode = protocol.ActionError.TooManyGifts;
+                        errorCode = protocol.ActionError.TooManyGifts;
                         break;
                     case 96:
-                        @errorCode = protocol.ActionError.NotEnoughItems;
+                        errorCode = protocol.ActionError.NotEnoughItems;
                         break;
                     case 97:
-                        @errorCode = protocol.ActionError.InvalidGift;
+                        errorCode = protocol.ActionError.InvalidGift;
                         break;
                     case 98:
-                        @errorCode = protocol.ActionError.GiftGracePeriod;
+                        errorCode = protocol.ActionError.GiftGracePeriod;
                         break;
                     case 99:
-                        @errorCode = protocol.ActionError.PlayersNotFriends;
+                        errorCode = protocol.ActionError.PlayersNotFriends;
                         break;
                     case 100:
-                        @errorCode = protocol.ActionError.ProspectClosed;
+                        errorCode = protocol.ActionError.ProspectClosed;
                         break;
                     case 101:
-                        @errorCode = protocol.ActionError.NotFriend;
+                        errorCode = protocol.ActionError.NotFriend;
                         break;
                     case 102:
-                        @errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
+                        errorCode = protocol.ActionError.AlreadySubscribedToV2Battlepass;
                         break;
                     case 103:
-                        @errorCode = protocol.ActionError.GateMissing;
+                        errorCode = protocol.ActionError.GateMissing;
                         break;
                     default:
                         // ThrowEnumException is given both the ActionError type and the raw wire
@@ -384,7 +384,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // The mapped value is stored only after the switch, once for each occurrence of
                 // field 1. Unlike field 2, no Specified flag is set here.
-                @object.error_code = @errorCode;
+                @object.error_code = errorCode;
             }
         }
         // An empty message never enters the loop body, whether it is zero bytes at top level or a
@@ -658,9 +658,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         // than replaced. StartSubItem limits that Read to the length prefix, and
                         // EndSubItem releases the limit so the outer loop resumes after the nested
                         // bytes.
-                        protocol.pItem oldItem = @object.item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item = Read(oldItem, source);
+                        protocol.pItem item = Read(@object.item, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The item is assigned only when the nested Read returns non-null, so
                         // reading never clears an item already set.
@@ -691,9 +690,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // chunk_position follows the same merge rule as the item: the existing instance is
                 // handed to the pChunkPosition Read inside its own sub-item frame.
-                protocol.pChunkPosition oldChunkPosition = @object.chunk_position;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(oldChunkPosition, source);
+                protocol.pChunkPosition chunkPosition = Read(@object.chunk_position, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 if (chunkPosition != null)
                 {
@@ -776,9 +774,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                             @object = new protocol.pApplyItemToEntityAction();
                             ProtoBuf.ProtoReader.NoteObject(@object, source);
                         }
-                        protocol.pItem oldItem = @object.item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item = Read(oldItem, source);
+                        protocol.pItem item = Read(@object.item, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (item != null)
                         {
@@ -807,9 +804,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // An existing chunk_position is merged into rather than replaced, and it is
                 // assigned only when the nested Read returns non-null.
-                protocol.pChunkPosition oldChunkPosition = @object.chunk_position;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(oldChunkPosition, source);
+                protocol.pChunkPosition chunkPosition = Read(@object.chunk_position, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 if (chunkPosition != null)
                 {
@@ -940,9 +936,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         {
                             if (@object == null)
                             {
-                                protocol.pArmor created = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(created, source);
-                                @object = created;
+                                @object = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(@object, source);
                             }
                             // A field number above 4, or 0-free numbering not listed above, is
                             // preserved here as extension data rather than being treated as an
@@ -953,12 +948,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         {
                             if (@object == null)
                             {
-                                protocol.pArmor created = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(created, source);
-                                @object = created;
+                                @object = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(@object, source);
                             }
-                            int boot = source.ReadInt32();
-                            @object.boot = boot;
+                            @object.boot = source.ReadInt32();
                             @object.bootSpecified = true;
                         }
                     }
@@ -966,12 +959,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (@object == null)
                         {
-                            protocol.pArmor created = new protocol.pArmor();
-                            ProtoBuf.ProtoReader.NoteObject(created, source);
-                            @object = created;
+                            @object = new protocol.pArmor();
+                            ProtoBuf.ProtoReader.NoteObject(@object, source);
                         }
-                        int legging = source.ReadInt32();
-                        @object.legging = legging;
+                        @object.legging = source.ReadInt32();
                         @object.leggingSpecified = true;
                     }
                 }
@@ -979,12 +970,10 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (@object == null)
                     {
-                        protocol.pArmor created = new protocol.pArmor();
-                        ProtoBuf.ProtoReader.NoteObject(created, source);
-                        @object = created;
+                        @object = new protocol.pArmor();
+                        ProtoBuf.ProtoReader.NoteObject(@object, source);
                     }
-                    int chest = source.ReadInt32();
-                    @object.chest = chest;
+                    @object.chest = source.ReadInt32();
                     @object.chestSpecified = true;
                 }
             }
@@ -992,14 +981,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             {
                 if (@object == null)
                 {
-                    protocol.pArmor created = new protocol.pArmor();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    @object = created;
+                    @object = new protocol.pArmor();
+                    ProtoBuf.ProtoReader.NoteObject(@object, source);
                 }
                 // A helmet received as 0 still sets helmetSpecified, so it is written back as 0x08
                 // 0x00 instead of being dropped.
-                int helmet = source.ReadInt32();
-                @object.helmet = helmet;
+                @object.helmet = source.ReadInt32();
                 @object.helmetSpecified = true;
             }
         }
@@ -1007,9 +994,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // the input.
         if (@object == null)
         {
-            protocol.pArmor created = new protocol.pArmor();
-            ProtoBuf.ProtoReader.NoteObject(created, source);
-            @object = created;
+            @object = new protocol.pArmor();
+            ProtoBuf.ProtoReader.NoteObject(@object, source);
         }
         return @object;
     }
