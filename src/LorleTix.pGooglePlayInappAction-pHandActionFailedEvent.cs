@@ -163,9 +163,8 @@ public sealed partial class LorleTix : TypeModel {
 			switch (field) {
 				case 1:
 					if (instance == null) {
-						global::protocol.pHandAction created = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						instance = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(instance, source);
 					}
 					int gestureValue = source.ReadInt32();
 					// Accepts raw values 0 through 9 inclusive. For example, 9 is cast directly,
@@ -181,27 +180,24 @@ public sealed partial class LorleTix : TypeModel {
 					break;
 				case 2:
 					if (instance == null) {
-						global::protocol.pHandAction created = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						instance = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(instance, source);
 					}
 					instance.item_slot = source.ReadInt32();
 					instance.item_slotSpecified = true;
 					break;
 				case 3:
 					if (instance == null) {
-						global::protocol.pHandAction created = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						instance = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(instance, source);
 					}
 					// The current item, which may be null, is handed to the pItem Read overload.
 					// Its result replaces the property only when it is non-null.
-					protocol.pItem currentItem = instance.item;
 					// StartSubItem limits reading to the length-prefixed nested message, and
 					// EndSubItem must be called with the same token to return to the outer
 					// message.
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					protocol.pItem item = Read(currentItem, source);
+					protocol.pItem item = Read(instance.item, source);
 					ProtoReader.EndSubItem(token, source);
 					if (item != null) {
 						instance.item = item;
@@ -209,18 +205,16 @@ public sealed partial class LorleTix : TypeModel {
 					break;
 				default:
 					if (instance == null) {
-						global::protocol.pHandAction created = new global::protocol.pHandAction();
-						ProtoReader.NoteObject(created, source);
-						instance = created;
+						instance = new global::protocol.pHandAction();
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData(instance);
 					break;
 			}
 		}
 		if (instance == null) {
-			global::protocol.pHandAction created = new global::protocol.pHandAction();
-			ProtoReader.NoteObject(created, source);
-			instance = created;
+			instance = new global::protocol.pHandAction();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -239,17 +233,17 @@ public sealed partial class LorleTix : TypeModel {
 		// as field 1.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(instance.id, dest);
-		string auth_key = instance.auth_key;
-		if (auth_key != null) {
+		string authKey = instance.auth_key;
+		if (authKey != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(auth_key, dest);
+			ProtoWriter.WriteString(authKey, dest);
 		}
 		// The device id is written only when its flag is set and its value is non-null.
 		if (instance.device_idSpecified) {
-			string device_id = instance.device_id;
-			if (device_id != null) {
+			string deviceId = instance.device_id;
+			if (deviceId != null) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				ProtoWriter.WriteString(device_id, dest);
+				ProtoWriter.WriteString(deviceId, dest);
 			}
 		}
 		// Unknown fields captured by Read are appended after the known ones.
@@ -264,10 +258,10 @@ public sealed partial class LorleTix : TypeModel {
 		if (instance.GetType() != typeof(protocol.pGuestRegisterCredentials)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pGuestRegisterCredentials), instance.GetType());
 		}
-		string device_id = instance.device_id;
-		if (device_id != null) {
+		string deviceId = instance.device_id;
+		if (deviceId != null) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(device_id, dest);
+			ProtoWriter.WriteString(deviceId, dest);
 		}
 		if (instance.nicknameSpecified) {
 			string nickname = instance.nickname;
@@ -323,15 +317,15 @@ public sealed partial class LorleTix : TypeModel {
 		if (instance.GetType() != typeof(protocol.pHandActionFailedEvent)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pHandActionFailedEvent), instance.GetType());
 		}
-		protocol.ActionError error_code = instance.error_code;
+		protocol.ActionError errorCode = instance.error_code;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		int errorValue = (int)error_code;
+		int errorValue = (int)errorCode;
 		// Accepts codes 1 through 103 except 6 and 50. For example, 5 and 51 are written, while 0,
 		// 6, 50 and 104 throw after the header has already been emitted.
 		if (errorValue >= 1 && errorValue <= 103 && errorValue != 6 && errorValue != 50) {
 			ProtoWriter.WriteInt32(errorValue, dest);
 		} else {
-			ProtoWriter.ThrowEnumException(dest, error_code);
+			ProtoWriter.ThrowEnumException(dest, errorCode);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
