@@ -31,7 +31,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
             case 1: {
                 // The object is created lazily on the first field. NoteObject registers it with
                 // the reader, so reference tracking sees the same instance that is later returned.
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 // The current position is passed in, so a repeated field 1 merges into the
                 // existing value instead of replacing it; on a fresh object this is whatever the
                 // constructor left there.
@@ -48,7 +48,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pInventory inventory = obj.inventory;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 inventory = Read(inventory, reader);
@@ -57,24 +57,24 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 // The Specified flag is set alongside the value, so an explicit health of 0 from
                 // the wire can be told apart from a field that never arrived.
                 obj.health = reader.ReadInt32(); obj.healthSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.hand_slot = reader.ReadInt32(); obj.hand_slotSpecified = true;
                 break;
             }
             case 5: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.in_battle = reader.ReadBoolean(); obj.in_battleSpecified = true;
                 break;
             }
             case 6: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 List<int> list = obj.hotbar;
                 if (list == null) list = new List<int>();
                 // Repeated int32 values can arrive in two layouts. A length-delimited wire type
@@ -97,47 +97,47 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 7: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.armor_points = reader.ReadInt32(); obj.armor_pointsSpecified = true;
                 break;
             }
             case 8: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.food_points = reader.ReadInt32(); obj.food_pointsSpecified = true;
                 break;
             }
             case 9: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.oxygen_points = reader.ReadInt32(); obj.oxygen_pointsSpecified = true;
                 break;
             }
             case 10: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.is_burning = reader.ReadBoolean(); obj.is_burningSpecified = true;
                 break;
             }
             case 11: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.absorption = reader.ReadInt32(); obj.absorptionSpecified = true;
                 break;
             }
             case 12: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.movement_speed = reader.ReadDouble(); obj.movement_speedSpecified = true;
                 break;
             }
             case 13: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.dig_speed = reader.ReadDouble(); obj.dig_speedSpecified = true;
                 break;
             }
             case 14: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.hit_speed = reader.ReadDouble(); obj.hit_speedSpecified = true;
                 break;
             }
             case 15: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pStatusEffects statusEffects = obj.status_effects;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 statusEffects = Read(statusEffects, reader);
@@ -146,19 +146,19 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 16: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.jump_velocity = reader.ReadDouble(); obj.jump_velocitySpecified = true;
                 break;
             }
             case 17: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 // in_battle_till_tick is read as a 64-bit integer, so tick counts beyond the
                 // 32-bit range keep their full value.
                 obj.in_battle_till_tick = reader.ReadInt64(); obj.in_battle_till_tickSpecified = true;
                 break;
             }
             case 18: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 // private_chest uses the same inventory reader as field 2. The two fields are
                 // decoded independently, each merging into its own existing instance.
                 protocol.pInventory privateChest = obj.private_chest;
@@ -169,12 +169,12 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 19: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 obj.max_jump_height = reader.ReadDouble(); obj.max_jump_heightSpecified = true;
                 break;
             }
             case 20: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pAchievements achievements = obj.achievements;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 achievements = Read(achievements, reader);
@@ -183,7 +183,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 21: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pItem oldHandItem = obj.old_hand_item;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 oldHandItem = Read(oldHandItem, reader);
@@ -192,7 +192,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             case 22: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pUserInfo user = obj.user;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 user = Read(user, reader);
@@ -201,7 +201,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
                 // Unknown field numbers are not dropped. AppendExtensionData stores their raw
                 // bytes on the object, so a writer that calls ProtoWriter.AppendExtensionData, as
                 // the writers below do, emits them again.
@@ -212,7 +212,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
     }
     // Reached when the message had no fields at all, such as a zero-length nested player, so
     // callers get an empty instance rather than null.
-    if (obj == null) { protocol.pPlayer created = new protocol.pPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
+    if (obj == null) { obj = new protocol.pPlayer(); ProtoReader.NoteObject(obj, reader); }
     return obj;
 }
     
@@ -394,7 +394,7 @@ private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, P
     while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
             case 1: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pMapPosition playerPosition = obj.player_position;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 playerPosition = Read(playerPosition, reader);
@@ -403,19 +403,19 @@ private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, P
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 // moved_at has no presence flag, so a message lacking field 2 leaves the value the
                 // object already held.
                 obj.moved_at = reader.ReadInt64(); 
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 obj.is_landing = reader.ReadBoolean(); obj.is_landingSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pMovementType value = default(protocol.pMovementType);
                 int raw = reader.ReadInt32();
                 // Each raw number from 0 to 10 maps to its member, mirroring the writer's table.
@@ -440,7 +440,7 @@ private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, P
                 break;
             }
             case 5: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pBodyContacts bodyContacts = obj.bodyContacts;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // Body contacts merge into any existing instance, just like the position in field
@@ -451,19 +451,19 @@ private static protocol.pPlayerMoveAction Read(protocol.pPlayerMoveAction obj, P
                 break;
             }
             case 6: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 // ReadSingle reads the four-byte value that the Fixed32 write of field 6 produced.
                 obj.fall_height = reader.ReadSingle(); obj.fall_heightSpecified = true;
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
                 reader.AppendExtensionData(obj);
                 break;
             }
         }
     }
-    if (obj == null) { protocol.pPlayerMoveAction created = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(created, reader); obj = created; }
+    if (obj == null) { obj = new protocol.pPlayerMoveAction(); ProtoReader.NoteObject(obj, reader); }
     return obj;
 }
     
@@ -551,12 +551,12 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
     while ((field = reader.ReadFieldHeader()) > 0) {
         switch (field) {
             case 1: {
-                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
                 obj.user_id = reader.ReadInt64(); 
                 break;
             }
             case 2: {
-                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
                 // The existing position is passed in so repeated field 2 occurrences merge rather
                 // than replace.
                 protocol.pMapPosition playerPosition = obj.player_position;
@@ -567,12 +567,12 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
                 break;
             }
             case 3: {
-                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
                 obj.is_instant = reader.ReadBoolean(); obj.is_instantSpecified = true;
                 break;
             }
             case 4: {
-                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
                 protocol.pMovementType value = default(protocol.pMovementType);
                 int raw = reader.ReadInt32();
                 // Raw numbers outside 0 to 10 go to ThrowEnumException instead of being stored as
@@ -595,7 +595,7 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
                 break;
             }
             default: {
-                if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+                if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
                 // Unknown fields are kept on the object so the writer above can emit them again.
                 reader.AppendExtensionData(obj);
                 break;
@@ -603,7 +603,7 @@ private static protocol.pPlayerMoveEvent Read(protocol.pPlayerMoveEvent obj, Pro
         }
     }
     // A zero-length event still yields an object, so callers never receive null.
-    if (obj == null) { protocol.pPlayerMoveEvent created = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
+    if (obj == null) { obj = new protocol.pPlayerMoveEvent(); ProtoReader.NoteObject(obj, reader); }
     return obj;
 }
 
