@@ -225,9 +225,8 @@ public sealed partial class LorleTix : TypeModel
                                                     {
                                                         if (obj == null)
                                                         {
-                                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                                            ProtoReader.NoteObject(created, reader);
-                                                            obj = created;
+                                                            obj = new protocol.pPlayerUpdatedEvent();
+                                                            ProtoReader.NoteObject(obj, reader);
                                                         }
                                                         reader.AppendExtensionData(obj);
                                                     }
@@ -235,17 +234,15 @@ public sealed partial class LorleTix : TypeModel
                                                     {
                                                         if (obj == null)
                                                         {
-                                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                                            ProtoReader.NoteObject(created, reader);
-                                                            obj = created;
+                                                            obj = new protocol.pPlayerUpdatedEvent();
+                                                            ProtoReader.NoteObject(obj, reader);
                                                         }
-                                                        protocol.pPlayer player = obj.player;
                                                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                                                        protocol.pPlayer readPlayer = LorleTix.Read(player, reader);
+                                                        protocol.pPlayer player = LorleTix.Read(obj.player, reader);
                                                         ProtoReader.EndSubItem(token, reader);
-                                                        if (readPlayer != null)
+                                                        if (player != null)
                                                         {
-                                                            obj.player = readPlayer;
+                                                            obj.player = player;
                                                         }
                                                     }
                                                 }
@@ -253,17 +250,15 @@ public sealed partial class LorleTix : TypeModel
                                                 {
                                                     if (obj == null)
                                                     {
-                                                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                                        ProtoReader.NoteObject(created, reader);
-                                                        obj = created;
+                                                        obj = new protocol.pPlayerUpdatedEvent();
+                                                        ProtoReader.NoteObject(obj, reader);
                                                     }
-                                                    protocol.pStatusEffects old_status_effects = obj.old_status_effects;
                                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                                    protocol.pStatusEffects readOldStatusEffects = LorleTix.Read(old_status_effects, reader);
+                                                    protocol.pStatusEffects old_status_effects = LorleTix.Read(obj.old_status_effects, reader);
                                                     ProtoReader.EndSubItem(token, reader);
-                                                    if (readOldStatusEffects != null)
+                                                    if (old_status_effects != null)
                                                     {
-                                                        obj.old_status_effects = readOldStatusEffects;
+                                                        obj.old_status_effects = old_status_effects;
                                                     }
                                                 }
                                             }
@@ -271,12 +266,10 @@ public sealed partial class LorleTix : TypeModel
                                             {
                                                 if (obj == null)
                                                 {
-                                                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                                    ProtoReader.NoteObject(created, reader);
-                                                    obj = created;
+                                                    obj = new protocol.pPlayerUpdatedEvent();
+                                                    ProtoReader.NoteObject(obj, reader);
                                                 }
-                                                bool is_new = reader.ReadBoolean();
-                                                obj.is_new = is_new;
+                                                obj.is_new = reader.ReadBoolean();
                                                 obj.is_newSpecified = true;
                                             }
                                         }
@@ -284,17 +277,15 @@ public sealed partial class LorleTix : TypeModel
                                         {
                                             if (obj == null)
                                             {
-                                                protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                                ProtoReader.NoteObject(created, reader);
-                                                obj = created;
+                                                obj = new protocol.pPlayerUpdatedEvent();
+                                                ProtoReader.NoteObject(obj, reader);
                                             }
-                                            protocol.pItem old_hand_item = obj.old_hand_item;
                                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                                            protocol.pItem readOldHandItem = LorleTix.Read(old_hand_item, reader);
+                                            protocol.pItem old_hand_item = LorleTix.Read(obj.old_hand_item, reader);
                                             ProtoReader.EndSubItem(token, reader);
-                                            if (readOldHandItem != null)
+                                            if (old_hand_item != null)
                                             {
-                                                obj.old_hand_item = readOldHandItem;
+                                                obj.old_hand_item = old_hand_item;
                                             }
                                         }
                                     }
@@ -302,12 +293,10 @@ public sealed partial class LorleTix : TypeModel
                                     {
                                         if (obj == null)
                                         {
-                                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                            ProtoReader.NoteObject(created, reader);
-                                            obj = created;
+                                            obj = new protocol.pPlayerUpdatedEvent();
+                                            ProtoReader.NoteObject(obj, reader);
                                         }
-                                        bool old_is_burning = reader.ReadBoolean();
-                                        obj.old_is_burning = old_is_burning;
+                                        obj.old_is_burning = reader.ReadBoolean();
                                         obj.old_is_burningSpecified = true;
                                     }
                                 }
@@ -315,12 +304,10 @@ public sealed partial class LorleTix : TypeModel
                                 {
                                     if (obj == null)
                                     {
-                                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                        ProtoReader.NoteObject(created, reader);
-                                        obj = created;
+                                        obj = new protocol.pPlayerUpdatedEvent();
+                                        ProtoReader.NoteObject(obj, reader);
                                     }
-                                    bool old_is_alive = reader.ReadBoolean();
-                                    obj.old_is_alive = old_is_alive;
+                                    obj.old_is_alive = reader.ReadBoolean();
                                     obj.old_is_aliveSpecified = true;
                                 }
                             }
@@ -328,17 +315,15 @@ public sealed partial class LorleTix : TypeModel
                             {
                                 if (obj == null)
                                 {
-                                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                    ProtoReader.NoteObject(created, reader);
-                                    obj = created;
+                                    obj = new protocol.pPlayerUpdatedEvent();
+                                    ProtoReader.NoteObject(obj, reader);
                                 }
-                                protocol.pArmor deprecated_armor = obj.deprecated_armor;
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                protocol.pArmor readDeprecatedArmor = LorleTix.Read(deprecated_armor, reader);
+                                protocol.pArmor deprecated_armor = LorleTix.Read(obj.deprecated_armor, reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                if (readDeprecatedArmor != null)
+                                if (deprecated_armor != null)
                                 {
-                                    obj.deprecated_armor = readDeprecatedArmor;
+                                    obj.deprecated_armor = deprecated_armor;
                                 }
                             }
                         }
@@ -346,12 +331,10 @@ public sealed partial class LorleTix : TypeModel
                         {
                             if (obj == null)
                             {
-                                protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                                ProtoReader.NoteObject(created, reader);
-                                obj = created;
+                                obj = new protocol.pPlayerUpdatedEvent();
+                                ProtoReader.NoteObject(obj, reader);
                             }
-                            long old_player_skin = reader.ReadInt64();
-                            obj.old_player_skin = old_player_skin;
+                            obj.old_player_skin = reader.ReadInt64();
                             obj.old_player_skinSpecified = true;
                         }
                     }
@@ -359,9 +342,8 @@ public sealed partial class LorleTix : TypeModel
                     {
                         if (obj == null)
                         {
-                            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                            ProtoReader.NoteObject(created, reader);
-                            obj = created;
+                            obj = new protocol.pPlayerUpdatedEvent();
+                            ProtoReader.NoteObject(obj, reader);
                         }
                         string old_player_nickname = reader.ReadString();
                         if (old_player_nickname != null)
@@ -375,17 +357,15 @@ public sealed partial class LorleTix : TypeModel
                 {
                     if (obj == null)
                     {
-                        protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                        ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new protocol.pPlayerUpdatedEvent();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    protocol.pMapPosition old_player_position = obj.old_player_position;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    protocol.pMapPosition readOldPlayerPosition = LorleTix.Read(old_player_position, reader);
+                    protocol.pMapPosition old_player_position = LorleTix.Read(obj.old_player_position, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    if (readOldPlayerPosition != null)
+                    if (old_player_position != null)
                     {
-                        obj.old_player_position = readOldPlayerPosition;
+                        obj.old_player_position = old_player_position;
                     }
                 }
             }
@@ -393,20 +373,17 @@ public sealed partial class LorleTix : TypeModel
             {
                 if (obj == null)
                 {
-                    protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new protocol.pPlayerUpdatedEvent();
+                    ProtoReader.NoteObject(obj, reader);
                 }
-                long old_user_id = reader.ReadInt64();
-                obj.old_user_id = old_user_id;
+                obj.old_user_id = reader.ReadInt64();
                 obj.old_user_idSpecified = true;
             }
         }
         if (obj == null)
         {
-            protocol.pPlayerUpdatedEvent created = new protocol.pPlayerUpdatedEvent();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new protocol.pPlayerUpdatedEvent();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -838,20 +815,16 @@ public sealed partial class LorleTix : TypeModel
             LorleTix.Write(initial_velocity, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        double ticks_since_shot = obj.ticks_since_shot;
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
-        ProtoWriter.WriteDouble(ticks_since_shot, writer);
-        bool is_stuck = obj.is_stuck;
+        ProtoWriter.WriteDouble(obj.ticks_since_shot, writer);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(is_stuck, writer);
-        long shooter_id = obj.shooter_id;
+        ProtoWriter.WriteBoolean(obj.is_stuck, writer);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(shooter_id, writer);
+        ProtoWriter.WriteInt64(obj.shooter_id, writer);
         if (obj.is_fastSpecified)
         {
-            bool is_fast = obj.is_fast;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(is_fast, writer);
+            ProtoWriter.WriteBoolean(obj.is_fast, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
