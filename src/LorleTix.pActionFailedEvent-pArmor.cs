@@ -15,7 +15,7 @@ using ProtoBuf;
 
 public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
 {
-    private static protocol.pActionFailedEvent Read(protocol.pActionFailedEvent @object, ProtoBuf.ProtoReader source)
+    private static protocol.pActionFailedEvent Read(protocol.pActionFailedEvent instance, ProtoBuf.ProtoReader source)
     {
         // errorCode lives outside the loop, so if field 1 appears twice, the later value
         // replaces the earlier one. It is initialised to the enum default only so that it is
@@ -35,35 +35,35 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     // The object is built only once a field has actually arrived. NoteObject
                     // registers the new instance with the reader straight after construction,
                     // before any of its fields are filled.
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        @object = new protocol.pActionFailedEvent();
-                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        instance = new protocol.pActionFailedEvent();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // AppendExtensionData consumes this unknown field's bytes and stores them on
                     // the object, so the matching Write can emit them again as they were received.
-                    source.AppendExtensionData(@object);
+                    source.AppendExtensionData(instance);
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        @object = new protocol.pActionFailedEvent();
-                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        instance = new protocol.pActionFailedEvent();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // The action type is a plain int. It is stored together with
                     // action_typeSpecified = true, so a received 0 can be told apart from a
                     // message that never carried field 2.
-                    @object.action_type = source.ReadInt32();
-                    @object.action_typeSpecified = true;
+                    instance.action_type = source.ReadInt32();
+                    instance.action_typeSpecified = true;
                 }
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pActionFailedEvent();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pActionFailedEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // The wire number is translated case by case rather than cast, so only listed
                 // numbers become ActionError members. For example, wire 5 becomes UsernameNotAlphaNumeric
@@ -384,37 +384,37 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 }
                 // The mapped value is stored only after the switch, once for each occurrence of
                 // field 1. Unlike field 2, no Specified flag is set here.
-                @object.error_code = errorCode;
+                instance.error_code = errorCode;
             }
         }
         // An empty message never enters the loop body, whether it is zero bytes at top level or a
         // zero-length sub-item. A fresh object is therefore created here, so callers never receive
         // null from this Read.
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pActionFailedEvent();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pActionFailedEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
-    private static void Write(protocol.pActionSucceededEvent @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pActionSucceededEvent instance, ProtoBuf.ProtoWriter dest)
     {
         // The exact-type comparison rejects instances of derived classes. ThrowUnexpectedSubtype
         // is given both the expected type and the actual type.
-        if (@object.GetType() != typeof(protocol.pActionSucceededEvent))
+        if (instance.GetType() != typeof(protocol.pActionSucceededEvent))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActionSucceededEvent), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActionSucceededEvent), instance.GetType());
         }
         // No presence flag is checked, so action_type is always written, even when it is 0. For
         // action_type = 3 the bytes are 0x08 (field 1 shifted left by 3, with varint wire type 0)
         // followed by 0x03. A negative value is sign-extended by the varint encoding and takes ten
         // bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(@object.action_type, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(instance.action_type, dest);
         // Extension data is appended after the known field. Bytes kept by Read for unrecognised
         // fields therefore always come out last, whatever position they had in the input.
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -422,93 +422,93 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// tracked, so if field 1 is absent, action_type keeps whatever value the passed-in or newly
     /// built object already held.
     /// </summary>
-    private static protocol.pActionSucceededEvent Read(protocol.pActionSucceededEvent @object, ProtoBuf.ProtoReader source)
+    private static protocol.pActionSucceededEvent Read(protocol.pActionSucceededEvent instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field != 1)
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pActionSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // The same object receives every unknown field in turn, so several unrecognised
                 // fields accumulate rather than replace one another.
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pActionSucceededEvent();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pActionSucceededEvent();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // A repeated field 1 simply overwrites the earlier value, so the last occurrence
                 // wins.
-                @object.action_type = source.ReadInt32();
+                instance.action_type = source.ReadInt32();
             }
         }
         // This guarantees a non-null result even when the message carried no fields at all.
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pActionSucceededEvent();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pActionSucceededEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
     /// pActivatePlayerAction has no known fields, so writing it emits only extension data captured
     /// by an earlier Read. A freshly constructed instance therefore produces zero bytes.
     /// </summary>
-    private static void Write(protocol.pActivatePlayerAction @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pActivatePlayerAction instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pActivatePlayerAction))
+        if (instance.GetType() != typeof(protocol.pActivatePlayerAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActivatePlayerAction), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pActivatePlayerAction), instance.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Every field number is unknown to this message type, so each field is kept as extension data.
     /// An empty payload yields a new empty instance from the check after the loop.
     /// </summary>
-    private static protocol.pActivatePlayerAction Read(protocol.pActivatePlayerAction @object, ProtoBuf.ProtoReader source)
+    private static protocol.pActivatePlayerAction Read(protocol.pActivatePlayerAction instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (@object == null)
+            if (instance == null)
             {
-                @object = new protocol.pActivatePlayerAction();
-                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                instance = new protocol.pActivatePlayerAction();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Because nothing is decoded here, a later Write reproduces the fields of an
             // activation message received from a peer, in the order they were read.
-            source.AppendExtensionData(@object);
+            source.AppendExtensionData(instance);
         }
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pActivatePlayerAction();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pActivatePlayerAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
     /// Writes the Amazon in-app action. The receipt is written as length-delimited field 1 only
     /// when it is not null; an empty string is still written, as header 0x0A and length 0x00.
     /// </summary>
-    private static void Write(protocol.pAmazonInappAction @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pAmazonInappAction instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pAmazonInappAction))
+        if (instance.GetType() != typeof(protocol.pAmazonInappAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAmazonInappAction), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAmazonInappAction), instance.GetType());
         }
-        string receipt = @object.receipt;
+        string receipt = instance.receipt;
         if (receipt != null)
         {
             // For receipt "abc" the output is 0x0A (field 1 with wire type 2), then the length
@@ -516,49 +516,49 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads the Amazon in-app action. Field 1 is the receipt, and all other numbers are kept as
     /// extension data.
     /// </summary>
-    private static protocol.pAmazonInappAction Read(protocol.pAmazonInappAction @object, ProtoBuf.ProtoReader source)
+    private static protocol.pAmazonInappAction Read(protocol.pAmazonInappAction instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field != 1)
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pAmazonInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pAmazonInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pAmazonInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // The null check before assignment means a read never clears a receipt already
                 // present on a passed-in object. A repeated field 1 replaces the earlier text.
                 string receipt = source.ReadString();
                 if (receipt != null)
                 {
-                    @object.receipt = receipt;
+                    instance.receipt = receipt;
                 }
             }
         }
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pAmazonInappAction();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pAmazonInappAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
@@ -566,13 +566,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// present, field 2 block_index always, field 3 item when it is present, field 4 block_tdl only
     /// when block_tdlSpecified is true, and finally the extension data.
     /// </summary>
-    private static void Write(protocol.pApplyItemToBlockAction @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pApplyItemToBlockAction instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pApplyItemToBlockAction))
+        if (instance.GetType() != typeof(protocol.pApplyItemToBlockAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToBlockAction), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToBlockAction), instance.GetType());
         }
-        protocol.pChunkPosition chunkPosition = @object.chunk_position;
+        protocol.pChunkPosition chunkPosition = instance.chunk_position;
         if (chunkPosition != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -586,8 +586,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         // block_index has no presence flag, so the receiver always sees field 2. A value of 0
         // still costs two bytes, 0x10 0x00.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(@object.block_index, dest);
-        protocol.pItem item = @object.item;
+        ProtoBuf.ProtoWriter.WriteInt32(instance.block_index, dest);
+        protocol.pItem item = instance.item;
         if (item != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -597,12 +597,12 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
         }
         // The Specified flag decides whether field 4 appears. block_tdl = 0 with the flag set
         // writes 0x20 0x00; with the flag clear, nothing is written.
-        if (@object.block_tdlSpecified)
+        if (instance.block_tdlSpecified)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(@object.block_tdl, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.block_tdl, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -610,7 +610,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// chunk_position or item, fields 2 and 4 are ints, and anything else becomes extension data.
     /// Fields may arrive in any order.
     /// </summary>
-    private static protocol.pApplyItemToBlockAction Read(protocol.pApplyItemToBlockAction @object, ProtoBuf.ProtoReader source)
+    private static protocol.pApplyItemToBlockAction Read(protocol.pApplyItemToBlockAction instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -623,35 +623,35 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (field != 4)
                         {
-                            if (@object == null)
+                            if (instance == null)
                             {
-                                @object = new protocol.pApplyItemToBlockAction();
-                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                                instance = new protocol.pApplyItemToBlockAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Unknown numbers, including any field a newer peer adds, are stored
                             // here and written back by the matching Write after field 4.
-                            source.AppendExtensionData(@object);
+                            source.AppendExtensionData(instance);
                         }
                         else
                         {
-                            if (@object == null)
+                            if (instance == null)
                             {
-                                @object = new protocol.pApplyItemToBlockAction();
-                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                                instance = new protocol.pApplyItemToBlockAction();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Reading field 4 also sets block_tdlSpecified, which the Write method
                             // checks. A received block_tdl therefore survives a round trip even
                             // when its value is 0.
-                            @object.block_tdl = source.ReadInt32();
-                            @object.block_tdlSpecified = true;
+                            instance.block_tdl = source.ReadInt32();
+                            instance.block_tdlSpecified = true;
                         }
                     }
                     else
                     {
-                        if (@object == null)
+                        if (instance == null)
                         {
-                            @object = new protocol.pApplyItemToBlockAction();
-                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            instance = new protocol.pApplyItemToBlockAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // The current item, which may be null, is passed into the nested Read, so
                         // an item field arriving more than once is merged field by field rather
@@ -659,54 +659,54 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                         // EndSubItem releases the limit so the outer loop resumes after the nested
                         // bytes.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item = Read(@object.item, source);
+                        protocol.pItem item = Read(instance.item, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The item is assigned only when the nested Read returns non-null, so
                         // reading never clears an item already set.
                         if (item != null)
                         {
-                            @object.item = item;
+                            instance.item = item;
                         }
                     }
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        @object = new protocol.pApplyItemToBlockAction();
-                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        instance = new protocol.pApplyItemToBlockAction();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // block_index is read as a 32-bit varint to match WriteInt32 on the write
                     // side, and a repeated field 2 keeps only the last value.
-                    @object.block_index = source.ReadInt32();
+                    instance.block_index = source.ReadInt32();
                 }
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pApplyItemToBlockAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pApplyItemToBlockAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // chunk_position follows the same merge rule as the item: the existing instance is
                 // handed to the pChunkPosition Read inside its own sub-item frame.
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(@object.chunk_position, source);
+                protocol.pChunkPosition chunkPosition = Read(instance.chunk_position, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 if (chunkPosition != null)
                 {
-                    @object.chunk_position = chunkPosition;
+                    instance.chunk_position = chunkPosition;
                 }
             }
         }
         // An input with no fields still produces a non-null object, with block_tdlSpecified left
         // as constructed.
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pApplyItemToBlockAction();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pApplyItemToBlockAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
@@ -714,13 +714,13 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// entity_id, a long written as a varint with WriteInt64, and there is no field 4. Field 2 is
     /// always written, so entity_id = 300 gives 0x10 followed by 0xAC 0x02.
     /// </summary>
-    private static void Write(protocol.pApplyItemToEntityAction @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pApplyItemToEntityAction instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pApplyItemToEntityAction))
+        if (instance.GetType() != typeof(protocol.pApplyItemToEntityAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToEntityAction), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pApplyItemToEntityAction), instance.GetType());
         }
-        protocol.pChunkPosition chunkPosition = @object.chunk_position;
+        protocol.pChunkPosition chunkPosition = instance.chunk_position;
         if (chunkPosition != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -732,8 +732,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(@object.entity_id, dest);
-        protocol.pItem item = @object.item;
+        ProtoBuf.ProtoWriter.WriteInt64(instance.entity_id, dest);
+        protocol.pItem item = instance.item;
         if (item != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -741,7 +741,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
             Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -749,7 +749,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// chunk_position or item, field 2 overwrites entity_id, and other numbers become extension
     /// data.
     /// </summary>
-    private static protocol.pApplyItemToEntityAction Read(protocol.pApplyItemToEntityAction @object, ProtoBuf.ProtoReader source)
+    private static protocol.pApplyItemToEntityAction Read(protocol.pApplyItemToEntityAction instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -760,65 +760,65 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                 {
                     if (field != 3)
                     {
-                        if (@object == null)
+                        if (instance == null)
                         {
-                            @object = new protocol.pApplyItemToEntityAction();
-                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            instance = new protocol.pApplyItemToEntityAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(@object);
+                        source.AppendExtensionData(instance);
                     }
                     else
                     {
-                        if (@object == null)
+                        if (instance == null)
                         {
-                            @object = new protocol.pApplyItemToEntityAction();
-                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            instance = new protocol.pApplyItemToEntityAction();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        protocol.pItem item = Read(@object.item, source);
+                        protocol.pItem item = Read(instance.item, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         if (item != null)
                         {
-                            @object.item = item;
+                            instance.item = item;
                         }
                     }
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        @object = new protocol.pApplyItemToEntityAction();
-                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        instance = new protocol.pApplyItemToEntityAction();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is read as a 64-bit varint to match WriteInt64. An identifier above
                     // int.MaxValue, such as 3000000000, is kept intact.
-                    @object.entity_id = source.ReadInt64();
+                    instance.entity_id = source.ReadInt64();
                 }
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pApplyItemToEntityAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pApplyItemToEntityAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // An existing chunk_position is merged into rather than replaced, and it is
                 // assigned only when the nested Read returns non-null.
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                protocol.pChunkPosition chunkPosition = Read(@object.chunk_position, source);
+                protocol.pChunkPosition chunkPosition = Read(instance.chunk_position, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 if (chunkPosition != null)
                 {
-                    @object.chunk_position = chunkPosition;
+                    instance.chunk_position = chunkPosition;
                 }
             }
         }
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pApplyItemToEntityAction();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pApplyItemToEntityAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
@@ -827,59 +827,59 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// share a wire layout, so the bytes alone do not identify which of the two message types was
     /// written.
     /// </summary>
-    private static void Write(protocol.pAppStoreInappAction @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pAppStoreInappAction instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pAppStoreInappAction))
+        if (instance.GetType() != typeof(protocol.pAppStoreInappAction))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAppStoreInappAction), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pAppStoreInappAction), instance.GetType());
         }
-        string receipt = @object.receipt;
+        string receipt = instance.receipt;
         if (receipt != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// Reads the App Store in-app action. Field 1 is stored only when ReadString returns non-null,
     /// and every other number is kept as extension data.
     /// </summary>
-    private static protocol.pAppStoreInappAction Read(protocol.pAppStoreInappAction @object, ProtoBuf.ProtoReader source)
+    private static protocol.pAppStoreInappAction Read(protocol.pAppStoreInappAction instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field != 1)
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pAppStoreInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData(@object);
+                source.AppendExtensionData(instance);
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pAppStoreInappAction();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pAppStoreInappAction();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 string receipt = source.ReadString();
                 if (receipt != null)
                 {
-                    @object.receipt = receipt;
+                    instance.receipt = receipt;
                 }
             }
         }
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pAppStoreInappAction();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pAppStoreInappAction();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 
     /// <summary>
@@ -887,33 +887,33 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// written only when its Specified flag is true. An armor with no flags set therefore writes
     /// only its extension data. With only chest = 7 specified, the output is 0x10 0x07.
     /// </summary>
-    private static void Write(protocol.pArmor @object, ProtoBuf.ProtoWriter dest)
+    private static void Write(protocol.pArmor instance, ProtoBuf.ProtoWriter dest)
     {
-        if (@object.GetType() != typeof(protocol.pArmor))
+        if (instance.GetType() != typeof(protocol.pArmor))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pArmor), @object.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pArmor), instance.GetType());
         }
-        if (@object.helmetSpecified)
+        if (instance.helmetSpecified)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(@object.helmet, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.helmet, dest);
         }
-        if (@object.chestSpecified)
+        if (instance.chestSpecified)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(@object.chest, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.chest, dest);
         }
-        if (@object.leggingSpecified)
+        if (instance.leggingSpecified)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(@object.legging, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.legging, dest);
         }
-        if (@object.bootSpecified)
+        if (instance.bootSpecified)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(@object.boot, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.boot, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(@object, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -921,7 +921,7 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// what lets Write tell a slot sent as 0 from a slot never sent. Fields may arrive in any
     /// order, and a repeated field keeps the last value.
     /// </summary>
-    private static protocol.pArmor Read(protocol.pArmor @object, ProtoBuf.ProtoReader source)
+    private static protocol.pArmor Read(protocol.pArmor instance, ProtoBuf.ProtoReader source)
     {
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
@@ -934,69 +934,69 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
                     {
                         if (field != 4)
                         {
-                            if (@object == null)
+                            if (instance == null)
                             {
-                                @object = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                                instance = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // A field number above 4, or 0-free numbering not listed above, is
                             // preserved here as extension data rather than being treated as an
                             // extra slot.
-                            source.AppendExtensionData(@object);
+                            source.AppendExtensionData(instance);
                         }
                         else
                         {
-                            if (@object == null)
+                            if (instance == null)
                             {
-                                @object = new protocol.pArmor();
-                                ProtoBuf.ProtoReader.NoteObject(@object, source);
+                                instance = new protocol.pArmor();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            @object.boot = source.ReadInt32();
-                            @object.bootSpecified = true;
+                            instance.boot = source.ReadInt32();
+                            instance.bootSpecified = true;
                         }
                     }
                     else
                     {
-                        if (@object == null)
+                        if (instance == null)
                         {
-                            @object = new protocol.pArmor();
-                            ProtoBuf.ProtoReader.NoteObject(@object, source);
+                            instance = new protocol.pArmor();
+                            ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        @object.legging = source.ReadInt32();
-                        @object.leggingSpecified = true;
+                        instance.legging = source.ReadInt32();
+                        instance.leggingSpecified = true;
                     }
                 }
                 else
                 {
-                    if (@object == null)
+                    if (instance == null)
                     {
-                        @object = new protocol.pArmor();
-                        ProtoBuf.ProtoReader.NoteObject(@object, source);
+                        instance = new protocol.pArmor();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    @object.chest = source.ReadInt32();
-                    @object.chestSpecified = true;
+                    instance.chest = source.ReadInt32();
+                    instance.chestSpecified = true;
                 }
             }
             else
             {
-                if (@object == null)
+                if (instance == null)
                 {
-                    @object = new protocol.pArmor();
-                    ProtoBuf.ProtoReader.NoteObject(@object, source);
+                    instance = new protocol.pArmor();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // A helmet received as 0 still sets helmetSpecified, so it is written back as 0x08
                 // 0x00 instead of being dropped.
-                @object.helmet = source.ReadInt32();
-                @object.helmetSpecified = true;
+                instance.helmet = source.ReadInt32();
+                instance.helmetSpecified = true;
             }
         }
         // When no field was read, a new pArmor is returned with none of its slot values taken from
         // the input.
-        if (@object == null)
+        if (instance == null)
         {
-            @object = new protocol.pArmor();
-            ProtoBuf.ProtoReader.NoteObject(@object, source);
+            instance = new protocol.pArmor();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return @object;
+        return instance;
     }
 }
