@@ -595,16 +595,16 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeNicknameSucceededEvent), obj.GetType());
 		}
-		string @nickname = obj.nickname;
+		string nickname = obj.nickname;
 		// A null nickname is left out of the message entirely. A reader then sees no field 1 and
 		// leaves its own nickname value unchanged. An empty string is still written as a
 		// zero-length field.
-		if (@nickname != null)
+		if (nickname != null)
 		{
 			// Field 1 with the length-delimited wire type gives the key byte 0x0A. For nickname
 			// "Ann" the bytes are 0A 03 41 6E 6E: the key, the length 3, and the UTF-8 text.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(@nickname, writer);
+			ProtoWriter.WriteString(nickname, writer);
 		}
 		// Unknown fields kept by an earlier Read are written after field 1. Fields this type does
 		// not know about therefore survive a read-and-write round trip.
@@ -718,14 +718,14 @@ public sealed partial class LorleTix : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(protocol.pOldChangeSkinFailedEvent), obj.GetType());
 		}
-		protocol.ActionError @error_code = obj.error_code;
+		protocol.ActionError errorCode = obj.error_code;
 		// The field header is written before the value is checked. If the switch below throws, the
 		// header has already gone to the writer, and that output is incomplete.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Each ActionError member is written as its own fixed wire number, not as its underlying
 		// enum value. For example, PasswordTooLong writes the varint 9, so the field encodes
 		// as 08 09.
-		switch (@error_code)
+		switch (errorCode)
 		{
 		case protocol.ActionError.None:
 			ProtoWriter.WriteInt32(1, writer);
@@ -1033,7 +1033,7 @@ public sealed partial class LorleTix : TypeModel
 		// Any value outside the listed members, such as a number cast to ActionError that names no
 		// member, throws here. Nothing is written for the value.
 		default:
-			ProtoWriter.ThrowEnumException(writer, @error_code);
+			ProtoWriter.ThrowEnumException(writer, errorCode);
 			break;
 		}
 		// Unknown fields from an earlier read are appended after the error code. They pass through
