@@ -215,8 +215,8 @@ public sealed partial class LorleTix : global::ProtoBuf.Meta.TypeModel
             // nested bytes their length prefix. Each token must be ended exactly once, after the
             // inner Write has finished.
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(guestLoginCredentials, dest);
-            // The overload is picked by the static type of guestLoginCredentials, so this writes the
-            // body of a pGuestLoginCredentials.
+            // The overload is picked by the static type of guestLoginCredentials, so this writes
+            // the body of a pGuestLoginCredentials.
             Write(guestLoginCredentials, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }

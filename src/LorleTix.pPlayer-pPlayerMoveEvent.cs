@@ -42,7 +42,7 @@ private static protocol.pPlayer Read(protocol.pPlayer obj, ProtoReader reader)
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 position = Read(position, reader);
                 ProtoReader.EndSubItem(token, reader);
-                                // The field is assigned only when the nested read returns non-null; otherwise the
+                // The field is assigned only when the nested read returns non-null; otherwise the
                 // previous value stays.
                 if(position != null) obj.position = position;
                 break;
@@ -236,8 +236,8 @@ private static void Write(protocol.pPlayerListEvent obj, ProtoWriter dest) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken token;
             // StartSubItem sets up the length prefix before the nested player is written, and
-            // EndSubItem completes it once the size is known, so Write(player, dest) must sit between
-            // the two.
+            // EndSubItem completes it once the size is known, so Write(player, dest) must sit
+            // between the two.
             token = ProtoWriter.StartSubItem(player, dest);
             Write(player, dest);
             ProtoWriter.EndSubItem(token, dest);

@@ -59,8 +59,8 @@ public sealed partial class LorleTix : TypeModel
             case protocol.ActionError.UsernameNotAlphaNumeric:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            // The sequence skips 6 here. UsernameTooShort goes out as 7, and no member is ever written as
-            // 6.
+            // The sequence skips 6 here. UsernameTooShort goes out as 7, and no member is ever
+            // written as 6.
             case protocol.ActionError.UsernameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;

@@ -480,8 +480,8 @@ public sealed partial class LorleTix : TypeModel
 	/// </summary>
 	private static protocol.pPurchaseFailedEvent Read(protocol.pPurchaseFailedEvent message, ProtoReader reader)
 	{
-		// `errorCode` holds the decoded enum value. Every branch below either assigns it or throws, so its
-		// default value is never stored.
+		// `errorCode` holds the decoded enum value. Every branch below either assigns it or throws,
+		// so its default value is never stored.
 		protocol.ActionError errorCode = default(protocol.ActionError);
 		int field;
 		// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Each positive

@@ -14,10 +14,11 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class LorleTix : TypeModel {
     /// <summary>
-    /// Merges wire data into message, or into a new instance when message is null, and always returns a
-    /// non-null object. An empty message ends the loop at once, and the block after the loop still
-    /// creates one. Fields may arrive in any order. If a field repeats, its last occurrence wins
-    /// for the enum, while nested credential messages merge into the object already present.
+    /// Merges wire data into message, or into a new instance when message is null, and always
+    /// returns a non-null object. An empty message ends the loop at once, and the block after the
+    /// loop still creates one. Fields may arrive in any order. If a field repeats, its last
+    /// occurrence wins for the enum, while nested credential messages merge into the object already
+    /// present.
     /// </summary>
     private static protocol.pRegisterSucceededEvent Read(protocol.pRegisterSucceededEvent message, ProtoReader reader) {
         protocol.pCredentialsType credentialsType = default;
@@ -169,9 +170,9 @@ public sealed partial class LorleTix : TypeModel {
         ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
-    /// Merges a logout event into message or into a new instance, and never returns null. If field 1 is
-    /// absent, reason keeps whatever value the instance already had, which for a new instance is
-    /// the enum's default.
+    /// Merges a logout event into message or into a new instance, and never returns null. If field
+    /// 1 is absent, reason keeps whatever value the instance already had, which for a new instance
+    /// is the enum's default.
     /// </summary>
     private static protocol.pRemoteLogoutEvent Read(protocol.pRemoteLogoutEvent message, ProtoReader reader) {
         protocol.pRemoteLogoutReason reason = default;
@@ -321,8 +322,8 @@ public sealed partial class LorleTix : TypeModel {
         ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
-    /// Merges a rent request into message or into a new instance, and never returns null. The scalar
-    /// fields set their Specified flags when read. Chunk positions are collected as a run of
+    /// Merges a rent request into message or into a new instance, and never returns null. The
+    /// scalar fields set their Specified flags when read. Chunk positions are collected as a run of
     /// consecutive field-2 records.
     /// </summary>
     private static protocol.pRentChunksAction Read(protocol.pRentChunksAction message, ProtoReader reader) {

@@ -201,8 +201,8 @@ public sealed partial class LorleTix : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static protocol.pTeleportAction Read(protocol.pTeleportAction instance, ProtoBuf.ProtoReader source)
     {
-        // direction is declared outside the loop and starts at the enum's default value. Every field
-        // 3 overwrites it before it is stored, because the unmapped branch throws instead of
+        // direction is declared outside the loop and starts at the enum's default value. Every
+        // field 3 overwrites it before it is stored, because the unmapped branch throws instead of
         // falling through.
         protocol.pDirection direction = default(protocol.pDirection);
         int field;
